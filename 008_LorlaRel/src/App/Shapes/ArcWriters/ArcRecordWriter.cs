@@ -1,0 +1,327 @@
+using System;
+
+namespace App.Shapes.ArcWriters {
+
+   /// <summary>
+   /// Write reads the kind that GetRecordType left in rAeMhgoqw, so GetRecordType must run first
+   /// for each shape.
+   /// </summary>
+   internal class ArcRecordWriter : cs.ShapeWriterBase {
+
+      internal bool CentroidReady;
+      internal double CentroidX, CentroidY;
+      internal bool IsCompact;
+      internal bool UseShortForm;
+
+      public ArcRecordWriter( ) : base() {
+         CentroidReady = false;
+         IsCompact = false;
+         UseShortForm = false;
+         H3GqoCLaK = 5;
+      }
+
+
+      /// <summary>
+      /// Returns 0 without calling dvt when BBSZMFnve is null. Any shape that is not an arc, or a
+      /// single-part arc with fewer than two points, gets kind 0.
+      /// </summary>
+      public override int GetRecordType([System.Runtime.InteropServices.In] aw.ExportContext context ) {
+         rAeMhgoqw = 0;
+         int partCount;
+         int result = 0;
+         if( BBSZMFnve != null ) {
+            partCount = BBSZMFnve.GetNumParts(  );
+            if( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( partCount == 1 ) ) {
+               int pointCount;
+               LorlaRel.NDK.TGIS_ShapeArc arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               pointCount = arc.GetNumPoints(  );
+               // More than 32767 points always gives kind 50, in both the single-part and the
+               // multi-part branch.
+               if( pointCount > 32767 ) {
+                  rAeMhgoqw = 50;
+               }
+               else {
+                  if( pointCount > 2 ) {
+                     rAeMhgoqw = 8;
+                  }
+                  else {
+                     // Exactly two points give kind 8 when UseShortForm is set and kind 5
+                     // otherwise. Only kind 5 reaches the two-point segment path in Write.
+                     if( ( ( pointCount == 2 ) && ( UseShortForm ) ) ) {
+                        rAeMhgoqw = 8;
+                     }
+                     else {
+                        if( ( ( pointCount == 2 ) && ( !UseShortForm ) ) ) {
+                           rAeMhgoqw = 5;
+                        }
+                        else {
+                           rAeMhgoqw = 0;
+                        }
+
+                     }
+
+                  }
+
+               }
+
+            }
+            else {
+               if( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( partCount > 1 ) ) {
+                  LorlaRel.NDK.TGIS_ShapeArc arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+                  rAeMhgoqw = 38;
+                  int pointCount = arc.GetNumPoints(  );
+                  if( pointCount > 32767 ) {
+                     rAeMhgoqw = 50;
+                  }
+
+               }
+               else {
+                  rAeMhgoqw = 0;
+               }
+
+            }
+
+            // Kind 5 is the only one routed to ujBjQisq6Y; every other kind, including 0, goes
+            // through dvt.
+            if( rAeMhgoqw != 5 ) {
+               dvt( context );
+            }
+            else {
+               ujBjQisq6Y( context );
+            }
+
+            result = rAeMhgoqw;
+         }
+
+         return result;
+      }
+
+
+      public override void Write([System.Runtime.InteropServices.In] aw.ExportContext context, [System.Runtime.InteropServices.In] MMClH87NEI1WHiKsCDX.FeatureRecordBase record ) {
+         L3AYH9eHJNxjybSmZZh.PartInfo[] partInfos;
+         LorlaRel.NDK.TGIS_Point centroid = default( LorlaRel.NDK.TGIS_Point );
+         int index;
+         LorlaRel.NDK.TGIS_ShapeArc arc;
+         x2FGKMetYRERPm4CTNb.PointBlockWriter pointWriter;
+         ywnykpe3B7IrWUtYR5j.ArcRecord arcRecord;
+         LorlaRel.NDK.TGIS_Point point, endPoint;
+         if( ( ( rAeMhgoqw == 5 ) || ( rAeMhgoqw == 4 ) ) ) {
+            if( ( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( ( BBSZMFnve.GetNumPoints(  ) == 2 ) ) ) ) {
+               arcRecord = record as ywnykpe3B7IrWUtYR5j.ArcRecord;
+               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               point = arc.GetPoint(0, 0);
+               endPoint = arc.GetPoint(0, 1);
+               arcRecord.dwv = context.ukljA81wC(point, false);
+               arcRecord.w04OX9fxT = context.ukljA81wC(endPoint, false);
+               // PVcZvdJd7 receives the converted endpoints, not the source points.
+               arcRecord.dwr(LorlaRel.NDK.Units.GisFileTAB.PVcZvdJd7(arcRecord.dwv.X, arcRecord.dwv.Y, arcRecord.w04OX9fxT.X, arcRecord.w04OX9fxT.Y));
+               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
+               arcRecord.qBrii9COB = ((byte)( Bi8kjRKBh ));
+               return;
+            }
+
+         }
+
+         int pointIndex, partSize, pointCount, dataSize, blockOffset;
+         bool compressed;
+         Rio7jueWQTkixePbPck.ShapeRecord shapeRecord;
+         int partCount;
+         bool isLarge;
+         int headerSize;
+         LorlaRel.NDK.TGIS_Extent extent;
+         int pointOffset;
+         Borland.Vcl.TPoint corner;
+         if( ( ( rAeMhgoqw == 8 ) || ( rAeMhgoqw == 7 ) ) ) {
+            if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
+               compressed = record.qBrii9COB(  );
+               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               pointCount = arc.GetNumPoints(  );
+               pointWriter = context.aGjwNpMPn;
+               pointWriter.qBrii9COB(  );
+               // The block offset is read before any point is written, so RecordType holds the
+               // position where this shape's data begins.
+               blockOffset = pointWriter.JyM22r2bO(  );
+               pointWriter.kWMLH1Sy7( bkeAmYDGm );
+               for( index = 0; index < pointCount; index++ ) {
+                  point = arc.GetPoint(0, index);
+                  pointWriter.VA4pV5cp5(context.ukljA81wC(point, false), compressed);
+               }
+
+               // XBceNLAqe is read only after the last point is written, so Flags reflects the
+               // writer's state after all points.
+               dataSize = pointWriter.XBceNLAqe;
+               shapeRecord = record as Rio7jueWQTkixePbPck.ShapeRecord;
+               shapeRecord.RecordType = blockOffset;
+               (( vVkq2ge7QD2fLG12vM3.BaseRecord )shapeRecord).Flags = (uint)( dataSize );
+               shapeRecord.Width = 1;
+               shapeRecord.IsFlagged = IsCompact;
+               shapeRecord.dwr( jLX9uj8At );
+               // When there is no centroid, Origin falls back to bkeAmYDGm, the same value Anchor
+               // gets.
+               if( TryGetCentroid( ref centroid ) != -1 ) {
+                  shapeRecord.Origin = context.ukljA81wC(centroid, false);
+               }
+               else {
+                  shapeRecord.Origin = bkeAmYDGm;
+               }
+
+               shapeRecord.Anchor = bkeAmYDGm;
+               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
+               // The byte cast keeps only the low 8 bits of Bi8kjRKBh.
+               shapeRecord.Style = ((byte)( Bi8kjRKBh ));
+               return;
+            }
+
+         }
+
+         if( ( ( ( ( rAeMhgoqw == 38 ) || ( rAeMhgoqw == 37 ) ) || ( rAeMhgoqw == 50 ) ) || ( rAeMhgoqw == 49 ) ) ) {
+            if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
+               compressed = record.qBrii9COB(  );
+               pointWriter = context.aGjwNpMPn;
+               pointWriter.qBrii9COB(  );
+               blockOffset = pointWriter.JyM22r2bO(  );
+               pointWriter.kWMLH1Sy7( bkeAmYDGm );
+               partCount = BBSZMFnve.GetNumParts(  );
+               // A negative part count gives an empty array, and the loops below then run zero
+               // times.
+               int arrayLength = partCount;
+               if( partCount < 0 ) {
+                  arrayLength = 0;
+               }
+
+               partInfos = new L3AYH9eHJNxjybSmZZh.PartInfo[arrayLength];
+               isLarge = ( rAeMhgoqw == 50 ) || ( rAeMhgoqw == 49 );
+               if( isLarge ) {
+                  // Kinds 50 and 49 take 28 units per part header and the other kinds take 24.
+                  // With 3 parts that is 84 or 72.
+                  headerSize = 28 * partCount;
+               }
+               else {
+                  headerSize = 24 * partCount;
+               }
+
+               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               pointOffset = 0;
+               for( index = 0; index < partCount; index++ ) {
+                  extent = arc.Extent;
+                  partInfos[index].dxf = arc.GetPartSize(index);
+                  partInfos[index].w04OX9fxT = 0;
+                  corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
+                  partInfos[index].qBrii9COB.r4f0ww8dg = corner.X;
+                  partInfos[index].qBrii9COB.dvv = corner.Y;
+                  corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
+                  partInfos[index].qBrii9COB.LIoilTg6r = corner.X;
+                  partInfos[index].qBrii9COB.UfZKYAfO0 = corner.Y;
+                  // The offset is headerSize plus 8 per point in earlier parts. With 3 short
+                  // headers (72) and a 5-point first part, part 1 starts at 72 + 40 = 112.
+                  partInfos[index].kWMLH1Sy7 = headerSize + ((pointOffset << 2) << 1);
+                  partInfos[index].VA4pV5cp5 = pointOffset;
+                  pointOffset = pointOffset + arc.GetPartSize(index);
+               }
+
+               // Headers go out before any point. Their offsets assume the points follow in part
+               // order, which the loop below keeps.
+               pointWriter.emGjfk4S4(isLarge, partCount, partInfos, compressed);
+               partInfos = null;
+               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               for( index = 0; index < partCount; index++ ) {
+                  partSize = arc.GetPartSize(index);
+                  for( pointIndex = 0; pointIndex < partSize; pointIndex++ ) {
+                     point = arc.GetPoint(index, pointIndex);
+                     pointWriter.VA4pV5cp5(context.ukljA81wC(point, false), compressed);
+                  }
+
+               }
+
+               dataSize = pointWriter.XBceNLAqe;
+               shapeRecord = record as Rio7jueWQTkixePbPck.ShapeRecord;
+               shapeRecord.RecordType = blockOffset;
+               (( vVkq2ge7QD2fLG12vM3.BaseRecord )shapeRecord).Flags = (uint)( dataSize );
+               // The ushort cast wraps part counts above 65535.
+               shapeRecord.Width = ((ushort)( partCount ));
+               shapeRecord.IsFlagged = IsCompact;
+               shapeRecord.dwr( jLX9uj8At );
+               if( TryGetCentroid( ref centroid ) != -1 ) {
+                  shapeRecord.Origin = context.ukljA81wC(centroid, false);
+               }
+               else {
+                  shapeRecord.Origin = bkeAmYDGm;
+               }
+
+               shapeRecord.Anchor = bkeAmYDGm;
+               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
+               shapeRecord.Style = ((byte)( Bi8kjRKBh ));
+            }
+
+         }
+
+      }
+
+      /// <summary>
+      /// Picks the middle point by indexing part 0 with the total point count. With 4 points it
+      /// averages points 1 and 2; with 5 points it uses point 2. Returns -1 when BBSZMFnve is null
+      /// or has no points, and 0 otherwise.
+      /// </summary>
+      public int TryGetCentroid( ref LorlaRel.NDK.TGIS_Point point ) {
+         int result = -1;
+         if( BBSZMFnve != null ) {
+            // CentroidReady is only ever set, never cleared, so after the first success every
+            // later call returns the cached CentroidX and CentroidY.
+            if( ( !CentroidReady ) && ( BBSZMFnve.GetNumPoints(  ) > 0 ) ) {
+               int middle = BBSZMFnve.GetNumPoints(  ) / 2;
+               LorlaRel.NDK.TGIS_Point before, after;
+               if( BBSZMFnve.GetNumPoints(  ) % 2 == 0 ) {
+                  before = BBSZMFnve.GetPoint(0, middle - 1);
+                  after = BBSZMFnve.GetPoint(0, middle);
+                  CentroidX = ( before.X + after.X ) / 2d;
+                  CentroidY = ( before.Y + after.Y ) / 2d;
+               }
+               else {
+                  after = BBSZMFnve.GetPoint(0, middle);
+                  CentroidX = after.X;
+                  CentroidY = after.Y;
+               }
+
+               CentroidReady = true;
+            }
+
+            if( !CentroidReady ) {
+               result = -1;
+            }
+            else {
+               point.X = CentroidX;
+               point.Y = CentroidY;
+               result = 0;
+            }
+
+         }
+
+         return result;
+      }
+
+      [System.Runtime.InteropServices.ComVisible(false)]
+      [System.CLSCompliant(false)]
+      public class ArcRecordWriterFactory : cs.ShapeWriterBase.ShapeWriterFactoryBase {
+
+         public static ArcRecordWriter.ArcRecordWriterFactory Instance;
+
+         public ArcRecordWriterFactory( ) {
+            // The type handle ties this factory to ArcRecordWriter. CreateInstance builds a new
+            // writer on every call, while Instance is the single factory made by the static
+            // constructor.
+            FInstanceTypeHandle = typeof( ArcRecordWriter ).TypeHandle;
+            FClassParent = cs.ShapeWriterBase.ShapeWriterFactoryBase.Ln50lKHCE;
+         }
+
+         static ArcRecordWriterFactory( ) {
+            Instance = new ArcRecordWriter.ArcRecordWriterFactory();
+         }
+
+         public override object CreateInstance( ) {
+            object writer = new ArcRecordWriter();
+            return writer;
+         }
+      }
+   }
+
+}

@@ -1,0 +1,215 @@
+using System;
+
+namespace App.Shapes.PolygonWriters
+{
+
+   internal class PolygonRecordWriter : cs.ShapeWriterBase {
+
+      internal bool ReverseOrder, IsCompact;
+
+
+      public PolygonRecordWriter( ) : base() {
+         ReverseOrder = false;
+         IsCompact = false;
+         H3GqoCLaK = 7;
+      }
+
+
+      /// <summary>
+      /// Polygons get kind 47 above 32767 points and 14 otherwise, and any other shape gets 0. dvt
+      /// runs in every case.
+      /// </summary>
+      public override int GetRecordType([System.Runtime.InteropServices.In] aw.ExportContext context ) {
+         int pointCount;
+
+         if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
+            pointCount = BBSZMFnve.GetNumPoints(  );
+            if( pointCount > 32767 ) {
+               rAeMhgoqw = 47;
+            }
+            else {
+               rAeMhgoqw = 14;
+            }
+
+         }
+         else {
+            rAeMhgoqw = 0;
+         }
+
+         dvt( context );
+         int result = rAeMhgoqw;
+         return result;
+      }
+
+      public override void Write([System.Runtime.InteropServices.In] aw.ExportContext context, [System.Runtime.InteropServices.In] MMClH87NEI1WHiKsCDX.FeatureRecordBase record ) {
+         int partIndex, pointIndex;
+         x2FGKMetYRERPm4CTNb.PointBlockWriter pointWriter;
+         int writtenParts, dataSize, blockOffset, partSize;
+         L3AYH9eHJNxjybSmZZh.PartInfo[] partInfos;
+         bool compressed, isLarge;
+         LorlaRel.NDK.TGIS_Point point;
+         Rio7jueWQTkixePbPck.ShapeRecord shapeRecord;
+         LorlaRel.NDK.TGIS_Point centroid = default( LorlaRel.NDK.TGIS_Point );
+
+         if( ( ( ( rAeMhgoqw == 14 ) || ( rAeMhgoqw == 13 ) ) || ( rAeMhgoqw == 47 ) ) || ( rAeMhgoqw == 46 ) ) {
+            if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
+               compressed = record.qBrii9COB(  );
+               pointWriter = context.aGjwNpMPn;
+               pointWriter.qBrii9COB(  );
+               blockOffset = pointWriter.JyM22r2bO(  );
+               pointWriter.kWMLH1Sy7( bkeAmYDGm );
+               // A negative part count gives an empty array, and FillParts then fills nothing.
+               int partCount = BBSZMFnve.GetNumParts();
+               int arrayLength = partCount;
+               if( partCount < 0 ) {
+                  arrayLength = 0;
+               }
+
+               partInfos = new L3AYH9eHJNxjybSmZZh.PartInfo[arrayLength];
+               // FillParts fills the headers and returns their count. That count, not GetNumParts,
+               // bounds both the header write and the point loop.
+               writtenParts = FillParts( ref partInfos, context );
+               isLarge = ( rAeMhgoqw == 47 ) || ( rAeMhgoqw == 46 );
+               // Headers are written before points, so the offsets from FillParts must match the
+               // part order used in the loop below.
+               pointWriter.emGjfk4S4(isLarge, writtenParts, partInfos, compressed);
+               partInfos = null;
+               for( partIndex = 0; partIndex < writtenParts; partIndex++ ) {
+                  partSize = BBSZMFnve.GetPartSize(partIndex);
+                  for( pointIndex = 0; pointIndex < partSize; pointIndex++ ) {
+                     point = BBSZMFnve.GetPoint(partIndex, pointIndex);
+                     pointWriter.VA4pV5cp5(context.ukljA81wC(point, false), compressed);
+                  }
+
+               }
+
+               dataSize = pointWriter.XBceNLAqe;
+               shapeRecord = record as Rio7jueWQTkixePbPck.ShapeRecord;
+               shapeRecord.RecordType = blockOffset;
+               ( ( vVkq2ge7QD2fLG12vM3.BaseRecord ) shapeRecord ).Flags = ((uint)( dataSize ));
+               // The ushort cast wraps part counts above 65535.
+               shapeRecord.Width = ((ushort)( writtenParts ));
+               shapeRecord.IsFlagged = IsCompact;
+               shapeRecord.dwr(jLX9uj8At);
+               if( TryGetCentroid( ref centroid ) != -1 ) {
+                  shapeRecord.Origin = context.ukljA81wC(centroid, false);
+               }
+               else {
+                  shapeRecord.Origin = bkeAmYDGm;
+               }
+
+               shapeRecord.Anchor = bkeAmYDGm;
+               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
+               shapeRecord.Style = ((byte)( Bi8kjRKBh ));
+               HYpuhUotq = context.j5uJ46UQ2(k24E8Pw4P);
+               // The byte cast keeps only the low 8 bits of HYpuhUotq.
+               shapeRecord.ExtraStyle = ((byte)( HYpuhUotq ));
+            }
+
+         }
+
+      }
+
+      /// <summary>
+      /// Returns 0 and leaves parts untouched when BBSZMFnve is null or not a polygon. FillPartInfo
+      /// must run first because the offset loop reads the dxf sizes it sets.
+      /// </summary>
+      public int FillParts( ref L3AYH9eHJNxjybSmZZh.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context ) {
+         int index, pointOffset, headerSize;
+         int partCount = 0;
+         int filled = 0;
+         if( ( ( BBSZMFnve != null ) && ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) ) ) {
+            partCount = BBSZMFnve.GetNumParts(  );
+            FillPartInfo(BBSZMFnve, ref parts, context, ref filled);
+         }
+
+         if( ( ( rAeMhgoqw == 47 ) || ( rAeMhgoqw == 46 ) ) ) {
+            headerSize = 28 * partCount;
+         }
+         else {
+            headerSize = 24 * partCount;
+         }
+
+         pointOffset = 0;
+         for( index = 0; index < partCount; index++ ) {
+            // Each offset adds 8 per point in earlier parts. After 72 units of headers and a
+            // 10-point first part, part 1 starts at 152.
+            parts[index].kWMLH1Sy7 = headerSize + ((pointOffset << 2) << 1);
+            parts[index].VA4pV5cp5 = pointOffset;
+            pointOffset = pointOffset + parts[index].dxf;
+         }
+
+         return partCount;
+      }
+
+      /// <summary>
+      /// Writes one entry per part starting at index target and moves target past them. parts must
+      /// have room for target plus GetNumParts entries.
+      /// </summary>
+      public void FillPartInfo([System.Runtime.InteropServices.In] LorlaRel.NDK.TGIS_Shape shape, ref L3AYH9eHJNxjybSmZZh.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context, ref int target ) {
+         int partIndex;
+         int partCount = shape.GetNumParts(  );
+         Borland.Vcl.TPoint corner;
+         // Every entry gets the bounds of the whole shape, read once before the loop.
+         LorlaRel.NDK.TGIS_Extent extent = shape.Extent;
+         for( partIndex = 0; partIndex < partCount; partIndex++ ) {
+            parts[target].dxf = shape.GetPartSize(partIndex);
+            // Only the first entry records how many parts follow (2 for a three-part polygon); the
+            // others get 0.
+            if( partIndex == 0 ) {
+               parts[target].w04OX9fxT = ((ushort)( partCount - 1 ));
+            }
+            else {
+               parts[target].w04OX9fxT = 0;
+            }
+
+            corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
+            parts[target].qBrii9COB.r4f0ww8dg = corner.X;
+            parts[target].qBrii9COB.dvv = corner.Y;
+            corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
+            parts[target].qBrii9COB.LIoilTg6r = corner.X;
+            parts[target].qBrii9COB.UfZKYAfO0 = corner.Y;
+            target = target + 1;
+         }
+
+      }
+
+      /// <summary>
+      /// Returns 0 whenever BBSZMFnve is set, using the shape's own Centroid. Only a null shape
+      /// gives -1.
+      /// </summary>
+      public int TryGetCentroid( ref LorlaRel.NDK.TGIS_Point point ) {
+         int result = -1;
+         if( BBSZMFnve != null ) {
+            point = BBSZMFnve.Centroid();
+            result = 0;
+         }
+
+         return result;
+      }
+
+      [System.CLSCompliant(false)]
+      [System.Runtime.InteropServices.ComVisible(false)]
+      public class PolygonRecordWriterFactory : cs.ShapeWriterBase.ShapeWriterFactoryBase {
+
+         public static PolygonRecordWriter.PolygonRecordWriterFactory Instance;
+
+         public PolygonRecordWriterFactory( ) {
+            // CreateInstance builds a new PolygonRecordWriter on every call, while Instance is the
+            // single factory made by the static constructor.
+            FInstanceTypeHandle = typeof( PolygonRecordWriter ).TypeHandle;
+            FClassParent = cs.ShapeWriterBase.ShapeWriterFactoryBase.Ln50lKHCE;
+         }
+
+         static PolygonRecordWriterFactory( ) {
+            Instance = new PolygonRecordWriter.PolygonRecordWriterFactory();
+         }
+
+         public override object CreateInstance( ) {
+            object writer = new PolygonRecordWriter();
+            return writer;
+         }
+      }
+   }
+
+}

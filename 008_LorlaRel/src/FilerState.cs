@@ -1,0 +1,12 @@
+#pragma warning disable 1591
+
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Auto)]
+internal struct FilerState
+{
+	/// <summary>
+	/// Holds null in a default-constructed instance of this struct.
+	/// </summary>
+	public Borland.Vcl.TFiler Filer;
+}

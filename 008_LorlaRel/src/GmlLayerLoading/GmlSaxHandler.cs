@@ -1,0 +1,318 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace GmlLayerLoading
+{
+	internal class GmlSaxHandler : LorlaRel.NDK.T_SaxHandler
+	{
+		[ComVisible(false)]
+		[CLSCompliant(false)]
+		public class GmlSaxHandlerFactory : LorlaRel.NDK.T_SaxHandler.qm
+		{
+			public static GmlSaxHandler.GmlSaxHandlerFactory Instance;
+			public GmlSaxHandlerFactory()
+			{
+				FInstanceTypeHandle = typeof(GmlSaxHandler).TypeHandle;
+				FClassParent = LorlaRel.NDK.T_SaxHandler.qm.cnh;
+			}
+			public virtual object CreateInstance([In] LorlaRel.NDK.TGIS_LayerGML layer)
+			{
+				object handler = new GmlSaxHandler(layer);
+				return handler;
+			}
+			static GmlSaxHandlerFactory()
+			{
+				Instance = new GmlSaxHandler.GmlSaxHandlerFactory();
+				// Running the handler's static constructor here makes sure its dependent unit is
+				// initialised before any instance is created through the factory.
+				RuntimeHelpers.RunClassConstructor(typeof(GmlSaxHandler).TypeHandle);
+			}
+		}
+		internal LorlaRel.NDK.TGIS_LayerGML targetLayer;
+		public override void startElement(ref string uri, ref string localName, ref string qName, [In] LorlaRel.Sys.Xml.IVBSAXAttributes attributes)
+		{
+			base.startElement(ref uri, ref localName, ref qName, attributes);
+			LorlaRel.NDK.TGIS_LayerGML layer = this.targetLayer;
+			layer.dmu = qName;
+			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71570), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
+			// Entering a feature takes priority; the member reference is cleared so data from the
+			// previous feature is not reused.
+			if (!layer.ka6qTnriD && layer.PIlvR0NS2(localName, qName))
+			{
+				layer.ka6qTnriD = true;
+				layer.ofG0d0Kjb3 = null;
+			}
+			else
+			{
+				if (!layer.AVqxDUquU && layer.f3XVXiJ1K(qName))
+				{
+					layer.AVqxDUquU = true;
+					// Inside a feature the member reference is kept, so the nested geometry still
+					// belongs to it.
+					if (!layer.ka6qTnriD)
+					{
+						layer.ofG0d0Kjb3 = null;
+					}
+				}
+				else
+				{
+					if (layer.TliIVEcVJ(qName))
+					{
+						layer.HNfHB4rRd = true;
+					}
+					else
+					{
+						if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71582)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71600)) == 0)
+						{
+							for (int index = 0; index < attributes.length; index++)
+							{
+								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71628)) == 0)
+								{
+									layer.vSw0bYBxgv = attributes.getValue(index);
+								}
+							}
+							// The coordinate system is set from the last matching attribute value;
+							// if none matches, the previously stored value is passed again.
+							layer.SetCSByWKT(layer.vSw0bYBxgv);
+						}
+					}
+				}
+				if (layer.ka6qTnriD || layer.AVqxDUquU)
+				{
+					if (attributes.length > 0)
+					{
+						for (int index = 0; index < attributes.length; index++)
+						{
+							if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71646)) != 0)
+							{
+								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71674)) == 0)
+								{
+									// A non-numeric value falls back to 2.
+									layer.PvV0nIwULN = Borland.Vcl.Units.SysUtils.StrToIntDef(attributes.getValue(index), 2);
+								}
+								else
+								{
+									if (!layer.dmv)
+									{
+										layer.ctCn5F9my(localName + StringTable.StringLookup.HEtZwgKCB(71702) + attributes.getLocalName(index), attributes.getValue(index));
+									}
+									else
+									{
+										if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71708)) == 0)
+										{
+											layer.UWH0pvgZSp = attributes.getValue(index);
+											layer.feg0ixPnBt = true;
+										}
+									}
+								}
+							}
+						}
+					}
+					else
+					{
+						if (!layer.dmv)
+						{
+							// An attribute-less element outside the flagged region becomes the
+							// pending field name, to be completed by its text or, if empty, by the
+							// empty-text branch in characters.
+							layer.UWH0pvgZSp = localName;
+							layer.feg0ixPnBt = true;
+						}
+						else
+						{
+							layer.UWH0pvgZSp = "";
+						}
+					}
+					layer.Lo54R12YA(qName);
+				}
+				if (!layer.nE90Siyn6R)
+				{
+					// Only the first matching attribute in the document is kept; the flag stops
+					// later elements from replacing it.
+					for (int index = 0; index < attributes.length; index++)
+					{
+						if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71736)) == 0)
+						{
+							layer.XLc05kb4Nr = attributes.getValue(index);
+							layer.nE90Siyn6R = true;
+							break;
+						}
+					}
+				}
+			}
+		}
+		public override void endElement(ref string uri, ref string localName, ref string qName)
+		{
+			base.endElement(ref uri, ref localName, ref qName);
+			LorlaRel.NDK.TGIS_LayerGML layer = this.targetLayer;
+			layer.K1K03oOyFK++;
+			// The element counter is bumped on every closing tag, so every 200th element closed
+			// gives the viewer's hourglass a chance to animate; with no viewer attached nothing is
+			// shown.
+			if (layer.K1K03oOyFK % 200u == 0u && layer.Viewer != null)
+			{
+				layer.hourglassShake();
+			}
+			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71768), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
+			if (layer.dmv)
+			{
+				if (layer.ka6qTnriD || layer.AVqxDUquU)
+				{
+					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71780)) == 0)
+					{
+						if (layer.r1MWCHsQO)
+						{
+							// When the swap flag is set, X and Y are exchanged before the point is
+							// stored, so the buffered coordinate always lands in the layer's
+							// expected axis order.
+							double swap = layer.otr0JvBjro.X;
+							layer.otr0JvBjro.X = layer.otr0JvBjro.Y;
+							layer.otr0JvBjro.Y = swap;
+						}
+						// The point is added only when both the element match and the
+						// feature/geometry state hold; otherwise its parsed values are left in
+						// place and overwritten by the next coordinate.
+						layer.XTL0ADMewt.Add(layer.otr0JvBjro);
+						layer.gckz7P8WF = false;
+					}
+				}
+			}
+			if (layer.TliIVEcVJ(qName))
+			{
+				layer.HNfHB4rRd = false;
+			}
+			else
+			{
+				if (layer.dmv)
+				{
+					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71802)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71836)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71854)) == 0)
+					{
+						layer.gckz7P8WF = false;
+						return;
+					}
+				}
+				if (layer.dmv)
+				{
+					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71880)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71922)) == 0)
+					{
+						if (layer.x4p0O3OpKt)
+						{
+							// Buffered points are copied into the shape only while the flag is
+							// set; either way the flag is reset and the buffer emptied, so points
+							// never carry over into the next ring or part.
+							for (int index = 0; index < layer.XTL0ADMewt.Count; index++)
+							{
+								layer.dmw.AddPoint3D(layer.XTL0ADMewt[index]);
+							}
+						}
+						layer.x4p0O3OpKt = false;
+						layer.XTL0ADMewt.Clear();
+						// Returning here skips the feature-end checks below for this closing tag.
+						return;
+					}
+				}
+				// The layer's finishing call runs on a feature end or one of the listed geometry
+				// ends, unless a feature or the other state flag is still open outside the flagged
+				// region.
+				if (layer.PIlvR0NS2(localName, qName) || layer.dmv && (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71964)) == 0 || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71996)) == 0 && !layer.aNj001dygK || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72018)) == 0 && !layer.h6qy0BmJl || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72050)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72076)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72118)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72154)) == 0 && layer.WoQPIrj40)))) && !((layer.ka6qTnriD || layer.lv3B0IPp0) && !layer.HNfHB4rRd))
+				{
+					layer.hsEo1iHh0();
+				}
+				else
+				{
+					if (layer.dmr != null)
+					{
+						if (layer.SsKGAiF8l != null)
+						{
+							for (int index = 0; index < layer.SsKGAiF8l.Count; index++)
+							{
+								// The callback fires once per matching entry, so a name listed
+								// twice in the list raises it twice.
+								if (Borland.Delphi.Units.System.gxs(localName, layer.SsKGAiF8l.get_Strings(index)) == 0)
+								{
+									layer.get_OnAfterAddingMember().Invoke(this, localName, layer.ofG0d0Kjb3);
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+		public override void characters(ref string text)
+		{
+			base.characters(ref text);
+			LorlaRel.NDK.TGIS_LayerGML layer = this.targetLayer;
+			// Whitespace is stripped before trimming, so text that is only whitespace counts as
+			// empty and goes to the empty-text branch.
+			string value = remove_whites_fast(text);
+			string trimmed = Borland.Vcl.Units.SysUtils.Trim(value);
+			if (!LorlaRel.NDK.Units.GisDefs.IsStringEmpty(trimmed))
+			{
+				if (layer.x4p0O3OpKt)
+				{
+					if (layer.ka6qTnriD || layer.AVqxDUquU)
+					{
+						if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72186)) == 0)
+						{
+							layer.otr0JvBjro.X = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
+						}
+						else
+						{
+							if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72200)) == 0)
+							{
+								layer.otr0JvBjro.Y = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
+							}
+							else
+							{
+								if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72214)) == 0)
+								{
+									layer.otr0JvBjro.Z = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
+								}
+							}
+						}
+					}
+				}
+				if (layer.gckz7P8WF && !layer.x4p0O3OpKt)
+				{
+					layer.OJl6VXIFO(trimmed);
+				}
+				else
+				{
+					if (layer.KhlF8j9Rq && Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72228)) == 0)
+					{
+						layer.sqoKE2SO9(trimmed);
+					}
+					else
+					{
+						if (layer.ka6qTnriD)
+						{
+							// The untrimmed value is stored here, unlike the other branches, which
+							// use the trimmed text.
+							layer.ctCn5F9my(layer.UWH0pvgZSp, value);
+							layer.feg0ixPnBt = false;
+						}
+					}
+				}
+			}
+			else
+			{
+				if (layer.feg0ixPnBt && layer.ka6qTnriD)
+				{
+					// A field opened without text is still recorded once, then the pending flag is
+					// cleared so it is not added again.
+					layer.PspbTfxXg(layer.UWH0pvgZSp, value, layer.feg0ixPnBt);
+					layer.feg0ixPnBt = false;
+				}
+			}
+		}
+		public GmlSaxHandler([In] LorlaRel.NDK.TGIS_LayerGML layer)
+		{
+			targetLayer = layer;
+		}
+		static GmlSaxHandler()
+		{
+			RuntimeHelpers.RunClassConstructor(typeof(LorlaRel.NDK.Units.GisLayerGML).TypeHandle);
+		}
+	}
+}

@@ -1,0 +1,684 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using System.Web;
+using System.Xml.Serialization;
+using LorlaRel.NDK.Units;
+using LorlaRel.NDK;
+using App.ShapeHolders;
+using App.ShapeCollections;
+
+namespace LorlaRel.NDK
+{
+  public partial class TGIS_Topology : TGIS_BaseObjectDisposable
+  {
+    /// <summary>
+    /// Returns the points where the two shapes cross, or null if either shape is null. A call that
+    /// finds no points does not return an empty list; that list goes through FreeObject first.
+    /// </summary>
+    public TGIS_PointList GetCrossings([In] TGIS_Shape _shpA, [In] TGIS_Shape _shpB)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge, nextEdge;
+      TGIS_PointList Result;
+      object tmp;
+      if ((_shpA == null) || (_shpB == null))
+      {
+        return null;
+      }
+      Result = new TGIS_PointList();
+      TGIS_Shape shpC, shpD;
+      // The shape with the higher or equal ShapeType becomes shpC, so the later tests only need to
+      // check shpD for point types.
+      if ((_shpA.ShapeType >= _shpB.ShapeType))
+      {
+        shpC = _shpA;
+        shpD = _shpB;
+      }
+      else
+      {
+        shpC = _shpB;
+        shpD = _shpA;
+      }
+      this.f4x04thoi7 = shpC;
+      this.secondShape = shpD;
+      this.urp305BUr();
+      TGIS_Shape ptShape;
+      TGIS_Point _pt;
+      int numParts, partSize;
+      if (((shpD.ShapeType == TGIS_ShapeType.gisShapeTypePoint) || (shpD.ShapeType == TGIS_ShapeType.gisShapeTypeMultiPoint)))
+      {
+        if (((shpC.ShapeType == TGIS_ShapeType.gisShapeTypePolygon) || (shpC.ShapeType == TGIS_ShapeType.gisShapeTypeArc)))
+        {
+          this.RelatePrepare(shpC);
+        }
+        // One point shape is reused for every vertex. Reset and AddPart before each AddPoint keep
+        // it holding exactly one vertex.
+        ptShape = new TGIS_ShapePoint();
+        ((TGIS_ShapePoint)ptShape).Lock(TGIS_Lock.gisLockExtent);
+        numParts = shpD.GetNumParts();
+        for (int _part = 0; _part <= numParts - 1; _part++)
+        {
+          partSize = shpD.GetPartSize(_part);
+          for (int _point = 0; _point <= partSize - 1; _point++)
+          {
+            ptShape.Reset();
+            ((TGIS_ShapePoint)ptShape).AddPart();
+            _pt = shpD.GetPoint(_part, _point);
+            ((TGIS_ShapePoint)ptShape).AddPoint(_pt);
+            if (this.Relate((TGIS_ShapePoint)ptShape, shpC, Resources2.Messages.HEtZwgKCB(47336)))
+            {
+              Result.Add(_pt);
+            }
+          }
+        }
+        tmp = ptShape;
+        LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+        ptShape = null;
+      }
+      else
+      {
+        if ((shpC.ShapeType == TGIS_ShapeType.gisShapeTypePolygon))
+        {
+          this.subjectGraph = (object)new YmGJUYp0v1IpIpQepyZ.PolygonGraph(false, shpC, this);
+        }
+        else
+        {
+          this.subjectGraph = (object)new YmGJUYp0v1IpIpQepyZ.PolygonGraph(true, shpC, this);
+        }
+        // If a graph has a zero Tij2clmTU, everything built so far is freed before returning, so
+        // no graph stays attached to this object.
+        if (((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).Tij2clmTU == 0)
+        {
+          LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.subjectGraph);
+          tmp = Result;
+          LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+          return tmp as TGIS_PointList;
+        }
+        if ((shpD.ShapeType == TGIS_ShapeType.gisShapeTypePolygon))
+        {
+          this.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph(false, shpD, this);
+        }
+        else
+        {
+          this.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph(true, shpD, this);
+        }
+        if (((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.clipGraph).Tij2clmTU == 0)
+        {
+          LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.subjectGraph);
+          LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.clipGraph);
+          tmp = Result;
+          LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+          return tmp as TGIS_PointList;
+        }
+        this.RIOB8WSbX();
+        // Fe5Xnfspl is set to each cycle before aeT5W5AJi.qO8G26mDo is read. The walk follows Head
+        // from item 0 and stops when an edge's Head is itself, with Count as the upper bound. The
+        // first edge is always visited, even if it is its own Head.
+        for (int cyc = 0; cyc <= ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).ivo - 1; cyc++)
+        {
+          ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).Fe5Xnfspl = cyc;
+          edge = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo[0];
+          nextEdge = edge.Head;
+          int lastIndex = ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo.Count - 1;
+          for (int i2 = 0; i2 <= lastIndex; i2++)
+          {
+            if (i2 > 0)
+            {
+              edge = nextEdge;
+              nextEdge = edge.Head;
+              if (object.Equals(nextEdge, edge))
+              {
+                break;
+              }
+            }
+            if (edge.IsEnabled)
+            {
+              Result.Add(edge.StartPoint);
+            }
+          }
+        }
+        LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.subjectGraph);
+        LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.clipGraph);
+      }
+      if ((Result.Count == 0))
+      {
+        tmp = Result;
+        LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+        return tmp as TGIS_PointList;
+      }
+      return Result;
+    }
+
+    /// <summary>
+    /// Reads come from Tolerance3, but writes go through setTolerance.
+    /// </summary>
+    [Browsable(false)]
+    public double Tolerance
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        double Result = this.Tolerance3;
+        return Result;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      [param: In]
+      set
+      {
+        this.setTolerance(value);
+      }
+    }
+
+    [Browsable(false)]
+    public bool ForceShapeFixing
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        bool Result = this.shapeFixingForced;
+        return Result;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+        this.shapeFixingForced = value;
+      }
+    }
+
+    [Browsable(false)]
+    public event TGIS_BusyEvent Busy
+    {
+      // Synchronized locks the instance, so concurrent add and remove calls cannot lose a handler.
+      // Delegate.Remove leaves the list unchanged for a handler that was never added.
+      [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+      add
+      {
+        FOnBusy = (TGIS_BusyEvent)Delegate.Combine(FOnBusy, value);
+      }
+      [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+      remove
+      {
+        FOnBusy = (TGIS_BusyEvent)Delegate.Remove(FOnBusy, value);
+      }
+    }
+
+    /// <summary>
+    /// An edge whose Next is null is in no ring, so the result is false. Otherwise this assumes the
+    /// Next chain from _edgeA returns to _edgeA. Passing the same edge twice returns true once the
+    /// walk comes back round.
+    /// </summary>
+    private static bool AreInSameRing([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edgeA, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edgeB)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      bool Result = false;
+      if (((_edgeA.Next == null) || (edgeB.Next == null)))
+      {
+        return Result;
+      }
+      edge = _edgeA.Next;
+      while (true)
+      {
+        if (object.Equals(edge, edgeB))
+        {
+          Result = true;
+          break;
+        }
+        if (object.Equals(edge, _edgeA))
+        {
+          break;
+        }
+        edge = edge.Next;
+      }
+      return Result;
+    }
+
+    /// <summary>
+    /// A two-edge ring is dissolved: both edges are unlinked, disabled and unlocked. In a longer
+    /// ring, only the predecessor is relinked past _edge. _edge keeps its own Next and flags.
+    /// </summary>
+    private static void RemoveFromRing([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      if ((_edge.Next == null))
+      {
+        return;
+      }
+      if (object.Equals(_edge.Next.Next, _edge))
+      {
+        _edge.Next.Next = null;
+        _edge.Next.IsEnabled = false;
+        _edge.Next.IsLocked = false;
+        _edge.Next = null;
+        _edge.IsEnabled = false;
+        _edge.IsLocked = false;
+        return;
+      }
+      // The search starts two steps ahead because the two-edge case has already been handled.
+      edge = _edge.Next.Next;
+      while (true)
+      {
+        if (object.Equals(edge.Next, _edge))
+        {
+          edge.Next = _edge.Next;
+          break;
+        }
+        if (object.Equals(edge, _edge))
+        {
+          break;
+        }
+        edge = edge.Next;
+      }
+    }
+
+    /// <summary>
+    /// Two free edges form a new two-edge ring, and only that case increments B7l0xgKERW. If
+    /// _edgeA.Next is already edgeB, nothing changes.
+    /// </summary>
+    private static void JoinRings([In] TGIS_Topology obj, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edgeA, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edgeB)
+    {
+      if (((_edgeA.Next == null) && (edgeB.Next == null)))
+      {
+        _edgeA.IsEnabled = true;
+        _edgeA.Next = edgeB;
+        edgeB.IsEnabled = true;
+        edgeB.Next = _edgeA;
+        obj.B7l0xgKERW += 1;
+      }
+      else if (!(object.Equals(_edgeA.Next, edgeB)))
+      {
+        MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i volt2, last2, fedge, volt;
+        // A free edge is spliced in just before the other edge. The loop below finds the
+        // predecessor of last2 and points it at volt.
+        if ((_edgeA.Next == null))
+        {
+          volt = _edgeA;
+          volt.IsEnabled = true;
+          _edgeA.Next = edgeB;
+          fedge = edgeB;
+          last2 = edgeB;
+        }
+        else if ((edgeB.Next == null))
+        {
+          volt = edgeB;
+          volt.IsEnabled = true;
+          edgeB.Next = _edgeA;
+          fedge = _edgeA;
+          last2 = _edgeA;
+        }
+        else
+        {
+          // Joining two edges that are already in one ring would split it, so the call returns
+          // instead.
+          if (AreInSameRing(_edgeA, edgeB))
+          {
+            return;
+          }
+          // Two separate rings merge. For example, A→X→A and B→Y→B become A→B→Y→X→A.
+          volt = _edgeA.Next;
+          _edgeA.Next = edgeB;
+          fedge = edgeB;
+          last2 = edgeB;
+        }
+        volt2 = fedge;
+        while (!(object.Equals(fedge.Next, last2)))
+        {
+          fedge = fedge.Next;
+          // Stops after one full cycle, so a broken chain cannot loop forever.
+          if (object.Equals(volt2, fedge))
+          {
+            break;
+          }
+        }
+        obj.SimplifyResult = true;
+        fedge.Next = volt;
+      }
+    }
+
+    /// <summary>
+    /// Same walk as AreInSameRing, with the same rules for null Next and the closed ring.
+    /// </summary>
+    private static bool ShareRing([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edgeA, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edgeB)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      bool Result = false;
+      if (((_edgeA.Next == null) || (edgeB.Next == null)))
+      {
+        return Result;
+      }
+      edge = _edgeA.Next;
+      while (true)
+      {
+        if (object.Equals(edge, edgeB))
+        {
+          Result = true;
+          break;
+        }
+        if (object.Equals(edge, _edgeA))
+        {
+          break;
+        }
+        edge = edge.Next;
+      }
+      return Result;
+    }
+
+    /// <summary>
+    /// Looks through _edge's ring, other than _edge itself, for an edge of another Group with a
+    /// Span and OnDestroyed set to Same, whose Head shares a ring with _edge's Head. Returns null
+    /// if there is none. _edge.Next must not be null.
+    /// </summary>
+    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindCoincidentThree([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Result = null;
+      for (edge = _edge.Next; !(object.Equals(edge, _edge)); edge = edge.Next)
+      {
+        if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Span != null) && (edge.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Same))))
+        {
+          if (ShareRing(edge.Head, _edge.Head))
+          {
+            Result = edge;
+            break;
+          }
+        }
+      }
+      return Result;
+    }
+
+    /// <summary>
+    /// Mirror of FindCoincidentThree for Opposite edges. It needs Bounds and OnChanged, and
+    /// compares the candidate's Container instead of its Head.
+    /// </summary>
+    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindCoincidentFour([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Result = null;
+      for (edge = _edge.Next; !(object.Equals(edge, _edge)); edge = edge.Next)
+      {
+        if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Bounds != null) && (edge.OnChanged == MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite))))
+        {
+          if (ShareRing(edge.Container, _edge.Head))
+          {
+            Result = edge;
+            break;
+          }
+        }
+      }
+      return Result;
+    }
+
+    /// <summary>
+    /// Lists are freed from last to first. Afterwards newEdges still refers to the list at index 0,
+    /// which has already been freed.
+    /// </summary>
+    private static void ReleaseRingLists([In] TGIS_Topology obj)
+    {
+      for (int i = obj.Groups.Count - 1; i >= 0; i--)
+      {
+        obj.newEdges = ((Borland.Vcl.TList)obj.Groups[i]);
+        obj.FreeEdgeList(obj.newEdges);
+      }
+      object tmp = obj.Groups;
+      LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+      obj.Groups = tmp as Borland.Vcl.TList;
+    }
+
+    private static void ReleaseLinkList([In] TGIS_Topology obj)
+    {
+      rOXnirpWMiw7YQx2Vre.GraphEdge rr;
+      object tmp;
+      for (int i = obj.resultEdges.Count - 1; i >= 0; i--)
+      {
+        rr = ((rOXnirpWMiw7YQx2Vre.GraphEdge)obj.resultEdges[i]);
+        tmp = rr;
+        LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+      }
+      tmp = obj.resultEdges;
+      LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
+      obj.resultEdges = tmp as Borland.Vcl.TList;
+    }
+
+    /// <summary>
+    /// Parts are appended after any parts the target already has. A part with no points still adds
+    /// an empty part.
+    /// </summary>
+    private static void CopyPartsToContext([In] ref ShapeHolder2 inObj, [In] TGIS_Shape shp)
+    {
+      int num_pt;
+      for (int part = 0; part <= shp.GetNumParts() - 1; part++)
+      {
+        num_pt = shp.GetPartSize(part);
+        inObj.Shape.AddPart();
+        for (int point = 0; point <= num_pt - 1; point++)
+        {
+          inObj.Shape.AddPoint(shp.GetPoint(part, point));
+        }
+      }
+    }
+
+    private static void MarkOverlapTypes([In] ref ShapeCollection inObj, YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
+      {
+        shp.Fe5Xnfspl = cyc;
+        inObj.Items = shp.aeT5W5AJi.qO8G26mDo;
+        inObj.Root = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)inObj.Items[0];
+        // Count is reset for each cycle but is not otherwise used here.
+        inObj.Count = 0;
+        for (int i = 0; i <= inObj.Items.Count - 1; i++)
+        {
+          if (i > 0)
+          {
+            if (object.Equals(inObj.Root.Head, inObj.Root))
+            {
+              break;
+            }
+            inObj.Root = inObj.Root.Head;
+          }
+          edge = inObj.Root.Next;
+          if ((edge != null))
+          {
+            // The Container of the successor matches, so both pairs run in the same direction. An
+            // edge that is its own Container starts the chain and is skipped.
+            if (object.Equals(inObj.Root.Container.Next, edge.Container))
+            {
+              if ((!(object.Equals(inObj.Root.Container, inObj.Root))) && (!(object.Equals(edge.Container, edge))))
+              {
+                inObj.Root.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+                inObj.Root.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+                edge.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+                edge.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              }
+            }
+            else if ((object.Equals(inObj.Root.Container.Next, edge.Head)) && (!(object.Equals(inObj.Root.Container, inObj.Root))) && (!(object.Equals(edge.Head, edge))))
+            {
+              inObj.Root.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              inObj.Root.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              edge.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              edge.Head.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+            }
+          }
+        }
+      }
+    }
+
+    private static void CopyPartsToOverlay([In] ref ShapeCollection inObj, [In] TGIS_Shape shp)
+    {
+      int num_pt;
+      for (int part = 0; part <= shp.GetNumParts() - 1; part++)
+      {
+        num_pt = shp.GetPartSize(part);
+        inObj.Aseo9s5WG.AddPart();
+        for (int point = 0; point <= num_pt - 1; point++)
+        {
+          inObj.Aseo9s5WG.AddPoint(shp.GetPoint(part, point));
+        }
+      }
+    }
+
+    private static void MarkEdgeTypes([In] ref x2eBWXpsMs2kWmTD4hc.CombineState inObj, YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
+      {
+        shp.Fe5Xnfspl = cyc;
+        inObj.FGO0sicwu = shp.aeT5W5AJi.qO8G26mDo;
+        // Items are read by index, not through Head, and the last item is never examined.
+        for (int i = 0; i <= inObj.FGO0sicwu.Count - 2; i++)
+        {
+          inObj.cTjOm7sKV = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)inObj.FGO0sicwu[i];
+          if ((inObj.cTjOm7sKV.Next != null))
+          {
+            // A foreign neighbour is checked first, so Same wins when both kinds exist.
+            if (((edge = inObj.cTjOm7sKV.FindForeignNeighbor()) != null))
+            {
+              inObj.cTjOm7sKV.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              edge.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              inObj.cTjOm7sKV.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              edge.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+            }
+            else if (((edge = inObj.cTjOm7sKV.FindForeignOwnerNeighbor()) != null))
+            {
+              inObj.cTjOm7sKV.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              edge.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              inObj.cTjOm7sKV.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              edge.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+            }
+          }
+        }
+      }
+    }
+
+    private static void BuildLinks([In] ref x2eBWXpsMs2kWmTD4hc.CombineState inObj, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i first, last, edge;
+      rOXnirpWMiw7YQx2Vre.GraphEdge newObj, pedge;
+      for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
+      {
+        shp.Fe5Xnfspl = cyc;
+        first = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)shp.aeT5W5AJi.qO8G26mDo[0];
+        last = first.Head;
+        for (int i = 0; i <= shp.aeT5W5AJi.qO8G26mDo.Count - 1; i++)
+        {
+          if (i > 0)
+          {
+            first = last;
+            last = first.Head;
+            if (object.Equals(last, first))
+            {
+              break;
+            }
+          }
+          // Each GraphEdge joins first to its Head. Span marks it as first's outgoing edge and
+          // Bounds as last's incoming edge. The chain-end check comes after the first item, so a
+          // first edge that is its own Head still gets a GraphEdge.
+          newObj = new rOXnirpWMiw7YQx2Vre.GraphEdge();
+          newObj.Vr9kjmMqM = first;
+          newObj.WI5jioIGh = last;
+          first.Span = newObj;
+          last.Bounds = newObj;
+          if ((first.OnDestroyed != default(MsEDpSgJtAIrWtGrWtT.EdgeState)))
+          {
+            newObj.dbt = first.OnDestroyed;
+            pedge = null;
+            // A Same partner runs the same way, so its outgoing Span is paired. An Opposite
+            // partner runs the other way, so its incoming Bounds is paired.
+            if ((first.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Same))
+            {
+              if (((edge = first.FindForeignNeighbor()) != null))
+              {
+                pedge = edge.Span;
+              }
+              else
+              {
+                pedge = null;
+              }
+            }
+            else if ((first.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite))
+            {
+              if (((edge = first.FindForeignOwnerNeighbor()) != null))
+              {
+                pedge = edge.Bounds;
+              }
+              else
+              {
+                pedge = null;
+              }
+            }
+            if ((pedge != null))
+            {
+              // The link goes both ways, so one side finding the other is enough for each to reach
+              // its partner.
+              pedge.rOCZu4f6B = newObj;
+              newObj.rOCZu4f6B = pedge;
+            }
+          }
+          inObj.v0aifjfGo.Add(newObj);
+        }
+      }
+    }
+
+    /// <summary>
+    /// Follows Head from _edge, not testing _edge itself. It stops at the chain end, at a Span
+    /// marked aI1uPQuPm, or at an enabled edge whose Next belongs to shp. Every edge it passes must
+    /// have a Span.
+    /// </summary>
+    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindNextInSweep([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i pedge = _edge, cedge;
+      for (;;)
+      {
+        if (object.Equals(pedge, pedge.Head))
+        {
+          break;
+        }
+        if (pedge.Span.aI1uPQuPm)
+        {
+          break;
+        }
+        pedge = pedge.Head;
+        if (pedge.IsEnabled)
+        {
+          if (object.Equals(pedge.Next.Group, shp))
+          {
+            break;
+          }
+        }
+      }
+      cedge = pedge;
+      return cedge;
+    }
+
+    /// <summary>
+    /// Mirror of FindNextInSweep that follows Container and checks Bounds.
+    /// </summary>
+    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindPrevInSweep([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    {
+      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i pedge = _edge, cedge;
+      for (;;)
+      {
+        if (object.Equals(pedge, pedge.Container))
+        {
+          break;
+        }
+        if (pedge.Bounds.aI1uPQuPm)
+        {
+          break;
+        }
+        pedge = pedge.Container;
+        if (pedge.IsEnabled)
+        {
+          if (object.Equals(pedge.Next.Group, shp))
+          {
+            break;
+          }
+        }
+      }
+      cedge = pedge;
+      return cedge;
+    }
+  }
+}
