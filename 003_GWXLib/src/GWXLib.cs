@@ -18,6 +18,51 @@ namespace GWXLib {
     [ClassInterface(ClassInterfaceType.None)]
     public class GWControlClass : IGWControl, GWControl, _IGWControlEvents_Event, IGWProjection, IGWProjectionAcc {
         
+        [DispId(1)]
+        public virtual extern string MapName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(2)]
+        public virtual extern double CurScale { get; [param: In] set; }
+        
+        [DispId(5)]
+        public virtual extern int InfoTooltip { get; [param: In] set; }
+        
+        [DispId(6)]
+        public virtual extern int MapAttached { get; }
+        
+        [DispId(10)]
+        public virtual extern object DBFLoadedList { [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        
+        [DispId(23)]
+        public virtual extern GWX_MouseType mouseLeftType { get; [param: In] set; }
+        
+        [DispId(24)]
+        public virtual extern GWX_MouseType mouseRightType { get; [param: In] set; }
+        
+        [DispId(40)]
+        public virtual extern double CurAngle { get; [param: In] set; }
+        
+        [DispId(41)]
+        public virtual extern int CoordGrid { get; [param: In] set; }
+        
+        [DispId(42)]
+        public virtual extern int SmoothDrawing { get; [param: In] set; }
+        
+        [DispId(43)]
+        public virtual extern int ScrollBars { get; [param: In] set; }
+        
+        [DispId(44)]
+        public virtual extern int ClientEdge { get; [param: In] set; }
+        
+        [DispId(45)]
+        public virtual extern int QuickRedraw { get; [param: In] set; }
+        
+        [DispId(46)]
+        public virtual extern GWX_ProjectionType Projection { get; [param: In] set; }
+        
+        [DispId(47)]
+        public virtual extern object LoadedMaps { [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        
         [DispId(3)]
         public virtual extern void SetGeoCenter([In] double Lat, [In] double Lon);
         
@@ -166,6 +211,18 @@ namespace GWXLib {
         public virtual extern void Geo2DevAcc([In] double Lat, [In] double Lon, out int x, out int y);
         
         public virtual extern void Dev2GeoStringAcc([In] int x, [In] int y, [MarshalAs(UnmanagedType.BStr)] out string Lat, [MarshalAs(UnmanagedType.BStr)] out string Lon);
+        
+        public virtual extern event _IGWControlEvents_DrawCoordGridEventHandler DrawCoordGrid;
+        
+        public virtual extern event _IGWControlEvents_KeyboardActionEventHandler KeyboardAction;
+        
+        public virtual extern event _IGWControlEvents_MouseActionEventHandler MouseAction;
+        
+        public virtual extern event _IGWControlEvents_RouteProgressEventHandler RouteProgress;
+        
+        public virtual extern event _IGWControlEvents_SelectEventHandler Select;
+        
+        public virtual extern event _IGWControlEvents_SelfDrawEventHandler SelfDraw;
     }
     
     [ComImport()]
@@ -215,5 +272,46 @@ namespace GWXLib {
         [DispId(22)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object GetVariantsTable();
+    }
+    
+    [ComImport()]
+    [Guid("FA7A5EAF-D402-11D2-A719-00C00CB08F5B")]
+    [CoClass(typeof(GWControlClass))]
+    public interface GWControl : IGWControl, _IGWControlEvents_Event {
+    }
+    
+    [ComImport()]
+    [Guid("911F84E5-1A4A-11D3-B3C9-004033280B14")]
+    [CoClass(typeof(GWTableClass))]
+    public interface GWTable : IGWTable {
+    }
+    
+    [ComImport()]
+    [Guid("D61686E3-7BD3-11D3-B4A2-004033280B14")]
+    [CoClass(typeof(GWGraphicsClass))]
+    public interface GWGraphics : IGWGraphics {
+    }
+    
+    [ComImport()]
+    [Guid("EB64D84A-4BC9-463D-B8FF-69E2220A3B06")]
+    [CoClass(typeof(GWRouteClass))]
+    public interface GWRoute : IGWRoute {
+    }
+    
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IGWControlEvents_Event {
+        
+        event _IGWControlEvents_DrawCoordGridEventHandler DrawCoordGrid;
+        
+        event _IGWControlEvents_KeyboardActionEventHandler KeyboardAction;
+        
+        event _IGWControlEvents_MouseActionEventHandler MouseAction;
+        
+        event _IGWControlEvents_RouteProgressEventHandler RouteProgress;
+        
+        event _IGWControlEvents_SelectEventHandler Select;
+        
+        event _IGWControlEvents_SelfDrawEventHandler SelfDraw;
     }
 }

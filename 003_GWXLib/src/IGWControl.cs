@@ -11,6 +11,10 @@ namespace GWXLib
     [ComImport, Guid("FA7A5EAF-D402-11D2-A719-00C00CB08F5B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGWControl
     {
+        [DispId(1)]
+        string MapName { [return: MarshalAs(UnmanagedType.BStr)] [DispId(1)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(1)] set; }
+        [DispId(2)]
+        double CurScale { [DispId(2)] get; [param: In] [DispId(2)] set; }
         [DispId(3)]
         void SetGeoCenter([In] double Lat, [In] double Lon);
         /// <summary>
@@ -18,12 +22,18 @@ namespace GWXLib
         /// </summary>
         [DispId(4)]
         void GetGeoCenter(out double Lat, out double Lon);
+        [DispId(5)]
+        int InfoTooltip { [DispId(5)] get; [param: In] [DispId(5)] set; }
+        [DispId(6)]
+        int MapAttached { [DispId(6)] get; }
         [DispId(7)]
         void Overview();
         [DispId(8)]
         tagGWX_DBF2MapResult DBF2Map([MarshalAs(UnmanagedType.BStr), In] string DBFPathName, [In, MarshalAs(UnmanagedType.BStr)] string Style);
         [DispId(9)]
         void DeleteDBF([MarshalAs(UnmanagedType.BStr), In] string DBFName);
+        [DispId(10)]
+        object DBFLoadedList { [return: MarshalAs(UnmanagedType.IUnknown)] [DispId(10)] get; }
         /// <summary>
         /// Several members return a raw IUnknown; callers must query for the expected interface,
         /// for example a table.
@@ -62,6 +72,10 @@ namespace GWXLib
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(0x16)]
         string getModulePath();
+        [DispId(23)]
+        GWX_MouseType mouseLeftType { [DispId(23)] get; [param: In] [DispId(23)] set; }
+        [DispId(24)]
+        GWX_MouseType mouseRightType { [DispId(24)] get; [param: In] [DispId(24)] set; }
         /// <summary>
         /// The two frames come back as VARIANTs; their layout is defined by the component.
         /// </summary>
@@ -111,6 +125,22 @@ namespace GWXLib
         void Dev2GeoString([In] int x, [In] int y, [MarshalAs(UnmanagedType.BStr)] out string Lat, [MarshalAs(UnmanagedType.BStr)] out string Lon);
         [DispId(0x27)]
         void Dev2Geo([In] int x, [In] int y, out double Lat, out double Lon);
+        [DispId(40)]
+        double CurAngle { [DispId(40)] get; [param: In] [DispId(40)] set; }
+        [DispId(41)]
+        int CoordGrid { [DispId(41)] get; [param: In] [DispId(41)] set; }
+        [DispId(42)]
+        int SmoothDrawing { [DispId(42)] get; [param: In] [DispId(42)] set; }
+        [DispId(43)]
+        int ScrollBars { [DispId(43)] get; [param: In] [DispId(43)] set; }
+        [DispId(44)]
+        int ClientEdge { [DispId(44)] get; [param: In] [DispId(44)] set; }
+        [DispId(45)]
+        int QuickRedraw { [DispId(45)] get; [param: In] [DispId(45)] set; }
+        [DispId(46)]
+        GWX_ProjectionType Projection { [DispId(46)] get; [param: In] [DispId(46)] set; }
+        [DispId(47)]
+        object LoadedMaps { [return: MarshalAs(UnmanagedType.IUnknown)] [DispId(47)] get; }
         /// <summary>
         /// Unlike most members, this returns a status code directly instead of raising it as an
         /// exception.

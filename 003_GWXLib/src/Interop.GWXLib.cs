@@ -5,7 +5,7 @@ namespace GWXLib
 	/// <summary>
 	/// Receives the map control's COM events and forwards each to the handler stored in its field;
 	/// an event whose handler field is null is dropped, leaving any ref arguments as the control
-	/// passed them.
+	/// passed them and any out argument at 0.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class _IGWControlEvents_SinkHelper : _IGWControlEvents
@@ -24,8 +24,9 @@ namespace GWXLib
 				this.m_DrawCoordGridDelegate.Invoke(ref a, ref b, ref c, ref d);
 			}
 		}
-		public void RouteProgress(int a, ref int b)
+		public void RouteProgress(int a, out int b)
 		{
+			b = 0;
 			if (this.m_RouteProgressDelegate != null)
 			{
 				// The delegate takes b as out, so once a handler is set it must assign b; whatever
@@ -33,8 +34,9 @@ namespace GWXLib
 				this.m_RouteProgressDelegate.Invoke(a, out b);
 			}
 		}
-		public void KeyboardAction(GWX_KeyboardAction a, int b, int c, ref int d)
+		public void KeyboardAction(GWX_KeyboardAction a, int b, int c, out int d)
 		{
+			d = 0;
 			if (this.m_KeyboardActionDelegate != null)
 			{
 				// Same out rule as RouteProgress: a set handler always overwrites d.
@@ -55,8 +57,9 @@ namespace GWXLib
 				this.m_SelfDrawDelegate.Invoke(a, b, c, d, e);
 			}
 		}
-		public void MouseAction(tagGWX_MouseAction a, int b, int c, int d, ref int e)
+		public void MouseAction(tagGWX_MouseAction a, int b, int c, int d, out int e)
 		{
+			e = 0;
 			if (this.m_MouseActionDelegate != null)
 			{
 				this.m_MouseActionDelegate.Invoke(a, b, c, d, out e);

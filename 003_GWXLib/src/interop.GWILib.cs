@@ -490,7 +490,6 @@ namespace GWXLib {
     /// match the event interface exactly.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IGWControlEvents_DrawCoordGridEventHandler(
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int DeltaLat, 
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int DeltaLon, 
@@ -498,14 +497,12 @@ namespace GWXLib {
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int ZOrder);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IGWControlEvents_KeyboardActionEventHandler(
                 [System.Runtime.InteropServices.In()] GWX_KeyboardAction Action, 
                 [System.Runtime.InteropServices.In()] int uMsg, 
                 [System.Runtime.InteropServices.In()] int KeyCode, 
                 out int bHandled);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IGWControlEvents_MouseActionEventHandler(
                 [System.Runtime.InteropServices.In()] tagGWX_MouseAction Action, 
@@ -514,16 +511,13 @@ namespace GWXLib {
                 [System.Runtime.InteropServices.In()] int y, 
                 out int bHandled);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IGWControlEvents_RouteProgressEventHandler([System.Runtime.InteropServices.In()] int PercentDone, out int CanContinue);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IGWControlEvents_SelectEventHandler([System.Runtime.InteropServices.In()] double South, [System.Runtime.InteropServices.In()] double West, [System.Runtime.InteropServices.In()] double North, [System.Runtime.InteropServices.In()] double East);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IGWControlEvents_SelfDrawEventHandler(
                 [System.Runtime.InteropServices.In()] int hDC, 
                 [System.Runtime.InteropServices.In()] int left, 
