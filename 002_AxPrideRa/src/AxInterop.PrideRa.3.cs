@@ -489,7 +489,7 @@ namespace AxPrideRa
             {
                 if ((ocx != null) && this.PropsValid())
                 {
-                    return AxHost.GetFontFromIFont(ocx.Font);
+                    return AxHost.GetFontFromIFont(ocx.get_Font());
                 }
                 return base.Font;
             }

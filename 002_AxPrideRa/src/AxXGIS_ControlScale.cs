@@ -293,7 +293,7 @@ public class AxXGIS_ControlScale : AxHost
     {
       if( ocx == null )
         throw new AxHost.InvalidActiveXStateException("CtlFont", AxHost.ActiveXInvokeKind.PropertyGet);
-      return AxHost.GetFontFromIFont(ocx.Font);
+      return AxHost.GetFontFromIFont(ocx.get_Font());
     }
     set
     {

@@ -17,11 +17,11 @@ namespace PrideRa
 		public delegate void OnReadDelegate(ref bool a, object b, int c, ref object d);
 		public delegate void OnWriteDelegate(ref bool a, object b, int c, ref object d);
 		public int m_dwCookie;
-		public OnPaintLayerDelegate m_OnPaintLayerDelegate;
-		public OnPaintLabelDelegate m_OnPaintLabelDelegate;
-		public OnPaintChartDelegate m_OnPaintChartDelegate;
-		public OnReadDelegate m_OnReadDelegate;
-		public OnWriteDelegate m_OnWriteDelegate;
+		public IXGIS_LayerAbstractEvents_OnPaintLayerEventHandler m_OnPaintLayerDelegate;
+		public IXGIS_LayerAbstractEvents_OnPaintLabelEventHandler m_OnPaintLabelDelegate;
+		public IXGIS_LayerAbstractEvents_OnPaintChartEventHandler m_OnPaintChartDelegate;
+		public IXGIS_LayerAbstractEvents_OnReadEventHandler m_OnReadDelegate;
+		public IXGIS_LayerAbstractEvents_OnWriteEventHandler m_OnWriteDelegate;
 		
 		/// <summary>
 		/// When no callback is registered the method returns without touching a, so the component
@@ -123,7 +123,7 @@ namespace PrideRa
     /// </summary>
 	[ClassInterface(ClassInterfaceType.None),
 	 TypeLibType(TypeLibTypeFlags.FHidden)]
-	public sealed class IXGIS_ViewerEvents_SinkHelper
+	public sealed class IXGIS_ViewerEvents_SinkHelper : IXGIS_ViewerEvents
 	{
 		public delegate void OnZoomChangeDelegate(ref bool a);
 		public delegate void OnExtentChangeDelegate(ref bool a);
@@ -153,21 +153,21 @@ namespace PrideRa
 		public delegate void OnProjectOpenDelegate(ref bool a);
 		public delegate void OnProjectCloseDelegate(ref bool a);
 		public int m_dwCookie;
-		public OnZoomChangeDelegate m_OnZoomChangeDelegate;
-		public OnExtentChangeDelegate m_OnExtentChangeDelegate;
-		public OnBeforePaintDelegate m_OnBeforePaintDelegate;
-		public OnAfterPaintDelegate m_OnAfterPaintDelegate;
-		public OnPaintDelegate m_OnPaintDelegate;
-		public OnBeforePrintDelegate m_OnBeforePrintDelegate;
-		public OnAfterPrintDelegate m_OnAfterPrintDelegate;
-		public OnPrintPageDelegate m_OnPrintPageDelegate;
-		public OnBusyDelegate m_OnBusyDelegate;
-		public OnEditorChangeDelegate m_OnEditorChangeDelegate;
-		public OnLayerAddDelegate m_OnLayerAddDelegate;
-		public OnLayerDeleteDelegate m_OnLayerDeleteDelegate;
-		public OnVisibleExtentChangeDelegate m_OnVisibleExtentChangeDelegate;
-		public OnProjectOpenDelegate m_OnProjectOpenDelegate;
-		public OnProjectCloseDelegate m_OnProjectCloseDelegate;
+		public IXGIS_ViewerEvents_OnZoomChangeEventHandler m_OnZoomChangeDelegate;
+		public IXGIS_ViewerEvents_OnExtentChangeEventHandler m_OnExtentChangeDelegate;
+		public IXGIS_ViewerEvents_OnBeforePaintEventHandler m_OnBeforePaintDelegate;
+		public IXGIS_ViewerEvents_OnAfterPaintEventHandler m_OnAfterPaintDelegate;
+		public IXGIS_ViewerEvents_OnPaintEventHandler m_OnPaintDelegate;
+		public IXGIS_ViewerEvents_OnBeforePrintEventHandler m_OnBeforePrintDelegate;
+		public IXGIS_ViewerEvents_OnAfterPrintEventHandler m_OnAfterPrintDelegate;
+		public IXGIS_ViewerEvents_OnPrintPageEventHandler m_OnPrintPageDelegate;
+		public IXGIS_ViewerEvents_OnBusyEventHandler m_OnBusyDelegate;
+		public IXGIS_ViewerEvents_OnEditorChangeEventHandler m_OnEditorChangeDelegate;
+		public IXGIS_ViewerEvents_OnLayerAddEventHandler m_OnLayerAddDelegate;
+		public IXGIS_ViewerEvents_OnLayerDeleteEventHandler m_OnLayerDeleteDelegate;
+		public IXGIS_ViewerEvents_OnVisibleExtentChangeEventHandler m_OnVisibleExtentChangeDelegate;
+		public IXGIS_ViewerEvents_OnProjectOpenEventHandler m_OnProjectOpenDelegate;
+		public IXGIS_ViewerEvents_OnProjectCloseEventHandler m_OnProjectCloseDelegate;
 		
 		/// <summary>
 		/// Every method here follows one pattern. It reads the callback field once, calls it if

@@ -88,7 +88,7 @@ namespace PrideRa
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Dispose(true);
             GC.SuppressFinalize(this);
         }
     }

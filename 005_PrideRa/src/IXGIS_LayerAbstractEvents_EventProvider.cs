@@ -305,7 +305,7 @@ namespace PrideRa
 
 		public void Dispose()
 		{
-			Finalize();
+			Dispose(true);
 			// This stops the finalizer from repeating the cleanup after Dispose has run it.
 			GC.SuppressFinalize(this);
 		}

@@ -660,7 +660,7 @@ namespace PrideRa
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Dispose(true);
             // Stops the runtime from running the finalizer again after this explicit cleanup.
             GC.SuppressFinalize(this);
         }

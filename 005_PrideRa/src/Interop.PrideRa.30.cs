@@ -264,6 +264,11 @@ namespace PrideRa
         public virtual extern IXGIS_LayerAbstract RootLayer();
         [DispId(0x178), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ForEachSubLayer([In, MarshalAs(UnmanagedType.Interface)] XGIS_ForEachLayer _callback);
+        public virtual extern event IXGIS_LayerAbstractEvents_OnPaintLayerEventHandler OnPaintLayer;
+        public virtual extern event IXGIS_LayerAbstractEvents_OnPaintLabelEventHandler OnPaintLabel;
+        public virtual extern event IXGIS_LayerAbstractEvents_OnPaintChartEventHandler OnPaintChart;
+        public virtual extern event IXGIS_LayerAbstractEvents_OnReadEventHandler OnRead;
+        public virtual extern event IXGIS_LayerAbstractEvents_OnWriteEventHandler OnWrite;
     }
 
     [ComImport, ClassInterface((short) 0), TypeLibType(2), Guid("CBF1337C-D6FB-47E7-BC9D-2E7C94665246")]

@@ -17,7 +17,7 @@ namespace PrideRa
         /// keeps that pattern.
         /// </summary>
         public void OnAddress(ref bool a, string b, string c) {
-            OnAddressEventHandler handler = m_OnAddressDelegate;
+            IXGIS_GeocodingEvents_OnAddressEventHandler handler = m_OnAddressDelegate;
             if ((handler != null)) {
                 // The flag is passed by reference so a handler's change to it goes back to the
                 // native caller; with no handler it returns unchanged.
@@ -44,21 +44,21 @@ namespace PrideRa
     public sealed partial class IXGIS_LayerVectorEvents_SinkHelper : IXGIS_LayerVectorEvents {
         
         public void OnPaintLayer(ref bool a, object b) {
-            OnPaintLayerEventHandler handler = m_OnPaintLayerDelegate;
+            IXGIS_LayerVectorEvents_OnPaintLayerEventHandler handler = m_OnPaintLayerDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
         }
         
         public void OnPaintLabel(ref bool a, object b) {
-            OnPaintLabelEventHandler handler = m_OnPaintLabelDelegate;
+            IXGIS_LayerVectorEvents_OnPaintLabelEventHandler handler = m_OnPaintLabelDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
         }
         
         public void OnPaintChart(ref bool a, object b) {
-            OnPaintChartEventHandler handler = m_OnPaintChartDelegate;
+            IXGIS_LayerVectorEvents_OnPaintChartEventHandler handler = m_OnPaintChartDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
@@ -69,7 +69,7 @@ namespace PrideRa
         /// native layer sees for this read.
         /// </summary>
         public void OnRead(ref bool a, object b, int c, ref object d) {
-            OnReadEventHandler handler = m_OnReadDelegate;
+            IXGIS_LayerVectorEvents_OnReadEventHandler handler = m_OnReadDelegate;
             if ((handler != null)) {
                 handler(ref a, b, c, ref d);
             }
@@ -79,49 +79,49 @@ namespace PrideRa
         /// Same contract as OnRead: changes to the flag and to d flow back to the caller.
         /// </summary>
         public void OnWrite(ref bool a, object b, int c, ref object d) {
-            OnWriteEventHandler handler = m_OnWriteDelegate;
+            IXGIS_LayerVectorEvents_OnWriteEventHandler handler = m_OnWriteDelegate;
             if ((handler != null)) {
                 handler(ref a, b, c, ref d);
             }
         }
         
         public void OnPaintShape(ref bool a, object b) {
-            OnPaintShapeEventHandler handler = m_OnPaintShapeDelegate;
+            IXGIS_LayerVectorEvents_OnPaintShapeEventHandler handler = m_OnPaintShapeDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
         }
         
         public void OnPaintShapeLabel(ref bool a, object b) {
-            OnPaintShapeLabelEventHandler handler = m_OnPaintShapeLabelDelegate;
+            IXGIS_LayerVectorEvents_OnPaintShapeLabelEventHandler handler = m_OnPaintShapeLabelDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
         }
         
         public void OnPaintShapeChart(ref bool a, object b) {
-            OnPaintShapeChartEventHandler handler = m_OnPaintShapeChartDelegate;
+            IXGIS_LayerVectorEvents_OnPaintShapeChartEventHandler handler = m_OnPaintShapeChartDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
         }
         
         public void OnLabelPos(ref bool a, object b, XGIS_LabelPosition c, XPoint d, XRect e) {
-            OnLabelPosEventHandler handler = m_OnLabelPosDelegate;
+            IXGIS_LayerVectorEvents_OnLabelPosEventHandler handler = m_OnLabelPosDelegate;
             if ((handler != null)) {
                 handler(ref a, b, c, d, e);
             }
         }
         
         public void OnShapeGeometryChange(ref bool a, object b) {
-            OnShapeGeometryChangeEventHandler handler = m_OnShapeGeometryChangeDelegate;
+            IXGIS_LayerVectorEvents_OnShapeGeometryChangeEventHandler handler = m_OnShapeGeometryChangeDelegate;
             if ((handler != null)) {
                 handler(ref a, b);
             }
         }
         
         public void OnShapeFieldChange(ref bool a, object b, int c) {
-            OnShapeFieldChangeEventHandler handler = m_OnShapeFieldChangeDelegate;
+            IXGIS_LayerVectorEvents_OnShapeFieldChangeEventHandler handler = m_OnShapeFieldChangeDelegate;
             if ((handler != null)) {
                 handler(ref a, b, c);
             }
@@ -155,7 +155,7 @@ namespace PrideRa
     public sealed partial class IXGIS_ShortestPathEvents_SinkHelper {
         
         public void OnPath(ref bool a, object b, bool c, bool d) {
-            OnPathEventHandler handler = m_OnPathDelegate;
+            IXGIS_ShortestPathEvents_OnPathEventHandler handler = m_OnPathDelegate;
             if ((handler != null)) {
                 handler(ref a, b, c, d);
             }
@@ -166,7 +166,7 @@ namespace PrideRa
         /// native route calculation receives, and with no handler they pass through untouched.
         /// </summary>
         public void OnLinkCost(ref bool a, object b, ref double c, ref double d) {
-            OnLinkCostEventHandler handler = m_OnLinkCostDelegate;
+            IXGIS_ShortestPathEvents_OnLinkCostEventHandler handler = m_OnLinkCostDelegate;
             if ((handler != null)) {
                 handler(ref a, b, ref c, ref d);
             }
@@ -177,7 +177,7 @@ namespace PrideRa
         /// call returns.
         /// </summary>
         public void OnLinkType(ref bool a, object b, ref int c) {
-            OnLinkTypeEventHandler handler = m_OnLinkTypeDelegate;
+            IXGIS_ShortestPathEvents_OnLinkTypeEventHandler handler = m_OnLinkTypeDelegate;
             if ((handler != null)) {
                 handler(ref a, b, ref c);
             }

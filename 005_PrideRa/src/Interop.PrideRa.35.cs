@@ -179,8 +179,8 @@ namespace PrideRa
 
 		public void Dispose()
 		{
-			Finalize();
-			// Once Finalize has run here, the garbage collector no longer queues this object for
+			Dispose(true);
+			// Once the cleanup has run here, the garbage collector no longer queues this object for
 			// finalization.
 			System.GC.SuppressFinalize(this);
 		}
@@ -253,7 +253,7 @@ namespace PrideRa
 
 		public void Dispose()
 		{
-			Finalize();
+			Dispose(true);
 			System.GC.SuppressFinalize(this);
 		}
 	}

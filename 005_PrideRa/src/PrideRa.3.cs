@@ -24,18 +24,30 @@ namespace PrideRa
 		/// this wrapper.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.TypeLibFunc((short)(64))] [System.Runtime.InteropServices.DispId(100000302)] void AttachDelphiObj([System.Runtime.InteropServices.In] int _obj, [System.Runtime.InteropServices.In] bool _own);
+		[System.Runtime.InteropServices.DispId(301)]
+		XGIS_CSUnits Units { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(301)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(301)] [param: System.Runtime.InteropServices.In] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] set; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(303)] void Update();
 		/// <summary>
 		/// Draws the scale into _rect on the given printer. _zoom is passed through unchanged.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(304)] void PrintRect([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IXGIS_Printer _printer, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] XRect _rect, [System.Runtime.InteropServices.In] double _zoom);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(305)] void InitiateAction();
+		[System.Runtime.InteropServices.DispId(306)]
+		XGIS_Viewer GIS_Viewer { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(306)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(306)] [param: System.Runtime.InteropServices.In] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] set; }
 		/// <summary>
 		/// The setter carries the Optional attribute, so late-bound callers may leave out the
 		/// value. What the component does without a value is decided on its side.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(308)]
 		int Dividers { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(308)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(308)] [param: System.Runtime.InteropServices.In] [param: System.Runtime.InteropServices.Optional] set; }
+		[System.Runtime.InteropServices.DispId(311)]
+		XAlign Align { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(311)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(311)] [param: System.Runtime.InteropServices.In] set; }
+		[System.Runtime.InteropServices.DispId(312)]
+		XBevelCut BevelInner { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(312)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(312)] [param: System.Runtime.InteropServices.In] set; }
+		[System.Runtime.InteropServices.DispId(313)]
+		XBevelCut BevelOuter { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(313)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(313)] [param: System.Runtime.InteropServices.In] set; }
+		[System.Runtime.InteropServices.DispId(314)]
+		XBorderStyle BorderStyle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(314)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(314)] [param: System.Runtime.InteropServices.In] set; }
 		/// <summary>
 		/// ComAliasName maps this to stdole.OLE_COLOR, so the uint holds a packed OLE color rather
 		/// than a .NET Color. Convert it with ColorTranslator or similar before use.
@@ -98,6 +110,8 @@ namespace PrideRa
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(335)]
 		int HWnd { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(335)] get; }
+		[System.Runtime.InteropServices.DispId(336)]
+		XGIS_Scale Scale { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(336)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// The units are named by an EPSG code. Which codes the component accepts is decided on its
 		/// side.

@@ -156,6 +156,18 @@ namespace PrideRa
 			get;
 		}
 
+		[DispId(313)]
+		XAlign Align { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(313)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(313)] [param: In] set; }
+
+		[DispId(315)]
+		XBevelCut BevelInner { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(315)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(315)] [param: In] set; }
+
+		[DispId(316)]
+		XBevelCut BevelOuter { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(316)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(316)] [param: In] set; }
+
+		[DispId(317)]
+		XBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(317)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(317)] [param: In] set; }
+
 		/// <summary>
 		/// The standard background-colour dispatch ID. OLE_COLOR is carried as a 32-bit unsigned
 		/// value, which keeps the top byte intact when a system-colour value is passed.
