@@ -536,6 +536,15 @@ namespace RalreNex.Audio
         /// <summary>
         /// Initializes the audio API
         /// </summary>
+        public const int WHDR_DONE = 0x00000001;
+        public const int CALLBACK_WINDOW = 0x00010000;
+        public const int WAVE_MAPPED = 0x0004;
+
+        public enum WaveInOpenFlags : uint
+        {
+            WAVE_MAPPED = 0x0004,
+        }
+
         public static void InitApi()
         {
         }

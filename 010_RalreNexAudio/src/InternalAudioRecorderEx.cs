@@ -301,7 +301,7 @@ namespace RalreNex.Audio
                 CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh3, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
                 // State becomes Open only after every call above succeeds. If one throws, it stays
                 // Closed.
-                _state = DeviceState.Open;
+                _state = DeviceState.Opened;
                 OnOpen();
             }
             CheckInError(InternalAudioApi.waveInStart(hwi));

@@ -248,7 +248,7 @@ namespace RalreNex.Shared.AsyncQueue
 
 		#region Private Members
 
-		private SyncQueue<T> m_innerQueue;
+		protected SyncQueue<T> m_innerQueue;
 		private Thread m_workThread;
 		private IAQueueItemProcessor<T> m_queueProcessor;
 		private bool m_started;

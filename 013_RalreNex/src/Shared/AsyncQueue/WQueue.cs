@@ -58,8 +58,9 @@ namespace RalreNex.Shared.AsyncQueue
                     try
                     {
                         // This waits while m_syncObject is held, so EnqueueItem, Contains and
-                        // ClearPendingData block until processing finishes.
-                        while (m_procesing)
+                        // ClearPendingData block until processing finishes. Items whose worker
+                        // has not started yet are waited for too.
+                        while (m_procesing || m_innerQueue.Count > 0)
                         {
                             Thread.Sleep(10);
                         }
@@ -168,9 +169,11 @@ namespace RalreNex.Shared.AsyncQueue
             }
             try
             {
-                while (m_innerQueue.Count > 0)
+                // A worker that starts after the queue was stopped finds no queue and ends.
+                Queue queue = m_innerQueue;
+                while (queue != null && queue.Count > 0)
                 {
-                    T item = (T)m_innerQueue.Dequeue();
+                    T item = (T)queue.Dequeue();
                     // A null item ends this processing pass; items queued after it wait until the
                     // next EnqueueItem.
                     if (item == null)

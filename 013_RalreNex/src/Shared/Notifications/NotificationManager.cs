@@ -305,12 +305,12 @@ namespace RalreNex.Shared.Notifications
         {
             switch(code)
             {
-                case ErrorCodes.AUTHORIZATION_FAILED:
+                case ErrorCodes.AccessDenied:
                     return String.Format(Resources.Error_SMS_AccessDenied, recipient);
-                case ErrorCodes.ERROR_WITH_HOST:
+                case ErrorCodes.ServiceNotAvailable:
                     return String.Format(Resources.Error_SMS_CheckConnection, recipient);
-                case ErrorCodes.SOME_PROBLEMS:
-                case ErrorCodes.UNKNOWN_ERROR:
+                case ErrorCodes.Failed:
+                case ErrorCodes.ClientNotInitialized:
                     return String.Format(Resources.Error_SMS, recipient);
             }
             return null;

@@ -1,5 +1,4 @@
 using System;
-using RalreNex.Notification;
 
 namespace RalreNex.Shared.Notifications
 {

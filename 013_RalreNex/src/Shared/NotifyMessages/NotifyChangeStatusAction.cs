@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Independentsoft.Email.Mapi.Mapping;
 using RalreNex.Shared.ServerMessages.Data;
 
 namespace RalreNex.Shared.NotifyMessages

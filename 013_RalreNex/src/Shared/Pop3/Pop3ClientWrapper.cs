@@ -239,7 +239,7 @@ namespace RalreNex.Shared.Pop3
                 {
                     // NTLM logs in with the process's default network credentials; the configured
                     // login and password are ignored.
-                    pop3Client.Login(CredentialCache.DefaultNetworkCredentials.UserName, CredentialCache.DefaultNetworkCredentials.Password, Independentsoft.Email.AuthenticationType.NTLM);
+                    pop3Client.Login(CredentialCache.DefaultNetworkCredentials.UserName, CredentialCache.DefaultNetworkCredentials.Password, Independentsoft.Email.AuthenticationType.Ntlm);
                     break;
                 }
             }

@@ -34,7 +34,7 @@ namespace RalreNex.Shared.Reporting
                         stream.SetLength(0);
                         writer.Write(requestId);
                         recordset.Serialize(writer);
-                        server.SendMessage(stream.ToArray(), 0, CommandEnum.DATA_RECORDSET_ADD, clientId);
+                        server.SendMessage(stream.ToArray(), 0, CommandEnum.Report_ResultRecordset, clientId);
 
                         // Send records for report table
                         foreach (ReportDataRecord record in GetRecords(recordset))
@@ -42,7 +42,7 @@ namespace RalreNex.Shared.Reporting
                             stream.SetLength(0);
                             writer.Write(requestId);
                             record.Serialize(writer);
-                            server.SendMessage(stream.ToArray(), 0, CommandEnum.DATA_RECORD_ADD, clientId);
+                            server.SendMessage(stream.ToArray(), 0, CommandEnum.Report_ResultRecord, clientId);
                         }
                     }
 
@@ -68,7 +68,7 @@ namespace RalreNex.Shared.Reporting
                 writer.Write(result);
                 writer.Write(message);
 
-                server.SendMessage(stream.ToArray(), 0, CommandEnum.OPERATION_RESULT, clientId);
+                server.SendMessage(stream.ToArray(), 0, CommandEnum.Report_ResultEnd, clientId);
             }
         }
         protected abstract IEnumerable<ReportRecordset> GetRecordsets();
@@ -89,8 +89,8 @@ namespace RalreNex.Shared.Reporting
         public abstract IEnumerable<TrboCommand> CreateQueries(DbManager manager);
 
         /// <summary>
-        /// Runs each query in turn. Every result set of a query becomes a table named DATA0, DATA0
-        /// and so on; tableNumber is never incremented.
+        /// Runs each query in turn. Every result set becomes a table named DATA0, DATA1 and so on,
+        /// numbered across all queries.
         /// </summary>
         protected override IEnumerable<ReportRecordset> GetRecordsets()
         {
@@ -107,7 +107,7 @@ namespace RalreNex.Shared.Reporting
                 {
                     while(true)
                     {
-                        yield return new ReportRecordset("DATA" + tableNumber, m_reader);
+                        yield return new ReportRecordset("DATA" + tableNumber++, m_reader);
                         // The reader moves on only after the caller has read this recordset's rows
                         // through GetRecords.
                         if (!m_reader.NextResult()) break;

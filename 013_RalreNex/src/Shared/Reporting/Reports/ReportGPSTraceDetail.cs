@@ -111,11 +111,11 @@ namespace RalreNex.Shared.Reporting.Reports
                 {
                     yield return new ReportRecordset("DATA", new[] 
                     {
-                        new ReportDataColumn("device_id", ReportColumnTypes.Int32),
+                        new ReportDataColumn("device_id", ReportColumnTypes.Integer),
 	                    new ReportDataColumn("name", ReportColumnTypes.String),
 	                    new ReportDataColumn("action", ReportColumnTypes.Byte),
-	                    new ReportDataColumn("date_beg", ReportColumnTypes.DateTime),
-	                    new ReportDataColumn("date_end", ReportColumnTypes.DateTime),
+	                    new ReportDataColumn("date_beg", ReportColumnTypes.Datetime),
+	                    new ReportDataColumn("date_end", ReportColumnTypes.Datetime),
 	                    new ReportDataColumn("delta_time", ReportColumnTypes.TimeSpan),
 	                    new ReportDataColumn("delta_location", ReportColumnTypes.Double),
                     });
@@ -129,11 +129,11 @@ namespace RalreNex.Shared.Reporting.Reports
                 {
                     yield return new ReportRecordset("STATES", new[]
                     {
-                        new ReportDataColumn("device_id", ReportColumnTypes.Int32),
+                        new ReportDataColumn("device_id", ReportColumnTypes.Integer),
 	                    new ReportDataColumn("name", ReportColumnTypes.String),
 	                    new ReportDataColumn("action", ReportColumnTypes.String),
-	                    new ReportDataColumn("severity", ReportColumnTypes.Int32),
-	                    new ReportDataColumn("date_beg", ReportColumnTypes.DateTime),
+	                    new ReportDataColumn("severity", ReportColumnTypes.Integer),
+	                    new ReportDataColumn("date_beg", ReportColumnTypes.Datetime),
                     });
                     m_recordsetType = RecordsetTypes.None;
                 }

@@ -1,0 +1,54 @@
+namespace RalreNex.Properties
+{
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal Resources() {
+        }
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("RalreNex.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        /// <summary>
+        ///   Blank placeholder picture for the about box.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap About {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("About", resourceCulture)));
+            }
+        }
+        
+        /// <summary>
+        ///   Blank placeholder picture for the splash screen.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap SplashEmpty {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("SplashEmpty", resourceCulture)));
+            }
+        }
+    }
+}
