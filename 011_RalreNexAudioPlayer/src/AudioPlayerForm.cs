@@ -77,7 +77,7 @@ namespace RalreNex.Audio.Player
 		private Label lblStatus;
 		private Timer tInterval;
 
-		private Player m_player;
+		private Alvas.Audio.Player m_player;
 		private ListBoxControl lbFile;
 		private TrackBarControl tbPosition;
 		private Panel m_BlackPanel;
