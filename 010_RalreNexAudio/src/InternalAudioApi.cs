@@ -533,9 +533,6 @@ namespace RalreNex.Audio
 
         #endregion
 
-        /// <summary>
-        /// Initializes the audio API
-        /// </summary>
         public const int WHDR_DONE = 0x00000001;
         public const int CALLBACK_WINDOW = 0x00010000;
         public const int WAVE_MAPPED = 0x0004;
@@ -545,6 +542,9 @@ namespace RalreNex.Audio
             WAVE_MAPPED = 0x0004,
         }
 
+        /// <summary>
+        /// Initializes the audio API
+        /// </summary>
         public static void InitApi()
         {
         }
