@@ -9,6 +9,7 @@ using Borland.Vcl;
 using Borland.Vcl.Units;
 using LorlaRel.NDK;
 using LorlaRel.NDK.Units;
+using Math = System.Math;
 
 namespace ArcLabeling
 {

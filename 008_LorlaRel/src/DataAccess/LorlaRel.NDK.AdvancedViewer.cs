@@ -7,14 +7,14 @@ namespace DataAccess
   {
     [System.CLSCompliant(false)]
     [System.Runtime.InteropServices.ComVisible(false)]
-    public class ConnectionHolderInfo : LorlaRel.NDK.TGIS_BaseObjectDisposable.nt
+    public class ConnectionHolderInfo : LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo
     {
       public static ConnectionHolder.ConnectionHolderInfo Instance;
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public ConnectionHolderInfo():base()
       {
         this.FInstanceTypeHandle = typeof(ConnectionHolder).TypeHandle;
-        this.FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.nt.chl;
+        this.FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       static ConnectionHolderInfo()

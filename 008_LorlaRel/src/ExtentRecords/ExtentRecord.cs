@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using Borland.Vcl;
 using Borland.Delphi;
-using Borland.Delphi.System;
 using LorlaRel.NDK;
 namespace ExtentRecords
 {

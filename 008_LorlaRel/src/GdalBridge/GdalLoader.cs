@@ -136,13 +136,13 @@ namespace GdalBridge
 		}
 		[System.Runtime.InteropServices.ComVisible(false)]
 		[System.CLSCompliant(false)]
-		public class LoaderClassFactory : LorlaRel.NDK.TGIS_BaseObjectDisposable.nt
+		public class LoaderClassFactory : LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public LoaderClassFactory()
 			{
 				FInstanceTypeHandle = typeof(GdalLoader).TypeHandle;
-				FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.nt.chl;
+				FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			static LoaderClassFactory()

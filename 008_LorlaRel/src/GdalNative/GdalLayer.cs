@@ -258,13 +258,13 @@ namespace GdalNative
 		}
 		[System.Runtime.InteropServices.ComVisible(false)]
 		[System.CLSCompliant(false)]
-		public class LayerClassFactory : LorlaRel.NDK.TGIS_BaseObjectDisposable.nt
+		public class LayerClassFactory : LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public LayerClassFactory()
 			{
 				FInstanceTypeHandle = typeof(GdalLayer).TypeHandle;
-				FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.nt.chl;
+				FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			static LayerClassFactory()

@@ -2,7 +2,6 @@ namespace GdalRasterBindings
 {
 
 using Borland.Delphi;
-using Borland.Delphi.System;
 
 
 /// <summary>

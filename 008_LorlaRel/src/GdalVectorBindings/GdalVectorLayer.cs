@@ -2,7 +2,6 @@ namespace GdalVectorBindings
 {
 
 using Borland.Delphi;
-using Borland.Delphi.System;
 using System.Reflection;
 
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Borland.Vcl;
-using Borland.Delphi.System;
 using LorlaRel.NDK.Units;
 using LorlaRel.NDK.CSV;
 

@@ -13,6 +13,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Data.Common ;
 using LorlaRel.NDK.Units;
+using Math = System.Math;
 namespace OciBuffers
 {
 	/// <summary>
@@ -160,7 +161,7 @@ namespace OciBuffers
 						nint ptrCInfo = ( System.IntPtr )( ( int )( System.IntPtr )DataBuffer + I * ElementSize ) ;
 						nint ptrInd = ( System.IntPtr )( ( int )( System.IntPtr )IndicatorBuffer + I * IndicatorSize ) ;
 						Marshal.WriteIntPtr(ptrCInfo, Marshal.AllocHGlobal(Marshal.SizeOf(typeof(OciStructs.BindPointers)))) ;
-						Marshal.WriteIntPtr(ptrInd, Marshal.AllocHGlobal(Marshal.SizeOf(typeof(SdoStructs.SdoGeometryIndicator)))) ;
+						Marshal.WriteIntPtr(ptrInd, Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Native.SdoGeometryIndicator)))) ;
 						// The struct is read back, filled with the new collection handles, and
 						// written back. Otherwise the handles would exist only in the managed
 						// copy.
@@ -521,7 +522,7 @@ namespace OciBuffers
 			sdoObject = ( OciStructs.BindPointers )Marshal.PtrToStructure(ptrSdo, typeof(OciStructs.BindPointers)) ;
 			sdoObject.EnsureArrays();
 			ptrInd = Marshal.ReadIntPtr(( System.IntPtr )( ( int )( System.IntPtr )IndicatorBuffer + a * IndicatorSize )) ;
-			SdoStructs.SdoGeometryIndicator indicator = ( SdoStructs.SdoGeometryIndicator )Marshal.PtrToStructure(ptrInd, typeof(SdoStructs.SdoGeometryIndicator)) ;
+			Native.SdoGeometryIndicator indicator = ( Native.SdoGeometryIndicator )Marshal.PtrToStructure(ptrInd, typeof(Native.SdoGeometryIndicator)) ;
 			geometry = ( LorlaRel.NDK.TGIS_SdoGeometry )b;
 			indicator.Atomic = 0;
 			indicator.GType = 0;
@@ -622,7 +623,7 @@ namespace OciBuffers
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetVariant(
 			[In] int a,
-			[In] [Borland.Vcl.Variant] object _value
+			[In] [Elrevia.Vcl.Variant] object _value
 		)
 		{
 			Values[a] = VariantHelper.op_Implicit(_value) ;
@@ -679,7 +680,7 @@ namespace OciBuffers
 		/// </summary>
 		[ComVisible(false)]
 		[CLSCompliant(false)]
-		public class ClassFactory : LorlaRel.NDK.TGIS_BaseObjectDisposable.MetaClass
+		public class ClassFactory : LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo
 		{
 			public static OciBuffers.OciArrayBinding.ClassFactory Instance ;
 
@@ -688,7 +689,7 @@ namespace OciBuffers
 			)
 			{
 				FInstanceTypeHandle = typeof(OciBuffers.OciArrayBinding).TypeHandle;
-				FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.MetaClass.Instance;
+				FClassParent = LorlaRel.NDK.TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,12 +8,13 @@ using LorlaRel.NDK;
 using LorlaRel.NDK.Units;
 
 using OracleConnection = Database.Oracle.OracleConnection;
-using ColumnBuffer = ColumnDescriptions.ColumnBuffer;
+using ColumnBuffer = Native.Oci.ColumnBuffer;
 using OciDataType = OciTypes.OciDataType;
 using OciArrayBinding = OciBuffers.OciArrayBinding;
 using HandleHolder = App.Handles.HandleHolder;
 using BindPointers = OciStructs.BindPointers;
-using SdoGeometryIndicator = SdoStructs.SdoGeometryIndicator;
+using SdoGeometryIndicator = Native.SdoGeometryIndicator;
+using Math = System.Math;
 
 namespace OciDataAccess
 {
@@ -1092,14 +1093,14 @@ namespace OciDataAccess
       /// </summary>
       [CLSCompliant(false)]
       [ComVisible(false)]
-      public class OciQueryFactory : TGIS_BaseObjectDisposable.nt
+      public class OciQueryFactory : TGIS_BaseObjectDisposable.BaseClassInfo
       {
          public static OciQueryFactory Instance = new OciQueryFactory();
 
          public OciQueryFactory()
          {
             this.FInstanceTypeHandle = typeof(OciQuery).TypeHandle;
-            this.FClassParent = TGIS_BaseObjectDisposable.nt.chl;
+            this.FClassParent = TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
          }
 
          public virtual object CreateInstance(OracleConnection connection, string sql)

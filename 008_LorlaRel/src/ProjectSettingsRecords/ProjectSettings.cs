@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using Borland.Vcl;
 using Borland.Delphi;
-using Borland.Delphi.System;
 using LorlaRel.NDK;
 namespace ProjectSettingsRecords
 {

@@ -338,7 +338,7 @@ namespace App.Status
     [StructLayout(LayoutKind.Auto)]
     internal struct StatusHolder
     {
-        public vS0VRZrdfLQLdsRhGLt.StatusCode Status;
+        public EcwLayers.StatusCode Status;
     }
 }
 
@@ -533,7 +533,7 @@ namespace App.Shapes
         public TGIS_Point Point;
         public Awne8LJE3P1af9kMQ9D.ShapeOptions Options;
         public Borland.Vcl.TStrings Lines;
-        public YqYQcQb0DA7W40sipsC.ShapeStyle Style;
+        public Graphics.StyleSerialization.ShapeStyle Style;
         public bool IsLocked;
     }
 }

@@ -2,20 +2,11 @@ using System.Data.Common;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Borland.Data;
-using Borland.Data.Common;
 using Borland.Data.Units;
-using Borland.Data.Schema;
-using Borland.Data.Provider;
-using Borland.Data.Rules;
-using Borland.Data.Persist;
 using System.ComponentModel.Design;
-using Borland.Data.Design;
-using Borland.Data.TypeSystem;
 using System.Windows.Forms;
 using Borland.Delphi;
-using Borland.Delphi.Classes;
 using Borland.Delphi.Units;
-using Borland.Delphi.Data;
 using System;
 namespace Borland.Data {
     [Borland.Delphi.TUnitName("Borland.Data.DBXInterbaseReadOnlyMetaData")]

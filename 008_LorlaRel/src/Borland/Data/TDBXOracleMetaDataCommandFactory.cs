@@ -3,15 +3,7 @@ namespace Borland.Data
     using System;
     using System.Runtime.InteropServices;
     using Borland.Data;
-    using Borland.Data.Common;
-    using Borland.Data.Metadata;
-    using Borland.Data.Schema;
-    using Borland.Data.Provider;
     using Borland.Delphi;
-    using Borland.Delphi.System;
-    using Borland.Delphi.Data;
-    using Borland.Delphi.Classes;
-    using Borland.Data.Metadata.Common;    
 
 #pragma warning disable 0169, 0649
 

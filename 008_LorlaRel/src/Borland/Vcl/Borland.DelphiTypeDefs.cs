@@ -1,7 +1,5 @@
 using System;
-using BorlandVCLC;
 using Borland.Delphi;
-using Borland.Delphi.System;
 
 namespace Borland.Vcl
 {

@@ -1,4 +1,3 @@
-using Borland.Vcl.Classes;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Web;

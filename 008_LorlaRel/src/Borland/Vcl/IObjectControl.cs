@@ -2,7 +2,6 @@ using System;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using Borland.Delphi.System;
 
 #pragma warning disable 169   // disable unused method warning
 #pragma warning disable 109   // disable new overrides warning

@@ -2,10 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Borland.Vcl.Design.ComponentDesigner;
 using Borland.Delphi;
-using Borland.Delphi.Types;
-using Borland.Delphi.Types.IO;
 using Borland.Delphi.Units;
 using sdk = Borland.Delphi;
 using def = Borland.Vcl;
@@ -13,9 +10,7 @@ namespace Borland.Vcl
 {
 using System;
 using System.Runtime.InteropServices;
-using Borland.Delphi.Types;
 using Borland.Delphi;
-using Borland.Delphi.Types.IO;
 	/// <summary>
 	/// Sequential layout keeps the four margins in declared order so the struct matches the native
 	/// MARGINS record; reordering fields would shift which edge each value extends.
@@ -32,9 +27,7 @@ namespace Borland.Vcl
 {
 using System;
 using System.Runtime.InteropServices;
-using Borland.Delphi.Types;
 using Borland.Delphi;
-using Borland.Delphi.Types.IO;
 	[StructLayout(LayoutKind.Sequential)]
 	public struct DTTOPTS {
     /// <summary>
@@ -51,7 +44,7 @@ using Borland.Delphi.Types.IO;
     public UInt32 crBorder ;
     public UInt32 crShadow ;
     public Int32 iTextShadowType ;
-    public Borland.Delphi.Types.TPoint ptShadowOffset ;
+    public Borland.Vcl.TPoint ptShadowOffset ;
     public Int32 iBorderSize ;
     public Int32 iFontPropId ;
     public Int32 iColorPropId ;

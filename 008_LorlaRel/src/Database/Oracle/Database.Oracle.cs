@@ -318,7 +318,7 @@ namespace Database.Oracle
 			return e;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public unsafe bool DescribeColumn(System.IntPtr a, System.UInt32 b, System.Int32 c, ColumnDescriptions.ColumnBuffer e)
+		public unsafe bool DescribeColumn(System.IntPtr a, System.UInt32 b, System.Int32 c, Native.Oci.ColumnBuffer e)
 		{
 			int s = default(int);
 			ushort f;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace Elrevia.Data
 {
-    [Elrevia.Delphi.TUnitName("Elrevia.Data.DBXDb2ReadOnlyMetaData")]
+    [Borland.Delphi.TUnitName("Elrevia.Data.DBXDb2ReadOnlyMetaData")]
     public class TDBXDb2MetaDataCommandFactory : TDBXMetaDataCommandFactory
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -20,7 +20,7 @@ namespace Elrevia.Data
             // Forces the unit class constructor to run before this factory is used, so whatever
             // that unit sets up when loaded exists first; the runtime runs a class constructor at
             // most once, so repeat calls do nothing.
-            RuntimeHelpers.RunClassConstructor(typeof(Elrevia.Data.Units.DBXDb2ReadOnlyMetaData).TypeHandle);
+            RuntimeHelpers.RunClassConstructor(typeof(Borland.Data.Units.DBXDb2ReadOnlyMetaData).TypeHandle);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TDBXDb2MetaDataCommandFactory() : base()

@@ -3,9 +3,7 @@ namespace Elrevia.Vcl
   using System;
   using System.Windows.Forms;
   using System.Runtime.CompilerServices;
-  using Elrevia.Delphi;
-  using Elrevia.Delphi.System;
-  using Elrevia.Delphi.Classes;
+  using Borland.Delphi;
 
   /*
     Variant type.

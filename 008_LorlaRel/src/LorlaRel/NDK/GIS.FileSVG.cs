@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.IO;
 
 using Borland.Delphi;
-using Borland.Delphi.System;
 
 using Borland.Vcl;
 

@@ -779,7 +779,7 @@ public TGIS_NetworkNode AddNode(TGIS_Point _ptg)
 
 	[System.Runtime.InteropServices.ComVisible(false)]
 	[System.CLSCompliant(false)]
-	public class NetworkClassInfo: TGIS_BaseObjectDisposable.nt
+	public class NetworkClassInfo: TGIS_BaseObjectDisposable.BaseClassInfo
 	{
 		static NetworkClassInfo()
 		{
@@ -789,7 +789,7 @@ public TGIS_NetworkNode AddNode(TGIS_Point _ptg)
 		public NetworkClassInfo() : base()
 		{
 			FInstanceTypeHandle = typeof(TGIS_Network).TypeHandle;
-			FClassParent = TGIS_BaseObjectDisposable.nt.chl;
+			FClassParent = TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
 		}
 		public virtual System.Object CreateInstance(TGIS_LayerVector _layer, System.String _forcedpath)
 		{

@@ -4,10 +4,7 @@ using System.Threading;
 using System.ComponentModel.Design;
 using System.Resources;
 using Borland.Delphi;
-using Borland.Delphi.Forms;
-using Borland.Delphi.Graphics;
 using Borland.Vcl;
-using Borland.Vcl.Design;
 using LorlaRel.NDK;
 namespace LorlaRel.NDK
 {

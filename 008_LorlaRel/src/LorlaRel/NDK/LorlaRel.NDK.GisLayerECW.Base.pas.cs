@@ -7,9 +7,7 @@ namespace LorlaRel.NDK {
 
   using Borland.Delphi;
 
-  using Borland.Delphi.System;
 
-  using Borland.Delphi.System.Classes;
 
 
   using LorlaRel.NDK;

@@ -378,13 +378,13 @@ namespace LorlaRel.NDK {
 
         [ComVisible(false)]
         [CLSCompliant(false)]
-        public class NetworkStorageAbstractFactory : TGIS_BaseObjectDisposable.DisposableObjectFactory {
+        public class NetworkStorageAbstractFactory : TGIS_BaseObjectDisposable.BaseClassInfo {
             public static TGIS_NetworkStorageAbstract.NetworkStorageAbstractFactory Instance;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public NetworkStorageAbstractFactory() {
                 FInstanceTypeHandle = typeof(TGIS_NetworkStorageAbstract).TypeHandle;
-                FClassParent = TGIS_BaseObjectDisposable.DisposableObjectFactory.ClassInstance;
+                FClassParent = TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,7 +10,6 @@ namespace LorlaRel.NDK {
     using System.Drawing.Drawing2D ;
 
     using Borland.Delphi ;
-    using Borland.Delphi.System ;
     using Borland.Vcl ;
 
     #region TGIS_BitmapEditable

@@ -4,10 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 using Borland.Delphi;
-using Borland.Delphi.System;
 using Borland.Vcl.Units;
-using Borland.Delphi.Classes;
-using Borland.Delphi.SysUtils;
 using LorlaRel.NDK.Units;
 
 namespace LorlaRel.NDK

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Borland.Delphi;
-using Borland.Delphi.Exceptions;
 using Borland.Vcl;
 using LorlaRel.NDK;
 using LorlaRel.NDK.Exceptions;

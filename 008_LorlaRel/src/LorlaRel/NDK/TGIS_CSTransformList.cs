@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using System.Drawing.Design;
 using LorlaRel.NDK;
-using Borland.Delphi.Classes;
 using Borland.Delphi.Units;
 using LorlaRel.NDK.Units;
 using Borland.Delphi;

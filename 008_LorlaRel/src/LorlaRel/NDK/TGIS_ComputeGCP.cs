@@ -3,9 +3,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Borland.Delphi;
-using Borland.Delphi.System;
 using Borland.Vcl;
-using Math.Matrices;
+using MathMatrices;
 using LorlaRel.NDK.Units;
 namespace LorlaRel.NDK
 {

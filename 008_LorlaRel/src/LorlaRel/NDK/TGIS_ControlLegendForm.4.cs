@@ -9,9 +9,9 @@ namespace LorlaRel.NDK
   using LorlaRel.NDK.Units;
 
   using mw_Vcl = Borland.Vcl ;
-  using mw_Classes = Borland.Delphi.Classes ;
+  using mw_Classes = Borland.Vcl.Units.Classes ;
   using mw_System = Borland.Delphi.Units.System ;
-  using mw_SysUtils = Borland.Delphi.Units.SysUtils ;
+  using mw_SysUtils = Borland.Vcl.Units.SysUtils ;
 
   partial class TGIS_ControlLegendForm
   {

@@ -1016,7 +1016,7 @@ namespace LorlaRel.NDK
 
             // The field value is converted to a byte array. A DBNull or Unassigned value depends
             // on VariantHelper's conversion.
-            buf = VariantHelper.op_Implicit(sqlQueryGetField(_field, _cursor) ) ;
+            buf = (byte[])VariantHelper.op_Implicit(sqlQueryGetField(_field, _cursor) ) ;
             Result = new TGIS_Bytes(buf, 0) ;
 
             return Result;
@@ -1071,7 +1071,7 @@ namespace LorlaRel.NDK
                 var par = (Commands[_id]).Parameters[sparam] ;
                 // Size is set from the byte length of the variant so that variable-length binary
                 // parameters are not cut to a default size. A null conversion gives size 0.
-                byte[] tmp = OleVariantHelper.op_Implicit( _data ) ;
+                byte[] tmp = (byte[])OleVariantHelper.op_Implicit( _data ) ;
                 if ( tmp == null ) 
                    par.Size = 0;
                 else

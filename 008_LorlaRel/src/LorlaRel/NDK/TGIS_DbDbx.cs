@@ -538,7 +538,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetField([In]  string _name, [In]  int _cursor)
         {
             object Result;
@@ -555,7 +555,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetFieldById([In]  int _id, [In]  int _cursor)
         {
             object Result;
@@ -572,7 +572,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlTableGetField([In]  int _id, [In]  string _name)
         {
             object Result;
@@ -581,7 +581,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void sqlTableSetField([In]  int _id, [In]  string _name, [In, Borland.Vcl.Variant]  object _val, 
+        public override void sqlTableSetField([In]  int _id, [In]  string _name, [In, Elrevia.Vcl.Variant]  object _val, 
                                               [In]  int _defSize)
         {
             // An empty field name is ignored silently.
@@ -644,7 +644,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlGetBindedField([In]  int _field, [In]  bool _rebindFields, [In]  int _cursor)
         {
             object Result;
@@ -749,7 +749,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetGEOUID([In]  string _field, [In]  int _cursor)
         {
             object Result;
@@ -771,7 +771,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetGEOUID([In]  int _index, [In]  int _cursor)
         {
             object Result;
@@ -791,7 +791,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetSHAPETYPE([In]  string _field, [In]  int _cursor)
         {
             object Result;
@@ -805,7 +805,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetXMIN([In]  string _field, [In]  int _cursor)
         {
             object Result;
@@ -817,7 +817,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Borland.Vcl.Variant]
+        [return: Elrevia.Vcl.Variant]
         public override object sqlQueryGetYMIN([In]  string _field, [In]  int _cursor)
         {
             object Result;

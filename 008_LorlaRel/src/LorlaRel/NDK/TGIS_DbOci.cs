@@ -735,7 +735,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the field
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetField( [System.Runtime.InteropServices.In] string _name, 
 		                                         [System.Runtime.InteropServices.In] int _cursor
 		                                       )
@@ -773,7 +773,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the field
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetFieldById( [System.Runtime.InteropServices.In] int _id, 
 		                                             [System.Runtime.InteropServices.In] int _cursor
 		                                           )
@@ -806,7 +806,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the field
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlTableGetField( [System.Runtime.InteropServices.In] int _id,
 		                                         [System.Runtime.InteropServices.In] string _name
 		                                       ) 
@@ -833,7 +833,7 @@ namespace LorlaRel.NDK
 		/// </param>
 		public override void sqlTableSetField( [System.Runtime.InteropServices.In] int _id, 
 		                                       [System.Runtime.InteropServices.In] string _name, 
-		                                       [System.Runtime.InteropServices.In] [Borland.Vcl.Variant] object _val,
+		                                       [System.Runtime.InteropServices.In] [Elrevia.Vcl.Variant] object _val,
 		                                       [System.Runtime.InteropServices.In] int _defSize
 		                                     )
 		{
@@ -910,7 +910,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the binded field or Unassigned
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlGetBindedField( [System.Runtime.InteropServices.In] int _field, 
 		                                          [System.Runtime.InteropServices.In] bool _rebindFields, 
 		                                          [System.Runtime.InteropServices.In] int _cursor
@@ -950,8 +950,8 @@ namespace LorlaRel.NDK
 			query = Cursors[0].Statement as OciQuery;
 			for ( int i = 0 ; i <= query.Columns.Count - 1 ; i++ )
 			{
-				ColumnDescriptions.ColumnBuffer column ;
-				column = query.Columns[i] as ColumnDescriptions.ColumnBuffer ;
+				Native.Oci.ColumnBuffer column ;
+				column = query.Columns[i] as Native.Oci.ColumnBuffer ;
 				// Only numeric, date and character column types produce fields. Columns of any
 				// other type are skipped.
 				switch( column.HpELbR5UB  )
@@ -1020,7 +1020,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   GEOUID value or -1 if call failed.
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetGEOUID( [System.Runtime.InteropServices.In] string _field, 
 		                                          [System.Runtime.InteropServices.In] int _cursor
 		                                        )
@@ -1054,7 +1054,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   GEOUID value or -1 if call failed.
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetGEOUID( [System.Runtime.InteropServices.In] int _index, 
 		                                          [System.Runtime.InteropServices.In] int _cursor
 		                                        )
@@ -1081,7 +1081,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///  Unassigned
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetSHAPETYPE( [System.Runtime.InteropServices.In] string _field, 
 		                                             [System.Runtime.InteropServices.In] int _cursor
 		                                           )
@@ -1104,7 +1104,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Unassigned
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetXMIN( [System.Runtime.InteropServices.In] string _field, 
 		                                        [System.Runtime.InteropServices.In] int _cursor
 		                                      )
@@ -1127,7 +1127,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Unassigned
 		/// </returns>
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		public override object sqlQueryGetYMIN( [System.Runtime.InteropServices.In] string _field, 
 		                                        [System.Runtime.InteropServices.In] int _cursor
 		                                      )

@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Borland.Delphi;
-using Borland.Delphi.System;
 
 using LorlaRel.NDK;
 

@@ -77,7 +77,7 @@ namespace LorlaRel.NDK
     {
       base.LoadTigerFiles() ;
 
-      StringListGroup lists    ;
+      StringListState.StringListGroup lists    ;
       TGIS_Shape      shp      ;
       int             shp_no   ;
       TGIS_BufferedFileStream  stt_file ;
@@ -98,7 +98,7 @@ namespace LorlaRel.NDK
       bool            abort    ;
       Borland.Vcl.TStringList str_lst  ;
 
-      lists   = new StringListGroup() ;
+      lists   = new StringListState.StringListGroup() ;
       vers    = null ;
       ptn     = default( TGIS_Point ) ;
       idx     = 0 ;
@@ -504,7 +504,7 @@ namespace LorlaRel.NDK
     /// <exclude/>
     [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
     private static void getNameCodes (
-      [In]  ref StringListGroup  _lists ,
+      [In]  ref StringListState.StringListGroup  _lists ,
       [In]  string    _key,
       ref string      _code1 ,
       ref string      _code2
@@ -533,7 +533,7 @@ namespace LorlaRel.NDK
     /// <exclude/>
     [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
     private static string getTextValue (
-      [In]  ref StringListGroup  _lists ,
+      [In]  ref StringListState.StringListGroup  _lists ,
       [In]  string    _key
     )
     {
@@ -556,7 +556,7 @@ namespace LorlaRel.NDK
     /// <exclude/>
     [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
     private static TGIS_Shape findShape (
-      [In]  ref StringListGroup  _lists ,
+      [In]  ref StringListState.StringListGroup  _lists ,
       [In]  string    _key
     )
     {

@@ -626,14 +626,14 @@ namespace LorlaRel.NDK
             TGIS_ShapeArc		arc;
             int		firstIndex;
             int		lastIndex;
-            tJAgx7pIvIno5jjRBKo.TopologyNode		node;
+            Topology.TopologyNode		node;
              
             #region code...
             
             arc = ( (state.ApS0jlt6l)).CreateCopy() as TGIS_ShapeArc;
             arc.Reset();
             arc.AddPart() ;
-            arc.AddPoint( (state.dcl[ 0 ] as tJAgx7pIvIno5jjRBKo.TopologyNode).RmrkeoY7B ) ;
+            arc.AddPoint( (state.dcl[ 0 ] as Topology.TopologyNode).RmrkeoY7B ) ;
             firstIndex = 1 ;
             lastIndex = state.dcl.Count - 2 ;
             index = firstIndex ;
@@ -641,7 +641,7 @@ namespace LorlaRel.NDK
             {
               lastIndex = lastIndex + 1 ;
               do {
-                node = (state.dcl[ index ] as tJAgx7pIvIno5jjRBKo.TopologyNode);
+                node = (state.dcl[ index ] as Topology.TopologyNode);
                 // mn9eoO84G starts a new part before the point. GZXEua7IU starts one after it and
                 // repeats the point, so the next part begins at this node. The flags on the first
                 // and last node are never read.
@@ -655,7 +655,7 @@ namespace LorlaRel.NDK
                 index++;
               } while ( index != lastIndex ) ;				// for
             }
-            arc.AddPoint( (state.dcl[ state.dcl.Count - 1 ] as tJAgx7pIvIno5jjRBKo.TopologyNode).RmrkeoY7B ) ;
+            arc.AddPoint( (state.dcl[ state.dcl.Count - 1 ] as Topology.TopologyNode).RmrkeoY7B ) ;
             return arc;
 
             #endregion code...

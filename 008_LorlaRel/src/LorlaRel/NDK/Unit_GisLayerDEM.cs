@@ -30,10 +30,10 @@ public class Unit_GisLayerDEM
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.MetaClassBase))]
-  public Borland.Delphi.MetaClassBase ClassType()
+  [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.fz))]
+  public Borland.Delphi.fz ClassType()
   {
-    Borland.Delphi.MetaClassBase __result;
+    Borland.Delphi.fz __result;
     __result = Borland.Delphi.TObjectHelper.ClassType(this);
     return __result;
   }
@@ -58,10 +58,10 @@ public class Unit_GisLayerDEM
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   [Borland.Delphi.TMethodAttribute(4)]
-  [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.MetaClassBase))]
-  public static Borland.Delphi.MetaClassBase ClassParent(Unit_GisLayerDEM.MetaClass Self)
+  [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.fz))]
+  public static Borland.Delphi.fz ClassParent(Unit_GisLayerDEM.MetaClass Self)
   {
-    Borland.Delphi.MetaClassBase __result;
+    Borland.Delphi.fz __result;
     __result = Borland.Delphi.TObjectHelper.ClassParent(Self);
     return __result;
   }
@@ -77,7 +77,7 @@ public class Unit_GisLayerDEM
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   [Borland.Delphi.TMethodAttribute(4)]
-  public static System.Boolean InheritsFrom(Unit_GisLayerDEM.MetaClass Self, Borland.Delphi.MetaClassBase AClass)
+  public static System.Boolean InheritsFrom(Unit_GisLayerDEM.MetaClass Self, Borland.Delphi.fz AClass)
   {
     System.Boolean __result;
     __result = Borland.Delphi.TObjectHelper.InheritsFrom(Self, AClass);
@@ -124,7 +124,7 @@ public class Unit_GisLayerDEM
   #if !COMPACT_FRAMEWORK
   [CLSCompliant(false)]
   [ComVisible(false)]
-  public class MetaClass : Borland.Delphi.MetaClassBase
+  public class MetaClass : Borland.Delphi.fz
   {
     static public Unit_GisLayerDEM.MetaClass Instance;
     

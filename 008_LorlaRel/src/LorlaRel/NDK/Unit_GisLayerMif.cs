@@ -2,7 +2,6 @@
 
 namespace LorlaRel.NDK {
     using System;
-    using Borland.Delphi.System;
     using Borland.Delphi;
 
   [global::Borland.Delphi.TUnitName("LorlaRel.NDK.GisLayerMIF")]

@@ -42,8 +42,8 @@ namespace LorlaRel.NDK
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.FClass))]
-        public Borland.Delphi.FClass ClassType()
+        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.fz))]
+        public Borland.Delphi.fz ClassType()
         {
             return Borland.Delphi.TObjectHelper.ClassType(this);
         }
@@ -64,8 +64,8 @@ namespace LorlaRel.NDK
         
         [Borland.Delphi.TMethodAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.FClass))]
-        public static Borland.Delphi.FClass ClassParent(GisLayerMrSidUnitClass Self)
+        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.fz))]
+        public static Borland.Delphi.fz ClassParent(GisLayerMrSidUnitClass Self)
         {
             return Borland.Delphi.TObjectHelper.ClassParent(Self);
         }
@@ -79,7 +79,7 @@ namespace LorlaRel.NDK
         
         [Borland.Delphi.TMethodAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bool InheritsFrom(GisLayerMrSidUnitClass Self, Borland.Delphi.FClass AClass)
+        public static bool InheritsFrom(GisLayerMrSidUnitClass Self, Borland.Delphi.fz AClass)
         {
             return Borland.Delphi.TObjectHelper.InheritsFrom(Self, AClass);
         }
@@ -114,7 +114,7 @@ namespace LorlaRel.NDK
         [System.Runtime.InteropServices.ComVisibleAttribute(false)]
         [System.CLSCompliantAttribute(false)]
         public class GisLayerMrSidUnitClass
-            : Borland.Delphi.FClass
+            : Borland.Delphi.fz
         {
             public virtual object CreateInstance()
             {

@@ -1,7 +1,6 @@
 namespace LorlaRel.NDK
 {
 
-using Borland.Delphi.System;
 using Borland.Delphi;
 
 

@@ -1,7 +1,6 @@
 using System;
 
 using Borland.Delphi;
-using Borland.Delphi.System;
 using Borland.Vcl.Units;
 
 using LorlaRel.NDK;

@@ -2,7 +2,6 @@ using System;
 
 using Borland.Vcl.Units;
 using Borland.Delphi;
-using Borland.Delphi.System;
 
 using LorlaRel.NDK;
 

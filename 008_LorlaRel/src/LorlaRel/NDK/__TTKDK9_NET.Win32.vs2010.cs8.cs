@@ -14,7 +14,7 @@ namespace LorlaRel.NDK
 	{
 		[CLSCompliant(false), ComVisible(false)]
 		public class UnitMetaclass
-            : Borland.Delphi.ClassRef
+            : Borland.Delphi.fz
 		{
 			/// <summary>
 			/// Static field initializers run before the static constructor body, so Instance
@@ -53,8 +53,8 @@ namespace LorlaRel.NDK
             Borland.Delphi.TObjectHelper.Free(this);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.ClassRef))]
-        public Borland.Delphi.ClassRef ClassType()
+        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.fz))]
+        public Borland.Delphi.fz ClassType()
         {
             return Borland.Delphi.TObjectHelper.ClassType(this);
         }
@@ -72,8 +72,8 @@ namespace LorlaRel.NDK
         }
         [Borland.Delphi.TMethodAttribute(4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.ClassRef))]
-        public static Borland.Delphi.ClassRef ClassParent(LorlaRel.NDK.Unit_GisLayerSqlAdoNet.UnitMetaclass Self)
+        [return: Borland.Delphi.TAliasType(typeof(Borland.Delphi.fz))]
+        public static Borland.Delphi.fz ClassParent(LorlaRel.NDK.Unit_GisLayerSqlAdoNet.UnitMetaclass Self)
         {
             return Borland.Delphi.TObjectHelper.ClassParent(Self);
         }
@@ -85,7 +85,7 @@ namespace LorlaRel.NDK
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [Borland.Delphi.TMethodAttribute(4)]
-        public static bool InheritsFrom(LorlaRel.NDK.Unit_GisLayerSqlAdoNet.UnitMetaclass Self, Borland.Delphi.ClassRef AClass)
+        public static bool InheritsFrom(LorlaRel.NDK.Unit_GisLayerSqlAdoNet.UnitMetaclass Self, Borland.Delphi.fz AClass)
         {
             return Borland.Delphi.TObjectHelper.InheritsFrom(Self, AClass);
         }
@@ -216,7 +216,7 @@ namespace LorlaRel.NDK
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		protected internal override object sqlQueryGetGEOUID(int _cursor)
 		{
 			object result = oGisDB.sqlQueryGetGEOUID(this.sqlQueryNameGEOUID(_cursor), _cursor);
@@ -244,7 +244,7 @@ namespace LorlaRel.NDK
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[return: Borland.Vcl.Variant]
+		[return: Elrevia.Vcl.Variant]
 		protected internal override object getBindedFieldInternal(object _shape, int _field, int _cursor)
 		{
 			LorlaRel.NDK.TGIS_Shape shp;

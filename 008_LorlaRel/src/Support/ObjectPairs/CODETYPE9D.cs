@@ -243,7 +243,7 @@ namespace Imaging.Pictures
 		public System.Drawing.Image Picture;
 	}
 }
-namespace Math.Matrices
+namespace MathMatrices
 {
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
 	internal struct MatrixState
@@ -316,7 +316,7 @@ namespace Layers.LoadStates
 		/// <summary>
 		/// Mode is an enum, so its default is whatever member has the value zero.
 		/// </summary>
-		public tfQFQwGqNF60ImJQaSl.LoadMode Mode;
+		public ProjectRecords.LoadMode Mode;
 		public string Path;
 		public LorlaRel.NDK.TGIS_LayerAbstract Layer;
 		public string Prefix;

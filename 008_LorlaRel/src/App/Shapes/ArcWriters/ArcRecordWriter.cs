@@ -124,7 +124,7 @@ namespace App.Shapes.ArcWriters {
 
          int pointIndex, partSize, pointCount, dataSize, blockOffset;
          bool compressed;
-         Rio7jueWQTkixePbPck.ShapeRecord shapeRecord;
+         global::ShapeRecord shapeRecord;
          int partCount;
          bool isLarge;
          int headerSize;
@@ -150,9 +150,9 @@ namespace App.Shapes.ArcWriters {
                // XBceNLAqe is read only after the last point is written, so Flags reflects the
                // writer's state after all points.
                dataSize = pointWriter.XBceNLAqe;
-               shapeRecord = record as Rio7jueWQTkixePbPck.ShapeRecord;
+               shapeRecord = record as global::ShapeRecord;
                shapeRecord.RecordType = blockOffset;
-               (( vVkq2ge7QD2fLG12vM3.BaseRecord )shapeRecord).Flags = (uint)( dataSize );
+               (( global::BaseRecord )shapeRecord).Flags = (uint)( dataSize );
                shapeRecord.Width = 1;
                shapeRecord.IsFlagged = IsCompact;
                shapeRecord.dwr( jLX9uj8At );
@@ -234,9 +234,9 @@ namespace App.Shapes.ArcWriters {
                }
 
                dataSize = pointWriter.XBceNLAqe;
-               shapeRecord = record as Rio7jueWQTkixePbPck.ShapeRecord;
+               shapeRecord = record as global::ShapeRecord;
                shapeRecord.RecordType = blockOffset;
-               (( vVkq2ge7QD2fLG12vM3.BaseRecord )shapeRecord).Flags = (uint)( dataSize );
+               (( global::BaseRecord )shapeRecord).Flags = (uint)( dataSize );
                // The ushort cast wraps part counts above 65535.
                shapeRecord.Width = ((ushort)( partCount ));
                shapeRecord.IsFlagged = IsCompact;

@@ -48,7 +48,7 @@ namespace App.Shapes.PolygonWriters
          L3AYH9eHJNxjybSmZZh.PartInfo[] partInfos;
          bool compressed, isLarge;
          LorlaRel.NDK.TGIS_Point point;
-         Rio7jueWQTkixePbPck.ShapeRecord shapeRecord;
+         global::ShapeRecord shapeRecord;
          LorlaRel.NDK.TGIS_Point centroid = default( LorlaRel.NDK.TGIS_Point );
 
          if( ( ( ( rAeMhgoqw == 14 ) || ( rAeMhgoqw == 13 ) ) || ( rAeMhgoqw == 47 ) ) || ( rAeMhgoqw == 46 ) ) {
@@ -84,9 +84,9 @@ namespace App.Shapes.PolygonWriters
                }
 
                dataSize = pointWriter.XBceNLAqe;
-               shapeRecord = record as Rio7jueWQTkixePbPck.ShapeRecord;
+               shapeRecord = record as global::ShapeRecord;
                shapeRecord.RecordType = blockOffset;
-               ( ( vVkq2ge7QD2fLG12vM3.BaseRecord ) shapeRecord ).Flags = ((uint)( dataSize ));
+               ( ( global::BaseRecord ) shapeRecord ).Flags = ((uint)( dataSize ));
                // The ushort cast wraps part counts above 65535.
                shapeRecord.Width = ((ushort)( writtenParts ));
                shapeRecord.IsFlagged = IsCompact;

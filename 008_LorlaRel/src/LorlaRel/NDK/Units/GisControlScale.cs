@@ -6,7 +6,6 @@ namespace LorlaRel.NDK.Units {
   using Borland.Vcl;
   using Borland.Vcl.Units;
   using Borland.Delphi;
-  using Borland.Delphi.Units.Forms;
   using LorlaRel.NDK;
   using LorlaRel.NDK.Units;
   using RegEx = Borland.Vcl.Units.System.RegularExpressions;

@@ -6,20 +6,8 @@ namespace LorlaRel.NDK.Units
 
     using LorlaRel.NDK;
 
-    using Borland.Comp.Ado;
     using Borland.Delphi;
-    using Borland.Delphi.System;
-    using Borland.Vcl.SysUtils;
-    using Borland.Vcl.Classes;
-    using Borland.Vcl.Types;
     using Borland.Vcl;
-    using Borland.Vcl.Controls;
-    using Borland.Vcl.Forms;
-    using Borland.Vcl.Dialogs;
-    using Borland.Vcl.Menus;
-    using Borland.Vcl.TypInfo;
-    using Borland.Vcl.DBClient;
-    using Borland.Vcl.Variants;
 
     using LorlaRel.NDK;
 

@@ -319,7 +319,7 @@ namespace LorlaRel.Sys.Dao
         /// Every argument is passed as a variant, so the type and value are checked only by the COM
         /// object when the call is made.
         /// </summary>
-        Property_ CreateProperty([Borland.Vcl.OleVariant] object Name, [Borland.Vcl.OleVariant] object Type_, [Borland.Vcl.OleVariant] object Value, [Borland.Vcl.OleVariant] object DDL);
+        LorlaRel.Sys.Adox.Property_ CreateProperty([Borland.Vcl.OleVariant] object Name, [Borland.Vcl.OleVariant] object Type_, [Borland.Vcl.OleVariant] object Value, [Borland.Vcl.OleVariant] object DDL);
     }
 }
 
