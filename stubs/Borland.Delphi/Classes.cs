@@ -1,5 +1,5 @@
 // Stand-in for the Delphi-style .NET runtime (not served by any registry): the VCL Classes/Types unit types the
-// library uses: string list, pointer lists, streams, points and rectangles, colours. Each does its plain work.
+// library uses: string list, pointer lists, points and rectangles, colours. Each does its plain work.
 using System;
 using System.Collections;
 using System.Collections.Generic;

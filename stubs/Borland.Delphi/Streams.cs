@@ -2,6 +2,7 @@
 // TMemoryStream, TCLRStreamWrapper, TFileStream). They read and write bytes.
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using Borland.Delphi;
 
 namespace Borland.Vcl
@@ -50,294 +51,34 @@ namespace Borland.Vcl
 			return Write(buffer, 0, buffer.Length);
 		}
 
-		// Values are read and written in their little-endian binary form. With a count, only the first count
-		// bytes of the value move (as Delphi's untyped Read/Write of a variable); the other bytes stay as they were.
-		// Each returns the number of bytes moved.
+		// Values of the primitive types move in their binary (little-endian) form. With a count, only the first
+		// count bytes of the value move (as Delphi's untyped Read/Write of a variable); the other bytes stay as they
+		// were. Each returns the number of bytes moved.
 
-		int ReadInto(byte[] bytes, int count)
+		public unsafe int Read<T>(ref T buffer, int count) where T : unmanaged
 		{
-			return Read(bytes, 0, Math.Max(0, Math.Min(count, bytes.Length)));
-		}
-
-		int WriteFrom(byte[] bytes, int count)
-		{
-			return Write(bytes, 0, Math.Max(0, Math.Min(count, bytes.Length)));
-		}
-
-		public int Read(ref bool buffer, int count)
-		{
-			byte[] bytes = new byte[] { buffer ? (byte)1 : (byte)0 };
-			int read = ReadInto(bytes, count);
-			buffer = bytes[0] != 0;
+			byte[] bytes = new byte[Math.Max(0, Math.Min(count, sizeof(T)))];
+			int read = Read(bytes, 0, bytes.Length);
+			fixed (T* p = &buffer)
+				Marshal.Copy(bytes, 0, (IntPtr)p, read);
 			return read;
 		}
 
-		public int Read(ref bool buffer)
+		public unsafe int Read<T>(ref T buffer) where T : unmanaged
 		{
-			return Read(ref buffer, 1);
+			return Read(ref buffer, sizeof(T));
 		}
 
-		public int Write(bool value, int count)
+		public unsafe int Write<T>(T value, int count) where T : unmanaged
 		{
-			return WriteFrom(new byte[] { value ? (byte)1 : (byte)0 }, count);
+			byte[] bytes = new byte[Math.Max(0, Math.Min(count, sizeof(T)))];
+			Marshal.Copy((IntPtr)(&value), bytes, 0, bytes.Length);
+			return Write(bytes, 0, bytes.Length);
 		}
 
-		public int Write(bool value)
+		public unsafe int Write<T>(T value) where T : unmanaged
 		{
-			return Write(value, 1);
-		}
-
-		public int Read(ref byte buffer, int count)
-		{
-			byte[] bytes = new byte[] { buffer };
-			int read = ReadInto(bytes, count);
-			buffer = bytes[0];
-			return read;
-		}
-
-		public int Read(ref byte buffer)
-		{
-			return Read(ref buffer, 1);
-		}
-
-		public int Write(byte value, int count)
-		{
-			return WriteFrom(new byte[] { value }, count);
-		}
-
-		public int Write(byte value)
-		{
-			return Write(value, 1);
-		}
-
-		public int Read(ref sbyte buffer, int count)
-		{
-			byte[] bytes = new byte[] { (byte)buffer };
-			int read = ReadInto(bytes, count);
-			buffer = (sbyte)bytes[0];
-			return read;
-		}
-
-		public int Read(ref sbyte buffer)
-		{
-			return Read(ref buffer, 1);
-		}
-
-		public int Write(sbyte value, int count)
-		{
-			return WriteFrom(new byte[] { (byte)value }, count);
-		}
-
-		public int Write(sbyte value)
-		{
-			return Write(value, 1);
-		}
-
-		public int Read(ref short buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToInt16(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref short buffer)
-		{
-			return Read(ref buffer, 2);
-		}
-
-		public int Write(short value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(short value)
-		{
-			return Write(value, 2);
-		}
-
-		public int Read(ref ushort buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToUInt16(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref ushort buffer)
-		{
-			return Read(ref buffer, 2);
-		}
-
-		public int Write(ushort value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(ushort value)
-		{
-			return Write(value, 2);
-		}
-
-		public int Read(ref char buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToChar(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref char buffer)
-		{
-			return Read(ref buffer, 2);
-		}
-
-		public int Write(char value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(char value)
-		{
-			return Write(value, 2);
-		}
-
-		public int Read(ref int buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToInt32(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref int buffer)
-		{
-			return Read(ref buffer, 4);
-		}
-
-		public int Write(int value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(int value)
-		{
-			return Write(value, 4);
-		}
-
-		public int Read(ref uint buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToUInt32(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref uint buffer)
-		{
-			return Read(ref buffer, 4);
-		}
-
-		public int Write(uint value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(uint value)
-		{
-			return Write(value, 4);
-		}
-
-		public int Read(ref long buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToInt64(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref long buffer)
-		{
-			return Read(ref buffer, 8);
-		}
-
-		public int Write(long value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(long value)
-		{
-			return Write(value, 8);
-		}
-
-		public int Read(ref ulong buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToUInt64(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref ulong buffer)
-		{
-			return Read(ref buffer, 8);
-		}
-
-		public int Write(ulong value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(ulong value)
-		{
-			return Write(value, 8);
-		}
-
-		public int Read(ref float buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToSingle(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref float buffer)
-		{
-			return Read(ref buffer, 4);
-		}
-
-		public int Write(float value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(float value)
-		{
-			return Write(value, 4);
-		}
-
-		public int Read(ref double buffer, int count)
-		{
-			byte[] bytes = BitConverter.GetBytes(buffer);
-			int read = ReadInto(bytes, count);
-			buffer = BitConverter.ToDouble(bytes, 0);
-			return read;
-		}
-
-		public int Read(ref double buffer)
-		{
-			return Read(ref buffer, 8);
-		}
-
-		public int Write(double value, int count)
-		{
-			return WriteFrom(BitConverter.GetBytes(value), count);
-		}
-
-		public int Write(double value)
-		{
-			return Write(value, 8);
+			return Write(value, sizeof(T));
 		}
 
 		public void ReadBuffer(byte[] buffer, int count)

@@ -1,6 +1,6 @@
 // Stand-in for the Delphi-style .NET runtime (not served by any registry): the Delphi System unit class
 // (Borland.Delphi.Units.System) with the routines the library calls. Some are called under the runtime's
-// short internal names; those forward to the plainly named routine that does the work.
+// short internal names; where a plainly named routine does the same, they forward to it.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Runtime.InteropServices;

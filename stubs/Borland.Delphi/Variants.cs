@@ -1,5 +1,5 @@
 // Stand-in for the Delphi-style .NET runtime (not served by any registry): the Variant / OleVariant helpers.
-// A variant is a plain object here; the conversions box a value into one, or hand the object on as it is.
+// A variant is a plain object here; op_Implicit boxes a value into one, or hands the object on as it is.
 using System;
 using System.Globalization;
 
@@ -21,46 +21,6 @@ namespace Borland.Vcl
 		}
 
 		public static object op_Implicit(object value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(string value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(int value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(long value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(double value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(byte value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(short value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(bool value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(DateTime value)
 		{
 			return value;
 		}
@@ -93,21 +53,6 @@ namespace Borland.Vcl
 	public static class OleVariantHelper
 	{
 		public static object op_Implicit(object value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(string value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(int value)
-		{
-			return value;
-		}
-
-		public static object op_Implicit(double value)
 		{
 			return value;
 		}
