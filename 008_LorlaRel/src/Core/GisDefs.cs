@@ -7,7 +7,7 @@ namespace LorlaRel.NDK.Units
     using System.IO;
     using LorlaRel.NDK;
 
-    public static class GisDefs
+    public static partial class GisDefs
     {
         #region points
 
@@ -353,13 +353,15 @@ namespace LorlaRel.NDK.Units
                 case TypeCode.SByte:
                 case TypeCode.Int16:
                 case TypeCode.Int32:
-                case TypeCode.Int64:
                     return TGIS_VariantType.gisVarInt;
+                case TypeCode.Int64:
+                    return TGIS_VariantType.gisVarInt64;
                 case TypeCode.Byte:
                 case TypeCode.UInt16:
                 case TypeCode.UInt32:
-                case TypeCode.UInt64:
                     return TGIS_VariantType.gisVarUInt;
+                case TypeCode.UInt64:
+                    return TGIS_VariantType.gisVarUInt64;
                 case TypeCode.Single:
                 case TypeCode.Double:
                 case TypeCode.Decimal:

@@ -8,7 +8,7 @@ namespace LorlaRel.NDK
     /// <summary>
     ///   Base of the layers.
     /// </summary>
-    public abstract class TGIS_LayerAbstract : TGIS_BaseObjectDisposable
+    public abstract partial class TGIS_LayerAbstract : TGIS_BaseObjectDisposable
     {
         /// <summary>
         ///   Class reference of the layers, as kept by GisRegistredLayers.
@@ -29,7 +29,7 @@ namespace LorlaRel.NDK
     /// <summary>
     ///   Layer of shapes: each shape gets the next uid, counted from 1.
     /// </summary>
-    public class TGIS_LayerVector : TGIS_LayerAbstract
+    public partial class TGIS_LayerVector : TGIS_LayerAbstract
     {
         private readonly List<TGIS_Shape> FItems = new List<TGIS_Shape>();
         private int FLastUid;

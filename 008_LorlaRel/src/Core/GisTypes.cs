@@ -235,5 +235,7 @@ namespace LorlaRel.NDK
         gisVarWideString = 9,
         gisVarStringUnicode = 10,
         gisVarUnsupported = 11,
+        gisVarInt64 = 12,
+        gisVarUInt64 = 13,
     }
 }

@@ -24,7 +24,7 @@ namespace LorlaRel.NDK.Units
         }
     }
 
-    public sealed class GisParams
+    public sealed partial class GisParams
     {
         static GisParams()
         {

@@ -31,7 +31,7 @@ namespace DataAccess
       }
     }
     protected internal string ConnectionString;
-    protected internal int UsageCount;
+    protected internal int RefCount;
     protected internal Borland.Vcl._Connection Connection;
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

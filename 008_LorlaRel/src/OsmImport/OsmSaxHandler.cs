@@ -17,7 +17,7 @@ namespace OsmImport {
             base.startElement(ref namespaceUri, ref localName, ref qualifiedName, attributes);
             // After a cancel, start elements are ignored completely.
             if (!layer.busyAborted) {
-                if ((Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80736)) == 0) || (Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80748)) == 0)) {
+                if ((Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80736)) == 0) || (Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80748)) == 0)) {
                     layer.insideFeature = true;
                     // Tags left over from the previous feature are dropped when a new feature
                     // opens.
@@ -27,7 +27,7 @@ namespace OsmImport {
                 // attributes. A child with no attributes has no effect at all.
                 if ((layer.insideFeature && (attributes.length > 0))) {
                     int index;
-                    if (Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80758)) == 0) {
+                    if (Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80758)) == 0) {
                         int first = 0;
                         int limit = (attributes.length - 1);
                         index = first;
@@ -37,11 +37,11 @@ namespace OsmImport {
                             // 0 attributes the check above skips the loop.
                             limit += 1;
                             do {
-                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80770)) == 0) {
+                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80770)) == 0) {
                                     layer.currentPoint.Y = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(attributes.getValue(index));
-                                } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80780)) == 0) {
+                                } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80780)) == 0) {
                                     layer.currentPoint.X = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(attributes.getValue(index));
-                                } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80790)) == 0) {
+                                } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80790)) == 0) {
                                     layer.currentId = Borland.Vcl.Units.SysUtils.StrToInt(attributes.getValue(index));
                                 }
                                 index += 1;
@@ -55,14 +55,14 @@ namespace OsmImport {
                         Buffer.BlockCopy(BitConverter.GetBytes(layer.currentPoint.X), 0, layer.nodeBuffer, 0, 8);
                         Buffer.BlockCopy(BitConverter.GetBytes(layer.currentPoint.Y), 0, layer.nodeBuffer, 8, 8);
                         layer.nodeStore.AddFeature(layer.currentId, layer.nodeBuffer);
-                    } else if (Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80798)) == 0) {
+                    } else if (Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80798)) == 0) {
                         int first = 0;
                         int limit = (attributes.length - 1);
                         index = first;
                         if ((limit >= index)) {
                             limit += 1;
                             do {
-                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80808)) == 0) {
+                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80808)) == 0) {
                                     layer.currentId = Borland.Vcl.Units.SysUtils.StrToInt(attributes.getValue(index));
                                     // The first matching attribute wins and the rest are not
                                     // examined.
@@ -75,14 +75,14 @@ namespace OsmImport {
                         // If no id attribute matched, the way is begun with the id left over from
                         // the previous element.
                         layer.BeginWay(layer.currentId);
-                    } else if (Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80816)) == 0) {
+                    } else if (Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80816)) == 0) {
                         int first = 0;
                         int limit = (attributes.length - 1);
                         index = first;
                         if ((limit >= index)) {
                             limit += 1;
                             do {
-                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80824)) == 0) {
+                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80824)) == 0) {
                                     layer.referencedNodeId = Borland.Vcl.Units.SysUtils.StrToInt(attributes.getValue(index));
                                     break;
                                 }
@@ -97,16 +97,16 @@ namespace OsmImport {
                             layer.currentPoint.Y = BitConverter.ToDouble(layer.nodeBuffer, 8);
                             layer.currentShape.AddPoint(layer.currentPoint);
                         }
-                    } else if (Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80834)) == 0) {
+                    } else if (Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80834)) == 0) {
                         int first = 0;
                         int limit = (attributes.length - 1);
                         index = first;
                         if ((limit >= index)) {
                             limit += 1;
                             do {
-                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80844)) == 0) {
+                                if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80844)) == 0) {
                                     layer.tagKey = attributes.getValue(index);
-                                } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), Bootstrap.StringTable.StringLookup.Get(80850)) == 0) {
+                                } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80850)) == 0) {
                                     layer.tagValue = attributes.getValue(index);
                                 }
                                 index += 1;
@@ -138,7 +138,7 @@ namespace OsmImport {
                 int tagIndex;
                 int tagLimit;
                 int wayTagLimit;
-                if (Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80856)) == 0) {
+                if (Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80856)) == 0) {
                     if (layer.AdditionalNodes) {
                         int firstTag = 0;
                         string[][] tagList = layer.pendingTags;
@@ -151,7 +151,7 @@ namespace OsmImport {
                                 // A shape is created only when some pending tag's key matches. All
                                 // pending tags are then applied once, and the break at line 143
                                 // keeps a second match from creating a duplicate shape.
-                                if (Borland.Delphi.Units.System.CompareStr(layer.pendingTags[tagIndex][0], Bootstrap.StringTable.StringLookup.Get(80868)) == 0) {
+                                if (Borland.Delphi.Units.System.CompareStr(layer.pendingTags[tagIndex][0], StringTable.StringLookup.Get(80868)) == 0) {
                                     layer.BeginNode(layer.currentId);
                                     layer.currentShape.AddPoint(layer.currentPoint);
                                     int firstApply = 0;
@@ -166,7 +166,7 @@ namespace OsmImport {
                                         }
                                         while ((applyIndex != applyLimit));
                                     }
-                                    layer.currentShape.Params.Labels.Field = Bootstrap.StringTable.StringLookup.Get(80886);
+                                    layer.currentShape.Params.Labels.Field = StringTable.StringLookup.Get(80886);
                                     // Unlock is called only after the tags and the label field are
                                     // set on the shape.
                                     layer.currentShape.Unlock();
@@ -181,7 +181,7 @@ namespace OsmImport {
                     // starts clean.
                     layer.insideFeature = false;
                     layer.pendingTags = null;
-                } else if ((Borland.Delphi.Units.System.CompareStr(localName, Bootstrap.StringTable.StringLookup.Get(80898)) == 0) && (layer.currentShape != null)) {
+                } else if ((Borland.Delphi.Units.System.CompareStr(localName, StringTable.StringLookup.Get(80898)) == 0) && (layer.currentShape != null)) {
                     int firstWayTag = 0;
                     string[][] wayTags = layer.pendingTags;
                     wayTagLimit = (((wayTags != null)) ? wayTags.Length : 0) - 1;
@@ -196,7 +196,7 @@ namespace OsmImport {
                     }
                     // Cleared before the next element so later features do not inherit these tags.
                     layer.pendingTags = null;
-                    layer.currentShape.Params.Labels.Field = Bootstrap.StringTable.StringLookup.Get(80908);
+                    layer.currentShape.Params.Labels.Field = StringTable.StringLookup.Get(80908);
                     // The label is set to follow the line geometry.
                     layer.currentShape.Params.Labels.Alignment = LorlaRel.NDK.TGIS_LabelAlignment.gisLabelAlignmentFollow;
                     layer.currentShape.Unlock();
@@ -225,14 +225,14 @@ namespace OsmImport {
         }
         [System.Runtime.InteropServices.ComVisible(false)]
         [System.CLSCompliant(false)]
-        public class Factory : LorlaRel.NDK.T_SaxHandler.Factory {
+        public class Factory : LorlaRel.NDK.T_SaxHandler.qm {
             public static new OsmSaxHandler.Factory Instance;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public Factory() {
                 Bootstrap.StartupInitializer.Initialize();
                 this.FInstanceTypeHandle = typeof(OsmSaxHandler).TypeHandle;
                 // Links this factory to its parent factory.
-                this.FClassParent = LorlaRel.NDK.T_SaxHandler.Factory.Instance;
+                this.FClassParent = LorlaRel.NDK.T_SaxHandler.qm.cnh;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static Factory() {

@@ -29,7 +29,7 @@ namespace LorlaRel.NDK
     /// </para>
     /// </summary>
     [TUnitName("LorlaRel.NDK.GisCsBase")]
-    public class TGIS_CSDatumList : TGIS_CSAbstractList
+    public partial class TGIS_CSDatumList : TGIS_CSAbstractList
      {
         /// <summary>
         ///   Retrives a Datum from the list.
@@ -778,7 +778,7 @@ namespace LorlaRel.NDK
             /// </summary>
             [CLSCompliant(false)]
             [ComVisible(false)]
-            public class MetaClass : TGIS_CSAbstractList.ClassDescriptorBase  {
+            public class MetaClass : TGIS_CSAbstractList.ClassRef  {
             #region MetaClass.Create
                 /// <summary>
                 ///   Single instance of the class fabric.
@@ -791,7 +791,7 @@ namespace LorlaRel.NDK
                       // Ties the class fabric to this list type, and CreateInstance returns a new
                       // empty list.
                       FInstanceTypeHandle = typeof( TGIS_CSDatumList ).TypeHandle ;
-                      FClassParent = TGIS_CSAbstractList.ClassDescriptorBase.cue ;
+                      FClassParent = TGIS_CSAbstractList.ClassRef.Instance ;
                 }
 
             /// <summary>

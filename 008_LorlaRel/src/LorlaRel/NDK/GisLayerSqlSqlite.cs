@@ -12,6 +12,7 @@ namespace LorlaRel.NDK
     using Borland.Delphi;
     using LorlaRel.NDK;
     using LorlaRel.NDK.Units;
+    using Variant = Elrevia.Vcl.Variant;
 
 
     #region ./GisLayerSqlSqlite.pas
@@ -80,53 +81,53 @@ namespace LorlaRel.NDK
             try
             {
                 // A cursor keeps one reusable shape object per shape type, and a shape is built
-                // only when the cursor holds none. An unsupported shape type leaves FShp null.
-                if (cursorSql[_cursor].FShp == null)
+                // only when the cursor holds none. An unsupported shape type leaves CurrentShape null.
+                if (cursorSql[_cursor].CurrentShape == null)
                 {
                     switch (_shapetype)
                     {
                         case TGIS_ShapeType.gisShapeTypePoint:
-                            cursorSql[_cursor].fShapePoint.Recreate(null,
+                            cursorSql[_cursor].PointShape.Recreate(null,
                                                                     geom_ptr,
                                                                     true,
                                                                     _uid,
                                                                     this,
                                                                     _dim);
-                            cursorSql[_cursor].FShp = cursorSql[_cursor].fShapePoint;
+                            cursorSql[_cursor].CurrentShape = cursorSql[_cursor].PointShape;
                             break;
 
                         case TGIS_ShapeType.gisShapeTypeMultiPoint:
-                            cursorSql[_cursor].fShapeMultiPoint.Recreate(null,
+                            cursorSql[_cursor].MultiPointShape.Recreate(null,
                                                                          geom_ptr,
                                                                          true,
                                                                          _uid,
                                                                          this,
                                                                          _dim);
-                            cursorSql[_cursor].FShp = cursorSql[_cursor].fShapeMultiPoint;
+                            cursorSql[_cursor].CurrentShape = cursorSql[_cursor].MultiPointShape;
                             break;
 
                         case TGIS_ShapeType.gisShapeTypeArc:
-                            cursorSql[_cursor].fShapeArc.Recreate(null,
+                            cursorSql[_cursor].ArcShape.Recreate(null,
                                                                   geom_ptr,
                                                                   true,
                                                                   _uid,
                                                                   this,
                                                                   _dim);
-                            cursorSql[_cursor].FShp = cursorSql[_cursor].fShapeArc;
+                            cursorSql[_cursor].CurrentShape = cursorSql[_cursor].ArcShape;
                             break;
 
                         case TGIS_ShapeType.gisShapeTypePolygon:
-                            cursorSql[_cursor].fShapePolygon.Recreate(null,
+                            cursorSql[_cursor].PolygonShape.Recreate(null,
                                                                       geom_ptr,
                                                                       true,
                                                                       _uid,
                                                                       this,
                                                                       _dim);
-                            cursorSql[_cursor].FShp = cursorSql[_cursor].fShapePolygon;
+                            cursorSql[_cursor].CurrentShape = cursorSql[_cursor].PolygonShape;
                             break;
 
                         default:
-                            cursorSql[_cursor].FShp = null;
+                            cursorSql[_cursor].CurrentShape = null;
                             break;
                     }
                 }
@@ -186,9 +187,9 @@ namespace LorlaRel.NDK
   
               // The shape is re-read only when the cursor holds no shape or a shape with a
               // different uid. need_read tells the field read whether the record changed.
-              need_read = (cursorSql[_cursor].FShp == null) || (cursorSql[_cursor].FShp.Uid != shp.Uid);
+              need_read = (cursorSql[_cursor].CurrentShape == null) || (cursorSql[_cursor].CurrentShape.Uid != shp.Uid);
               if (need_read)
-                  cursorSql[_cursor].FShp = GetShape(shp.Uid, _cursor);
+                  cursorSql[_cursor].CurrentShape = GetShape(shp.Uid, _cursor);
   
               result = oGisDB.sqlGetBindedField(_field, need_read, _cursor);
             }
@@ -300,13 +301,13 @@ namespace LorlaRel.NDK
                   @"SQLite3 Storage (v.2.x.x.x., v.3.x.x)",
                   TGIS_LayerSqlSqlite.LayerMetaclass.Instance,
                   ".sqlite3",
-                  TGIS_RegisteredLayerType.ltStore,
-                  TGIS_RegisteredFormatType.rftQuery,
-                  TGIS_RegisteredOperations.roView
-               | TGIS_RegisteredOperations.roAdd
-               | TGIS_RegisteredOperations.roDelete
-               | TGIS_RegisteredOperations.roEdit
-               | TGIS_RegisteredOperations.roProperty,
+                  TGIS_RegisteredLayerType.SQL,
+                  TGIS_RegisteredFormatType.Any,
+                  TGIS_RegisteredOperations.Read
+               | TGIS_RegisteredOperations.Append
+               | TGIS_RegisteredOperations.Write
+               | TGIS_RegisteredOperations.Edit
+               | TGIS_RegisteredOperations.Write,
                   true
                );
         }

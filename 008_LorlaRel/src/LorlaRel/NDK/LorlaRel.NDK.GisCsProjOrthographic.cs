@@ -303,7 +303,7 @@ namespace LorlaRel.NDK
             ) : base(
             )
             {FInstanceTypeHandle = typeof( LorlaRel.NDK.TGIS_CSProjOrthographic ).TypeHandle ;
-                FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.cwd ;
+                FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.Instance ;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override System.Object CreateInstance(

@@ -318,7 +318,7 @@ namespace LorlaRel.NDK
             ) : base(
             )
             {FInstanceTypeHandle = typeof( LorlaRel.NDK.TGIS_CSProjPolyconicAmerican ).TypeHandle ;
-                FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.cwd ;
+                FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.Instance ;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override System.Object CreateInstance(

@@ -20,9 +20,9 @@ namespace LorlaRel.NDK
                 public Eckert2Factory(  )
                 {
                     FInstanceTypeHandle = typeof(TGIS_CSProjEckert_II).TypeHandle ;
-                    // Root-level factories hang off AbstractFactory.cwd. The Putnins, Wagner and
+                    // Root-level factories hang off AbstractFactory.Instance. The Putnins, Wagner and
                     // Kavraisky factories hang off Eckert3Factory.Instance instead.
-                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance ;
                 }
                 static Eckert2Factory(  )
                 {
@@ -33,7 +33,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjEckert_II).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     // Each call builds a new projection, passing the EPSG code and WKT straight to
@@ -176,7 +176,7 @@ namespace LorlaRel.NDK
                 public Eckert3Factory(  )
                 {
                     FInstanceTypeHandle = typeof(TGIS_CSProjEckert_III).TypeHandle ;
-                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance ;
                 }
                 static Eckert3Factory(  )
                 {
@@ -184,7 +184,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjEckert_III).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     _result = new TGIS_CSProjEckert_III( _epsg, _wkt )  ;
@@ -319,7 +319,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjPutnins_P1).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     _result = new TGIS_CSProjPutnins_P1( _epsg, _wkt )  ;
@@ -409,7 +409,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjWagner_VI).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     _result = new TGIS_CSProjWagner_VI( _epsg, _wkt )  ;
@@ -499,7 +499,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjKavraisky_VII).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     _result = new TGIS_CSProjKavraisky_VII( _epsg, _wkt )  ;
@@ -572,7 +572,7 @@ namespace LorlaRel.NDK
                 public Eckert4Factory(  )
                 {
                     FInstanceTypeHandle = typeof(TGIS_CSProjEckert_IV).TypeHandle ;
-                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance ;
                 }
                 static Eckert4Factory(  )
                 {
@@ -580,7 +580,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjEckert_IV).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     _result = new TGIS_CSProjEckert_IV( _epsg, _wkt )  ;
@@ -722,7 +722,7 @@ namespace LorlaRel.NDK
                 public Eckert5Factory(  )
                 {
                     FInstanceTypeHandle = typeof(TGIS_CSProjEckert_V).TypeHandle ;
-                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+                    FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance ;
                 }
                 static Eckert5Factory(  )
                 {
@@ -730,7 +730,7 @@ namespace LorlaRel.NDK
                     System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof(LorlaRel.NDK.TGIS_CSProjEckert_V).TypeHandle ) ;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public override object CreateProjection( int _epsg, string _wkt )
+                public override object CreateInstance( int _epsg, string _wkt )
                 {
                     object         _result;
                     _result = new TGIS_CSProjEckert_V( _epsg, _wkt )  ;

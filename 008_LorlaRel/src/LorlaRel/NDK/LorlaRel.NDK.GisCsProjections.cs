@@ -277,7 +277,7 @@ namespace LorlaRel.NDK
       public KrovakFactory()
       {
         FInstanceTypeHandle = typeof( TGIS_CSProjKrovak ).TypeHandle ;
-        FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+        FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance ;
       }
 
       static KrovakFactory()
@@ -385,7 +385,7 @@ namespace LorlaRel.NDK
       public BaconGlobularFactory()
       {
         FInstanceTypeHandle = typeof( TGIS_CSProjBaconGlobular ).TypeHandle ;
-        FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+        FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance ;
       }
 
       static BaconGlobularFactory()

@@ -75,7 +75,7 @@ namespace LorlaRel.NDK
        )
         {
           double lam0 = default( double ), phi1 = default( double );
-          this.projectPre(_coords,out lam0,out phi1);
+          this.projectPre(_coords,ref lam0,ref phi1);
           
           double a = default( double ), b = default( double ), c = default( double ), dd = default( double );
           // sinphi1 holds cos(phi1) and cosphi1 holds sin(phi1), and every formula below uses them
@@ -240,7 +240,7 @@ namespace LorlaRel.NDK
        )
         {
           double x = default( double ), y = default( double );
-          this.unprojectPre(_coords,out x,out y);
+          this.unprojectPre(_coords,ref x, ref y);
           var phi = default( double );
           var rho_c = default( double ); var rho = default( double ); var rho0 = default( double ); var rhop = default( double );
           var sc = default( double ); var s0 = default( double ); var c = default( double ); var C = default( double ); var gamma = default( double );

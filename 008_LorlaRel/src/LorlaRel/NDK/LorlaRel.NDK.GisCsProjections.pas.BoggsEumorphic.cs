@@ -65,7 +65,7 @@ namespace LorlaRel.NDK
        )
         {
           double	theta = default( double ), lam = default( double ), phi = default( double );
-          base.projectPre(_coords,out lam,out phi);
+          base.projectPre(_coords,ref lam, ref phi);
           
           theta=phi;
           double	x;

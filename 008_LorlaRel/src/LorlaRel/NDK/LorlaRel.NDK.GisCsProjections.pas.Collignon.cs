@@ -66,7 +66,7 @@ namespace LorlaRel.NDK
        )
         {
           double	x = default( double ), y = default( double ), lam = default( double ), phi = default( double );
-          projectPre(_coords,out lam,out phi);
+          projectPre(_coords,ref lam, ref phi);
 
           y = 1.0-System.Math.Sin(phi);
           // At the north pole, 1 - sin(phi) can round to zero or slightly below, and Sqrt of a
@@ -94,7 +94,7 @@ namespace LorlaRel.NDK
        )
         {
           double	x = default( double ), y = default( double ), lam = default( double ), phi = default( double );
-          unprojectPre(_coords,out x,out y);
+          unprojectPre(_coords,ref x, ref y);
           // Inverts y = k·(1 - sqrt(1 - sin phi)) to give sin phi = 1 - (y/k - 1)². For example, y
           // = 0 gives 1 - 1 = 0, the equator.
           phi = y / 1.7724538509055159940574 - 1.0;

@@ -65,7 +65,7 @@ namespace LorlaRel.NDK
        )
         {
           double	x = default( double ), y = default( double ), lam = default( double ), phi = default( double );
-          projectPre(_coords,out lam,out phi);
+          projectPre(_coords,ref lam, ref phi);
           // All trigonometry below works on one third of the latitude.
           phi *= 0.33333333333333331483;
           // 2·cos(2phi/3) - 1 falls from 1 at the equator to 0 at the poles (cos(π/3) = 0.5). Each
@@ -84,7 +84,7 @@ namespace LorlaRel.NDK
        )
         {
           double	x = default( double ), y = default( double ), lam = default( double ), phi = default( double );
-          unprojectPre(_coords,out x,out y);
+          unprojectPre(_coords,ref x, ref y);
           // 0.325735 is the reciprocal of the 3.06998 factor in Project3D_Ref. Multiplying by 3
           // undoes the division by three.
           phi = 3.0*  rtl.ArcSin(y * 0.325735007935279902);

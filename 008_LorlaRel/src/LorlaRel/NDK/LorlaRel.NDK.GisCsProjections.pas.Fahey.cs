@@ -65,7 +65,7 @@ namespace LorlaRel.NDK
        )
         {
           double	x = default( double ), y = default( double ), lam = default( double ), phi = default( double );
-          projectPre(_coords,out lam,out phi);
+          projectPre(_coords,ref lam, ref phi);
           // With t = tan(phi/2), y = 1.819152·t and x scales with sqrt(1 - t²).
           x = System.Math.Tan(0.5 * phi);
           y = 1.819152 * x;
@@ -92,7 +92,7 @@ namespace LorlaRel.NDK
        )
         {
           double	x = default( double ), y = default( double ), lam = default( double ), phi = default( double );
-          unprojectPre(_coords,out x,out y);
+          unprojectPre(_coords,ref x, ref y);
           // Divides out the same factor used in Project3D_Ref, so y then equals tan(phi/2).
           y /= 1.819152;
           phi = 2.0 * System.Math.Atan(y);

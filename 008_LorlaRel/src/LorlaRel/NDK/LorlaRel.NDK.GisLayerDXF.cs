@@ -726,7 +726,7 @@ namespace LorlaRel.NDK
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void ReadNextCode()
         {
-            bk.ReaderState state = default(bk.ReaderState);
+            ReaderState state = default(ReaderState);
             int i;
             bool aborted;
             if (IsBinary)
@@ -735,7 +735,7 @@ namespace LorlaRel.NDK
                 // 258–260, 264 and 266 use the fixed-width read. Codes 60–74, 90 and 231–369 are
                 // read as strings and parsed. In both cases numbers end up as dot-decimal text, so
                 // callers handle binary and text files alike. All other codes keep their string.
-                CurrentCode = GisDefs.VarToInt32(ReadBinaryCode(this));
+                CurrentCode = GisDefs.VarToInt32(ReadShortValue(this));
                 i = CurrentCode;
                 if ((i >= 10 && i < 60) || (i == 79) ||
                      (i >= 210 && i < 231) ||

@@ -63,7 +63,7 @@ namespace LorlaRel.NDK
             TGIS_ShapePolygon Result ;
             // The whole world in radians: longitude -π..π and latitude -π/2..π/2.
             TGIS_Extent LExtent = GisDefs.GisExtent( -System.Math.PI, -System.Math.PI / 2, System.Math.PI, System.Math.PI / 2 );
-            Result = new TGIS_ShapePolygon();
+            Result = new TGIS_ShapePolygon( TGIS_DimensionType.gisDimensionType2D );
             Result.AddPart();
             Result.AddPoint( GisDefs.GisPoint( LExtent.XMin, LExtent.YMin ) );
             Result.AddPoint( GisDefs.GisPoint( LExtent.XMin, LExtent.YMax ) );
@@ -241,13 +241,13 @@ namespace LorlaRel.NDK
             string Result ;
             if ( a != null )
             {
-                switch ( a.Method )
+                switch ( a.MethodCode )
                 {
                     case 9603 : 
                         {
                             // This method writes three translations only, so rotations and scale
                             // go out as zero.
-                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48578 ) , new object[] { GisDefs.DotFloatToStr( a.A ) , GisDefs.DotFloatToStr( a.B ) , GisDefs.DotFloatToStr( a.C ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) } );
+                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48578 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) } );
                             break ;
                         }
                     case 9606 : 
@@ -255,14 +255,14 @@ namespace LorlaRel.NDK
                             // Rotations go from radians to arc-seconds and scale to parts per
                             // million. For example, D = 1e-6 gives about 0.206, and G = 2.5e-6
                             // gives 2.5.
-                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48642 ) , new object[] { GisDefs.DotFloatToStr( a.A ) , GisDefs.DotFloatToStr( a.B ) , GisDefs.DotFloatToStr( a.C ) , GisDefs.DotFloatToStr( a.D * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.E * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.F * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.G * 1e6 ) } );
+                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48642 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( a.ParameterD * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterE * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterF * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterG * 1e6 ) } );
                             break ;
                         }
                     case 9607 : 
                         {
                             // Same as the previous case, but the rotations are negated, so they
                             // are written with the opposite sign to the stored values.
-                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48706 ) , new object[] { GisDefs.DotFloatToStr( a.A ) , GisDefs.DotFloatToStr( a.B ) , GisDefs.DotFloatToStr( a.C ) , GisDefs.DotFloatToStr( -a.D * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.E * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.F * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.G * 1e6 ) } );
+                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48706 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( -a.ParameterD * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.ParameterE * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.ParameterF * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterG * 1e6 ) } );
                             break ;
                         }
                     // Methods not listed here add nothing to the description.

@@ -99,10 +99,10 @@ namespace LorlaRel.NDK
             }
             
             public PlateCarreeFactory() {
-                // CreateInstance builds the type named here, and AbstractFactory.cwd is set as
+                // CreateInstance builds the type named here, and AbstractFactory.Instance is set as
                 // this factory's parent.
                 this.FInstanceTypeHandle = typeof(LorlaRel.NDK.TGIS_CSProjPlateCarree).TypeHandle;
-                this.FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.cwd;
+                this.FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.Instance;
             }
             
             public override object CreateInstance([In] int _epsg, [In] string _wkt) {
@@ -325,7 +325,7 @@ namespace LorlaRel.NDK
             
             public EquidistantConicFactory() {
                 this.FInstanceTypeHandle = typeof(LorlaRel.NDK.TGIS_CSProjEquidistantConic).TypeHandle;
-                this.FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.cwd;
+                this.FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.Instance;
             }
             
             public override object CreateInstance([In] int _epsg, [In] string _wkt) {
@@ -550,7 +550,7 @@ namespace LorlaRel.NDK
             
             public SinusoidalFactory() {
                 this.FInstanceTypeHandle = typeof(LorlaRel.NDK.TGIS_CSProjSinusoidal).TypeHandle;
-                this.FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.cwd;
+                this.FClassParent = LorlaRel.NDK.TGIS_CSProjAbstract.AbstractFactory.Instance;
             }
             
             public override object CreateInstance([In] int _epsg, [In] string _wkt) {

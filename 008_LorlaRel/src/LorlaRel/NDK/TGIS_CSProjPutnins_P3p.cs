@@ -43,7 +43,7 @@ namespace LorlaRel.NDK
 				Instance = new P3pFactory();
 			}
 
-			public override object CreateProjection(int _epsg, String _wkt)
+			public override object CreateInstance(int _epsg, String _wkt)
 			{
 				return new TGIS_CSProjPutnins_P3p(_epsg, _wkt);
 			}

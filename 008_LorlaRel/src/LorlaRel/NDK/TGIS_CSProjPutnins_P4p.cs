@@ -83,7 +83,7 @@ namespace LorlaRel.NDK
 			public P4pFactory()
 			{
 				FInstanceTypeHandle = typeof(TGIS_CSProjPutnins_P4p).TypeHandle;
-				FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd;
+				FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance;
 			}
 
 			static P4pFactory()
@@ -91,7 +91,7 @@ namespace LorlaRel.NDK
 				Instance = new P4pFactory();
 			}
 
-			public override object CreateProjection(int _epsg, String _wkt)
+			public override object CreateInstance(int _epsg, String _wkt)
 			{
 				return new TGIS_CSProjPutnins_P4p(_epsg, _wkt);
 			}

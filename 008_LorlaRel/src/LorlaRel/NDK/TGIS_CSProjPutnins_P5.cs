@@ -71,7 +71,7 @@ namespace LorlaRel.NDK
 			public P5Factory()
 			{
 				FInstanceTypeHandle = typeof(TGIS_CSProjPutnins_P5).TypeHandle;
-				FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd;
+				FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance;
 			}
 
 			static P5Factory()
@@ -79,7 +79,7 @@ namespace LorlaRel.NDK
 				Instance = new P5Factory();
 			}
 
-			public override object CreateProjection(int _epsg, String _wkt)
+			public override object CreateInstance(int _epsg, String _wkt)
 			{
 				return new TGIS_CSProjPutnins_P5(_epsg, _wkt);
 			}

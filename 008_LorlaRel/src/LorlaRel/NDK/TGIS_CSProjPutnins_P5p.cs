@@ -43,7 +43,7 @@ namespace LorlaRel.NDK
                 Instance11 = new P5pFactory();
             }
 
-            public override object CreateProjection(int _epsg, String _wkt)
+            public override object CreateInstance(int _epsg, String _wkt)
             {
                 return new TGIS_CSProjPutnins_P5p(_epsg, _wkt);
             }

@@ -117,7 +117,7 @@ namespace LorlaRel.NDK
 			public P6Factory()
 			{
 				FInstanceTypeHandle = typeof(TGIS_CSProjPutnins_P6).TypeHandle;
-				FClassParent = TGIS_CSProjAbstract.AbstractFactory.cwd;
+				FClassParent = TGIS_CSProjAbstract.AbstractFactory.Instance;
 			}
 
 			static P6Factory()
@@ -125,7 +125,7 @@ namespace LorlaRel.NDK
 				Instance = new P6Factory();
 			}
 
-			public override object CreateProjection(int _epsg, String _wkt)
+			public override object CreateInstance(int _epsg, String _wkt)
 			{
 				return new TGIS_CSProjPutnins_P6(_epsg, _wkt);
 			}

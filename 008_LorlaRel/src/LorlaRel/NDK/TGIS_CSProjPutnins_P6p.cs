@@ -49,7 +49,7 @@ namespace LorlaRel.NDK
 				Instance12 = new P6pFactory();
 			}
 
-			public override object CreateProjection(int _epsg, String _wkt)
+			public override object CreateInstance(int _epsg, String _wkt)
 			{
 				return new TGIS_CSProjPutnins_P6p(_epsg, _wkt);
 			}

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using Borland.Delphi;
 using Borland.Vcl;
 using LorlaRel.NDK;
-using LorlaRel.NDK.Exceptions;
 using LorlaRel.NDK.Units;
 
 namespace LorlaRel.NDK
@@ -171,7 +170,7 @@ namespace LorlaRel.NDK
 
 	        /// <inheritdoc/>
 	        [MethodImpl(MethodImplOptions.NoInlining)]
-	        public override  Object  CreateProjection(
+	        public override  Object  CreateInstance(
 	            [In] int _epsg,
 	            [In] String _wkt
 	        )
@@ -476,7 +475,7 @@ namespace LorlaRel.NDK
 	        )
 	        {
 		        FInstanceTypeHandle = typeof( TGIS_CSProjEquidistantTwoPoint ).TypeHandle;
-		        FClassParent        = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+		        FClassParent        = TGIS_CSProjAbstract.AbstractFactory.Instance ;
 	        }
 
 	        [MethodImpl(MethodImplOptions.NoInlining)]
@@ -489,7 +488,7 @@ namespace LorlaRel.NDK
 
 	        /// <inheritdoc/>
 	        [MethodImpl(MethodImplOptions.NoInlining)]
-	        public override  Object  CreateProjection(
+	        public override  Object  CreateInstance(
 	            [In] int _epsg,
 	            [In] String _wkt
 	        )
@@ -727,7 +726,7 @@ namespace LorlaRel.NDK
 	        )
 	        {
 		        FInstanceTypeHandle = typeof( TGIS_CSProjVanDerGrinten_I ).TypeHandle;
-		        FClassParent        = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+		        FClassParent        = TGIS_CSProjAbstract.AbstractFactory.Instance ;
 	        }
 
 	        [MethodImpl(MethodImplOptions.NoInlining)]
@@ -740,7 +739,7 @@ namespace LorlaRel.NDK
 
 	        /// <inheritdoc/>
 	        [MethodImpl(MethodImplOptions.NoInlining)]
-	        public override  Object  CreateProjection(
+	        public override  Object  CreateInstance(
 	            [In] int _epsg,
 	            [In] String _wkt
 	        )
@@ -887,7 +886,7 @@ namespace LorlaRel.NDK
 	        )
 	        {
 		        FInstanceTypeHandle = typeof( TGIS_CSProjVanDerGrinten_II ).TypeHandle;
-		        FClassParent        = TGIS_CSProjAbstract.AbstractFactory.cwd ;
+		        FClassParent        = TGIS_CSProjAbstract.AbstractFactory.Instance ;
 	        }
 
 	        [MethodImpl(MethodImplOptions.NoInlining)]
@@ -900,7 +899,7 @@ namespace LorlaRel.NDK
 
 	        /// <inheritdoc/>
 	        [MethodImpl(MethodImplOptions.NoInlining)]
-	        public override  Object  CreateProjection(
+	        public override  Object  CreateInstance(
 	            [In] int _epsg,
 	            [In] String _wkt
 	        )
@@ -1005,7 +1004,7 @@ namespace LorlaRel.NDK
 
 		    /// <inheritdoc/>
 		    [MethodImpl(MethodImplOptions.NoInlining)]
-		    public override  Object  CreateProjection(
+		    public override  Object  CreateInstance(
 		        [In] int _epsg,
 		        [In] String _wkt
 		    )

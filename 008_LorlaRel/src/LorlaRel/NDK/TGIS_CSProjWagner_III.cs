@@ -145,7 +145,7 @@ namespace LorlaRel.NDK
         /// WKT string
         /// </param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-			public override object CreateProjection ([In] int _epsg, [In] String _wkt)
+			public override object CreateInstance ([In] int _epsg, [In] String _wkt)
 			{
 				
 				object result = new TGIS_CSProjWagner_III ( _epsg, _wkt ) ;

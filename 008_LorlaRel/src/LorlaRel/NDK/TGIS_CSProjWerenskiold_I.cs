@@ -48,7 +48,7 @@ namespace LorlaRel.NDK
                 Instance16 = new WerenskioldFactory();
             }
 
-            public override object CreateProjection(int _epsg, String _wkt)
+            public override object CreateInstance(int _epsg, String _wkt)
             {
                 return new TGIS_CSProjWerenskiold_I(_epsg, _wkt);
             }

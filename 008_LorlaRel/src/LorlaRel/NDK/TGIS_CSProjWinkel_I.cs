@@ -138,7 +138,7 @@ namespace LorlaRel.NDK
         /// WKT string
         /// </param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-			public override object CreateProjection ([In] int _epsg, [In] String _wkt)
+			public override object CreateInstance ([In] int _epsg, [In] String _wkt)
 			{
 				
 				object result = new TGIS_CSProjWinkel_I ( _epsg, _wkt ) ;

@@ -502,14 +502,14 @@ namespace LorlaRel.NDK
 		/// </summary>
 		[ComVisible(false)]
 		[CLSCompliant(false)]
-		public class ClassInfo2 : TGIS_CSAbstractList.ClassDescriptorBase
+		public class ClassInfo2 : TGIS_CSAbstractList.ClassRef
 		{
 			public static TGIS_CSProjectedCoordinateSystemList.ClassInfo2 Instance ;
 
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
 			public ClassInfo2() {
 				FInstanceTypeHandle = typeof( TGIS_CSProjectedCoordinateSystemList ).TypeHandle;
-				FClassParent = TGIS_CSAbstractList.ClassDescriptorBase.Instance;
+				FClassParent = TGIS_CSAbstractList.ClassRef.Instance;
 			}
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
 			static ClassInfo2() {

@@ -790,7 +790,7 @@ namespace LorlaRel.NDK
         [System.Runtime.InteropServices.ComVisible(false)]
         public class
         ClassDescriptor
-                : TGIS_CSAbstractList.ClassDescriptorBase        {
+                : TGIS_CSAbstractList.ClassRef        {
             /// <summary>
             /// Shared descriptor, created when the class is first used. Its parent link is the base
             /// list descriptor.
@@ -801,7 +801,7 @@ namespace LorlaRel.NDK
             )
             {
                 FInstanceTypeHandle = typeof( LorlaRel.NDK.TGIS_CSTransformList ).TypeHandle;
-                FClassParent = TGIS_CSAbstractList.ClassDescriptorBase.Instance;
+                FClassParent = TGIS_CSAbstractList.ClassRef.Instance;
             }
 
             public virtual object CreateInstance(

@@ -18,191 +18,191 @@ namespace LorlaRel.NDK
         {
             this.components = new System.ComponentModel.Container();
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TGIS_ControlLegendForm));
-            this.btnOk = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.btnLoad = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReload = new System.Windows.Forms.Button();
-            this.tabDockControl = new System.Windows.Forms.TabControl();
-            this.tabPage7 = new System.Windows.Forms.TabPage();
-            this.tabContentControl = new System.Windows.Forms.TabControl();
-            this.tabPage6 = new System.Windows.Forms.TabPage();
-            this.chkAutoVisibilityCheck = new System.Windows.Forms.CheckBox();
-            this.edtSaveAs = new System.Windows.Forms.TextBox();
-            this.chkDontSaveExtension = new System.Windows.Forms.CheckBox();
-            this.chkPreventRemove = new System.Windows.Forms.CheckBox();
-            this.btnSearch = new System.Windows.Forms.Button();
-            this.edtContentType = new System.Windows.Forms.TextBox();
-            this.edtContentPath = new System.Windows.Forms.TextBox();
-            this.edtContentName = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
-            this.tabPage9 = new System.Windows.Forms.TabPage();
-            this.edtContentParams = new System.Windows.Forms.TextBox();
-            this.edtContentLoadInfo = new System.Windows.Forms.TextBox();
-            this.label15 = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.Label();
-            this.label18 = new System.Windows.Forms.Label();
-            this.ColorPage = new System.Windows.Forms.TabPage();
-            this.ColorTabs = new System.Windows.Forms.TabControl();
-            this.ColorGeneralTab = new System.Windows.Forms.TabPage();
-            this.ColorGeneralEdit2 = new System.Windows.Forms.TextBox();
-            this.ColorGeneralEdit1 = new System.Windows.Forms.TextBox();
-            this.ColorGeneralCheck = new System.Windows.Forms.CheckBox();
-            this.ColorGeneralCombo = new System.Windows.Forms.ComboBox();
-            this.ColorGeneralLabel2 = new System.Windows.Forms.Label();
-            this.ColorGeneralLabel1 = new System.Windows.Forms.Label();
-            this.ColorGeneralLabel4 = new System.Windows.Forms.Label();
-            this.ColorGeneralLabel3 = new System.Windows.Forms.Label();
-            this.ColorMapTab1 = new System.Windows.Forms.TabPage();
-            this.ColorMap1Swatch4 = new System.Windows.Forms.Panel();
-            this.ColorMap1Swatch3 = new System.Windows.Forms.Panel();
-            this.ColorMap1Swatch2 = new System.Windows.Forms.Panel();
-            this.ColorMap1Swatch1 = new System.Windows.Forms.Panel();
-            this.ColorMap1Edit4 = new System.Windows.Forms.TextBox();
-            this.ColorMap1Combo4 = new System.Windows.Forms.ComboBox();
-            this.ColorMap1Edit3 = new System.Windows.Forms.TextBox();
-            this.ColorMap1Combo3 = new System.Windows.Forms.ComboBox();
-            this.ColorMap1Edit2 = new System.Windows.Forms.TextBox();
-            this.ColorMap1Combo2 = new System.Windows.Forms.ComboBox();
-            this.ColorMap1Edit1 = new System.Windows.Forms.TextBox();
-            this.ColorMap1Combo1 = new System.Windows.Forms.ComboBox();
-            this.ColorMap1EditHeader = new System.Windows.Forms.Label();
-            this.ColorMap1ComboHeader = new System.Windows.Forms.Label();
-            this.ColorMap1RowLabel4 = new System.Windows.Forms.Label();
-            this.ColorMap1RowLabel3 = new System.Windows.Forms.Label();
-            this.ColorMap1RowLabel2 = new System.Windows.Forms.Label();
-            this.ColorMap1RowLabel1 = new System.Windows.Forms.Label();
-            this.ColorMapTab2 = new System.Windows.Forms.TabPage();
-            this.ColorMap2Swatch4 = new System.Windows.Forms.Panel();
-            this.ColorMap2Swatch3 = new System.Windows.Forms.Panel();
-            this.ColorMap2Swatch2 = new System.Windows.Forms.Panel();
-            this.ColorMap2Swatch1 = new System.Windows.Forms.Panel();
-            this.ColorMap2Edit4 = new System.Windows.Forms.TextBox();
-            this.ColorMap2Combo4 = new System.Windows.Forms.ComboBox();
-            this.ColorMap2Edit3 = new System.Windows.Forms.TextBox();
-            this.ColorMap2Combo3 = new System.Windows.Forms.ComboBox();
-            this.ColorMap2Edit2 = new System.Windows.Forms.TextBox();
-            this.ColorMap2Combo2 = new System.Windows.Forms.ComboBox();
-            this.ColorMap2Edit1 = new System.Windows.Forms.TextBox();
-            this.ColorMap2Combo1 = new System.Windows.Forms.ComboBox();
-            this.ColorMap2EditHeader = new System.Windows.Forms.Label();
-            this.ColorMap2ComboHeader = new System.Windows.Forms.Label();
-            this.ColorMap2RowLabel4 = new System.Windows.Forms.Label();
-            this.ColorMap2RowLabel3 = new System.Windows.Forms.Label();
-            this.ColorMap2RowLabel2 = new System.Windows.Forms.Label();
-            this.ColorMap2RowLabel1 = new System.Windows.Forms.Label();
-            this.ColorBottomPanel = new System.Windows.Forms.Panel();
-            this.ColorShowLegendCheck = new System.Windows.Forms.CheckBox();
+            this.ApplyButton = new System.Windows.Forms.Button();
+            this.CancelButton = new System.Windows.Forms.Button();
+            this.OkButton = new System.Windows.Forms.Button();
+            this.HelpButton = new System.Windows.Forms.Button();
+            this.WizardButton = new System.Windows.Forms.Button();
+            this.LayerTabs = new System.Windows.Forms.TabControl();
+            this.DefaultTab = new System.Windows.Forms.TabPage();
+            this.SectionTabs = new System.Windows.Forms.TabControl();
+            this.SectionHostPage = new System.Windows.Forms.TabPage();
+            this.layerReadOnlyCheckBox = new System.Windows.Forms.CheckBox();
+            this.layerPathTextBox = new System.Windows.Forms.TextBox();
+            this.layerEnabledCheckBox = new System.Windows.Forms.CheckBox();
+            this.layerVisibleCheckBox = new System.Windows.Forms.CheckBox();
+            this.layerBrowseButton = new System.Windows.Forms.Button();
+            this.layerUrlTextBox = new System.Windows.Forms.TextBox();
+            this.layerCaptionTextBox = new System.Windows.Forms.TextBox();
+            this.layerNameTextBox = new System.Windows.Forms.TextBox();
+            this.layerCaptionLabel = new System.Windows.Forms.Label();
+            this.layerOrderLabel = new System.Windows.Forms.Label();
+            this.layerScaleLabel = new System.Windows.Forms.Label();
+            this.layerVisibleLabel = new System.Windows.Forms.Label();
+            this.layerTypeLabel = new System.Windows.Forms.Label();
+            this.layerNameLabel = new System.Windows.Forms.Label();
+            this.stylePage = new System.Windows.Forms.TabPage();
+            this.styleWidthTextBox = new System.Windows.Forms.TextBox();
+            this.styleColorTextBox = new System.Windows.Forms.TextBox();
+            this.styleOutlineLabel = new System.Windows.Forms.Label();
+            this.styleOpacityLabel = new System.Windows.Forms.Label();
+            this.styleWidthLabel = new System.Windows.Forms.Label();
+            this.styleColorLabel = new System.Windows.Forms.Label();
+            this.ChartPage = new System.Windows.Forms.TabPage();
+            this.ChartTabs = new System.Windows.Forms.TabControl();
+            this.ChartHostPage = new System.Windows.Forms.TabPage();
+            this.colorsAlphaTextBox = new System.Windows.Forms.TextBox();
+            this.colorsHexTextBox = new System.Windows.Forms.TextBox();
+            this.colorsTransparentCheckBox = new System.Windows.Forms.CheckBox();
+            this.colorsPatternComboBox = new System.Windows.Forms.ComboBox();
+            this.colorsPatternLabel = new System.Windows.Forms.Label();
+            this.colorsOpacityLabel = new System.Windows.Forms.Label();
+            this.colorsStrokeLabel = new System.Windows.Forms.Label();
+            this.colorsFillLabel = new System.Windows.Forms.Label();
+            this.colorsStrokePage = new System.Windows.Forms.TabPage();
+            this.shadowPanel = new System.Windows.Forms.Panel();
+            this.gradientPanel = new System.Windows.Forms.Panel();
+            this.fillPanel = new System.Windows.Forms.Panel();
+            this.strokePanel = new System.Windows.Forms.Panel();
+            this.gradientTextBox = new System.Windows.Forms.TextBox();
+            this.gradientComboBox = new System.Windows.Forms.ComboBox();
+            this.fillTextBox = new System.Windows.Forms.TextBox();
+            this.fillComboBox = new System.Windows.Forms.ComboBox();
+            this.strokeWidthTextBox = new System.Windows.Forms.TextBox();
+            this.strokeDashComboBox = new System.Windows.Forms.ComboBox();
+            this.strokeColorTextBox = new System.Windows.Forms.TextBox();
+            this.strokeStyleComboBox = new System.Windows.Forms.ComboBox();
+            this.gradientLabel = new System.Windows.Forms.Label();
+            this.fillLabel = new System.Windows.Forms.Label();
+            this.strokeDashLabel = new System.Windows.Forms.Label();
+            this.strokeColorLabel = new System.Windows.Forms.Label();
+            this.strokeStyleLabel = new System.Windows.Forms.Label();
+            this.strokeWidthLabel = new System.Windows.Forms.Label();
+            this.shadowPage = new System.Windows.Forms.TabPage();
+            this.summaryPanel = new System.Windows.Forms.Panel();
+            this.shadowSizePanel = new System.Windows.Forms.Panel();
+            this.shadowDistancePanel = new System.Windows.Forms.Panel();
+            this.shadowOffsetPanel = new System.Windows.Forms.Panel();
+            this.shadowSizeTextBox = new System.Windows.Forms.TextBox();
+            this.shadowSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.shadowDistanceTextBox = new System.Windows.Forms.TextBox();
+            this.shadowDistanceComboBox = new System.Windows.Forms.ComboBox();
+            this.shadowAngleTextBox = new System.Windows.Forms.TextBox();
+            this.shadowAngleComboBox = new System.Windows.Forms.ComboBox();
+            this.shadowBlurTextBox = new System.Windows.Forms.TextBox();
+            this.shadowColorComboBox = new System.Windows.Forms.ComboBox();
+            this.shadowSizeLabel = new System.Windows.Forms.Label();
+            this.shadowDistanceLabel = new System.Windows.Forms.Label();
+            this.shadowAngleLabel = new System.Windows.Forms.Label();
+            this.shadowBlurLabel = new System.Windows.Forms.Label();
+            this.shadowColorLabel = new System.Windows.Forms.Label();
+            this.shadowLabel = new System.Windows.Forms.Label();
+            this.colorsPanel = new System.Windows.Forms.Panel();
+            this.shadowEnabledCheckBox = new System.Windows.Forms.CheckBox();
             this.SectionPage = new System.Windows.Forms.TabPage();
-            this.SectionPanel = new System.Windows.Forms.Panel();
-            this.SectionImageButton2 = new System.Windows.Forms.Button();
-            this.ilWmsMarkers = new System.Windows.Forms.ImageList(this.components);
-            this.SectionImageButton1 = new System.Windows.Forms.Button();
-            this.SectionEdit = new System.Windows.Forms.TextBox();
-            this.SectionComboBox = new System.Windows.Forms.ComboBox();
-            this.SectionButton1 = new System.Windows.Forms.Button();
-            this.SectionCheckBox = new System.Windows.Forms.CheckBox();
-            this.SectionButton2 = new System.Windows.Forms.Button();
-            this.SectionEditLabel = new System.Windows.Forms.Label();
-            this.SectionComboLabel = new System.Windows.Forms.Label();
-            this.SectionButtonLabel2 = new System.Windows.Forms.Label();
-            this.SectionButtonLabel1 = new System.Windows.Forms.Label();
-            this.ParamsPage = new System.Windows.Forms.TabPage();
-            this.ParamsCheckBox = new System.Windows.Forms.CheckBox();
-            this.ParamsImageButton3 = new System.Windows.Forms.Button();
-            this.ParamsImageButton2 = new System.Windows.Forms.Button();
-            this.ParamsImageButton1 = new System.Windows.Forms.Button();
-            this.ParamsEdit = new System.Windows.Forms.TextBox();
-            this.ParamsListBox = new System.Windows.Forms.ListBox();
-            this.ParamsButton = new System.Windows.Forms.Button();
-            this.ParamsEditLabel = new System.Windows.Forms.Label();
-            this.ParamsLabel2 = new System.Windows.Forms.Label();
-            this.ParamsLabel1 = new System.Windows.Forms.Label();
-            this.ParamsComboLabel = new System.Windows.Forms.Label();
-            this.ParamsComboBox = new System.Windows.Forms.ComboBox();
+            this.labelsPanel = new System.Windows.Forms.Panel();
+            this.MaxScaleButton = new System.Windows.Forms.Button();
+            this.iconImageList = new System.Windows.Forms.ImageList(this.components);
+            this.MinScaleButton = new System.Windows.Forms.Button();
+            this.LegendTextBox = new System.Windows.Forms.TextBox();
+            this.QueryComboBox = new System.Windows.Forms.ComboBox();
+            this.labelColorButton = new System.Windows.Forms.Button();
+            this.LegendVisibleCheckBox = new System.Windows.Forms.CheckBox();
+            this.labelFontButton = new System.Windows.Forms.Button();
+            this.FieldLabel = new System.Windows.Forms.Label();
+            this.QueryLabel = new System.Windows.Forms.Label();
+            this.labelFontLabel = new System.Windows.Forms.Label();
+            this.labelFieldLabel = new System.Windows.Forms.Label();
+            this.GridPage = new System.Windows.Forms.TabPage();
+            this.ShadowCheck = new System.Windows.Forms.CheckBox();
+            this.ClearZonesButton = new System.Windows.Forms.Button();
+            this.DeleteZoneButton = new System.Windows.Forms.Button();
+            this.resourcesAddButton = new System.Windows.Forms.Button();
+            this.LabelTextBox = new System.Windows.Forms.TextBox();
+            this.ZonesListBox = new System.Windows.Forms.ListBox();
+            this.ColorButton = new System.Windows.Forms.Button();
+            this.LegendParamLabel = new System.Windows.Forms.Label();
+            this.MaxParamLabel = new System.Windows.Forms.Label();
+            this.MinParamLabel = new System.Windows.Forms.Label();
+            this.BandLabel = new System.Windows.Forms.Label();
+            this.BandComboBox = new System.Windows.Forms.ComboBox();
             this.LabelPage = new System.Windows.Forms.TabPage();
             this.LabelTabs = new System.Windows.Forms.TabControl();
-            this.LabelGeneralTab = new System.Windows.Forms.TabPage();
-            this.LabelCheckBox = new System.Windows.Forms.CheckBox();
-            this.LabelEdit = new System.Windows.Forms.TextBox();
-            this.LabelFieldComboBox = new System.Windows.Forms.ComboBox();
-            this.LabelButton3 = new System.Windows.Forms.Button();
-            this.LabelButton1 = new System.Windows.Forms.Button();
-            this.LabelComboBox = new System.Windows.Forms.ComboBox();
-            this.LabelButton2 = new System.Windows.Forms.Button();
-            this.LabelFieldLabel = new System.Windows.Forms.Label();
-            this.LabelEditLabel = new System.Windows.Forms.Label();
-            this.LabelButton3Label = new System.Windows.Forms.Label();
-            this.LabelHeader1 = new System.Windows.Forms.Label();
-            this.LabelComboLabel = new System.Windows.Forms.Label();
-            this.LabelButton1Label = new System.Windows.Forms.Label();
-            this.LabelButton2Label = new System.Windows.Forms.Label();
-            this.LabelHeader2 = new System.Windows.Forms.Label();
-            this.LabelSmartTab = new System.Windows.Forms.TabPage();
-            this.LabelSmartSizeFieldComboBox = new System.Windows.Forms.ComboBox();
-            this.LabelSmartSizeLabel = new System.Windows.Forms.Label();
-            this.LabelSmartFieldLabel = new System.Windows.Forms.Label();
-            this.LabelPositionTab = new System.Windows.Forms.TabPage();
-            this.LabelPositionCheckBox2 = new System.Windows.Forms.CheckBox();
-            this.LabelPositionGroupBox = new System.Windows.Forms.GroupBox();
-            this.LabelPositionExtraCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionBottomRightCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionBottomCenterCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionBottomLeftCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionMiddleRightCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionMiddleCenterCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionMiddleLeftCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionTopRightCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionTopCenterCheck = new System.Windows.Forms.CheckBox();
-            this.LabelPositionTopLeftCheck = new System.Windows.Forms.CheckBox();
-            this.LabelRadioGroupBox = new System.Windows.Forms.GroupBox();
-            this.LabelRadio5 = new System.Windows.Forms.RadioButton();
-            this.LabelRadio4 = new System.Windows.Forms.RadioButton();
-            this.LabelRadio3 = new System.Windows.Forms.RadioButton();
-            this.LabelRadio2 = new System.Windows.Forms.RadioButton();
-            this.LabelRadio1 = new System.Windows.Forms.RadioButton();
-            this.LabelPositionNote = new System.Windows.Forms.Label();
-            this.LabelPositionCheckBox1 = new System.Windows.Forms.CheckBox();
-            this.LabelOutlineTab = new System.Windows.Forms.TabPage();
-            this.LabelOutlineBitmapButton = new System.Windows.Forms.Button();
-            this.LabelOutlineColorDefaultCheck = new System.Windows.Forms.CheckBox();
-            this.LabelOutlineWidthDefaultCheck = new System.Windows.Forms.CheckBox();
-            this.LabelOutlinePatternCombo = new System.Windows.Forms.ComboBox();
-            this.LabelOutlineColorButton = new System.Windows.Forms.Button();
-            this.LabelOutlineStyleCombo = new System.Windows.Forms.ComboBox();
-            this.LabelOutlinePatternLabel = new System.Windows.Forms.Label();
-            this.LabelOutlineBitmapLabel = new System.Windows.Forms.Label();
-            this.LabelOutlineColorLabel = new System.Windows.Forms.Label();
-            this.LabelOutlineWidthLabel = new System.Windows.Forms.Label();
-            this.LabelOutlineStyleLabel = new System.Windows.Forms.Label();
-            this.LabelBottomPanel = new System.Windows.Forms.Panel();
-            this.LabelBottomCheck = new System.Windows.Forms.CheckBox();
-            this.LabelShowLegendCheck = new System.Windows.Forms.CheckBox();
-            this.MiscPage = new System.Windows.Forms.TabPage();
-            this.MiscButton = new System.Windows.Forms.Button();
-            this.MiscCheckBox3 = new System.Windows.Forms.CheckBox();
-            this.MiscCheckBox2 = new System.Windows.Forms.CheckBox();
-            this.MiscCheckBox1 = new System.Windows.Forms.CheckBox();
-            this.MiscLabel1 = new System.Windows.Forms.Label();
-            this.MiscLabel2 = new System.Windows.Forms.Label();
-            this.MiscHeader3 = new System.Windows.Forms.Label();
-            this.MiscHeader2 = new System.Windows.Forms.Label();
-            this.MiscHeader1 = new System.Windows.Forms.Label();
-            this.MiscComboLabel1 = new System.Windows.Forms.Label();
-            this.MiscComboBox1 = new System.Windows.Forms.ComboBox();
-            this.MiscComboLabel2 = new System.Windows.Forms.Label();
-            this.MiscComboBox2 = new System.Windows.Forms.ComboBox();
-            this.MiscComboLabel3 = new System.Windows.Forms.Label();
-            this.MiscComboBox3 = new System.Windows.Forms.ComboBox();
+            this.themeGeneralPage = new System.Windows.Forms.TabPage();
+            this.LabelsColorCheck = new System.Windows.Forms.CheckBox();
+            this.themeNameTextBox = new System.Windows.Forms.TextBox();
+            this.themeFontComboBox = new System.Windows.Forms.ComboBox();
+            this.themeResetButton = new System.Windows.Forms.Button();
+            this.themeSaveButton = new System.Windows.Forms.Button();
+            this.themeComboBox = new System.Windows.Forms.ComboBox();
+            this.themeLoadButton = new System.Windows.Forms.Button();
+            this.themeNameLabel = new System.Windows.Forms.Label();
+            this.themeFontLabel = new System.Windows.Forms.Label();
+            this.themeSelectionLabel = new System.Windows.Forms.Label();
+            this.themeHighlightLabel = new System.Windows.Forms.Label();
+            this.themeBorderLabel = new System.Windows.Forms.Label();
+            this.themeOutlineLabel = new System.Windows.Forms.Label();
+            this.themeForegroundLabel = new System.Windows.Forms.Label();
+            this.themeBackgroundLabel = new System.Windows.Forms.Label();
+            this.miscPage = new System.Windows.Forms.TabPage();
+            this.miscComboBox = new System.Windows.Forms.ComboBox();
+            this.miscNameLabel = new System.Windows.Forms.Label();
+            this.miscLabel = new System.Windows.Forms.Label();
+            this.optionsPage = new System.Windows.Forms.TabPage();
+            this.flagCheckBox11 = new System.Windows.Forms.CheckBox();
+            this.flagsGroupBox = new System.Windows.Forms.GroupBox();
+            this.flagCheckBox10 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox09 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox08 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox07 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox06 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox05 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox04 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox03 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox02 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox01 = new System.Windows.Forms.CheckBox();
+            this.optionsGroupBox = new System.Windows.Forms.GroupBox();
+            this.optionsRadioButtonE = new System.Windows.Forms.RadioButton();
+            this.optionsRadioButtonD = new System.Windows.Forms.RadioButton();
+            this.optionsRadioButtonC = new System.Windows.Forms.RadioButton();
+            this.optionsRadioButtonB = new System.Windows.Forms.RadioButton();
+            this.optionsRadioButtonA = new System.Windows.Forms.RadioButton();
+            this.optionsLabel = new System.Windows.Forms.Label();
+            this.optionsCheckBox = new System.Windows.Forms.CheckBox();
+            this.themeFontsPage = new System.Windows.Forms.TabPage();
+            this.themeFontResetButton = new System.Windows.Forms.Button();
+            this.LabelsOutlineColorCheck = new System.Windows.Forms.CheckBox();
+            this.themeFontDefaultCheckBox = new System.Windows.Forms.CheckBox();
+            this.themeFontSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.themeFontButton = new System.Windows.Forms.Button();
+            this.themeFontFamilyComboBox = new System.Windows.Forms.ComboBox();
+            this.themeFontWeightLabel = new System.Windows.Forms.Label();
+            this.themeFontColorLabel = new System.Windows.Forms.Label();
+            this.themeFontStyleLabel = new System.Windows.Forms.Label();
+            this.themeFontSizeLabel = new System.Windows.Forms.Label();
+            this.themeFontFamilyLabel = new System.Windows.Forms.Label();
+            this.themePanel = new System.Windows.Forms.Panel();
+            this.flagCheckBox13 = new System.Windows.Forms.CheckBox();
+            this.flagCheckBox12 = new System.Windows.Forms.CheckBox();
+            this.PixelPage = new System.Windows.Forms.TabPage();
+            this.summaryRefreshButton = new System.Windows.Forms.Button();
+            this.summaryLockedCheckBox = new System.Windows.Forms.CheckBox();
+            this.summaryEnabledCheckBox = new System.Windows.Forms.CheckBox();
+            this.summaryVisibleCheckBox = new System.Windows.Forms.CheckBox();
+            this.summaryProjectionLabel = new System.Windows.Forms.Label();
+            this.summaryUnitsLabel = new System.Windows.Forms.Label();
+            this.summaryExtentLabel = new System.Windows.Forms.Label();
+            this.summaryCountLabel = new System.Windows.Forms.Label();
+            this.summaryTitleLabel = new System.Windows.Forms.Label();
+            this.summaryCaptionLabel = new System.Windows.Forms.Label();
+            this.summaryUnitsComboBox = new System.Windows.Forms.ComboBox();
+            this.summaryMaxLabel = new System.Windows.Forms.Label();
+            this.summaryProjectionComboBox = new System.Windows.Forms.ComboBox();
+            this.summaryMinLabel = new System.Windows.Forms.Label();
+            this.summaryCaptionComboBox = new System.Windows.Forms.ComboBox();
             this.LinePage = new System.Windows.Forms.TabPage();
             this.LineTabs = new System.Windows.Forms.TabControl();
-            this.LineTab = new System.Windows.Forms.TabPage();
+            this.LineHostPage = new System.Windows.Forms.TabPage();
             this.LineSymbolButton = new System.Windows.Forms.Button();
             this.LineBitmapButton = new System.Windows.Forms.Button();
             this.LineColorDefaultCheck = new System.Windows.Forms.CheckBox();
@@ -218,7 +218,7 @@ namespace LorlaRel.NDK
             this.LineColorLabel = new System.Windows.Forms.Label();
             this.LineWidthLabel = new System.Windows.Forms.Label();
             this.LineStyleLabel = new System.Windows.Forms.Label();
-            this.LineOutlineTab = new System.Windows.Forms.TabPage();
+            this.OutlineTabPage2 = new System.Windows.Forms.TabPage();
             this.LineOutlineBitmapButton = new System.Windows.Forms.Button();
             this.LineOutlineColorDefaultCheck = new System.Windows.Forms.CheckBox();
             this.LineOutlineWidthDefaultCheck = new System.Windows.Forms.CheckBox();
@@ -230,11 +230,11 @@ namespace LorlaRel.NDK
             this.LineOutlineColorLabel = new System.Windows.Forms.Label();
             this.LineOutlineWidthLabel = new System.Windows.Forms.Label();
             this.LineOutlineStyleLabel = new System.Windows.Forms.Label();
-            this.LineSmartTab = new System.Windows.Forms.TabPage();
+            this.SmartTabPage = new System.Windows.Forms.TabPage();
             this.LineSmartSizeFieldCombo = new System.Windows.Forms.ComboBox();
-            this.LineSmartFieldLabel = new System.Windows.Forms.Label();
-            this.LineSmartSizeLabel = new System.Windows.Forms.Label();
-            this.LineBottomPanel = new System.Windows.Forms.Panel();
+            this.SmartFieldLabel3 = new System.Windows.Forms.Label();
+            this.SmartSizeLabel3 = new System.Windows.Forms.Label();
+            this.queryPanel = new System.Windows.Forms.Panel();
             this.LineShowLegendCheck = new System.Windows.Forms.CheckBox();
             this.AreaPage = new System.Windows.Forms.TabPage();
             this.LegendTabs = new System.Windows.Forms.TabControl();
@@ -271,40 +271,40 @@ namespace LorlaRel.NDK
             this.AreaSmartSizeFieldComboBox = new System.Windows.Forms.ComboBox();
             this.SmartFieldLabel2 = new System.Windows.Forms.Label();
             this.SmartSizeLabel = new System.Windows.Forms.Label();
-            this.AreaBottomPanel = new System.Windows.Forms.Panel();
-            this.AreaShowLegendCheck = new System.Windows.Forms.CheckBox();
-            this.RenderPage = new System.Windows.Forms.TabPage();
-            this.RenderBottomPanel = new System.Windows.Forms.Panel();
-            this.RenderBottomLabel = new System.Windows.Forms.Label();
-            this.RenderFieldLabel = new System.Windows.Forms.Label();
-            this.RenderFieldComboBox = new System.Windows.Forms.ComboBox();
-            this.RenderTabs = new System.Windows.Forms.TabControl();
-            this.RenderTab1 = new System.Windows.Forms.TabPage();
-            this.RenderTab1Button2 = new System.Windows.Forms.Button();
-            this.RenderTab1Button3 = new System.Windows.Forms.Button();
-            this.RenderTab1Button1 = new System.Windows.Forms.Button();
-            this.RenderTab1Label6 = new System.Windows.Forms.Label();
-            this.RenderTab1Label5 = new System.Windows.Forms.Label();
-            this.RenderTab1Label9 = new System.Windows.Forms.Label();
-            this.RenderTab1Label8 = new System.Windows.Forms.Label();
-            this.RenderTab1Label7 = new System.Windows.Forms.Label();
-            this.RenderTab1Label4 = new System.Windows.Forms.Label();
-            this.RenderTab1Label1 = new System.Windows.Forms.Label();
-            this.RenderTab1Label3 = new System.Windows.Forms.Label();
-            this.RenderTab1Label2 = new System.Windows.Forms.Label();
-            this.RenderTab2 = new System.Windows.Forms.TabPage();
-            this.RenderTab2Button3 = new System.Windows.Forms.Button();
-            this.RenderTab2Button2 = new System.Windows.Forms.Button();
-            this.RenderTab2Button1 = new System.Windows.Forms.Button();
-            this.RenderTab2Label1 = new System.Windows.Forms.Label();
-            this.RenderTab2Label9 = new System.Windows.Forms.Label();
-            this.RenderTab2Label6 = new System.Windows.Forms.Label();
-            this.RenderTab2Label4 = new System.Windows.Forms.Label();
-            this.RenderTab2Label5 = new System.Windows.Forms.Label();
-            this.RenderTab2Label8 = new System.Windows.Forms.Label();
-            this.RenderTab2Label3 = new System.Windows.Forms.Label();
-            this.RenderTab2Label7 = new System.Windows.Forms.Label();
-            this.RenderTab2Label2 = new System.Windows.Forms.Label();
+            this.chartPanel = new System.Windows.Forms.Panel();
+            this.AreaShowLegendCheckBox = new System.Windows.Forms.CheckBox();
+            this.RendererPage = new System.Windows.Forms.TabPage();
+            this.scalePanel = new System.Windows.Forms.Panel();
+            this.ExpressionLabel = new System.Windows.Forms.Label();
+            this.RoundLabel = new System.Windows.Forms.Label();
+            this.ExpressionComboBox = new System.Windows.Forms.ComboBox();
+            this.LegendTabControl = new System.Windows.Forms.TabControl();
+            this.PrimaryRangeTabPage = new System.Windows.Forms.TabPage();
+            this.EndColorButton = new System.Windows.Forms.Button();
+            this.DefaultColorButton = new System.Windows.Forms.Button();
+            this.StartColorButton = new System.Windows.Forms.Button();
+            this.DefaultColorLabel = new System.Windows.Forms.Label();
+            this.EndColorLabel = new System.Windows.Forms.Label();
+            this.DefaultSizeLabel = new System.Windows.Forms.Label();
+            this.EndSizeLabel = new System.Windows.Forms.Label();
+            this.StartSizeLabel = new System.Windows.Forms.Label();
+            this.StartColorLabel = new System.Windows.Forms.Label();
+            this.ZonesLabel = new System.Windows.Forms.Label();
+            this.MaxValueLabel = new System.Windows.Forms.Label();
+            this.MinValueLabel = new System.Windows.Forms.Label();
+            this.SecondaryRangeTabPage = new System.Windows.Forms.TabPage();
+            this.ExDefaultColorButton = new System.Windows.Forms.Button();
+            this.ExEndColorButton = new System.Windows.Forms.Button();
+            this.ExStartColorButton = new System.Windows.Forms.Button();
+            this.ExZonesLabel = new System.Windows.Forms.Label();
+            this.ExDefaultSizeLabel = new System.Windows.Forms.Label();
+            this.ExDefaultColorLabel = new System.Windows.Forms.Label();
+            this.ExStartColorLabel = new System.Windows.Forms.Label();
+            this.ExEndColorLabel = new System.Windows.Forms.Label();
+            this.ExEndSizeLabel = new System.Windows.Forms.Label();
+            this.ExMaxValueLabel = new System.Windows.Forms.Label();
+            this.ExStartSizeLabel = new System.Windows.Forms.Label();
+            this.ExMinValueLabel = new System.Windows.Forms.Label();
             this.MarkerPage = new System.Windows.Forms.TabPage();
             this.ParamsTabControl = new System.Windows.Forms.TabControl();
             this.MarkerTab = new System.Windows.Forms.TabPage();
@@ -334,1082 +334,1082 @@ namespace LorlaRel.NDK
             this.OutlineColorLabel = new System.Windows.Forms.Label();
             this.OutlineWidthLabel = new System.Windows.Forms.Label();
             this.OutlineStyleLabel = new System.Windows.Forms.Label();
-            this.MarkerSmartTab = new System.Windows.Forms.TabPage();
+            this.SmartTabPage2 = new System.Windows.Forms.TabPage();
             this.SmartSizeFieldComboBox = new System.Windows.Forms.ComboBox();
             this.SmartFieldLabel = new System.Windows.Forms.Label();
             this.SmartSizeLabel2 = new System.Windows.Forms.Label();
-            this.MarkerBottomPanel = new System.Windows.Forms.Panel();
+            this.printPanel = new System.Windows.Forms.Panel();
             this.SmartShowLegendCheckBox = new System.Windows.Forms.CheckBox();
-            this.InfoListBox = new System.Windows.Forms.ListBox();
-            this.ListButton2 = new System.Windows.Forms.Button();
-            this.ListButton3 = new System.Windows.Forms.Button();
-            this.ListButton1 = new System.Windows.Forms.Button();
-            this.updateTimer = new System.Windows.Forms.Timer(this.components);
-            this.dlgColor = new System.Windows.Forms.ColorDialog();
-            this.dlgFont = new System.Windows.Forms.FontDialog();
-            this.ListCheckBox = new System.Windows.Forms.CheckBox();
-            this.tabDockControl.SuspendLayout();
-            this.tabPage7.SuspendLayout();
-            this.tabContentControl.SuspendLayout();
-            this.tabPage6.SuspendLayout();
-            this.tabPage9.SuspendLayout();
-            this.ColorPage.SuspendLayout();
-            this.ColorTabs.SuspendLayout();
-            this.ColorGeneralTab.SuspendLayout();
-            this.ColorMapTab1.SuspendLayout();
-            this.ColorMapTab2.SuspendLayout();
-            this.ColorBottomPanel.SuspendLayout();
+            this.RangeListBox = new System.Windows.Forms.ListBox();
+            this.AddButton = new System.Windows.Forms.Button();
+            this.RemoveButton = new System.Windows.Forms.Button();
+            this.DuplicateButton = new System.Windows.Forms.Button();
+            this.refreshTimer = new System.Windows.Forms.Timer(this.components);
+            this.ColorSelector = new System.Windows.Forms.ColorDialog();
+            this.FontSelector = new System.Windows.Forms.FontDialog();
+            this.styleOutlineCheckBox = new System.Windows.Forms.CheckBox();
+            this.LayerTabs.SuspendLayout();
+            this.DefaultTab.SuspendLayout();
+            this.SectionTabs.SuspendLayout();
+            this.SectionHostPage.SuspendLayout();
+            this.stylePage.SuspendLayout();
+            this.ChartPage.SuspendLayout();
+            this.ChartTabs.SuspendLayout();
+            this.ChartHostPage.SuspendLayout();
+            this.colorsStrokePage.SuspendLayout();
+            this.shadowPage.SuspendLayout();
+            this.colorsPanel.SuspendLayout();
             this.SectionPage.SuspendLayout();
-            this.SectionPanel.SuspendLayout();
-            this.ParamsPage.SuspendLayout();
+            this.labelsPanel.SuspendLayout();
+            this.GridPage.SuspendLayout();
             this.LabelPage.SuspendLayout();
             this.LabelTabs.SuspendLayout();
-            this.LabelGeneralTab.SuspendLayout();
-            this.LabelSmartTab.SuspendLayout();
-            this.LabelPositionTab.SuspendLayout();
-            this.LabelPositionGroupBox.SuspendLayout();
-            this.LabelRadioGroupBox.SuspendLayout();
-            this.LabelOutlineTab.SuspendLayout();
-            this.LabelBottomPanel.SuspendLayout();
-            this.MiscPage.SuspendLayout();
+            this.themeGeneralPage.SuspendLayout();
+            this.miscPage.SuspendLayout();
+            this.optionsPage.SuspendLayout();
+            this.flagsGroupBox.SuspendLayout();
+            this.optionsGroupBox.SuspendLayout();
+            this.themeFontsPage.SuspendLayout();
+            this.themePanel.SuspendLayout();
+            this.PixelPage.SuspendLayout();
             this.LinePage.SuspendLayout();
             this.LineTabs.SuspendLayout();
-            this.LineTab.SuspendLayout();
-            this.LineOutlineTab.SuspendLayout();
-            this.LineSmartTab.SuspendLayout();
-            this.LineBottomPanel.SuspendLayout();
+            this.LineHostPage.SuspendLayout();
+            this.OutlineTabPage2.SuspendLayout();
+            this.SmartTabPage.SuspendLayout();
+            this.queryPanel.SuspendLayout();
             this.AreaPage.SuspendLayout();
             this.LegendTabs.SuspendLayout();
             this.AreaTab.SuspendLayout();
             this.OutlineTab.SuspendLayout();
             this.SmartTab.SuspendLayout();
-            this.AreaBottomPanel.SuspendLayout();
-            this.RenderPage.SuspendLayout();
-            this.RenderBottomPanel.SuspendLayout();
-            this.RenderTabs.SuspendLayout();
-            this.RenderTab1.SuspendLayout();
-            this.RenderTab2.SuspendLayout();
+            this.chartPanel.SuspendLayout();
+            this.RendererPage.SuspendLayout();
+            this.scalePanel.SuspendLayout();
+            this.LegendTabControl.SuspendLayout();
+            this.PrimaryRangeTabPage.SuspendLayout();
+            this.SecondaryRangeTabPage.SuspendLayout();
             this.MarkerPage.SuspendLayout();
             this.ParamsTabControl.SuspendLayout();
             this.MarkerTab.SuspendLayout();
             this.OutlineTabPage.SuspendLayout();
-            this.MarkerSmartTab.SuspendLayout();
-            this.MarkerBottomPanel.SuspendLayout();
+            this.SmartTabPage2.SuspendLayout();
+            this.printPanel.SuspendLayout();
             this.SuspendLayout();
             //
-            // btnOk
-            //
-            this.btnOk.Location = new System.Drawing.Point(360, 40);
-            this.btnOk.Name = Resources2.Messages.HEtZwgKCB(533850);
-            this.btnOk.Size = new System.Drawing.Size(89, 25);
-            this.btnOk.TabIndex = 1;
-            this.btnOk.Text = Resources2.Messages.HEtZwgKCB(533870);
-            //
-            // button2
-            //
-            this.button2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.button2.Location = new System.Drawing.Point(360, 72);
-            this.button2.Name = Resources2.Messages.HEtZwgKCB(533890);
-            this.button2.Size = new System.Drawing.Size(89, 25);
-            this.button2.TabIndex = 2;
-            this.button2.Text = Resources2.Messages.HEtZwgKCB(533912);
-            //
-            // btnLoad
-            //
-            this.btnLoad.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnLoad.Location = new System.Drawing.Point(360, 8);
-            this.btnLoad.Name = Resources2.Messages.HEtZwgKCB(533934);
-            this.btnLoad.Size = new System.Drawing.Size(89, 25);
-            this.btnLoad.TabIndex = 0;
-            this.btnLoad.Text = Resources2.Messages.HEtZwgKCB(533948);
-            //
-            // btnSave
-            //
-            this.btnSave.Location = new System.Drawing.Point(360, 104);
-            this.btnSave.Name = Resources2.Messages.HEtZwgKCB(533962);
-            this.btnSave.Size = new System.Drawing.Size(89, 25);
-            this.btnSave.TabIndex = 11;
-            this.btnSave.Text = Resources2.Messages.HEtZwgKCB(533980);
-            //
-            // btnReload
-            //
-            this.btnReload.Location = new System.Drawing.Point(360, 352);
-            this.btnReload.Name = Resources2.Messages.HEtZwgKCB(533998);
-            this.btnReload.Size = new System.Drawing.Size(89, 25);
-            this.btnReload.TabIndex = 3;
-            this.btnReload.Text = Resources2.Messages.HEtZwgKCB(534020);
-            //
-            // tabDockControl
-            //
-            this.tabDockControl.Controls.Add(this.tabPage7);
-            this.tabDockControl.Controls.Add(this.ColorPage);
-            this.tabDockControl.Controls.Add(this.SectionPage);
-            this.tabDockControl.Controls.Add(this.ParamsPage);
-            this.tabDockControl.Controls.Add(this.LabelPage);
-            this.tabDockControl.Controls.Add(this.MiscPage);
-            this.tabDockControl.Controls.Add(this.LinePage);
-            this.tabDockControl.Controls.Add(this.AreaPage);
-            this.tabDockControl.Controls.Add(this.RenderPage);
-            this.tabDockControl.Controls.Add(this.MarkerPage);
-            this.tabDockControl.Location = new System.Drawing.Point(8, 8);
-            this.tabDockControl.Name = Resources2.Messages.HEtZwgKCB(534042);
-            this.tabDockControl.SelectedIndex = 0;
-            this.tabDockControl.Size = new System.Drawing.Size(345, 273);
-            this.tabDockControl.TabIndex = 4;
-            //
-            // tabPage7
-            //
-            this.tabPage7.Controls.Add(this.tabContentControl);
-            this.tabPage7.Location = new System.Drawing.Point(4, 22);
-            this.tabPage7.Name = Resources2.Messages.HEtZwgKCB(534060);
-            this.tabPage7.Size = new System.Drawing.Size(337, 247);
-            this.tabPage7.TabIndex = 0;
-            this.tabPage7.Text = Resources2.Messages.HEtZwgKCB(534080);
-            //
-            // tabContentControl
-            //
-            this.tabContentControl.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            this.tabContentControl.Controls.Add(this.tabPage6);
-            this.tabContentControl.Controls.Add(this.tabPage9);
-            this.tabContentControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabContentControl.Location = new System.Drawing.Point(0, 0);
-            this.tabContentControl.Name = Resources2.Messages.HEtZwgKCB(534100);
-            this.tabContentControl.SelectedIndex = 0;
-            this.tabContentControl.Size = new System.Drawing.Size(337, 245);
-            this.tabContentControl.TabIndex = 0;
-            //
-            // tabPage6
-            //
-            this.tabPage6.BackColor = System.Drawing.SystemColors.Control;
-            this.tabPage6.Controls.Add(this.chkAutoVisibilityCheck);
-            this.tabPage6.Controls.Add(this.edtSaveAs);
-            this.tabPage6.Controls.Add(this.chkDontSaveExtension);
-            this.tabPage6.Controls.Add(this.chkPreventRemove);
-            this.tabPage6.Controls.Add(this.btnSearch);
-            this.tabPage6.Controls.Add(this.edtContentType);
-            this.tabPage6.Controls.Add(this.edtContentPath);
-            this.tabPage6.Controls.Add(this.edtContentName);
-            this.tabPage6.Controls.Add(this.label2);
-            this.tabPage6.Controls.Add(this.label6);
-            this.tabPage6.Controls.Add(this.label3);
-            this.tabPage6.Controls.Add(this.label1);
-            this.tabPage6.Controls.Add(this.label10);
-            this.tabPage6.Controls.Add(this.label11);
-            this.tabPage6.Location = new System.Drawing.Point(4, 25);
-            this.tabPage6.Name = Resources2.Messages.HEtZwgKCB(534120);
-            this.tabPage6.Size = new System.Drawing.Size(329, 218);
-            this.tabPage6.TabIndex = 0;
-            this.tabPage6.Text = Resources2.Messages.HEtZwgKCB(534152);
-            //
-            // chkAutoVisibilityCheck
-            //
-            this.chkAutoVisibilityCheck.Location = new System.Drawing.Point(168, 127);
-            this.chkAutoVisibilityCheck.Name = Resources2.Messages.HEtZwgKCB(534184);
-            this.chkAutoVisibilityCheck.Size = new System.Drawing.Size(153, 17);
-            this.chkAutoVisibilityCheck.TabIndex = 15;
-            this.chkAutoVisibilityCheck.Text = Resources2.Messages.HEtZwgKCB(534226);
-            //
-            // edtSaveAs
-            //
-            this.edtSaveAs.Location = new System.Drawing.Point(0, 99);
-            this.edtSaveAs.Name = Resources2.Messages.HEtZwgKCB(534268);
-            this.edtSaveAs.ReadOnly = true;
-            this.edtSaveAs.Size = new System.Drawing.Size(241, 20);
-            this.edtSaveAs.TabIndex = 14;
-            this.edtSaveAs.Text = "";
-            //
-            // chkDontSaveExtension
-            //
-            this.chkDontSaveExtension.Location = new System.Drawing.Point(1, 150);
-            this.chkDontSaveExtension.Name = Resources2.Messages.HEtZwgKCB(534308);
-            this.chkDontSaveExtension.Size = new System.Drawing.Size(161, 17);
-            this.chkDontSaveExtension.TabIndex = 12;
-            this.chkDontSaveExtension.Text = Resources2.Messages.HEtZwgKCB(534360);
-            //
-            // chkPreventRemove
-            //
-            this.chkPreventRemove.Location = new System.Drawing.Point(1, 127);
-            this.chkPreventRemove.Name = Resources2.Messages.HEtZwgKCB(534412);
-            this.chkPreventRemove.Size = new System.Drawing.Size(161, 17);
-            this.chkPreventRemove.TabIndex = 11;
-            this.chkPreventRemove.Text = Resources2.Messages.HEtZwgKCB(534454);
-            //
-            // btnSearch
-            //
-            this.btnSearch.Location = new System.Drawing.Point(246, 99);
-            this.btnSearch.Name = Resources2.Messages.HEtZwgKCB(534496);
-            this.btnSearch.Size = new System.Drawing.Size(80, 21);
-            this.btnSearch.TabIndex = 10;
-            this.btnSearch.Text = Resources2.Messages.HEtZwgKCB(534536);
-            //
-            // edtContentType
-            //
-            this.edtContentType.Location = new System.Drawing.Point(0, 56);
-            this.edtContentType.Name = Resources2.Messages.HEtZwgKCB(534576);
-            this.edtContentType.ReadOnly = true;
-            this.edtContentType.Size = new System.Drawing.Size(163, 20);
-            this.edtContentType.TabIndex = 9;
-            this.edtContentType.Text = "";
-            //
-            // edtContentPath
-            //
-            this.edtContentPath.Location = new System.Drawing.Point(0, 16);
-            this.edtContentPath.Name = Resources2.Messages.HEtZwgKCB(534604);
-            this.edtContentPath.ReadOnly = true;
-            this.edtContentPath.Size = new System.Drawing.Size(326, 20);
-            this.edtContentPath.TabIndex = 7;
-            this.edtContentPath.Text = "";
-            //
-            // edtContentName
-            //
-            this.edtContentName.Location = new System.Drawing.Point(168, 56);
-            this.edtContentName.Name = Resources2.Messages.HEtZwgKCB(534632);
-            this.edtContentName.Size = new System.Drawing.Size(158, 20);
-            this.edtContentName.TabIndex = 5;
-            this.edtContentName.Text = "";
-            //
-            // label2
-            //
-            this.label2.Location = new System.Drawing.Point(0, 83);
-            this.label2.Name = Resources2.Messages.HEtZwgKCB(534666);
-            this.label2.Size = new System.Drawing.Size(100, 13);
-            this.label2.TabIndex = 13;
-            this.label2.Text = Resources2.Messages.HEtZwgKCB(534706);
-            //
-            // label6
-            //
-            this.label6.Location = new System.Drawing.Point(0, 40);
-            this.label6.Name = Resources2.Messages.HEtZwgKCB(534746);
-            this.label6.Size = new System.Drawing.Size(64, 13);
-            this.label6.TabIndex = 8;
-            this.label6.Text = Resources2.Messages.HEtZwgKCB(534774);
-            //
-            // label3
-            //
-            this.label3.Location = new System.Drawing.Point(0, 0);
-            this.label3.Name = Resources2.Messages.HEtZwgKCB(534802);
-            this.label3.Size = new System.Drawing.Size(58, 13);
-            this.label3.TabIndex = 6;
-            this.label3.Text = Resources2.Messages.HEtZwgKCB(534830);
-            //
-            // label1
-            //
-            this.label1.Location = new System.Drawing.Point(169, 40);
-            this.label1.Name = Resources2.Messages.HEtZwgKCB(534858);
-            this.label1.Size = new System.Drawing.Size(72, 13);
-            this.label1.TabIndex = 4;
-            this.label1.Text = Resources2.Messages.HEtZwgKCB(534892);
-            //
-            // label10
-            //
-            this.label10.Location = new System.Drawing.Point(112, 173);
-            this.label10.Name = Resources2.Messages.HEtZwgKCB(534926);
-            this.label10.Size = new System.Drawing.Size(74, 13);
-            this.label10.TabIndex = 2;
-            this.label10.Text = Resources2.Messages.HEtZwgKCB(534962);
-            //
-            // label11
-            //
-            this.label11.Location = new System.Drawing.Point(0, 173);
-            this.label11.Name = Resources2.Messages.HEtZwgKCB(534998);
-            this.label11.Size = new System.Drawing.Size(101, 13);
-            this.label11.TabIndex = 0;
-            this.label11.Text = Resources2.Messages.HEtZwgKCB(535042);
-            //
-            // tabPage9
-            //
-            this.tabPage9.BackColor = System.Drawing.SystemColors.Control;
-            this.tabPage9.Controls.Add(this.edtContentParams);
-            this.tabPage9.Controls.Add(this.edtContentLoadInfo);
-            this.tabPage9.Controls.Add(this.label15);
-            this.tabPage9.Controls.Add(this.label16);
-            this.tabPage9.Controls.Add(this.label17);
-            this.tabPage9.Controls.Add(this.label18);
-            this.tabPage9.Location = new System.Drawing.Point(4, 25);
-            this.tabPage9.Name = Resources2.Messages.HEtZwgKCB(535086);
-            this.tabPage9.Size = new System.Drawing.Size(329, 218);
-            this.tabPage9.TabIndex = 1;
-            this.tabPage9.Text = Resources2.Messages.HEtZwgKCB(535114);
-            //
-            // edtContentParams
-            //
-            this.edtContentParams.Location = new System.Drawing.Point(0, 112);
-            this.edtContentParams.Multiline = true;
-            this.edtContentParams.Name = Resources2.Messages.HEtZwgKCB(535142);
-            this.edtContentParams.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.edtContentParams.Size = new System.Drawing.Size(329, 57);
-            this.edtContentParams.TabIndex = 3;
-            this.edtContentParams.Text = "";
-            //
-            // edtContentLoadInfo
-            //
-            this.edtContentLoadInfo.Location = new System.Drawing.Point(0, 16);
-            this.edtContentLoadInfo.Multiline = true;
-            this.edtContentLoadInfo.Name = Resources2.Messages.HEtZwgKCB(535178);
-            this.edtContentLoadInfo.ReadOnly = true;
-            this.edtContentLoadInfo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.edtContentLoadInfo.Size = new System.Drawing.Size(329, 73);
-            this.edtContentLoadInfo.TabIndex = 1;
-            this.edtContentLoadInfo.Text = "";
-            //
-            // label15
-            //
-            this.label15.Location = new System.Drawing.Point(112, 173);
-            this.label15.Name = Resources2.Messages.HEtZwgKCB(535206);
-            this.label15.Size = new System.Drawing.Size(103, 13);
-            this.label15.TabIndex = 6;
-            this.label15.Text = Resources2.Messages.HEtZwgKCB(535248);
-            //
-            // label16
-            //
-            this.label16.Location = new System.Drawing.Point(0, 173);
-            this.label16.Name = Resources2.Messages.HEtZwgKCB(535290);
-            this.label16.Size = new System.Drawing.Size(86, 13);
-            this.label16.TabIndex = 4;
-            this.label16.Text = Resources2.Messages.HEtZwgKCB(535326);
-            //
-            // label17
-            //
-            this.label17.Location = new System.Drawing.Point(0, 96);
-            this.label17.Name = Resources2.Messages.HEtZwgKCB(535362);
-            this.label17.Size = new System.Drawing.Size(85, 13);
-            this.label17.TabIndex = 2;
-            this.label17.Text = Resources2.Messages.HEtZwgKCB(535398);
-            //
-            // label18
-            //
-            this.label18.Location = new System.Drawing.Point(0, 0);
-            this.label18.Name = Resources2.Messages.HEtZwgKCB(535434);
-            this.label18.Size = new System.Drawing.Size(54, 13);
-            this.label18.TabIndex = 0;
-            this.label18.Text = Resources2.Messages.HEtZwgKCB(535462);
-            //
-            // ColorPage
-            //
-            this.ColorPage.Controls.Add(this.ColorTabs);
-            this.ColorPage.Controls.Add(this.ColorBottomPanel);
-            this.ColorPage.Location = new System.Drawing.Point(4, 22);
-            this.ColorPage.Name = Resources2.Messages.HEtZwgKCB(535490);
-            this.ColorPage.Size = new System.Drawing.Size(337, 247);
-            this.ColorPage.TabIndex = 7;
-            this.ColorPage.Text = Resources2.Messages.HEtZwgKCB(535510);
-            //
-            // ColorTabs
-            //
-            this.ColorTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            this.ColorTabs.Controls.Add(this.ColorGeneralTab);
-            this.ColorTabs.Controls.Add(this.ColorMapTab1);
-            this.ColorTabs.Controls.Add(this.ColorMapTab2);
-            this.ColorTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ColorTabs.Location = new System.Drawing.Point(0, 0);
-            this.ColorTabs.Name = Resources2.Messages.HEtZwgKCB(535530);
-            this.ColorTabs.SelectedIndex = 0;
-            this.ColorTabs.Size = new System.Drawing.Size(337, 192);
-            this.ColorTabs.TabIndex = 0;
-            //
-            // ColorGeneralTab
-            //
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralEdit2);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralEdit1);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralCheck);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralCombo);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralLabel2);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralLabel1);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralLabel4);
-            this.ColorGeneralTab.Controls.Add(this.ColorGeneralLabel3);
-            this.ColorGeneralTab.Location = new System.Drawing.Point(4, 25);
-            this.ColorGeneralTab.Name = Resources2.Messages.HEtZwgKCB(535550);
-            this.ColorGeneralTab.Size = new System.Drawing.Size(329, 163);
-            this.ColorGeneralTab.TabIndex = 0;
-            this.ColorGeneralTab.Text = Resources2.Messages.HEtZwgKCB(535578);
-            //
-            // ColorGeneralEdit2
-            //
-            this.ColorGeneralEdit2.Location = new System.Drawing.Point(112, 80);
-            this.ColorGeneralEdit2.Name = Resources2.Messages.HEtZwgKCB(535606);
-            this.ColorGeneralEdit2.Size = new System.Drawing.Size(97, 20);
-            this.ColorGeneralEdit2.TabIndex = 8;
-            this.ColorGeneralEdit2.Text = "";
-            //
-            // ColorGeneralEdit1
-            //
-            this.ColorGeneralEdit1.Location = new System.Drawing.Point(0, 80);
-            this.ColorGeneralEdit1.Name = Resources2.Messages.HEtZwgKCB(535638);
-            this.ColorGeneralEdit1.Size = new System.Drawing.Size(97, 20);
-            this.ColorGeneralEdit1.TabIndex = 6;
-            this.ColorGeneralEdit1.Text = "";
-            //
-            // ColorGeneralCheck
-            //
-            this.ColorGeneralCheck.Location = new System.Drawing.Point(112, 40);
-            this.ColorGeneralCheck.Name = Resources2.Messages.HEtZwgKCB(535670);
-            this.ColorGeneralCheck.Size = new System.Drawing.Size(97, 17);
-            this.ColorGeneralCheck.TabIndex = 4;
-            this.ColorGeneralCheck.Text = Resources2.Messages.HEtZwgKCB(535698);
-            //
-            // ColorGeneralCombo
-            //
-            this.ColorGeneralCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ColorGeneralCombo.Location = new System.Drawing.Point(0, 16);
-            this.ColorGeneralCombo.Name = Resources2.Messages.HEtZwgKCB(535726);
-            this.ColorGeneralCombo.Size = new System.Drawing.Size(97, 21);
-            this.ColorGeneralCombo.TabIndex = 1;
-            //
-            // ColorGeneralLabel2
-            //
-            this.ColorGeneralLabel2.Location = new System.Drawing.Point(112, 0);
-            this.ColorGeneralLabel2.Name = Resources2.Messages.HEtZwgKCB(535756);
-            this.ColorGeneralLabel2.Size = new System.Drawing.Size(55, 13);
-            this.ColorGeneralLabel2.TabIndex = 2;
-            this.ColorGeneralLabel2.Text = Resources2.Messages.HEtZwgKCB(535784);
-            //
-            // ColorGeneralLabel1
-            //
-            this.ColorGeneralLabel1.Location = new System.Drawing.Point(0, 0);
-            this.ColorGeneralLabel1.Name = Resources2.Messages.HEtZwgKCB(535812);
-            this.ColorGeneralLabel1.Size = new System.Drawing.Size(58, 13);
-            this.ColorGeneralLabel1.TabIndex = 0;
-            this.ColorGeneralLabel1.Text = Resources2.Messages.HEtZwgKCB(535842);
-            //
-            // ColorGeneralLabel4
-            //
-            this.ColorGeneralLabel4.Location = new System.Drawing.Point(112, 64);
-            this.ColorGeneralLabel4.Name = Resources2.Messages.HEtZwgKCB(535872);
-            this.ColorGeneralLabel4.Size = new System.Drawing.Size(90, 13);
-            this.ColorGeneralLabel4.TabIndex = 7;
-            this.ColorGeneralLabel4.Text = Resources2.Messages.HEtZwgKCB(535904);
-            //
-            // ColorGeneralLabel3
-            //
-            this.ColorGeneralLabel3.Location = new System.Drawing.Point(0, 64);
-            this.ColorGeneralLabel3.Name = Resources2.Messages.HEtZwgKCB(535936);
-            this.ColorGeneralLabel3.Size = new System.Drawing.Size(90, 13);
-            this.ColorGeneralLabel3.TabIndex = 5;
-            this.ColorGeneralLabel3.Text = Resources2.Messages.HEtZwgKCB(535968);
-            //
-            // ColorMapTab1
-            //
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Swatch4);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Swatch3);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Swatch2);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Swatch1);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Edit4);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Combo4);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Edit3);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Combo3);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Edit2);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Combo2);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Edit1);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1Combo1);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1EditHeader);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1ComboHeader);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1RowLabel4);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1RowLabel3);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1RowLabel2);
-            this.ColorMapTab1.Controls.Add(this.ColorMap1RowLabel1);
-            this.ColorMapTab1.Location = new System.Drawing.Point(4, 25);
-            this.ColorMapTab1.Name = Resources2.Messages.HEtZwgKCB(536000);
-            this.ColorMapTab1.Size = new System.Drawing.Size(329, 163);
-            this.ColorMapTab1.TabIndex = 1;
-            this.ColorMapTab1.Text = Resources2.Messages.HEtZwgKCB(536022);
-            //
-            // ColorMap1Swatch4
-            //
-            this.ColorMap1Swatch4.BackColor = System.Drawing.Color.Fuchsia;
-            this.ColorMap1Swatch4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap1Swatch4.Location = new System.Drawing.Point(288, 88);
-            this.ColorMap1Swatch4.Name = Resources2.Messages.HEtZwgKCB(536044);
-            this.ColorMap1Swatch4.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap1Swatch4.TabIndex = 17;
-            //
-            // ColorMap1Swatch3
-            //
-            this.ColorMap1Swatch3.BackColor = System.Drawing.Color.Blue;
-            this.ColorMap1Swatch3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap1Swatch3.Location = new System.Drawing.Point(288, 64);
-            this.ColorMap1Swatch3.Name = Resources2.Messages.HEtZwgKCB(536076);
-            this.ColorMap1Swatch3.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap1Swatch3.TabIndex = 13;
-            //
-            // ColorMap1Swatch2
-            //
-            this.ColorMap1Swatch2.BackColor = System.Drawing.Color.Lime;
-            this.ColorMap1Swatch2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap1Swatch2.Location = new System.Drawing.Point(288, 40);
-            this.ColorMap1Swatch2.Name = Resources2.Messages.HEtZwgKCB(536108);
-            this.ColorMap1Swatch2.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap1Swatch2.TabIndex = 9;
-            //
-            // ColorMap1Swatch1
-            //
-            this.ColorMap1Swatch1.BackColor = System.Drawing.Color.Red;
-            this.ColorMap1Swatch1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap1Swatch1.Location = new System.Drawing.Point(288, 16);
-            this.ColorMap1Swatch1.Name = Resources2.Messages.HEtZwgKCB(536140);
-            this.ColorMap1Swatch1.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap1Swatch1.TabIndex = 5;
-            //
-            // ColorMap1Edit4
-            //
-            this.ColorMap1Edit4.Location = new System.Drawing.Point(152, 88);
-            this.ColorMap1Edit4.Name = Resources2.Messages.HEtZwgKCB(536172);
-            this.ColorMap1Edit4.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap1Edit4.TabIndex = 16;
-            this.ColorMap1Edit4.Tag = '0';
-            this.ColorMap1Edit4.Text = "";
-            //
-            // ColorMap1Combo4
-            //
-            this.ColorMap1Combo4.Location = new System.Drawing.Point(16, 88);
-            this.ColorMap1Combo4.Name = Resources2.Messages.HEtZwgKCB(536206);
-            this.ColorMap1Combo4.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap1Combo4.TabIndex = 15;
-            this.ColorMap1Combo4.Tag = '0';
-            //
-            // ColorMap1Edit3
-            //
-            this.ColorMap1Edit3.Location = new System.Drawing.Point(152, 64);
-            this.ColorMap1Edit3.Name = Resources2.Messages.HEtZwgKCB(536238);
-            this.ColorMap1Edit3.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap1Edit3.TabIndex = 12;
-            this.ColorMap1Edit3.Tag = '0';
-            this.ColorMap1Edit3.Text = "";
-            //
-            // ColorMap1Combo3
-            //
-            this.ColorMap1Combo3.Location = new System.Drawing.Point(16, 64);
-            this.ColorMap1Combo3.Name = Resources2.Messages.HEtZwgKCB(536272);
-            this.ColorMap1Combo3.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap1Combo3.TabIndex = 11;
-            this.ColorMap1Combo3.Tag = '0';
-            //
-            // ColorMap1Edit2
-            //
-            this.ColorMap1Edit2.Location = new System.Drawing.Point(152, 40);
-            this.ColorMap1Edit2.Name = Resources2.Messages.HEtZwgKCB(536304);
-            this.ColorMap1Edit2.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap1Edit2.TabIndex = 8;
-            this.ColorMap1Edit2.Tag = '0';
-            this.ColorMap1Edit2.Text = "";
-            //
-            // ColorMap1Combo2
-            //
-            this.ColorMap1Combo2.Location = new System.Drawing.Point(16, 40);
-            this.ColorMap1Combo2.Name = Resources2.Messages.HEtZwgKCB(536338);
-            this.ColorMap1Combo2.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap1Combo2.TabIndex = 7;
-            this.ColorMap1Combo2.Tag = '0';
-            //
-            // ColorMap1Edit1
-            //
-            this.ColorMap1Edit1.Location = new System.Drawing.Point(152, 16);
-            this.ColorMap1Edit1.Name = Resources2.Messages.HEtZwgKCB(536370);
-            this.ColorMap1Edit1.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap1Edit1.TabIndex = 4;
-            this.ColorMap1Edit1.Tag = '0';
-            this.ColorMap1Edit1.Text = "";
-            //
-            // ColorMap1Combo1
-            //
-            this.ColorMap1Combo1.Location = new System.Drawing.Point(16, 16);
-            this.ColorMap1Combo1.Name = Resources2.Messages.HEtZwgKCB(536404);
-            this.ColorMap1Combo1.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap1Combo1.TabIndex = 3;
-            this.ColorMap1Combo1.Tag = '0';
-            //
-            // ColorMap1EditHeader
-            //
-            this.ColorMap1EditHeader.Location = new System.Drawing.Point(152, 0);
-            this.ColorMap1EditHeader.Name = Resources2.Messages.HEtZwgKCB(536436);
-            this.ColorMap1EditHeader.Size = new System.Drawing.Size(77, 13);
-            this.ColorMap1EditHeader.TabIndex = 1;
-            this.ColorMap1EditHeader.Text = Resources2.Messages.HEtZwgKCB(536470);
-            //
-            // ColorMap1ComboHeader
-            //
-            this.ColorMap1ComboHeader.Location = new System.Drawing.Point(16, 0);
-            this.ColorMap1ComboHeader.Name = Resources2.Messages.HEtZwgKCB(536504);
-            this.ColorMap1ComboHeader.Size = new System.Drawing.Size(68, 13);
-            this.ColorMap1ComboHeader.TabIndex = 0;
-            this.ColorMap1ComboHeader.Text = Resources2.Messages.HEtZwgKCB(536536);
-            //
-            // ColorMap1RowLabel4
-            //
-            this.ColorMap1RowLabel4.Location = new System.Drawing.Point(0, 92);
-            this.ColorMap1RowLabel4.Name = Resources2.Messages.HEtZwgKCB(536568);
-            this.ColorMap1RowLabel4.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap1RowLabel4.TabIndex = 14;
-            this.ColorMap1RowLabel4.Text = Resources2.Messages.HEtZwgKCB(536600);
-            //
-            // ColorMap1RowLabel3
-            //
-            this.ColorMap1RowLabel3.Location = new System.Drawing.Point(0, 68);
-            this.ColorMap1RowLabel3.Name = Resources2.Messages.HEtZwgKCB(536608);
-            this.ColorMap1RowLabel3.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap1RowLabel3.TabIndex = 10;
-            this.ColorMap1RowLabel3.Text = Resources2.Messages.HEtZwgKCB(536640);
-            //
-            // ColorMap1RowLabel2
-            //
-            this.ColorMap1RowLabel2.Location = new System.Drawing.Point(0, 44);
-            this.ColorMap1RowLabel2.Name = Resources2.Messages.HEtZwgKCB(536648);
-            this.ColorMap1RowLabel2.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap1RowLabel2.TabIndex = 6;
-            this.ColorMap1RowLabel2.Text = Resources2.Messages.HEtZwgKCB(536680);
-            //
-            // ColorMap1RowLabel1
-            //
-            this.ColorMap1RowLabel1.Location = new System.Drawing.Point(0, 20);
-            this.ColorMap1RowLabel1.Name = Resources2.Messages.HEtZwgKCB(536688);
-            this.ColorMap1RowLabel1.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap1RowLabel1.TabIndex = 2;
-            this.ColorMap1RowLabel1.Text = Resources2.Messages.HEtZwgKCB(536720);
-            //
-            // ColorMapTab2
-            //
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Swatch4);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Swatch3);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Swatch2);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Swatch1);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Edit4);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Combo4);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Edit3);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Combo3);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Edit2);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Combo2);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Edit1);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2Combo1);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2EditHeader);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2ComboHeader);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2RowLabel4);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2RowLabel3);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2RowLabel2);
-            this.ColorMapTab2.Controls.Add(this.ColorMap2RowLabel1);
-            this.ColorMapTab2.Location = new System.Drawing.Point(4, 25);
-            this.ColorMapTab2.Name = Resources2.Messages.HEtZwgKCB(536728);
-            this.ColorMapTab2.Size = new System.Drawing.Size(329, 163);
-            this.ColorMapTab2.TabIndex = 2;
-            this.ColorMapTab2.Text = Resources2.Messages.HEtZwgKCB(536750);
-            //
-            // ColorMap2Swatch4
-            //
-            this.ColorMap2Swatch4.BackColor = System.Drawing.Color.Black;
-            this.ColorMap2Swatch4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap2Swatch4.Location = new System.Drawing.Point(288, 88);
-            this.ColorMap2Swatch4.Name = Resources2.Messages.HEtZwgKCB(536772);
-            this.ColorMap2Swatch4.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap2Swatch4.TabIndex = 17;
-            //
-            // ColorMap2Swatch3
-            //
-            this.ColorMap2Swatch3.BackColor = System.Drawing.Color.White;
-            this.ColorMap2Swatch3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap2Swatch3.Location = new System.Drawing.Point(288, 64);
-            this.ColorMap2Swatch3.Name = Resources2.Messages.HEtZwgKCB(536804);
-            this.ColorMap2Swatch3.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap2Swatch3.TabIndex = 13;
-            //
-            // ColorMap2Swatch2
-            //
-            this.ColorMap2Swatch2.BackColor = System.Drawing.Color.Green;
-            this.ColorMap2Swatch2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap2Swatch2.Location = new System.Drawing.Point(288, 40);
-            this.ColorMap2Swatch2.Name = Resources2.Messages.HEtZwgKCB(536836);
-            this.ColorMap2Swatch2.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap2Swatch2.TabIndex = 9;
-            //
-            // ColorMap2Swatch1
-            //
-            this.ColorMap2Swatch1.BackColor = System.Drawing.Color.Aqua;
-            this.ColorMap2Swatch1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ColorMap2Swatch1.Location = new System.Drawing.Point(288, 16);
-            this.ColorMap2Swatch1.Name = Resources2.Messages.HEtZwgKCB(536868);
-            this.ColorMap2Swatch1.Size = new System.Drawing.Size(21, 21);
-            this.ColorMap2Swatch1.TabIndex = 5;
-            //
-            // ColorMap2Edit4
-            //
-            this.ColorMap2Edit4.Location = new System.Drawing.Point(152, 88);
-            this.ColorMap2Edit4.Name = Resources2.Messages.HEtZwgKCB(536900);
-            this.ColorMap2Edit4.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap2Edit4.TabIndex = 16;
-            this.ColorMap2Edit4.Tag = '0';
-            this.ColorMap2Edit4.Text = "";
-            //
-            // ColorMap2Combo4
-            //
-            this.ColorMap2Combo4.Location = new System.Drawing.Point(16, 88);
-            this.ColorMap2Combo4.Name = Resources2.Messages.HEtZwgKCB(536934);
-            this.ColorMap2Combo4.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap2Combo4.TabIndex = 15;
-            this.ColorMap2Combo4.Tag = '0';
-            //
-            // ColorMap2Edit3
-            //
-            this.ColorMap2Edit3.Location = new System.Drawing.Point(152, 64);
-            this.ColorMap2Edit3.Name = Resources2.Messages.HEtZwgKCB(536966);
-            this.ColorMap2Edit3.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap2Edit3.TabIndex = 12;
-            this.ColorMap2Edit3.Tag = '0';
-            this.ColorMap2Edit3.Text = "";
-            //
-            // ColorMap2Combo3
-            //
-            this.ColorMap2Combo3.Location = new System.Drawing.Point(16, 64);
-            this.ColorMap2Combo3.Name = Resources2.Messages.HEtZwgKCB(537000);
-            this.ColorMap2Combo3.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap2Combo3.TabIndex = 11;
-            this.ColorMap2Combo3.Tag = '0';
-            //
-            // ColorMap2Edit2
-            //
-            this.ColorMap2Edit2.Location = new System.Drawing.Point(152, 40);
-            this.ColorMap2Edit2.Name = Resources2.Messages.HEtZwgKCB(537032);
-            this.ColorMap2Edit2.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap2Edit2.TabIndex = 8;
-            this.ColorMap2Edit2.Tag = '0';
-            this.ColorMap2Edit2.Text = "";
-            //
-            // ColorMap2Combo2
-            //
-            this.ColorMap2Combo2.Location = new System.Drawing.Point(16, 40);
-            this.ColorMap2Combo2.Name = Resources2.Messages.HEtZwgKCB(537066);
-            this.ColorMap2Combo2.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap2Combo2.TabIndex = 7;
-            this.ColorMap2Combo2.Tag = '0';
-            //
-            // ColorMap2Edit1
-            //
-            this.ColorMap2Edit1.Location = new System.Drawing.Point(152, 16);
-            this.ColorMap2Edit1.Name = Resources2.Messages.HEtZwgKCB(537098);
-            this.ColorMap2Edit1.Size = new System.Drawing.Size(125, 20);
-            this.ColorMap2Edit1.TabIndex = 4;
-            this.ColorMap2Edit1.Tag = '0';
-            this.ColorMap2Edit1.Text = "";
-            //
-            // ColorMap2Combo1
-            //
-            this.ColorMap2Combo1.Location = new System.Drawing.Point(16, 16);
-            this.ColorMap2Combo1.Name = Resources2.Messages.HEtZwgKCB(537132);
-            this.ColorMap2Combo1.Size = new System.Drawing.Size(125, 21);
-            this.ColorMap2Combo1.TabIndex = 3;
-            this.ColorMap2Combo1.Tag = '0';
-            //
-            // ColorMap2EditHeader
-            //
-            this.ColorMap2EditHeader.Location = new System.Drawing.Point(152, 0);
-            this.ColorMap2EditHeader.Name = Resources2.Messages.HEtZwgKCB(537164);
-            this.ColorMap2EditHeader.Size = new System.Drawing.Size(77, 13);
-            this.ColorMap2EditHeader.TabIndex = 1;
-            this.ColorMap2EditHeader.Text = Resources2.Messages.HEtZwgKCB(537198);
-            //
-            // ColorMap2ComboHeader
-            //
-            this.ColorMap2ComboHeader.Location = new System.Drawing.Point(16, 0);
-            this.ColorMap2ComboHeader.Name = Resources2.Messages.HEtZwgKCB(537232);
-            this.ColorMap2ComboHeader.Size = new System.Drawing.Size(68, 13);
-            this.ColorMap2ComboHeader.TabIndex = 0;
-            this.ColorMap2ComboHeader.Text = Resources2.Messages.HEtZwgKCB(537264);
-            //
-            // ColorMap2RowLabel4
-            //
-            this.ColorMap2RowLabel4.Location = new System.Drawing.Point(0, 92);
-            this.ColorMap2RowLabel4.Name = Resources2.Messages.HEtZwgKCB(537296);
-            this.ColorMap2RowLabel4.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap2RowLabel4.TabIndex = 14;
-            this.ColorMap2RowLabel4.Text = Resources2.Messages.HEtZwgKCB(537328);
-            //
-            // ColorMap2RowLabel3
-            //
-            this.ColorMap2RowLabel3.Location = new System.Drawing.Point(0, 68);
-            this.ColorMap2RowLabel3.Name = Resources2.Messages.HEtZwgKCB(537336);
-            this.ColorMap2RowLabel3.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap2RowLabel3.TabIndex = 10;
-            this.ColorMap2RowLabel3.Text = Resources2.Messages.HEtZwgKCB(537368);
-            //
-            // ColorMap2RowLabel2
-            //
-            this.ColorMap2RowLabel2.Location = new System.Drawing.Point(0, 44);
-            this.ColorMap2RowLabel2.Name = Resources2.Messages.HEtZwgKCB(537376);
-            this.ColorMap2RowLabel2.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap2RowLabel2.TabIndex = 6;
-            this.ColorMap2RowLabel2.Text = Resources2.Messages.HEtZwgKCB(537408);
-            //
-            // ColorMap2RowLabel1
-            //
-            this.ColorMap2RowLabel1.Location = new System.Drawing.Point(0, 20);
-            this.ColorMap2RowLabel1.Name = Resources2.Messages.HEtZwgKCB(537416);
-            this.ColorMap2RowLabel1.Size = new System.Drawing.Size(10, 13);
-            this.ColorMap2RowLabel1.TabIndex = 2;
-            this.ColorMap2RowLabel1.Text = Resources2.Messages.HEtZwgKCB(537448);
-            //
-            // ColorBottomPanel
-            //
-            this.ColorBottomPanel.Controls.Add(this.ColorShowLegendCheck);
-            this.ColorBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ColorBottomPanel.Location = new System.Drawing.Point(0, 192);
-            this.ColorBottomPanel.Name = Resources2.Messages.HEtZwgKCB(537456);
-            this.ColorBottomPanel.Size = new System.Drawing.Size(337, 55);
-            this.ColorBottomPanel.TabIndex = 1;
-            //
-            // ColorShowLegendCheck
-            //
-            this.ColorShowLegendCheck.Location = new System.Drawing.Point(4, 8);
-            this.ColorShowLegendCheck.Name = Resources2.Messages.HEtZwgKCB(537476);
-            this.ColorShowLegendCheck.Size = new System.Drawing.Size(325, 17);
-            this.ColorShowLegendCheck.TabIndex = 0;
-            this.ColorShowLegendCheck.Text = Resources2.Messages.HEtZwgKCB(537512);
+            // ApplyButton
+            //
+            this.ApplyButton.Location = new System.Drawing.Point(360, 40);
+            this.ApplyButton.Name = Resources2.Messages.HEtZwgKCB(533850);
+            this.ApplyButton.Size = new System.Drawing.Size(89, 25);
+            this.ApplyButton.TabIndex = 1;
+            this.ApplyButton.Text = Resources2.Messages.HEtZwgKCB(533870);
+            //
+            // CancelButton
+            //
+            this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.CancelButton.Location = new System.Drawing.Point(360, 72);
+            this.CancelButton.Name = Resources2.Messages.HEtZwgKCB(533890);
+            this.CancelButton.Size = new System.Drawing.Size(89, 25);
+            this.CancelButton.TabIndex = 2;
+            this.CancelButton.Text = Resources2.Messages.HEtZwgKCB(533912);
+            //
+            // OkButton
+            //
+            this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.OkButton.Location = new System.Drawing.Point(360, 8);
+            this.OkButton.Name = Resources2.Messages.HEtZwgKCB(533934);
+            this.OkButton.Size = new System.Drawing.Size(89, 25);
+            this.OkButton.TabIndex = 0;
+            this.OkButton.Text = Resources2.Messages.HEtZwgKCB(533948);
+            //
+            // HelpButton
+            //
+            this.HelpButton.Location = new System.Drawing.Point(360, 104);
+            this.HelpButton.Name = Resources2.Messages.HEtZwgKCB(533962);
+            this.HelpButton.Size = new System.Drawing.Size(89, 25);
+            this.HelpButton.TabIndex = 11;
+            this.HelpButton.Text = Resources2.Messages.HEtZwgKCB(533980);
+            //
+            // WizardButton
+            //
+            this.WizardButton.Location = new System.Drawing.Point(360, 352);
+            this.WizardButton.Name = Resources2.Messages.HEtZwgKCB(533998);
+            this.WizardButton.Size = new System.Drawing.Size(89, 25);
+            this.WizardButton.TabIndex = 3;
+            this.WizardButton.Text = Resources2.Messages.HEtZwgKCB(534020);
+            //
+            // LayerTabs
+            //
+            this.LayerTabs.Controls.Add(this.DefaultTab);
+            this.LayerTabs.Controls.Add(this.ChartPage);
+            this.LayerTabs.Controls.Add(this.SectionPage);
+            this.LayerTabs.Controls.Add(this.GridPage);
+            this.LayerTabs.Controls.Add(this.LabelPage);
+            this.LayerTabs.Controls.Add(this.PixelPage);
+            this.LayerTabs.Controls.Add(this.LinePage);
+            this.LayerTabs.Controls.Add(this.AreaPage);
+            this.LayerTabs.Controls.Add(this.RendererPage);
+            this.LayerTabs.Controls.Add(this.MarkerPage);
+            this.LayerTabs.Location = new System.Drawing.Point(8, 8);
+            this.LayerTabs.Name = Resources2.Messages.HEtZwgKCB(534042);
+            this.LayerTabs.SelectedIndex = 0;
+            this.LayerTabs.Size = new System.Drawing.Size(345, 273);
+            this.LayerTabs.TabIndex = 4;
+            //
+            // DefaultTab
+            //
+            this.DefaultTab.Controls.Add(this.SectionTabs);
+            this.DefaultTab.Location = new System.Drawing.Point(4, 22);
+            this.DefaultTab.Name = Resources2.Messages.HEtZwgKCB(534060);
+            this.DefaultTab.Size = new System.Drawing.Size(337, 247);
+            this.DefaultTab.TabIndex = 0;
+            this.DefaultTab.Text = Resources2.Messages.HEtZwgKCB(534080);
+            //
+            // SectionTabs
+            //
+            this.SectionTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            this.SectionTabs.Controls.Add(this.SectionHostPage);
+            this.SectionTabs.Controls.Add(this.stylePage);
+            this.SectionTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SectionTabs.Location = new System.Drawing.Point(0, 0);
+            this.SectionTabs.Name = Resources2.Messages.HEtZwgKCB(534100);
+            this.SectionTabs.SelectedIndex = 0;
+            this.SectionTabs.Size = new System.Drawing.Size(337, 245);
+            this.SectionTabs.TabIndex = 0;
+            //
+            // SectionHostPage
+            //
+            this.SectionHostPage.BackColor = System.Drawing.SystemColors.Control;
+            this.SectionHostPage.Controls.Add(this.layerReadOnlyCheckBox);
+            this.SectionHostPage.Controls.Add(this.layerPathTextBox);
+            this.SectionHostPage.Controls.Add(this.layerEnabledCheckBox);
+            this.SectionHostPage.Controls.Add(this.layerVisibleCheckBox);
+            this.SectionHostPage.Controls.Add(this.layerBrowseButton);
+            this.SectionHostPage.Controls.Add(this.layerUrlTextBox);
+            this.SectionHostPage.Controls.Add(this.layerCaptionTextBox);
+            this.SectionHostPage.Controls.Add(this.layerNameTextBox);
+            this.SectionHostPage.Controls.Add(this.layerCaptionLabel);
+            this.SectionHostPage.Controls.Add(this.layerOrderLabel);
+            this.SectionHostPage.Controls.Add(this.layerScaleLabel);
+            this.SectionHostPage.Controls.Add(this.layerVisibleLabel);
+            this.SectionHostPage.Controls.Add(this.layerTypeLabel);
+            this.SectionHostPage.Controls.Add(this.layerNameLabel);
+            this.SectionHostPage.Location = new System.Drawing.Point(4, 25);
+            this.SectionHostPage.Name = Resources2.Messages.HEtZwgKCB(534120);
+            this.SectionHostPage.Size = new System.Drawing.Size(329, 218);
+            this.SectionHostPage.TabIndex = 0;
+            this.SectionHostPage.Text = Resources2.Messages.HEtZwgKCB(534152);
+            //
+            // layerReadOnlyCheckBox
+            //
+            this.layerReadOnlyCheckBox.Location = new System.Drawing.Point(168, 127);
+            this.layerReadOnlyCheckBox.Name = Resources2.Messages.HEtZwgKCB(534184);
+            this.layerReadOnlyCheckBox.Size = new System.Drawing.Size(153, 17);
+            this.layerReadOnlyCheckBox.TabIndex = 15;
+            this.layerReadOnlyCheckBox.Text = Resources2.Messages.HEtZwgKCB(534226);
+            //
+            // layerPathTextBox
+            //
+            this.layerPathTextBox.Location = new System.Drawing.Point(0, 99);
+            this.layerPathTextBox.Name = Resources2.Messages.HEtZwgKCB(534268);
+            this.layerPathTextBox.ReadOnly = true;
+            this.layerPathTextBox.Size = new System.Drawing.Size(241, 20);
+            this.layerPathTextBox.TabIndex = 14;
+            this.layerPathTextBox.Text = "";
+            //
+            // layerEnabledCheckBox
+            //
+            this.layerEnabledCheckBox.Location = new System.Drawing.Point(1, 150);
+            this.layerEnabledCheckBox.Name = Resources2.Messages.HEtZwgKCB(534308);
+            this.layerEnabledCheckBox.Size = new System.Drawing.Size(161, 17);
+            this.layerEnabledCheckBox.TabIndex = 12;
+            this.layerEnabledCheckBox.Text = Resources2.Messages.HEtZwgKCB(534360);
+            //
+            // layerVisibleCheckBox
+            //
+            this.layerVisibleCheckBox.Location = new System.Drawing.Point(1, 127);
+            this.layerVisibleCheckBox.Name = Resources2.Messages.HEtZwgKCB(534412);
+            this.layerVisibleCheckBox.Size = new System.Drawing.Size(161, 17);
+            this.layerVisibleCheckBox.TabIndex = 11;
+            this.layerVisibleCheckBox.Text = Resources2.Messages.HEtZwgKCB(534454);
+            //
+            // layerBrowseButton
+            //
+            this.layerBrowseButton.Location = new System.Drawing.Point(246, 99);
+            this.layerBrowseButton.Name = Resources2.Messages.HEtZwgKCB(534496);
+            this.layerBrowseButton.Size = new System.Drawing.Size(80, 21);
+            this.layerBrowseButton.TabIndex = 10;
+            this.layerBrowseButton.Text = Resources2.Messages.HEtZwgKCB(534536);
+            //
+            // layerUrlTextBox
+            //
+            this.layerUrlTextBox.Location = new System.Drawing.Point(0, 56);
+            this.layerUrlTextBox.Name = Resources2.Messages.HEtZwgKCB(534576);
+            this.layerUrlTextBox.ReadOnly = true;
+            this.layerUrlTextBox.Size = new System.Drawing.Size(163, 20);
+            this.layerUrlTextBox.TabIndex = 9;
+            this.layerUrlTextBox.Text = "";
+            //
+            // layerCaptionTextBox
+            //
+            this.layerCaptionTextBox.Location = new System.Drawing.Point(0, 16);
+            this.layerCaptionTextBox.Name = Resources2.Messages.HEtZwgKCB(534604);
+            this.layerCaptionTextBox.ReadOnly = true;
+            this.layerCaptionTextBox.Size = new System.Drawing.Size(326, 20);
+            this.layerCaptionTextBox.TabIndex = 7;
+            this.layerCaptionTextBox.Text = "";
+            //
+            // layerNameTextBox
+            //
+            this.layerNameTextBox.Location = new System.Drawing.Point(168, 56);
+            this.layerNameTextBox.Name = Resources2.Messages.HEtZwgKCB(534632);
+            this.layerNameTextBox.Size = new System.Drawing.Size(158, 20);
+            this.layerNameTextBox.TabIndex = 5;
+            this.layerNameTextBox.Text = "";
+            //
+            // layerCaptionLabel
+            //
+            this.layerCaptionLabel.Location = new System.Drawing.Point(0, 83);
+            this.layerCaptionLabel.Name = Resources2.Messages.HEtZwgKCB(534666);
+            this.layerCaptionLabel.Size = new System.Drawing.Size(100, 13);
+            this.layerCaptionLabel.TabIndex = 13;
+            this.layerCaptionLabel.Text = Resources2.Messages.HEtZwgKCB(534706);
+            //
+            // layerOrderLabel
+            //
+            this.layerOrderLabel.Location = new System.Drawing.Point(0, 40);
+            this.layerOrderLabel.Name = Resources2.Messages.HEtZwgKCB(534746);
+            this.layerOrderLabel.Size = new System.Drawing.Size(64, 13);
+            this.layerOrderLabel.TabIndex = 8;
+            this.layerOrderLabel.Text = Resources2.Messages.HEtZwgKCB(534774);
+            //
+            // layerScaleLabel
+            //
+            this.layerScaleLabel.Location = new System.Drawing.Point(0, 0);
+            this.layerScaleLabel.Name = Resources2.Messages.HEtZwgKCB(534802);
+            this.layerScaleLabel.Size = new System.Drawing.Size(58, 13);
+            this.layerScaleLabel.TabIndex = 6;
+            this.layerScaleLabel.Text = Resources2.Messages.HEtZwgKCB(534830);
+            //
+            // layerVisibleLabel
+            //
+            this.layerVisibleLabel.Location = new System.Drawing.Point(169, 40);
+            this.layerVisibleLabel.Name = Resources2.Messages.HEtZwgKCB(534858);
+            this.layerVisibleLabel.Size = new System.Drawing.Size(72, 13);
+            this.layerVisibleLabel.TabIndex = 4;
+            this.layerVisibleLabel.Text = Resources2.Messages.HEtZwgKCB(534892);
+            //
+            // layerTypeLabel
+            //
+            this.layerTypeLabel.Location = new System.Drawing.Point(112, 173);
+            this.layerTypeLabel.Name = Resources2.Messages.HEtZwgKCB(534926);
+            this.layerTypeLabel.Size = new System.Drawing.Size(74, 13);
+            this.layerTypeLabel.TabIndex = 2;
+            this.layerTypeLabel.Text = Resources2.Messages.HEtZwgKCB(534962);
+            //
+            // layerNameLabel
+            //
+            this.layerNameLabel.Location = new System.Drawing.Point(0, 173);
+            this.layerNameLabel.Name = Resources2.Messages.HEtZwgKCB(534998);
+            this.layerNameLabel.Size = new System.Drawing.Size(101, 13);
+            this.layerNameLabel.TabIndex = 0;
+            this.layerNameLabel.Text = Resources2.Messages.HEtZwgKCB(535042);
+            //
+            // stylePage
+            //
+            this.stylePage.BackColor = System.Drawing.SystemColors.Control;
+            this.stylePage.Controls.Add(this.styleWidthTextBox);
+            this.stylePage.Controls.Add(this.styleColorTextBox);
+            this.stylePage.Controls.Add(this.styleOutlineLabel);
+            this.stylePage.Controls.Add(this.styleOpacityLabel);
+            this.stylePage.Controls.Add(this.styleWidthLabel);
+            this.stylePage.Controls.Add(this.styleColorLabel);
+            this.stylePage.Location = new System.Drawing.Point(4, 25);
+            this.stylePage.Name = Resources2.Messages.HEtZwgKCB(535086);
+            this.stylePage.Size = new System.Drawing.Size(329, 218);
+            this.stylePage.TabIndex = 1;
+            this.stylePage.Text = Resources2.Messages.HEtZwgKCB(535114);
+            //
+            // styleWidthTextBox
+            //
+            this.styleWidthTextBox.Location = new System.Drawing.Point(0, 112);
+            this.styleWidthTextBox.Multiline = true;
+            this.styleWidthTextBox.Name = Resources2.Messages.HEtZwgKCB(535142);
+            this.styleWidthTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.styleWidthTextBox.Size = new System.Drawing.Size(329, 57);
+            this.styleWidthTextBox.TabIndex = 3;
+            this.styleWidthTextBox.Text = "";
+            //
+            // styleColorTextBox
+            //
+            this.styleColorTextBox.Location = new System.Drawing.Point(0, 16);
+            this.styleColorTextBox.Multiline = true;
+            this.styleColorTextBox.Name = Resources2.Messages.HEtZwgKCB(535178);
+            this.styleColorTextBox.ReadOnly = true;
+            this.styleColorTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.styleColorTextBox.Size = new System.Drawing.Size(329, 73);
+            this.styleColorTextBox.TabIndex = 1;
+            this.styleColorTextBox.Text = "";
+            //
+            // styleOutlineLabel
+            //
+            this.styleOutlineLabel.Location = new System.Drawing.Point(112, 173);
+            this.styleOutlineLabel.Name = Resources2.Messages.HEtZwgKCB(535206);
+            this.styleOutlineLabel.Size = new System.Drawing.Size(103, 13);
+            this.styleOutlineLabel.TabIndex = 6;
+            this.styleOutlineLabel.Text = Resources2.Messages.HEtZwgKCB(535248);
+            //
+            // styleOpacityLabel
+            //
+            this.styleOpacityLabel.Location = new System.Drawing.Point(0, 173);
+            this.styleOpacityLabel.Name = Resources2.Messages.HEtZwgKCB(535290);
+            this.styleOpacityLabel.Size = new System.Drawing.Size(86, 13);
+            this.styleOpacityLabel.TabIndex = 4;
+            this.styleOpacityLabel.Text = Resources2.Messages.HEtZwgKCB(535326);
+            //
+            // styleWidthLabel
+            //
+            this.styleWidthLabel.Location = new System.Drawing.Point(0, 96);
+            this.styleWidthLabel.Name = Resources2.Messages.HEtZwgKCB(535362);
+            this.styleWidthLabel.Size = new System.Drawing.Size(85, 13);
+            this.styleWidthLabel.TabIndex = 2;
+            this.styleWidthLabel.Text = Resources2.Messages.HEtZwgKCB(535398);
+            //
+            // styleColorLabel
+            //
+            this.styleColorLabel.Location = new System.Drawing.Point(0, 0);
+            this.styleColorLabel.Name = Resources2.Messages.HEtZwgKCB(535434);
+            this.styleColorLabel.Size = new System.Drawing.Size(54, 13);
+            this.styleColorLabel.TabIndex = 0;
+            this.styleColorLabel.Text = Resources2.Messages.HEtZwgKCB(535462);
+            //
+            // ChartPage
+            //
+            this.ChartPage.Controls.Add(this.ChartTabs);
+            this.ChartPage.Controls.Add(this.colorsPanel);
+            this.ChartPage.Location = new System.Drawing.Point(4, 22);
+            this.ChartPage.Name = Resources2.Messages.HEtZwgKCB(535490);
+            this.ChartPage.Size = new System.Drawing.Size(337, 247);
+            this.ChartPage.TabIndex = 7;
+            this.ChartPage.Text = Resources2.Messages.HEtZwgKCB(535510);
+            //
+            // ChartTabs
+            //
+            this.ChartTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            this.ChartTabs.Controls.Add(this.ChartHostPage);
+            this.ChartTabs.Controls.Add(this.colorsStrokePage);
+            this.ChartTabs.Controls.Add(this.shadowPage);
+            this.ChartTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ChartTabs.Location = new System.Drawing.Point(0, 0);
+            this.ChartTabs.Name = Resources2.Messages.HEtZwgKCB(535530);
+            this.ChartTabs.SelectedIndex = 0;
+            this.ChartTabs.Size = new System.Drawing.Size(337, 192);
+            this.ChartTabs.TabIndex = 0;
+            //
+            // ChartHostPage
+            //
+            this.ChartHostPage.Controls.Add(this.colorsAlphaTextBox);
+            this.ChartHostPage.Controls.Add(this.colorsHexTextBox);
+            this.ChartHostPage.Controls.Add(this.colorsTransparentCheckBox);
+            this.ChartHostPage.Controls.Add(this.colorsPatternComboBox);
+            this.ChartHostPage.Controls.Add(this.colorsPatternLabel);
+            this.ChartHostPage.Controls.Add(this.colorsOpacityLabel);
+            this.ChartHostPage.Controls.Add(this.colorsStrokeLabel);
+            this.ChartHostPage.Controls.Add(this.colorsFillLabel);
+            this.ChartHostPage.Location = new System.Drawing.Point(4, 25);
+            this.ChartHostPage.Name = Resources2.Messages.HEtZwgKCB(535550);
+            this.ChartHostPage.Size = new System.Drawing.Size(329, 163);
+            this.ChartHostPage.TabIndex = 0;
+            this.ChartHostPage.Text = Resources2.Messages.HEtZwgKCB(535578);
+            //
+            // colorsAlphaTextBox
+            //
+            this.colorsAlphaTextBox.Location = new System.Drawing.Point(112, 80);
+            this.colorsAlphaTextBox.Name = Resources2.Messages.HEtZwgKCB(535606);
+            this.colorsAlphaTextBox.Size = new System.Drawing.Size(97, 20);
+            this.colorsAlphaTextBox.TabIndex = 8;
+            this.colorsAlphaTextBox.Text = "";
+            //
+            // colorsHexTextBox
+            //
+            this.colorsHexTextBox.Location = new System.Drawing.Point(0, 80);
+            this.colorsHexTextBox.Name = Resources2.Messages.HEtZwgKCB(535638);
+            this.colorsHexTextBox.Size = new System.Drawing.Size(97, 20);
+            this.colorsHexTextBox.TabIndex = 6;
+            this.colorsHexTextBox.Text = "";
+            //
+            // colorsTransparentCheckBox
+            //
+            this.colorsTransparentCheckBox.Location = new System.Drawing.Point(112, 40);
+            this.colorsTransparentCheckBox.Name = Resources2.Messages.HEtZwgKCB(535670);
+            this.colorsTransparentCheckBox.Size = new System.Drawing.Size(97, 17);
+            this.colorsTransparentCheckBox.TabIndex = 4;
+            this.colorsTransparentCheckBox.Text = Resources2.Messages.HEtZwgKCB(535698);
+            //
+            // colorsPatternComboBox
+            //
+            this.colorsPatternComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.colorsPatternComboBox.Location = new System.Drawing.Point(0, 16);
+            this.colorsPatternComboBox.Name = Resources2.Messages.HEtZwgKCB(535726);
+            this.colorsPatternComboBox.Size = new System.Drawing.Size(97, 21);
+            this.colorsPatternComboBox.TabIndex = 1;
+            //
+            // colorsPatternLabel
+            //
+            this.colorsPatternLabel.Location = new System.Drawing.Point(112, 0);
+            this.colorsPatternLabel.Name = Resources2.Messages.HEtZwgKCB(535756);
+            this.colorsPatternLabel.Size = new System.Drawing.Size(55, 13);
+            this.colorsPatternLabel.TabIndex = 2;
+            this.colorsPatternLabel.Text = Resources2.Messages.HEtZwgKCB(535784);
+            //
+            // colorsOpacityLabel
+            //
+            this.colorsOpacityLabel.Location = new System.Drawing.Point(0, 0);
+            this.colorsOpacityLabel.Name = Resources2.Messages.HEtZwgKCB(535812);
+            this.colorsOpacityLabel.Size = new System.Drawing.Size(58, 13);
+            this.colorsOpacityLabel.TabIndex = 0;
+            this.colorsOpacityLabel.Text = Resources2.Messages.HEtZwgKCB(535842);
+            //
+            // colorsStrokeLabel
+            //
+            this.colorsStrokeLabel.Location = new System.Drawing.Point(112, 64);
+            this.colorsStrokeLabel.Name = Resources2.Messages.HEtZwgKCB(535872);
+            this.colorsStrokeLabel.Size = new System.Drawing.Size(90, 13);
+            this.colorsStrokeLabel.TabIndex = 7;
+            this.colorsStrokeLabel.Text = Resources2.Messages.HEtZwgKCB(535904);
+            //
+            // colorsFillLabel
+            //
+            this.colorsFillLabel.Location = new System.Drawing.Point(0, 64);
+            this.colorsFillLabel.Name = Resources2.Messages.HEtZwgKCB(535936);
+            this.colorsFillLabel.Size = new System.Drawing.Size(90, 13);
+            this.colorsFillLabel.TabIndex = 5;
+            this.colorsFillLabel.Text = Resources2.Messages.HEtZwgKCB(535968);
+            //
+            // colorsStrokePage
+            //
+            this.colorsStrokePage.Controls.Add(this.shadowPanel);
+            this.colorsStrokePage.Controls.Add(this.gradientPanel);
+            this.colorsStrokePage.Controls.Add(this.fillPanel);
+            this.colorsStrokePage.Controls.Add(this.strokePanel);
+            this.colorsStrokePage.Controls.Add(this.gradientTextBox);
+            this.colorsStrokePage.Controls.Add(this.gradientComboBox);
+            this.colorsStrokePage.Controls.Add(this.fillTextBox);
+            this.colorsStrokePage.Controls.Add(this.fillComboBox);
+            this.colorsStrokePage.Controls.Add(this.strokeWidthTextBox);
+            this.colorsStrokePage.Controls.Add(this.strokeDashComboBox);
+            this.colorsStrokePage.Controls.Add(this.strokeColorTextBox);
+            this.colorsStrokePage.Controls.Add(this.strokeStyleComboBox);
+            this.colorsStrokePage.Controls.Add(this.gradientLabel);
+            this.colorsStrokePage.Controls.Add(this.fillLabel);
+            this.colorsStrokePage.Controls.Add(this.strokeDashLabel);
+            this.colorsStrokePage.Controls.Add(this.strokeColorLabel);
+            this.colorsStrokePage.Controls.Add(this.strokeStyleLabel);
+            this.colorsStrokePage.Controls.Add(this.strokeWidthLabel);
+            this.colorsStrokePage.Location = new System.Drawing.Point(4, 25);
+            this.colorsStrokePage.Name = Resources2.Messages.HEtZwgKCB(536000);
+            this.colorsStrokePage.Size = new System.Drawing.Size(329, 163);
+            this.colorsStrokePage.TabIndex = 1;
+            this.colorsStrokePage.Text = Resources2.Messages.HEtZwgKCB(536022);
+            //
+            // shadowPanel
+            //
+            this.shadowPanel.BackColor = System.Drawing.Color.Fuchsia;
+            this.shadowPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.shadowPanel.Location = new System.Drawing.Point(288, 88);
+            this.shadowPanel.Name = Resources2.Messages.HEtZwgKCB(536044);
+            this.shadowPanel.Size = new System.Drawing.Size(21, 21);
+            this.shadowPanel.TabIndex = 17;
+            //
+            // gradientPanel
+            //
+            this.gradientPanel.BackColor = System.Drawing.Color.Blue;
+            this.gradientPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.gradientPanel.Location = new System.Drawing.Point(288, 64);
+            this.gradientPanel.Name = Resources2.Messages.HEtZwgKCB(536076);
+            this.gradientPanel.Size = new System.Drawing.Size(21, 21);
+            this.gradientPanel.TabIndex = 13;
+            //
+            // fillPanel
+            //
+            this.fillPanel.BackColor = System.Drawing.Color.Lime;
+            this.fillPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.fillPanel.Location = new System.Drawing.Point(288, 40);
+            this.fillPanel.Name = Resources2.Messages.HEtZwgKCB(536108);
+            this.fillPanel.Size = new System.Drawing.Size(21, 21);
+            this.fillPanel.TabIndex = 9;
+            //
+            // strokePanel
+            //
+            this.strokePanel.BackColor = System.Drawing.Color.Red;
+            this.strokePanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.strokePanel.Location = new System.Drawing.Point(288, 16);
+            this.strokePanel.Name = Resources2.Messages.HEtZwgKCB(536140);
+            this.strokePanel.Size = new System.Drawing.Size(21, 21);
+            this.strokePanel.TabIndex = 5;
+            //
+            // gradientTextBox
+            //
+            this.gradientTextBox.Location = new System.Drawing.Point(152, 88);
+            this.gradientTextBox.Name = Resources2.Messages.HEtZwgKCB(536172);
+            this.gradientTextBox.Size = new System.Drawing.Size(125, 20);
+            this.gradientTextBox.TabIndex = 16;
+            this.gradientTextBox.Tag = '0';
+            this.gradientTextBox.Text = "";
+            //
+            // gradientComboBox
+            //
+            this.gradientComboBox.Location = new System.Drawing.Point(16, 88);
+            this.gradientComboBox.Name = Resources2.Messages.HEtZwgKCB(536206);
+            this.gradientComboBox.Size = new System.Drawing.Size(125, 21);
+            this.gradientComboBox.TabIndex = 15;
+            this.gradientComboBox.Tag = '0';
+            //
+            // fillTextBox
+            //
+            this.fillTextBox.Location = new System.Drawing.Point(152, 64);
+            this.fillTextBox.Name = Resources2.Messages.HEtZwgKCB(536238);
+            this.fillTextBox.Size = new System.Drawing.Size(125, 20);
+            this.fillTextBox.TabIndex = 12;
+            this.fillTextBox.Tag = '0';
+            this.fillTextBox.Text = "";
+            //
+            // fillComboBox
+            //
+            this.fillComboBox.Location = new System.Drawing.Point(16, 64);
+            this.fillComboBox.Name = Resources2.Messages.HEtZwgKCB(536272);
+            this.fillComboBox.Size = new System.Drawing.Size(125, 21);
+            this.fillComboBox.TabIndex = 11;
+            this.fillComboBox.Tag = '0';
+            //
+            // strokeWidthTextBox
+            //
+            this.strokeWidthTextBox.Location = new System.Drawing.Point(152, 40);
+            this.strokeWidthTextBox.Name = Resources2.Messages.HEtZwgKCB(536304);
+            this.strokeWidthTextBox.Size = new System.Drawing.Size(125, 20);
+            this.strokeWidthTextBox.TabIndex = 8;
+            this.strokeWidthTextBox.Tag = '0';
+            this.strokeWidthTextBox.Text = "";
+            //
+            // strokeDashComboBox
+            //
+            this.strokeDashComboBox.Location = new System.Drawing.Point(16, 40);
+            this.strokeDashComboBox.Name = Resources2.Messages.HEtZwgKCB(536338);
+            this.strokeDashComboBox.Size = new System.Drawing.Size(125, 21);
+            this.strokeDashComboBox.TabIndex = 7;
+            this.strokeDashComboBox.Tag = '0';
+            //
+            // strokeColorTextBox
+            //
+            this.strokeColorTextBox.Location = new System.Drawing.Point(152, 16);
+            this.strokeColorTextBox.Name = Resources2.Messages.HEtZwgKCB(536370);
+            this.strokeColorTextBox.Size = new System.Drawing.Size(125, 20);
+            this.strokeColorTextBox.TabIndex = 4;
+            this.strokeColorTextBox.Tag = '0';
+            this.strokeColorTextBox.Text = "";
+            //
+            // strokeStyleComboBox
+            //
+            this.strokeStyleComboBox.Location = new System.Drawing.Point(16, 16);
+            this.strokeStyleComboBox.Name = Resources2.Messages.HEtZwgKCB(536404);
+            this.strokeStyleComboBox.Size = new System.Drawing.Size(125, 21);
+            this.strokeStyleComboBox.TabIndex = 3;
+            this.strokeStyleComboBox.Tag = '0';
+            //
+            // gradientLabel
+            //
+            this.gradientLabel.Location = new System.Drawing.Point(152, 0);
+            this.gradientLabel.Name = Resources2.Messages.HEtZwgKCB(536436);
+            this.gradientLabel.Size = new System.Drawing.Size(77, 13);
+            this.gradientLabel.TabIndex = 1;
+            this.gradientLabel.Text = Resources2.Messages.HEtZwgKCB(536470);
+            //
+            // fillLabel
+            //
+            this.fillLabel.Location = new System.Drawing.Point(16, 0);
+            this.fillLabel.Name = Resources2.Messages.HEtZwgKCB(536504);
+            this.fillLabel.Size = new System.Drawing.Size(68, 13);
+            this.fillLabel.TabIndex = 0;
+            this.fillLabel.Text = Resources2.Messages.HEtZwgKCB(536536);
+            //
+            // strokeDashLabel
+            //
+            this.strokeDashLabel.Location = new System.Drawing.Point(0, 92);
+            this.strokeDashLabel.Name = Resources2.Messages.HEtZwgKCB(536568);
+            this.strokeDashLabel.Size = new System.Drawing.Size(10, 13);
+            this.strokeDashLabel.TabIndex = 14;
+            this.strokeDashLabel.Text = Resources2.Messages.HEtZwgKCB(536600);
+            //
+            // strokeColorLabel
+            //
+            this.strokeColorLabel.Location = new System.Drawing.Point(0, 68);
+            this.strokeColorLabel.Name = Resources2.Messages.HEtZwgKCB(536608);
+            this.strokeColorLabel.Size = new System.Drawing.Size(10, 13);
+            this.strokeColorLabel.TabIndex = 10;
+            this.strokeColorLabel.Text = Resources2.Messages.HEtZwgKCB(536640);
+            //
+            // strokeStyleLabel
+            //
+            this.strokeStyleLabel.Location = new System.Drawing.Point(0, 44);
+            this.strokeStyleLabel.Name = Resources2.Messages.HEtZwgKCB(536648);
+            this.strokeStyleLabel.Size = new System.Drawing.Size(10, 13);
+            this.strokeStyleLabel.TabIndex = 6;
+            this.strokeStyleLabel.Text = Resources2.Messages.HEtZwgKCB(536680);
+            //
+            // strokeWidthLabel
+            //
+            this.strokeWidthLabel.Location = new System.Drawing.Point(0, 20);
+            this.strokeWidthLabel.Name = Resources2.Messages.HEtZwgKCB(536688);
+            this.strokeWidthLabel.Size = new System.Drawing.Size(10, 13);
+            this.strokeWidthLabel.TabIndex = 2;
+            this.strokeWidthLabel.Text = Resources2.Messages.HEtZwgKCB(536720);
+            //
+            // shadowPage
+            //
+            this.shadowPage.Controls.Add(this.summaryPanel);
+            this.shadowPage.Controls.Add(this.shadowSizePanel);
+            this.shadowPage.Controls.Add(this.shadowDistancePanel);
+            this.shadowPage.Controls.Add(this.shadowOffsetPanel);
+            this.shadowPage.Controls.Add(this.shadowSizeTextBox);
+            this.shadowPage.Controls.Add(this.shadowSizeComboBox);
+            this.shadowPage.Controls.Add(this.shadowDistanceTextBox);
+            this.shadowPage.Controls.Add(this.shadowDistanceComboBox);
+            this.shadowPage.Controls.Add(this.shadowAngleTextBox);
+            this.shadowPage.Controls.Add(this.shadowAngleComboBox);
+            this.shadowPage.Controls.Add(this.shadowBlurTextBox);
+            this.shadowPage.Controls.Add(this.shadowColorComboBox);
+            this.shadowPage.Controls.Add(this.shadowSizeLabel);
+            this.shadowPage.Controls.Add(this.shadowDistanceLabel);
+            this.shadowPage.Controls.Add(this.shadowAngleLabel);
+            this.shadowPage.Controls.Add(this.shadowBlurLabel);
+            this.shadowPage.Controls.Add(this.shadowColorLabel);
+            this.shadowPage.Controls.Add(this.shadowLabel);
+            this.shadowPage.Location = new System.Drawing.Point(4, 25);
+            this.shadowPage.Name = Resources2.Messages.HEtZwgKCB(536728);
+            this.shadowPage.Size = new System.Drawing.Size(329, 163);
+            this.shadowPage.TabIndex = 2;
+            this.shadowPage.Text = Resources2.Messages.HEtZwgKCB(536750);
+            //
+            // summaryPanel
+            //
+            this.summaryPanel.BackColor = System.Drawing.Color.Black;
+            this.summaryPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.summaryPanel.Location = new System.Drawing.Point(288, 88);
+            this.summaryPanel.Name = Resources2.Messages.HEtZwgKCB(536772);
+            this.summaryPanel.Size = new System.Drawing.Size(21, 21);
+            this.summaryPanel.TabIndex = 17;
+            //
+            // shadowSizePanel
+            //
+            this.shadowSizePanel.BackColor = System.Drawing.Color.White;
+            this.shadowSizePanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.shadowSizePanel.Location = new System.Drawing.Point(288, 64);
+            this.shadowSizePanel.Name = Resources2.Messages.HEtZwgKCB(536804);
+            this.shadowSizePanel.Size = new System.Drawing.Size(21, 21);
+            this.shadowSizePanel.TabIndex = 13;
+            //
+            // shadowDistancePanel
+            //
+            this.shadowDistancePanel.BackColor = System.Drawing.Color.Green;
+            this.shadowDistancePanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.shadowDistancePanel.Location = new System.Drawing.Point(288, 40);
+            this.shadowDistancePanel.Name = Resources2.Messages.HEtZwgKCB(536836);
+            this.shadowDistancePanel.Size = new System.Drawing.Size(21, 21);
+            this.shadowDistancePanel.TabIndex = 9;
+            //
+            // shadowOffsetPanel
+            //
+            this.shadowOffsetPanel.BackColor = System.Drawing.Color.Aqua;
+            this.shadowOffsetPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.shadowOffsetPanel.Location = new System.Drawing.Point(288, 16);
+            this.shadowOffsetPanel.Name = Resources2.Messages.HEtZwgKCB(536868);
+            this.shadowOffsetPanel.Size = new System.Drawing.Size(21, 21);
+            this.shadowOffsetPanel.TabIndex = 5;
+            //
+            // shadowSizeTextBox
+            //
+            this.shadowSizeTextBox.Location = new System.Drawing.Point(152, 88);
+            this.shadowSizeTextBox.Name = Resources2.Messages.HEtZwgKCB(536900);
+            this.shadowSizeTextBox.Size = new System.Drawing.Size(125, 20);
+            this.shadowSizeTextBox.TabIndex = 16;
+            this.shadowSizeTextBox.Tag = '0';
+            this.shadowSizeTextBox.Text = "";
+            //
+            // shadowSizeComboBox
+            //
+            this.shadowSizeComboBox.Location = new System.Drawing.Point(16, 88);
+            this.shadowSizeComboBox.Name = Resources2.Messages.HEtZwgKCB(536934);
+            this.shadowSizeComboBox.Size = new System.Drawing.Size(125, 21);
+            this.shadowSizeComboBox.TabIndex = 15;
+            this.shadowSizeComboBox.Tag = '0';
+            //
+            // shadowDistanceTextBox
+            //
+            this.shadowDistanceTextBox.Location = new System.Drawing.Point(152, 64);
+            this.shadowDistanceTextBox.Name = Resources2.Messages.HEtZwgKCB(536966);
+            this.shadowDistanceTextBox.Size = new System.Drawing.Size(125, 20);
+            this.shadowDistanceTextBox.TabIndex = 12;
+            this.shadowDistanceTextBox.Tag = '0';
+            this.shadowDistanceTextBox.Text = "";
+            //
+            // shadowDistanceComboBox
+            //
+            this.shadowDistanceComboBox.Location = new System.Drawing.Point(16, 64);
+            this.shadowDistanceComboBox.Name = Resources2.Messages.HEtZwgKCB(537000);
+            this.shadowDistanceComboBox.Size = new System.Drawing.Size(125, 21);
+            this.shadowDistanceComboBox.TabIndex = 11;
+            this.shadowDistanceComboBox.Tag = '0';
+            //
+            // shadowAngleTextBox
+            //
+            this.shadowAngleTextBox.Location = new System.Drawing.Point(152, 40);
+            this.shadowAngleTextBox.Name = Resources2.Messages.HEtZwgKCB(537032);
+            this.shadowAngleTextBox.Size = new System.Drawing.Size(125, 20);
+            this.shadowAngleTextBox.TabIndex = 8;
+            this.shadowAngleTextBox.Tag = '0';
+            this.shadowAngleTextBox.Text = "";
+            //
+            // shadowAngleComboBox
+            //
+            this.shadowAngleComboBox.Location = new System.Drawing.Point(16, 40);
+            this.shadowAngleComboBox.Name = Resources2.Messages.HEtZwgKCB(537066);
+            this.shadowAngleComboBox.Size = new System.Drawing.Size(125, 21);
+            this.shadowAngleComboBox.TabIndex = 7;
+            this.shadowAngleComboBox.Tag = '0';
+            //
+            // shadowBlurTextBox
+            //
+            this.shadowBlurTextBox.Location = new System.Drawing.Point(152, 16);
+            this.shadowBlurTextBox.Name = Resources2.Messages.HEtZwgKCB(537098);
+            this.shadowBlurTextBox.Size = new System.Drawing.Size(125, 20);
+            this.shadowBlurTextBox.TabIndex = 4;
+            this.shadowBlurTextBox.Tag = '0';
+            this.shadowBlurTextBox.Text = "";
+            //
+            // shadowColorComboBox
+            //
+            this.shadowColorComboBox.Location = new System.Drawing.Point(16, 16);
+            this.shadowColorComboBox.Name = Resources2.Messages.HEtZwgKCB(537132);
+            this.shadowColorComboBox.Size = new System.Drawing.Size(125, 21);
+            this.shadowColorComboBox.TabIndex = 3;
+            this.shadowColorComboBox.Tag = '0';
+            //
+            // shadowSizeLabel
+            //
+            this.shadowSizeLabel.Location = new System.Drawing.Point(152, 0);
+            this.shadowSizeLabel.Name = Resources2.Messages.HEtZwgKCB(537164);
+            this.shadowSizeLabel.Size = new System.Drawing.Size(77, 13);
+            this.shadowSizeLabel.TabIndex = 1;
+            this.shadowSizeLabel.Text = Resources2.Messages.HEtZwgKCB(537198);
+            //
+            // shadowDistanceLabel
+            //
+            this.shadowDistanceLabel.Location = new System.Drawing.Point(16, 0);
+            this.shadowDistanceLabel.Name = Resources2.Messages.HEtZwgKCB(537232);
+            this.shadowDistanceLabel.Size = new System.Drawing.Size(68, 13);
+            this.shadowDistanceLabel.TabIndex = 0;
+            this.shadowDistanceLabel.Text = Resources2.Messages.HEtZwgKCB(537264);
+            //
+            // shadowAngleLabel
+            //
+            this.shadowAngleLabel.Location = new System.Drawing.Point(0, 92);
+            this.shadowAngleLabel.Name = Resources2.Messages.HEtZwgKCB(537296);
+            this.shadowAngleLabel.Size = new System.Drawing.Size(10, 13);
+            this.shadowAngleLabel.TabIndex = 14;
+            this.shadowAngleLabel.Text = Resources2.Messages.HEtZwgKCB(537328);
+            //
+            // shadowBlurLabel
+            //
+            this.shadowBlurLabel.Location = new System.Drawing.Point(0, 68);
+            this.shadowBlurLabel.Name = Resources2.Messages.HEtZwgKCB(537336);
+            this.shadowBlurLabel.Size = new System.Drawing.Size(10, 13);
+            this.shadowBlurLabel.TabIndex = 10;
+            this.shadowBlurLabel.Text = Resources2.Messages.HEtZwgKCB(537368);
+            //
+            // shadowColorLabel
+            //
+            this.shadowColorLabel.Location = new System.Drawing.Point(0, 44);
+            this.shadowColorLabel.Name = Resources2.Messages.HEtZwgKCB(537376);
+            this.shadowColorLabel.Size = new System.Drawing.Size(10, 13);
+            this.shadowColorLabel.TabIndex = 6;
+            this.shadowColorLabel.Text = Resources2.Messages.HEtZwgKCB(537408);
+            //
+            // shadowLabel
+            //
+            this.shadowLabel.Location = new System.Drawing.Point(0, 20);
+            this.shadowLabel.Name = Resources2.Messages.HEtZwgKCB(537416);
+            this.shadowLabel.Size = new System.Drawing.Size(10, 13);
+            this.shadowLabel.TabIndex = 2;
+            this.shadowLabel.Text = Resources2.Messages.HEtZwgKCB(537448);
+            //
+            // colorsPanel
+            //
+            this.colorsPanel.Controls.Add(this.shadowEnabledCheckBox);
+            this.colorsPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.colorsPanel.Location = new System.Drawing.Point(0, 192);
+            this.colorsPanel.Name = Resources2.Messages.HEtZwgKCB(537456);
+            this.colorsPanel.Size = new System.Drawing.Size(337, 55);
+            this.colorsPanel.TabIndex = 1;
+            //
+            // shadowEnabledCheckBox
+            //
+            this.shadowEnabledCheckBox.Location = new System.Drawing.Point(4, 8);
+            this.shadowEnabledCheckBox.Name = Resources2.Messages.HEtZwgKCB(537476);
+            this.shadowEnabledCheckBox.Size = new System.Drawing.Size(325, 17);
+            this.shadowEnabledCheckBox.TabIndex = 0;
+            this.shadowEnabledCheckBox.Text = Resources2.Messages.HEtZwgKCB(537512);
             //
             // SectionPage
             //
-            this.SectionPage.Controls.Add(this.SectionPanel);
+            this.SectionPage.Controls.Add(this.labelsPanel);
             this.SectionPage.Location = new System.Drawing.Point(4, 22);
             this.SectionPage.Name = Resources2.Messages.HEtZwgKCB(537548);
             this.SectionPage.Size = new System.Drawing.Size(337, 247);
             this.SectionPage.TabIndex = 1;
             this.SectionPage.Text = Resources2.Messages.HEtZwgKCB(537572);
             //
-            // SectionPanel
+            // labelsPanel
             //
-            this.SectionPanel.Controls.Add(this.SectionImageButton2);
-            this.SectionPanel.Controls.Add(this.SectionImageButton1);
-            this.SectionPanel.Controls.Add(this.SectionEdit);
-            this.SectionPanel.Controls.Add(this.SectionComboBox);
-            this.SectionPanel.Controls.Add(this.SectionButton1);
-            this.SectionPanel.Controls.Add(this.SectionCheckBox);
-            this.SectionPanel.Controls.Add(this.SectionButton2);
-            this.SectionPanel.Controls.Add(this.SectionEditLabel);
-            this.SectionPanel.Controls.Add(this.SectionComboLabel);
-            this.SectionPanel.Controls.Add(this.SectionButtonLabel2);
-            this.SectionPanel.Controls.Add(this.SectionButtonLabel1);
-            this.SectionPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SectionPanel.Location = new System.Drawing.Point(0, 0);
-            this.SectionPanel.Name = Resources2.Messages.HEtZwgKCB(537596);
-            this.SectionPanel.Size = new System.Drawing.Size(337, 245);
-            this.SectionPanel.TabIndex = 0;
+            this.labelsPanel.Controls.Add(this.MaxScaleButton);
+            this.labelsPanel.Controls.Add(this.MinScaleButton);
+            this.labelsPanel.Controls.Add(this.LegendTextBox);
+            this.labelsPanel.Controls.Add(this.QueryComboBox);
+            this.labelsPanel.Controls.Add(this.labelColorButton);
+            this.labelsPanel.Controls.Add(this.LegendVisibleCheckBox);
+            this.labelsPanel.Controls.Add(this.labelFontButton);
+            this.labelsPanel.Controls.Add(this.FieldLabel);
+            this.labelsPanel.Controls.Add(this.QueryLabel);
+            this.labelsPanel.Controls.Add(this.labelFontLabel);
+            this.labelsPanel.Controls.Add(this.labelFieldLabel);
+            this.labelsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelsPanel.Location = new System.Drawing.Point(0, 0);
+            this.labelsPanel.Name = Resources2.Messages.HEtZwgKCB(537596);
+            this.labelsPanel.Size = new System.Drawing.Size(337, 245);
+            this.labelsPanel.TabIndex = 0;
             //
-            // SectionImageButton2
+            // MaxScaleButton
             //
-            this.SectionImageButton2.ImageIndex = 2;
-            this.SectionImageButton2.ImageList = this.ilWmsMarkers;
-            this.SectionImageButton2.Location = new System.Drawing.Point(232, 47);
-            this.SectionImageButton2.Name = Resources2.Messages.HEtZwgKCB(537620);
-            this.SectionImageButton2.Size = new System.Drawing.Size(25, 21);
-            this.SectionImageButton2.TabIndex = 7;
+            this.MaxScaleButton.ImageIndex = 2;
+            this.MaxScaleButton.ImageList = this.iconImageList;
+            this.MaxScaleButton.Location = new System.Drawing.Point(232, 47);
+            this.MaxScaleButton.Name = Resources2.Messages.HEtZwgKCB(537620);
+            this.MaxScaleButton.Size = new System.Drawing.Size(25, 21);
+            this.MaxScaleButton.TabIndex = 7;
             //
-            // ilWmsMarkers
+            // iconImageList
             //
-            this.ilWmsMarkers.ImageSize = new System.Drawing.Size(16, 16);
-            this.ilWmsMarkers.ImageStream = resources.GetObject(Resources2.Messages.HEtZwgKCB(537674)) as System.Windows.Forms.ImageListStreamer;
-            this.ilWmsMarkers.TransparentColor = System.Drawing.Color.Fuchsia;
+            this.iconImageList.ImageSize = new System.Drawing.Size(16, 16);
+            this.iconImageList.ImageStream = resources.GetObject(Resources2.Messages.HEtZwgKCB(537674)) as System.Windows.Forms.ImageListStreamer;
+            this.iconImageList.TransparentColor = System.Drawing.Color.Fuchsia;
             //
-            // SectionImageButton1
+            // MinScaleButton
             //
-            this.SectionImageButton1.ImageIndex = 2;
-            this.SectionImageButton1.ImageList = this.ilWmsMarkers;
-            this.SectionImageButton1.Location = new System.Drawing.Point(64, 47);
-            this.SectionImageButton1.Name = Resources2.Messages.HEtZwgKCB(537720);
-            this.SectionImageButton1.Size = new System.Drawing.Size(25, 21);
-            this.SectionImageButton1.TabIndex = 3;
+            this.MinScaleButton.ImageIndex = 2;
+            this.MinScaleButton.ImageList = this.iconImageList;
+            this.MinScaleButton.Location = new System.Drawing.Point(64, 47);
+            this.MinScaleButton.Name = Resources2.Messages.HEtZwgKCB(537720);
+            this.MinScaleButton.Size = new System.Drawing.Size(25, 21);
+            this.MinScaleButton.TabIndex = 3;
             //
-            // SectionEdit
+            // LegendTextBox
             //
-            this.SectionEdit.Location = new System.Drawing.Point(8, 136);
-            this.SectionEdit.Name = Resources2.Messages.HEtZwgKCB(537774);
-            this.SectionEdit.Size = new System.Drawing.Size(321, 20);
-            this.SectionEdit.TabIndex = 12;
-            this.SectionEdit.Text = "";
+            this.LegendTextBox.Location = new System.Drawing.Point(8, 136);
+            this.LegendTextBox.Name = Resources2.Messages.HEtZwgKCB(537774);
+            this.LegendTextBox.Size = new System.Drawing.Size(321, 20);
+            this.LegendTextBox.TabIndex = 12;
+            this.LegendTextBox.Text = "";
             //
-            // SectionComboBox
+            // QueryComboBox
             //
-            this.SectionComboBox.ForeColor = System.Drawing.Color.Purple;
-            this.SectionComboBox.Location = new System.Drawing.Point(8, 96);
-            this.SectionComboBox.Name = Resources2.Messages.HEtZwgKCB(537810);
-            this.SectionComboBox.Size = new System.Drawing.Size(321, 21);
-            this.SectionComboBox.TabIndex = 10;
+            this.QueryComboBox.ForeColor = System.Drawing.Color.Purple;
+            this.QueryComboBox.Location = new System.Drawing.Point(8, 96);
+            this.QueryComboBox.Name = Resources2.Messages.HEtZwgKCB(537810);
+            this.QueryComboBox.Size = new System.Drawing.Size(321, 21);
+            this.QueryComboBox.TabIndex = 10;
             //
-            // SectionButton1
+            // labelColorButton
             //
-            this.SectionButton1.Location = new System.Drawing.Point(8, 47);
-            this.SectionButton1.Name = Resources2.Messages.HEtZwgKCB(537844);
-            this.SectionButton1.Size = new System.Drawing.Size(57, 21);
-            this.SectionButton1.TabIndex = 2;
-            this.SectionButton1.Text = Resources2.Messages.HEtZwgKCB(537898);
+            this.labelColorButton.Location = new System.Drawing.Point(8, 47);
+            this.labelColorButton.Name = Resources2.Messages.HEtZwgKCB(537844);
+            this.labelColorButton.Size = new System.Drawing.Size(57, 21);
+            this.labelColorButton.TabIndex = 2;
+            this.labelColorButton.Text = Resources2.Messages.HEtZwgKCB(537898);
             //
-            // SectionCheckBox
+            // LegendVisibleCheckBox
             //
-            this.SectionCheckBox.Location = new System.Drawing.Point(8, 4);
-            this.SectionCheckBox.Name = Resources2.Messages.HEtZwgKCB(537952);
-            this.SectionCheckBox.Size = new System.Drawing.Size(153, 17);
-            this.SectionCheckBox.TabIndex = 0;
-            this.SectionCheckBox.Text = Resources2.Messages.HEtZwgKCB(537990);
+            this.LegendVisibleCheckBox.Location = new System.Drawing.Point(8, 4);
+            this.LegendVisibleCheckBox.Name = Resources2.Messages.HEtZwgKCB(537952);
+            this.LegendVisibleCheckBox.Size = new System.Drawing.Size(153, 17);
+            this.LegendVisibleCheckBox.TabIndex = 0;
+            this.LegendVisibleCheckBox.Text = Resources2.Messages.HEtZwgKCB(537990);
             //
-            // SectionButton2
+            // labelFontButton
             //
-            this.SectionButton2.Location = new System.Drawing.Point(174, 47);
-            this.SectionButton2.Name = Resources2.Messages.HEtZwgKCB(538028);
-            this.SectionButton2.Size = new System.Drawing.Size(59, 21);
-            this.SectionButton2.TabIndex = 6;
-            this.SectionButton2.Text = Resources2.Messages.HEtZwgKCB(538082);
+            this.labelFontButton.Location = new System.Drawing.Point(174, 47);
+            this.labelFontButton.Name = Resources2.Messages.HEtZwgKCB(538028);
+            this.labelFontButton.Size = new System.Drawing.Size(59, 21);
+            this.labelFontButton.TabIndex = 6;
+            this.labelFontButton.Text = Resources2.Messages.HEtZwgKCB(538082);
             //
-            // SectionEditLabel
+            // FieldLabel
             //
-            this.SectionEditLabel.Location = new System.Drawing.Point(8, 120);
-            this.SectionEditLabel.Name = Resources2.Messages.HEtZwgKCB(538136);
-            this.SectionEditLabel.Size = new System.Drawing.Size(82, 13);
-            this.SectionEditLabel.TabIndex = 11;
-            this.SectionEditLabel.Text = Resources2.Messages.HEtZwgKCB(538172);
+            this.FieldLabel.Location = new System.Drawing.Point(8, 120);
+            this.FieldLabel.Name = Resources2.Messages.HEtZwgKCB(538136);
+            this.FieldLabel.Size = new System.Drawing.Size(82, 13);
+            this.FieldLabel.TabIndex = 11;
+            this.FieldLabel.Text = Resources2.Messages.HEtZwgKCB(538172);
             //
-            // SectionComboLabel
+            // QueryLabel
             //
-            this.SectionComboLabel.Location = new System.Drawing.Point(8, 80);
-            this.SectionComboLabel.Name = Resources2.Messages.HEtZwgKCB(538208);
-            this.SectionComboLabel.Size = new System.Drawing.Size(250, 13);
-            this.SectionComboLabel.TabIndex = 9;
-            this.SectionComboLabel.Text = Resources2.Messages.HEtZwgKCB(538242);
+            this.QueryLabel.Location = new System.Drawing.Point(8, 80);
+            this.QueryLabel.Name = Resources2.Messages.HEtZwgKCB(538208);
+            this.QueryLabel.Size = new System.Drawing.Size(250, 13);
+            this.QueryLabel.TabIndex = 9;
+            this.QueryLabel.Text = Resources2.Messages.HEtZwgKCB(538242);
             //
-            // SectionButtonLabel2
+            // labelFontLabel
             //
-            this.SectionButtonLabel2.Location = new System.Drawing.Point(176, 32);
-            this.SectionButtonLabel2.Name = Resources2.Messages.HEtZwgKCB(538276);
-            this.SectionButtonLabel2.Size = new System.Drawing.Size(93, 13);
-            this.SectionButtonLabel2.TabIndex = 5;
-            this.SectionButtonLabel2.Text = Resources2.Messages.HEtZwgKCB(538316);
+            this.labelFontLabel.Location = new System.Drawing.Point(176, 32);
+            this.labelFontLabel.Name = Resources2.Messages.HEtZwgKCB(538276);
+            this.labelFontLabel.Size = new System.Drawing.Size(93, 13);
+            this.labelFontLabel.TabIndex = 5;
+            this.labelFontLabel.Text = Resources2.Messages.HEtZwgKCB(538316);
             //
-            // SectionButtonLabel1
+            // labelFieldLabel
             //
-            this.SectionButtonLabel1.Location = new System.Drawing.Point(8, 32);
-            this.SectionButtonLabel1.Name = Resources2.Messages.HEtZwgKCB(538356);
-            this.SectionButtonLabel1.Size = new System.Drawing.Size(90, 13);
-            this.SectionButtonLabel1.TabIndex = 1;
-            this.SectionButtonLabel1.Text = Resources2.Messages.HEtZwgKCB(538396);
+            this.labelFieldLabel.Location = new System.Drawing.Point(8, 32);
+            this.labelFieldLabel.Name = Resources2.Messages.HEtZwgKCB(538356);
+            this.labelFieldLabel.Size = new System.Drawing.Size(90, 13);
+            this.labelFieldLabel.TabIndex = 1;
+            this.labelFieldLabel.Text = Resources2.Messages.HEtZwgKCB(538396);
             //
-            // ParamsPage
+            // GridPage
             //
-            this.ParamsPage.Controls.Add(this.ParamsCheckBox);
-            this.ParamsPage.Controls.Add(this.ParamsComboBox);
-            this.ParamsPage.Controls.Add(this.ParamsComboLabel);
-            this.ParamsPage.Controls.Add(this.ParamsImageButton3);
-            this.ParamsPage.Controls.Add(this.ParamsImageButton2);
-            this.ParamsPage.Controls.Add(this.ParamsImageButton1);
-            this.ParamsPage.Controls.Add(this.ParamsEdit);
-            this.ParamsPage.Controls.Add(this.ParamsListBox);
-            this.ParamsPage.Controls.Add(this.ParamsButton);
-            this.ParamsPage.Controls.Add(this.ParamsEditLabel);
-            this.ParamsPage.Controls.Add(this.ParamsLabel2);
-            this.ParamsPage.Controls.Add(this.ParamsLabel1);
-            this.ParamsPage.Location = new System.Drawing.Point(4, 22);
-            this.ParamsPage.Name = Resources2.Messages.HEtZwgKCB(538436);
-            this.ParamsPage.Size = new System.Drawing.Size(337, 247);
-            this.ParamsPage.TabIndex = 9;
-            this.ParamsPage.Text = Resources2.Messages.HEtZwgKCB(538454);
+            this.GridPage.Controls.Add(this.ShadowCheck);
+            this.GridPage.Controls.Add(this.BandComboBox);
+            this.GridPage.Controls.Add(this.BandLabel);
+            this.GridPage.Controls.Add(this.ClearZonesButton);
+            this.GridPage.Controls.Add(this.DeleteZoneButton);
+            this.GridPage.Controls.Add(this.resourcesAddButton);
+            this.GridPage.Controls.Add(this.LabelTextBox);
+            this.GridPage.Controls.Add(this.ZonesListBox);
+            this.GridPage.Controls.Add(this.ColorButton);
+            this.GridPage.Controls.Add(this.LegendParamLabel);
+            this.GridPage.Controls.Add(this.MaxParamLabel);
+            this.GridPage.Controls.Add(this.MinParamLabel);
+            this.GridPage.Location = new System.Drawing.Point(4, 22);
+            this.GridPage.Name = Resources2.Messages.HEtZwgKCB(538436);
+            this.GridPage.Size = new System.Drawing.Size(337, 247);
+            this.GridPage.TabIndex = 9;
+            this.GridPage.Text = Resources2.Messages.HEtZwgKCB(538454);
             //
-            // ParamsCheckBox
+            // ShadowCheck
             //
-            this.ParamsCheckBox.Location = new System.Drawing.Point(40, 177);
-            this.ParamsCheckBox.Name = Resources2.Messages.HEtZwgKCB(538472);
-            this.ParamsCheckBox.Size = new System.Drawing.Size(285, 17);
-            this.ParamsCheckBox.TabIndex = 11;
-            this.ParamsCheckBox.Text = Resources2.Messages.HEtZwgKCB(538502);
+            this.ShadowCheck.Location = new System.Drawing.Point(40, 177);
+            this.ShadowCheck.Name = Resources2.Messages.HEtZwgKCB(538472);
+            this.ShadowCheck.Size = new System.Drawing.Size(285, 17);
+            this.ShadowCheck.TabIndex = 11;
+            this.ShadowCheck.Text = Resources2.Messages.HEtZwgKCB(538502);
             //
-            // ParamsImageButton3
+            // ClearZonesButton
             //
-            this.ParamsImageButton3.ImageIndex = 2;
-            this.ParamsImageButton3.ImageList = this.ilWmsMarkers;
-            this.ParamsImageButton3.Location = new System.Drawing.Point(8, 120);
-            this.ParamsImageButton3.Name = Resources2.Messages.HEtZwgKCB(538532);
-            this.ParamsImageButton3.Size = new System.Drawing.Size(25, 25);
-            this.ParamsImageButton3.TabIndex = 2;
+            this.ClearZonesButton.ImageIndex = 2;
+            this.ClearZonesButton.ImageList = this.iconImageList;
+            this.ClearZonesButton.Location = new System.Drawing.Point(8, 120);
+            this.ClearZonesButton.Name = Resources2.Messages.HEtZwgKCB(538532);
+            this.ClearZonesButton.Size = new System.Drawing.Size(25, 25);
+            this.ClearZonesButton.TabIndex = 2;
             //
-            // ParamsImageButton2
+            // DeleteZoneButton
             //
-            this.ParamsImageButton2.ImageIndex = 1;
-            this.ParamsImageButton2.ImageList = this.ilWmsMarkers;
-            this.ParamsImageButton2.Location = new System.Drawing.Point(8, 88);
-            this.ParamsImageButton2.Name = Resources2.Messages.HEtZwgKCB(538560);
-            this.ParamsImageButton2.Size = new System.Drawing.Size(25, 25);
-            this.ParamsImageButton2.TabIndex = 1;
+            this.DeleteZoneButton.ImageIndex = 1;
+            this.DeleteZoneButton.ImageList = this.iconImageList;
+            this.DeleteZoneButton.Location = new System.Drawing.Point(8, 88);
+            this.DeleteZoneButton.Name = Resources2.Messages.HEtZwgKCB(538560);
+            this.DeleteZoneButton.Size = new System.Drawing.Size(25, 25);
+            this.DeleteZoneButton.TabIndex = 1;
             //
-            // ParamsImageButton1
+            // resourcesAddButton
             //
-            this.ParamsImageButton1.ImageIndex = 0;
-            this.ParamsImageButton1.ImageList = this.ilWmsMarkers;
-            this.ParamsImageButton1.Location = new System.Drawing.Point(8, 56);
-            this.ParamsImageButton1.Name = Resources2.Messages.HEtZwgKCB(538590);
-            this.ParamsImageButton1.Size = new System.Drawing.Size(25, 25);
-            this.ParamsImageButton1.TabIndex = 0;
+            this.resourcesAddButton.ImageIndex = 0;
+            this.resourcesAddButton.ImageList = this.iconImageList;
+            this.resourcesAddButton.Location = new System.Drawing.Point(8, 56);
+            this.resourcesAddButton.Name = Resources2.Messages.HEtZwgKCB(538590);
+            this.resourcesAddButton.Size = new System.Drawing.Size(25, 25);
+            this.resourcesAddButton.TabIndex = 0;
             //
-            // ParamsEdit
+            // LabelTextBox
             //
-            this.ParamsEdit.Location = new System.Drawing.Point(184, 32);
-            this.ParamsEdit.Name = Resources2.Messages.HEtZwgKCB(538614);
-            this.ParamsEdit.Size = new System.Drawing.Size(145, 20);
-            this.ParamsEdit.TabIndex = 9;
-            this.ParamsEdit.Text = "";
+            this.LabelTextBox.Location = new System.Drawing.Point(184, 32);
+            this.LabelTextBox.Name = Resources2.Messages.HEtZwgKCB(538614);
+            this.LabelTextBox.Size = new System.Drawing.Size(145, 20);
+            this.LabelTextBox.TabIndex = 9;
+            this.LabelTextBox.Text = "";
             //
-            // ParamsListBox
+            // ZonesListBox
             //
-            this.ParamsListBox.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ParamsListBox.IntegralHeight = false;
-            this.ParamsListBox.ItemHeight = 16;
-            this.ParamsListBox.Location = new System.Drawing.Point(40, 56);
-            this.ParamsListBox.Name = Resources2.Messages.HEtZwgKCB(538644);
-            this.ParamsListBox.Size = new System.Drawing.Size(289, 115);
-            this.ParamsListBox.TabIndex = 10;
+            this.ZonesListBox.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.ZonesListBox.IntegralHeight = false;
+            this.ZonesListBox.ItemHeight = 16;
+            this.ZonesListBox.Location = new System.Drawing.Point(40, 56);
+            this.ZonesListBox.Name = Resources2.Messages.HEtZwgKCB(538644);
+            this.ZonesListBox.Size = new System.Drawing.Size(289, 115);
+            this.ZonesListBox.TabIndex = 10;
             //
-            // ParamsButton
+            // ColorButton
             //
-            this.ParamsButton.Location = new System.Drawing.Point(40, 32);
-            this.ParamsButton.Name = Resources2.Messages.HEtZwgKCB(538662);
-            this.ParamsButton.Size = new System.Drawing.Size(33, 21);
-            this.ParamsButton.TabIndex = 3;
+            this.ColorButton.Location = new System.Drawing.Point(40, 32);
+            this.ColorButton.Name = Resources2.Messages.HEtZwgKCB(538662);
+            this.ColorButton.Size = new System.Drawing.Size(33, 21);
+            this.ColorButton.TabIndex = 3;
             //
-            // ParamsEditLabel
+            // LegendParamLabel
             //
-            this.ParamsEditLabel.Location = new System.Drawing.Point(184, 16);
-            this.ParamsEditLabel.Name = Resources2.Messages.HEtZwgKCB(538690);
-            this.ParamsEditLabel.Size = new System.Drawing.Size(65, 13);
-            this.ParamsEditLabel.TabIndex = 8;
-            this.ParamsEditLabel.Text = Resources2.Messages.HEtZwgKCB(538720);
+            this.LegendParamLabel.Location = new System.Drawing.Point(184, 16);
+            this.LegendParamLabel.Name = Resources2.Messages.HEtZwgKCB(538690);
+            this.LegendParamLabel.Size = new System.Drawing.Size(65, 13);
+            this.LegendParamLabel.TabIndex = 8;
+            this.LegendParamLabel.Text = Resources2.Messages.HEtZwgKCB(538720);
             //
-            // ParamsLabel2
+            // MaxParamLabel
             //
-            this.ParamsLabel2.Location = new System.Drawing.Point(128, 16);
-            this.ParamsLabel2.Name = Resources2.Messages.HEtZwgKCB(538750);
-            this.ParamsLabel2.Size = new System.Drawing.Size(49, 13);
-            this.ParamsLabel2.TabIndex = 6;
-            this.ParamsLabel2.Text = Resources2.Messages.HEtZwgKCB(538774);
+            this.MaxParamLabel.Location = new System.Drawing.Point(128, 16);
+            this.MaxParamLabel.Name = Resources2.Messages.HEtZwgKCB(538750);
+            this.MaxParamLabel.Size = new System.Drawing.Size(49, 13);
+            this.MaxParamLabel.TabIndex = 6;
+            this.MaxParamLabel.Text = Resources2.Messages.HEtZwgKCB(538774);
             //
-            // ParamsLabel1
+            // MinParamLabel
             //
-            this.ParamsLabel1.Location = new System.Drawing.Point(72, 16);
-            this.ParamsLabel1.Name = Resources2.Messages.HEtZwgKCB(538798);
-            this.ParamsLabel1.Size = new System.Drawing.Size(46, 13);
-            this.ParamsLabel1.TabIndex = 4;
-            this.ParamsLabel1.Text = Resources2.Messages.HEtZwgKCB(538822);
+            this.MinParamLabel.Location = new System.Drawing.Point(72, 16);
+            this.MinParamLabel.Name = Resources2.Messages.HEtZwgKCB(538798);
+            this.MinParamLabel.Size = new System.Drawing.Size(46, 13);
+            this.MinParamLabel.TabIndex = 4;
+            this.MinParamLabel.Text = Resources2.Messages.HEtZwgKCB(538822);
             //
-            // ParamsComboLabel
+            // BandLabel
             //
-            this.ParamsComboLabel.Location = new System.Drawing.Point(42, 204);
-            this.ParamsComboLabel.Name = Resources2.Messages.HEtZwgKCB(538846);
-            this.ParamsComboLabel.Size = new System.Drawing.Size(55, 13);
-            this.ParamsComboLabel.TabIndex = 12;
-            this.ParamsComboLabel.Text = Resources2.Messages.HEtZwgKCB(538872);
-            this.ParamsComboLabel.Visible = false;
+            this.BandLabel.Location = new System.Drawing.Point(42, 204);
+            this.BandLabel.Name = Resources2.Messages.HEtZwgKCB(538846);
+            this.BandLabel.Size = new System.Drawing.Size(55, 13);
+            this.BandLabel.TabIndex = 12;
+            this.BandLabel.Text = Resources2.Messages.HEtZwgKCB(538872);
+            this.BandLabel.Visible = false;
             //
-            // ParamsComboBox
+            // BandComboBox
             //
-            this.ParamsComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ParamsComboBox.Location = new System.Drawing.Point(42, 220);
-            this.ParamsComboBox.Name = Resources2.Messages.HEtZwgKCB(538898);
-            this.ParamsComboBox.Size = new System.Drawing.Size(97, 21);
-            this.ParamsComboBox.TabIndex = 13;
-            this.ParamsComboBox.Visible = false;
+            this.BandComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.BandComboBox.Location = new System.Drawing.Point(42, 220);
+            this.BandComboBox.Name = Resources2.Messages.HEtZwgKCB(538898);
+            this.BandComboBox.Size = new System.Drawing.Size(97, 21);
+            this.BandComboBox.TabIndex = 13;
+            this.BandComboBox.Visible = false;
             //
             // LabelPage
             //
             this.LabelPage.Controls.Add(this.LabelTabs);
-            this.LabelPage.Controls.Add(this.LabelBottomPanel);
+            this.LabelPage.Controls.Add(this.themePanel);
             this.LabelPage.Location = new System.Drawing.Point(4, 22);
             this.LabelPage.Name = Resources2.Messages.HEtZwgKCB(538924);
             this.LabelPage.Size = new System.Drawing.Size(337, 247);
@@ -1419,10 +1419,10 @@ namespace LorlaRel.NDK
             // LabelTabs
             //
             this.LabelTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            this.LabelTabs.Controls.Add(this.LabelGeneralTab);
-            this.LabelTabs.Controls.Add(this.LabelSmartTab);
-            this.LabelTabs.Controls.Add(this.LabelPositionTab);
-            this.LabelTabs.Controls.Add(this.LabelOutlineTab);
+            this.LabelTabs.Controls.Add(this.themeGeneralPage);
+            this.LabelTabs.Controls.Add(this.miscPage);
+            this.LabelTabs.Controls.Add(this.optionsPage);
+            this.LabelTabs.Controls.Add(this.themeFontsPage);
             this.LabelTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.LabelTabs.Location = new System.Drawing.Point(0, 0);
             this.LabelTabs.Name = Resources2.Messages.HEtZwgKCB(538964);
@@ -1430,651 +1430,651 @@ namespace LorlaRel.NDK
             this.LabelTabs.Size = new System.Drawing.Size(337, 192);
             this.LabelTabs.TabIndex = 0;
             //
-            // LabelGeneralTab
-            //
-            this.LabelGeneralTab.Controls.Add(this.LabelCheckBox);
-            this.LabelGeneralTab.Controls.Add(this.LabelEdit);
-            this.LabelGeneralTab.Controls.Add(this.LabelFieldComboBox);
-            this.LabelGeneralTab.Controls.Add(this.LabelButton3);
-            this.LabelGeneralTab.Controls.Add(this.LabelButton1);
-            this.LabelGeneralTab.Controls.Add(this.LabelComboBox);
-            this.LabelGeneralTab.Controls.Add(this.LabelButton2);
-            this.LabelGeneralTab.Controls.Add(this.LabelFieldLabel);
-            this.LabelGeneralTab.Controls.Add(this.LabelEditLabel);
-            this.LabelGeneralTab.Controls.Add(this.LabelButton3Label);
-            this.LabelGeneralTab.Controls.Add(this.LabelHeader1);
-            this.LabelGeneralTab.Controls.Add(this.LabelComboLabel);
-            this.LabelGeneralTab.Controls.Add(this.LabelButton1Label);
-            this.LabelGeneralTab.Controls.Add(this.LabelButton2Label);
-            this.LabelGeneralTab.Controls.Add(this.LabelHeader2);
-            this.LabelGeneralTab.Location = new System.Drawing.Point(4, 25);
-            this.LabelGeneralTab.Name = Resources2.Messages.HEtZwgKCB(538984);
-            this.LabelGeneralTab.Size = new System.Drawing.Size(329, 163);
-            this.LabelGeneralTab.TabIndex = 0;
-            this.LabelGeneralTab.Text = Resources2.Messages.HEtZwgKCB(539012);
-            //
-            // LabelCheckBox
-            //
-            this.LabelCheckBox.Location = new System.Drawing.Point(208, 40);
-            this.LabelCheckBox.Name = Resources2.Messages.HEtZwgKCB(539040);
-            this.LabelCheckBox.Size = new System.Drawing.Size(97, 17);
-            this.LabelCheckBox.TabIndex = 6;
-            this.LabelCheckBox.Text = Resources2.Messages.HEtZwgKCB(539070);
-            //
-            // LabelEdit
-            //
-            this.LabelEdit.Location = new System.Drawing.Point(134, 130);
-            this.LabelEdit.Name = Resources2.Messages.HEtZwgKCB(539100);
-            this.LabelEdit.Size = new System.Drawing.Size(192, 20);
-            this.LabelEdit.TabIndex = 18;
-            this.LabelEdit.Text = "";
-            //
-            // LabelFieldComboBox
-            //
-            this.LabelFieldComboBox.Location = new System.Drawing.Point(0, 130);
-            this.LabelFieldComboBox.Name = Resources2.Messages.HEtZwgKCB(539130);
-            this.LabelFieldComboBox.Size = new System.Drawing.Size(128, 21);
-            this.LabelFieldComboBox.TabIndex = 16;
-            //
-            // LabelButton3
-            //
-            this.LabelButton3.Location = new System.Drawing.Point(208, 80);
-            this.LabelButton3.Name = Resources2.Messages.HEtZwgKCB(539160);
-            this.LabelButton3.Size = new System.Drawing.Size(97, 21);
-            this.LabelButton3.TabIndex = 13;
-            //
-            // LabelButton1
-            //
-            this.LabelButton1.Location = new System.Drawing.Point(0, 80);
-            this.LabelButton1.Name = Resources2.Messages.HEtZwgKCB(539188);
-            this.LabelButton1.Size = new System.Drawing.Size(97, 21);
-            this.LabelButton1.TabIndex = 9;
-            //
-            // LabelComboBox
-            //
-            this.LabelComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.LabelComboBox.Location = new System.Drawing.Point(104, 80);
-            this.LabelComboBox.Name = Resources2.Messages.HEtZwgKCB(539220);
-            this.LabelComboBox.Size = new System.Drawing.Size(97, 21);
-            this.LabelComboBox.TabIndex = 11;
-            //
-            // LabelButton2
-            //
-            this.LabelButton2.Location = new System.Drawing.Point(208, 16);
-            this.LabelButton2.Name = Resources2.Messages.HEtZwgKCB(539254);
-            this.LabelButton2.Size = new System.Drawing.Size(97, 21);
-            this.LabelButton2.TabIndex = 5;
-            //
-            // LabelFieldLabel
-            //
-            this.LabelFieldLabel.Location = new System.Drawing.Point(1, 114);
-            this.LabelFieldLabel.Name = Resources2.Messages.HEtZwgKCB(539284);
-            this.LabelFieldLabel.Size = new System.Drawing.Size(58, 13);
-            this.LabelFieldLabel.TabIndex = 15;
-            this.LabelFieldLabel.Text = Resources2.Messages.HEtZwgKCB(539314);
-            //
-            // LabelEditLabel
-            //
-            this.LabelEditLabel.Location = new System.Drawing.Point(135, 114);
-            this.LabelEditLabel.Name = Resources2.Messages.HEtZwgKCB(539344);
-            this.LabelEditLabel.Size = new System.Drawing.Size(63, 13);
-            this.LabelEditLabel.TabIndex = 17;
-            this.LabelEditLabel.Text = Resources2.Messages.HEtZwgKCB(539374);
-            //
-            // LabelButton3Label
-            //
-            this.LabelButton3Label.Location = new System.Drawing.Point(208, 64);
-            this.LabelButton3Label.Name = Resources2.Messages.HEtZwgKCB(539404);
-            this.LabelButton3Label.Size = new System.Drawing.Size(57, 13);
-            this.LabelButton3Label.TabIndex = 12;
-            this.LabelButton3Label.Text = Resources2.Messages.HEtZwgKCB(539432);
-            //
-            // LabelHeader1
-            //
-            this.LabelHeader1.Location = new System.Drawing.Point(0, 0);
-            this.LabelHeader1.Name = Resources2.Messages.HEtZwgKCB(539460);
-            this.LabelHeader1.Size = new System.Drawing.Size(64, 13);
-            this.LabelHeader1.TabIndex = 0;
-            this.LabelHeader1.Text = Resources2.Messages.HEtZwgKCB(539490);
-            //
-            // LabelComboLabel
-            //
-            this.LabelComboLabel.Location = new System.Drawing.Point(104, 64);
-            this.LabelComboLabel.Name = Resources2.Messages.HEtZwgKCB(539520);
-            this.LabelComboLabel.Size = new System.Drawing.Size(70, 13);
-            this.LabelComboLabel.TabIndex = 10;
-            this.LabelComboLabel.Text = Resources2.Messages.HEtZwgKCB(539554);
-            //
-            // LabelButton1Label
-            //
-            this.LabelButton1Label.Location = new System.Drawing.Point(0, 64);
-            this.LabelButton1Label.Name = Resources2.Messages.HEtZwgKCB(539588);
-            this.LabelButton1Label.Size = new System.Drawing.Size(68, 13);
-            this.LabelButton1Label.TabIndex = 8;
-            this.LabelButton1Label.Text = Resources2.Messages.HEtZwgKCB(539620);
-            //
-            // LabelButton2Label
-            //
-            this.LabelButton2Label.Location = new System.Drawing.Point(208, 0);
-            this.LabelButton2Label.Name = Resources2.Messages.HEtZwgKCB(539652);
-            this.LabelButton2Label.Size = new System.Drawing.Size(60, 13);
-            this.LabelButton2Label.TabIndex = 4;
-            this.LabelButton2Label.Text = Resources2.Messages.HEtZwgKCB(539682);
-            //
-            // LabelHeader2
-            //
-            this.LabelHeader2.Location = new System.Drawing.Point(104, 0);
-            this.LabelHeader2.Name = Resources2.Messages.HEtZwgKCB(539712);
-            this.LabelHeader2.Size = new System.Drawing.Size(67, 13);
-            this.LabelHeader2.TabIndex = 0;
-            this.LabelHeader2.Text = Resources2.Messages.HEtZwgKCB(539744);
-            //
-            // LabelSmartTab
-            //
-            this.LabelSmartTab.Controls.Add(this.LabelSmartSizeFieldComboBox);
-            this.LabelSmartTab.Controls.Add(this.LabelSmartSizeLabel);
-            this.LabelSmartTab.Controls.Add(this.LabelSmartFieldLabel);
-            this.LabelSmartTab.Location = new System.Drawing.Point(4, 25);
-            this.LabelSmartTab.Name = Resources2.Messages.HEtZwgKCB(539776);
-            this.LabelSmartTab.Size = new System.Drawing.Size(329, 163);
-            this.LabelSmartTab.TabIndex = 2;
-            this.LabelSmartTab.Text = Resources2.Messages.HEtZwgKCB(539806);
-            //
-            // LabelSmartSizeFieldComboBox
-            //
-            this.LabelSmartSizeFieldComboBox.Location = new System.Drawing.Point(8, 72);
-            this.LabelSmartSizeFieldComboBox.Name = Resources2.Messages.HEtZwgKCB(539836);
-            this.LabelSmartSizeFieldComboBox.Size = new System.Drawing.Size(121, 21);
-            this.LabelSmartSizeFieldComboBox.TabIndex = 3;
-            //
-            // LabelSmartSizeLabel
-            //
-            this.LabelSmartSizeLabel.Location = new System.Drawing.Point(9, 8);
-            this.LabelSmartSizeLabel.Name = Resources2.Messages.HEtZwgKCB(539876);
-            this.LabelSmartSizeLabel.Size = new System.Drawing.Size(83, 13);
-            this.LabelSmartSizeLabel.TabIndex = 0;
-            this.LabelSmartSizeLabel.Text = Resources2.Messages.HEtZwgKCB(539914);
-            //
-            // LabelSmartFieldLabel
-            //
-            this.LabelSmartFieldLabel.Location = new System.Drawing.Point(9, 56);
-            this.LabelSmartFieldLabel.Name = Resources2.Messages.HEtZwgKCB(539952);
-            this.LabelSmartFieldLabel.Size = new System.Drawing.Size(85, 13);
-            this.LabelSmartFieldLabel.TabIndex = 2;
-            this.LabelSmartFieldLabel.Text = Resources2.Messages.HEtZwgKCB(539992);
-            //
-            // LabelPositionTab
-            //
-            this.LabelPositionTab.Controls.Add(this.LabelPositionCheckBox2);
-            this.LabelPositionTab.Controls.Add(this.LabelPositionGroupBox);
-            this.LabelPositionTab.Controls.Add(this.LabelRadioGroupBox);
-            this.LabelPositionTab.Controls.Add(this.LabelPositionCheckBox1);
-            this.LabelPositionTab.Controls.Add(this.LabelPositionNote);
-            this.LabelPositionTab.Location = new System.Drawing.Point(4, 25);
-            this.LabelPositionTab.Name = Resources2.Messages.HEtZwgKCB(540032);
-            this.LabelPositionTab.Size = new System.Drawing.Size(329, 163);
-            this.LabelPositionTab.TabIndex = 3;
-            this.LabelPositionTab.Text = Resources2.Messages.HEtZwgKCB(540068);
-            //
-            // LabelPositionCheckBox2
-            //
-            this.LabelPositionCheckBox2.Location = new System.Drawing.Point(0, 136);
-            this.LabelPositionCheckBox2.Name = Resources2.Messages.HEtZwgKCB(540104);
-            this.LabelPositionCheckBox2.Size = new System.Drawing.Size(121, 17);
-            this.LabelPositionCheckBox2.TabIndex = 4;
-            this.LabelPositionCheckBox2.Text = Resources2.Messages.HEtZwgKCB(540144);
-            //
-            // LabelPositionGroupBox
-            //
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionExtraCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionBottomRightCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionBottomCenterCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionBottomLeftCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionMiddleRightCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionMiddleCenterCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionMiddleLeftCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionTopRightCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionTopCenterCheck);
-            this.LabelPositionGroupBox.Controls.Add(this.LabelPositionTopLeftCheck);
-            this.LabelPositionGroupBox.Location = new System.Drawing.Point(0, 0);
-            this.LabelPositionGroupBox.Name = Resources2.Messages.HEtZwgKCB(540184);
-            this.LabelPositionGroupBox.Size = new System.Drawing.Size(141, 100);
-            this.LabelPositionGroupBox.TabIndex = 0;
-            this.LabelPositionGroupBox.TabStop = false;
-            this.LabelPositionGroupBox.Text = Resources2.Messages.HEtZwgKCB(540220);
-            //
-            // LabelPositionExtraCheck
-            //
-            this.LabelPositionExtraCheck.Location = new System.Drawing.Point(8, 80);
-            this.LabelPositionExtraCheck.Name = Resources2.Messages.HEtZwgKCB(540256);
-            this.LabelPositionExtraCheck.Size = new System.Drawing.Size(130, 17);
-            this.LabelPositionExtraCheck.TabIndex = 9;
-            this.LabelPositionExtraCheck.Text = Resources2.Messages.HEtZwgKCB(540300);
-            //
-            // LabelPositionBottomRightCheck
-            //
-            this.LabelPositionBottomRightCheck.Location = new System.Drawing.Point(88, 48);
-            this.LabelPositionBottomRightCheck.Name = Resources2.Messages.HEtZwgKCB(540344);
-            this.LabelPositionBottomRightCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionBottomRightCheck.TabIndex = 8;
-            this.LabelPositionBottomRightCheck.Text = Resources2.Messages.HEtZwgKCB(540398);
-            //
-            // LabelPositionBottomCenterCheck
-            //
-            this.LabelPositionBottomCenterCheck.Location = new System.Drawing.Point(48, 48);
-            this.LabelPositionBottomCenterCheck.Name = Resources2.Messages.HEtZwgKCB(540406);
-            this.LabelPositionBottomCenterCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionBottomCenterCheck.TabIndex = 7;
-            this.LabelPositionBottomCenterCheck.Text = Resources2.Messages.HEtZwgKCB(540462);
-            //
-            // LabelPositionBottomLeftCheck
-            //
-            this.LabelPositionBottomLeftCheck.Location = new System.Drawing.Point(8, 48);
-            this.LabelPositionBottomLeftCheck.Name = Resources2.Messages.HEtZwgKCB(540470);
-            this.LabelPositionBottomLeftCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionBottomLeftCheck.TabIndex = 6;
-            this.LabelPositionBottomLeftCheck.Text = Resources2.Messages.HEtZwgKCB(540522);
-            //
-            // LabelPositionMiddleRightCheck
-            //
-            this.LabelPositionMiddleRightCheck.Location = new System.Drawing.Point(88, 32);
-            this.LabelPositionMiddleRightCheck.Name = Resources2.Messages.HEtZwgKCB(540530);
-            this.LabelPositionMiddleRightCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionMiddleRightCheck.TabIndex = 5;
-            this.LabelPositionMiddleRightCheck.Text = Resources2.Messages.HEtZwgKCB(540588);
-            //
-            // LabelPositionMiddleCenterCheck
-            //
-            this.LabelPositionMiddleCenterCheck.Location = new System.Drawing.Point(48, 32);
-            this.LabelPositionMiddleCenterCheck.Name = Resources2.Messages.HEtZwgKCB(540596);
-            this.LabelPositionMiddleCenterCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionMiddleCenterCheck.TabIndex = 4;
-            this.LabelPositionMiddleCenterCheck.Text = Resources2.Messages.HEtZwgKCB(540656);
-            //
-            // LabelPositionMiddleLeftCheck
-            //
-            this.LabelPositionMiddleLeftCheck.Location = new System.Drawing.Point(8, 32);
-            this.LabelPositionMiddleLeftCheck.Name = Resources2.Messages.HEtZwgKCB(540664);
-            this.LabelPositionMiddleLeftCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionMiddleLeftCheck.TabIndex = 3;
-            this.LabelPositionMiddleLeftCheck.Text = Resources2.Messages.HEtZwgKCB(540720);
-            //
-            // LabelPositionTopRightCheck
-            //
-            this.LabelPositionTopRightCheck.Location = new System.Drawing.Point(88, 16);
-            this.LabelPositionTopRightCheck.Name = Resources2.Messages.HEtZwgKCB(540728);
-            this.LabelPositionTopRightCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionTopRightCheck.TabIndex = 2;
-            this.LabelPositionTopRightCheck.Text = Resources2.Messages.HEtZwgKCB(540778);
-            //
-            // LabelPositionTopCenterCheck
-            //
-            this.LabelPositionTopCenterCheck.Location = new System.Drawing.Point(48, 16);
-            this.LabelPositionTopCenterCheck.Name = Resources2.Messages.HEtZwgKCB(540786);
-            this.LabelPositionTopCenterCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionTopCenterCheck.TabIndex = 1;
-            this.LabelPositionTopCenterCheck.Text = Resources2.Messages.HEtZwgKCB(540838);
-            //
-            // LabelPositionTopLeftCheck
-            //
-            this.LabelPositionTopLeftCheck.Location = new System.Drawing.Point(8, 16);
-            this.LabelPositionTopLeftCheck.Name = Resources2.Messages.HEtZwgKCB(540846);
-            this.LabelPositionTopLeftCheck.Size = new System.Drawing.Size(33, 17);
-            this.LabelPositionTopLeftCheck.TabIndex = 0;
-            this.LabelPositionTopLeftCheck.Text = Resources2.Messages.HEtZwgKCB(540894);
-            //
-            // LabelRadioGroupBox
-            //
-            this.LabelRadioGroupBox.Controls.Add(this.LabelRadio5);
-            this.LabelRadioGroupBox.Controls.Add(this.LabelRadio4);
-            this.LabelRadioGroupBox.Controls.Add(this.LabelRadio3);
-            this.LabelRadioGroupBox.Controls.Add(this.LabelRadio2);
-            this.LabelRadioGroupBox.Controls.Add(this.LabelRadio1);
-            this.LabelRadioGroupBox.Location = new System.Drawing.Point(168, 0);
-            this.LabelRadioGroupBox.Name = Resources2.Messages.HEtZwgKCB(540902);
-            this.LabelRadioGroupBox.Size = new System.Drawing.Size(153, 100);
-            this.LabelRadioGroupBox.TabIndex = 2;
-            this.LabelRadioGroupBox.TabStop = false;
-            this.LabelRadioGroupBox.Text = Resources2.Messages.HEtZwgKCB(540940);
-            //
-            // LabelRadio5
-            //
-            this.LabelRadio5.Location = new System.Drawing.Point(8, 80);
-            this.LabelRadio5.Name = Resources2.Messages.HEtZwgKCB(540978);
-            this.LabelRadio5.Size = new System.Drawing.Size(137, 17);
-            this.LabelRadio5.TabIndex = 4;
-            this.LabelRadio5.Text = Resources2.Messages.HEtZwgKCB(541028);
-            //
-            // LabelRadio4
-            //
-            this.LabelRadio4.Location = new System.Drawing.Point(8, 64);
-            this.LabelRadio4.Name = Resources2.Messages.HEtZwgKCB(541078);
-            this.LabelRadio4.Size = new System.Drawing.Size(137, 17);
-            this.LabelRadio4.TabIndex = 3;
-            this.LabelRadio4.Text = Resources2.Messages.HEtZwgKCB(541140);
-            //
-            // LabelRadio3
-            //
-            this.LabelRadio3.Location = new System.Drawing.Point(8, 48);
-            this.LabelRadio3.Name = Resources2.Messages.HEtZwgKCB(541202);
-            this.LabelRadio3.Size = new System.Drawing.Size(137, 17);
-            this.LabelRadio3.TabIndex = 2;
-            this.LabelRadio3.Text = Resources2.Messages.HEtZwgKCB(541252);
-            //
-            // LabelRadio2
-            //
-            this.LabelRadio2.Location = new System.Drawing.Point(8, 32);
-            this.LabelRadio2.Name = Resources2.Messages.HEtZwgKCB(541302);
-            this.LabelRadio2.Size = new System.Drawing.Size(137, 17);
-            this.LabelRadio2.TabIndex = 1;
-            this.LabelRadio2.Text = Resources2.Messages.HEtZwgKCB(541362);
-            //
-            // LabelRadio1
-            //
-            this.LabelRadio1.Location = new System.Drawing.Point(8, 16);
-            this.LabelRadio1.Name = Resources2.Messages.HEtZwgKCB(541422);
-            this.LabelRadio1.Size = new System.Drawing.Size(137, 17);
-            this.LabelRadio1.TabIndex = 0;
-            this.LabelRadio1.Text = Resources2.Messages.HEtZwgKCB(541472);
-            //
-            // LabelPositionCheckBox1
-            //
-            this.LabelPositionCheckBox1.Location = new System.Drawing.Point(0, 120);
-            this.LabelPositionCheckBox1.Name = Resources2.Messages.HEtZwgKCB(541522);
-            this.LabelPositionCheckBox1.Size = new System.Drawing.Size(121, 17);
-            this.LabelPositionCheckBox1.TabIndex = 3;
-            this.LabelPositionCheckBox1.Text = Resources2.Messages.HEtZwgKCB(541560);
-            //
-            // LabelPositionNote
-            //
-            this.LabelPositionNote.Location = new System.Drawing.Point(168, 115);
-            this.LabelPositionNote.Name = Resources2.Messages.HEtZwgKCB(541598);
-            this.LabelPositionNote.Size = new System.Drawing.Size(68, 13);
-            this.LabelPositionNote.TabIndex = 5;
-            this.LabelPositionNote.Text = Resources2.Messages.HEtZwgKCB(541630);
-            //
-            // LabelOutlineTab
-            //
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineBitmapButton);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineColorDefaultCheck);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineWidthDefaultCheck);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlinePatternCombo);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineColorButton);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineStyleCombo);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlinePatternLabel);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineBitmapLabel);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineColorLabel);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineWidthLabel);
-            this.LabelOutlineTab.Controls.Add(this.LabelOutlineStyleLabel);
-            this.LabelOutlineTab.Location = new System.Drawing.Point(4, 25);
-            this.LabelOutlineTab.Name = Resources2.Messages.HEtZwgKCB(541662);
-            this.LabelOutlineTab.Size = new System.Drawing.Size(329, 163);
-            this.LabelOutlineTab.TabIndex = 1;
-            this.LabelOutlineTab.Text = Resources2.Messages.HEtZwgKCB(541696);
-            //
-            // LabelOutlineBitmapButton
-            //
-            this.LabelOutlineBitmapButton.Location = new System.Drawing.Point(0, 80);
-            this.LabelOutlineBitmapButton.Name = Resources2.Messages.HEtZwgKCB(541730);
-            this.LabelOutlineBitmapButton.Size = new System.Drawing.Size(97, 21);
-            this.LabelOutlineBitmapButton.TabIndex = 11;
-            //
-            // LabelOutlineColorDefaultCheck
-            //
-            this.LabelOutlineColorDefaultCheck.Location = new System.Drawing.Point(213, 41);
-            this.LabelOutlineColorDefaultCheck.Name = Resources2.Messages.HEtZwgKCB(541776);
-            this.LabelOutlineColorDefaultCheck.Size = new System.Drawing.Size(99, 17);
-            this.LabelOutlineColorDefaultCheck.TabIndex = 8;
-            this.LabelOutlineColorDefaultCheck.Text = Resources2.Messages.HEtZwgKCB(541820);
-            //
-            // LabelOutlineWidthDefaultCheck
-            //
-            this.LabelOutlineWidthDefaultCheck.Location = new System.Drawing.Point(104, 40);
-            this.LabelOutlineWidthDefaultCheck.Name = Resources2.Messages.HEtZwgKCB(541864);
-            this.LabelOutlineWidthDefaultCheck.Size = new System.Drawing.Size(97, 17);
-            this.LabelOutlineWidthDefaultCheck.TabIndex = 4;
-            this.LabelOutlineWidthDefaultCheck.Text = Resources2.Messages.HEtZwgKCB(541908);
-            //
-            // LabelOutlinePatternCombo
-            //
-            this.LabelOutlinePatternCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.LabelOutlinePatternCombo.Location = new System.Drawing.Point(104, 80);
-            this.LabelOutlinePatternCombo.Name = Resources2.Messages.HEtZwgKCB(541952);
-            this.LabelOutlinePatternCombo.Size = new System.Drawing.Size(97, 21);
-            this.LabelOutlinePatternCombo.TabIndex = 13;
-            //
-            // LabelOutlineColorButton
-            //
-            this.LabelOutlineColorButton.Location = new System.Drawing.Point(213, 16);
-            this.LabelOutlineColorButton.Name = Resources2.Messages.HEtZwgKCB(542000);
-            this.LabelOutlineColorButton.Size = new System.Drawing.Size(91, 21);
-            this.LabelOutlineColorButton.TabIndex = 7;
-            //
-            // LabelOutlineStyleCombo
-            //
-            this.LabelOutlineStyleCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.LabelOutlineStyleCombo.Location = new System.Drawing.Point(0, 16);
-            this.LabelOutlineStyleCombo.Name = Resources2.Messages.HEtZwgKCB(542044);
-            this.LabelOutlineStyleCombo.Size = new System.Drawing.Size(97, 21);
-            this.LabelOutlineStyleCombo.TabIndex = 1;
-            //
-            // LabelOutlinePatternLabel
-            //
-            this.LabelOutlinePatternLabel.Location = new System.Drawing.Point(104, 64);
-            this.LabelOutlinePatternLabel.Name = Resources2.Messages.HEtZwgKCB(542088);
-            this.LabelOutlinePatternLabel.Size = new System.Drawing.Size(105, 13);
-            this.LabelOutlinePatternLabel.TabIndex = 12;
-            this.LabelOutlinePatternLabel.Text = Resources2.Messages.HEtZwgKCB(542136);
-            //
-            // LabelOutlineBitmapLabel
-            //
-            this.LabelOutlineBitmapLabel.Location = new System.Drawing.Point(0, 64);
-            this.LabelOutlineBitmapLabel.Name = Resources2.Messages.HEtZwgKCB(542184);
-            this.LabelOutlineBitmapLabel.Size = new System.Drawing.Size(101, 13);
-            this.LabelOutlineBitmapLabel.TabIndex = 10;
-            this.LabelOutlineBitmapLabel.Text = Resources2.Messages.HEtZwgKCB(542230);
-            //
-            // LabelOutlineColorLabel
-            //
-            this.LabelOutlineColorLabel.Location = new System.Drawing.Point(213, 0);
-            this.LabelOutlineColorLabel.Name = Resources2.Messages.HEtZwgKCB(542276);
-            this.LabelOutlineColorLabel.Size = new System.Drawing.Size(94, 13);
-            this.LabelOutlineColorLabel.TabIndex = 6;
-            this.LabelOutlineColorLabel.Text = Resources2.Messages.HEtZwgKCB(542320);
-            //
-            // LabelOutlineWidthLabel
-            //
-            this.LabelOutlineWidthLabel.Location = new System.Drawing.Point(104, 0);
-            this.LabelOutlineWidthLabel.Name = Resources2.Messages.HEtZwgKCB(542364);
-            this.LabelOutlineWidthLabel.Size = new System.Drawing.Size(97, 13);
-            this.LabelOutlineWidthLabel.TabIndex = 2;
-            this.LabelOutlineWidthLabel.Text = Resources2.Messages.HEtZwgKCB(542408);
-            //
-            // LabelOutlineStyleLabel
-            //
-            this.LabelOutlineStyleLabel.Location = new System.Drawing.Point(0, 0);
-            this.LabelOutlineStyleLabel.Name = Resources2.Messages.HEtZwgKCB(542452);
-            this.LabelOutlineStyleLabel.Size = new System.Drawing.Size(93, 13);
-            this.LabelOutlineStyleLabel.TabIndex = 0;
-            this.LabelOutlineStyleLabel.Text = Resources2.Messages.HEtZwgKCB(542496);
-            //
-            // LabelBottomPanel
-            //
-            this.LabelBottomPanel.Controls.Add(this.LabelBottomCheck);
-            this.LabelBottomPanel.Controls.Add(this.LabelShowLegendCheck);
-            this.LabelBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.LabelBottomPanel.Location = new System.Drawing.Point(0, 192);
-            this.LabelBottomPanel.Name = Resources2.Messages.HEtZwgKCB(542540);
-            this.LabelBottomPanel.Size = new System.Drawing.Size(337, 55);
-            this.LabelBottomPanel.TabIndex = 1;
-            //
-            // LabelBottomCheck
-            //
-            this.LabelBottomCheck.Location = new System.Drawing.Point(4, 24);
-            this.LabelBottomCheck.Name = Resources2.Messages.HEtZwgKCB(542560);
-            this.LabelBottomCheck.Size = new System.Drawing.Size(333, 17);
-            this.LabelBottomCheck.TabIndex = 1;
-            this.LabelBottomCheck.Text = Resources2.Messages.HEtZwgKCB(542594);
-            //
-            // LabelShowLegendCheck
-            //
-            this.LabelShowLegendCheck.Location = new System.Drawing.Point(4, 8);
-            this.LabelShowLegendCheck.Name = Resources2.Messages.HEtZwgKCB(542628);
-            this.LabelShowLegendCheck.Size = new System.Drawing.Size(333, 17);
-            this.LabelShowLegendCheck.TabIndex = 0;
-            this.LabelShowLegendCheck.Text = Resources2.Messages.HEtZwgKCB(542664);
-            //
-            // MiscPage
-            //
-            this.MiscPage.Controls.Add(this.MiscButton);
-            this.MiscPage.Controls.Add(this.MiscCheckBox3);
-            this.MiscPage.Controls.Add(this.MiscCheckBox2);
-            this.MiscPage.Controls.Add(this.MiscCheckBox1);
-            this.MiscPage.Controls.Add(this.MiscComboBox3);
-            this.MiscPage.Controls.Add(this.MiscComboLabel3);
-            this.MiscPage.Controls.Add(this.MiscComboBox2);
-            this.MiscPage.Controls.Add(this.MiscComboLabel2);
-            this.MiscPage.Controls.Add(this.MiscComboBox1);
-            this.MiscPage.Controls.Add(this.MiscComboLabel1);
-            this.MiscPage.Controls.Add(this.MiscLabel1);
-            this.MiscPage.Controls.Add(this.MiscLabel2);
-            this.MiscPage.Controls.Add(this.MiscHeader3);
-            this.MiscPage.Controls.Add(this.MiscHeader2);
-            this.MiscPage.Controls.Add(this.MiscHeader1);
-            this.MiscPage.Location = new System.Drawing.Point(4, 22);
-            this.MiscPage.Name = Resources2.Messages.HEtZwgKCB(542700);
-            this.MiscPage.Size = new System.Drawing.Size(337, 247);
-            this.MiscPage.TabIndex = 8;
-            this.MiscPage.Text = Resources2.Messages.HEtZwgKCB(542720);
-            //
-            // MiscButton
-            //
-            this.MiscButton.Location = new System.Drawing.Point(256, 216);
-            this.MiscButton.Name = Resources2.Messages.HEtZwgKCB(542740);
-            this.MiscButton.TabIndex = 19;
-            this.MiscButton.Text = Resources2.Messages.HEtZwgKCB(542770);
-            //
-            // MiscCheckBox3
-            //
-            this.MiscCheckBox3.Location = new System.Drawing.Point(8, 201);
-            this.MiscCheckBox3.Name = Resources2.Messages.HEtZwgKCB(542800);
-            this.MiscCheckBox3.Size = new System.Drawing.Size(113, 17);
-            this.MiscCheckBox3.TabIndex = 18;
-            this.MiscCheckBox3.Text = Resources2.Messages.HEtZwgKCB(542838);
-            //
-            // MiscCheckBox2
-            //
-            this.MiscCheckBox2.Location = new System.Drawing.Point(8, 177);
-            this.MiscCheckBox2.Name = Resources2.Messages.HEtZwgKCB(542876);
-            this.MiscCheckBox2.Size = new System.Drawing.Size(113, 17);
-            this.MiscCheckBox2.TabIndex = 17;
-            this.MiscCheckBox2.Text = Resources2.Messages.HEtZwgKCB(542914);
-            //
-            // MiscCheckBox1
-            //
-            this.MiscCheckBox1.Location = new System.Drawing.Point(8, 153);
-            this.MiscCheckBox1.Name = Resources2.Messages.HEtZwgKCB(542952);
-            this.MiscCheckBox1.Size = new System.Drawing.Size(113, 17);
-            this.MiscCheckBox1.TabIndex = 16;
-            this.MiscCheckBox1.Text = Resources2.Messages.HEtZwgKCB(542990);
-            //
-            // MiscComboBox3
-            //
-            this.MiscComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.MiscComboBox3.Location = new System.Drawing.Point(232, 120);
-            this.MiscComboBox3.Name = Resources2.Messages.HEtZwgKCB(543028);
-            this.MiscComboBox3.Size = new System.Drawing.Size(97, 21);
-            this.MiscComboBox3.TabIndex = 15;
-            this.MiscComboBox3.Visible = false;
-            //
-            // MiscComboLabel3
-            //
-            this.MiscComboLabel3.Location = new System.Drawing.Point(232, 104);
-            this.MiscComboLabel3.Name = Resources2.Messages.HEtZwgKCB(543064);
-            this.MiscComboLabel3.Size = new System.Drawing.Size(76, 13);
-            this.MiscComboLabel3.TabIndex = 14;
-            this.MiscComboLabel3.Text = Resources2.Messages.HEtZwgKCB(543100);
-            this.MiscComboLabel3.Visible = false;
-            //
-            // MiscComboBox2
-            //
-            this.MiscComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.MiscComboBox2.Location = new System.Drawing.Point(120, 120);
-            this.MiscComboBox2.Name = Resources2.Messages.HEtZwgKCB(543136);
-            this.MiscComboBox2.Size = new System.Drawing.Size(97, 21);
-            this.MiscComboBox2.TabIndex = 13;
-            this.MiscComboBox2.Visible = false;
-            //
-            // MiscComboLabel2
-            //
-            this.MiscComboLabel2.Location = new System.Drawing.Point(120, 104);
-            this.MiscComboLabel2.Name = Resources2.Messages.HEtZwgKCB(543174);
-            this.MiscComboLabel2.Size = new System.Drawing.Size(84, 13);
-            this.MiscComboLabel2.TabIndex = 12;
-            this.MiscComboLabel2.Text = Resources2.Messages.HEtZwgKCB(543212);
-            this.MiscComboLabel2.Visible = false;
-            //
-            // MiscComboBox1
-            //
-            this.MiscComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.MiscComboBox1.Location = new System.Drawing.Point(8, 120);
-            this.MiscComboBox1.Name = Resources2.Messages.HEtZwgKCB(543250);
-            this.MiscComboBox1.Size = new System.Drawing.Size(97, 21);
-            this.MiscComboBox1.TabIndex = 11;
-            this.MiscComboBox1.Visible = false;
-            //
-            // MiscComboLabel1
-            //
-            this.MiscComboLabel1.Location = new System.Drawing.Point(8, 104);
-            this.MiscComboLabel1.Name = Resources2.Messages.HEtZwgKCB(543284);
-            this.MiscComboLabel1.Size = new System.Drawing.Size(75, 13);
-            this.MiscComboLabel1.TabIndex = 10;
-            this.MiscComboLabel1.Text = Resources2.Messages.HEtZwgKCB(543318);
-            //
-            // MiscLabel2
-            //
-            this.MiscLabel2.Location = new System.Drawing.Point(120, 56);
-            this.MiscLabel2.Name = Resources2.Messages.HEtZwgKCB(543352);
-            this.MiscLabel2.Size = new System.Drawing.Size(74, 13);
-            this.MiscLabel2.TabIndex = 8;
-            this.MiscLabel2.Text = Resources2.Messages.HEtZwgKCB(543388);
-            //
-            // MiscLabel1
-            //
-            this.MiscLabel1.Location = new System.Drawing.Point(8, 56);
-            this.MiscLabel1.Name = Resources2.Messages.HEtZwgKCB(543424);
-            this.MiscLabel1.Size = new System.Drawing.Size(81, 13);
-            this.MiscLabel1.TabIndex = 6;
-            this.MiscLabel1.Text = Resources2.Messages.HEtZwgKCB(543464);
-            //
-            // MiscHeader3
-            //
-            this.MiscHeader3.Location = new System.Drawing.Point(232, 8);
-            this.MiscHeader3.Name = Resources2.Messages.HEtZwgKCB(543504);
-            this.MiscHeader3.Size = new System.Drawing.Size(53, 13);
-            this.MiscHeader3.TabIndex = 4;
-            this.MiscHeader3.Text = Resources2.Messages.HEtZwgKCB(543532);
-            //
-            // MiscHeader2
-            //
-            this.MiscHeader2.Location = new System.Drawing.Point(120, 8);
-            this.MiscHeader2.Name = Resources2.Messages.HEtZwgKCB(543560);
-            this.MiscHeader2.Size = new System.Drawing.Size(61, 13);
-            this.MiscHeader2.TabIndex = 2;
-            this.MiscHeader2.Text = Resources2.Messages.HEtZwgKCB(543590);
-            //
-            // MiscHeader1
-            //
-            this.MiscHeader1.Location = new System.Drawing.Point(8, 8);
-            this.MiscHeader1.Name = Resources2.Messages.HEtZwgKCB(543620);
-            this.MiscHeader1.Size = new System.Drawing.Size(52, 13);
-            this.MiscHeader1.TabIndex = 0;
-            this.MiscHeader1.Text = Resources2.Messages.HEtZwgKCB(543646);
+            // themeGeneralPage
+            //
+            this.themeGeneralPage.Controls.Add(this.LabelsColorCheck);
+            this.themeGeneralPage.Controls.Add(this.themeNameTextBox);
+            this.themeGeneralPage.Controls.Add(this.themeFontComboBox);
+            this.themeGeneralPage.Controls.Add(this.themeResetButton);
+            this.themeGeneralPage.Controls.Add(this.themeSaveButton);
+            this.themeGeneralPage.Controls.Add(this.themeComboBox);
+            this.themeGeneralPage.Controls.Add(this.themeLoadButton);
+            this.themeGeneralPage.Controls.Add(this.themeNameLabel);
+            this.themeGeneralPage.Controls.Add(this.themeFontLabel);
+            this.themeGeneralPage.Controls.Add(this.themeSelectionLabel);
+            this.themeGeneralPage.Controls.Add(this.themeHighlightLabel);
+            this.themeGeneralPage.Controls.Add(this.themeBorderLabel);
+            this.themeGeneralPage.Controls.Add(this.themeOutlineLabel);
+            this.themeGeneralPage.Controls.Add(this.themeForegroundLabel);
+            this.themeGeneralPage.Controls.Add(this.themeBackgroundLabel);
+            this.themeGeneralPage.Location = new System.Drawing.Point(4, 25);
+            this.themeGeneralPage.Name = Resources2.Messages.HEtZwgKCB(538984);
+            this.themeGeneralPage.Size = new System.Drawing.Size(329, 163);
+            this.themeGeneralPage.TabIndex = 0;
+            this.themeGeneralPage.Text = Resources2.Messages.HEtZwgKCB(539012);
+            //
+            // LabelsColorCheck
+            //
+            this.LabelsColorCheck.Location = new System.Drawing.Point(208, 40);
+            this.LabelsColorCheck.Name = Resources2.Messages.HEtZwgKCB(539040);
+            this.LabelsColorCheck.Size = new System.Drawing.Size(97, 17);
+            this.LabelsColorCheck.TabIndex = 6;
+            this.LabelsColorCheck.Text = Resources2.Messages.HEtZwgKCB(539070);
+            //
+            // themeNameTextBox
+            //
+            this.themeNameTextBox.Location = new System.Drawing.Point(134, 130);
+            this.themeNameTextBox.Name = Resources2.Messages.HEtZwgKCB(539100);
+            this.themeNameTextBox.Size = new System.Drawing.Size(192, 20);
+            this.themeNameTextBox.TabIndex = 18;
+            this.themeNameTextBox.Text = "";
+            //
+            // themeFontComboBox
+            //
+            this.themeFontComboBox.Location = new System.Drawing.Point(0, 130);
+            this.themeFontComboBox.Name = Resources2.Messages.HEtZwgKCB(539130);
+            this.themeFontComboBox.Size = new System.Drawing.Size(128, 21);
+            this.themeFontComboBox.TabIndex = 16;
+            //
+            // themeResetButton
+            //
+            this.themeResetButton.Location = new System.Drawing.Point(208, 80);
+            this.themeResetButton.Name = Resources2.Messages.HEtZwgKCB(539160);
+            this.themeResetButton.Size = new System.Drawing.Size(97, 21);
+            this.themeResetButton.TabIndex = 13;
+            //
+            // themeSaveButton
+            //
+            this.themeSaveButton.Location = new System.Drawing.Point(0, 80);
+            this.themeSaveButton.Name = Resources2.Messages.HEtZwgKCB(539188);
+            this.themeSaveButton.Size = new System.Drawing.Size(97, 21);
+            this.themeSaveButton.TabIndex = 9;
+            //
+            // themeComboBox
+            //
+            this.themeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.themeComboBox.Location = new System.Drawing.Point(104, 80);
+            this.themeComboBox.Name = Resources2.Messages.HEtZwgKCB(539220);
+            this.themeComboBox.Size = new System.Drawing.Size(97, 21);
+            this.themeComboBox.TabIndex = 11;
+            //
+            // themeLoadButton
+            //
+            this.themeLoadButton.Location = new System.Drawing.Point(208, 16);
+            this.themeLoadButton.Name = Resources2.Messages.HEtZwgKCB(539254);
+            this.themeLoadButton.Size = new System.Drawing.Size(97, 21);
+            this.themeLoadButton.TabIndex = 5;
+            //
+            // themeNameLabel
+            //
+            this.themeNameLabel.Location = new System.Drawing.Point(1, 114);
+            this.themeNameLabel.Name = Resources2.Messages.HEtZwgKCB(539284);
+            this.themeNameLabel.Size = new System.Drawing.Size(58, 13);
+            this.themeNameLabel.TabIndex = 15;
+            this.themeNameLabel.Text = Resources2.Messages.HEtZwgKCB(539314);
+            //
+            // themeFontLabel
+            //
+            this.themeFontLabel.Location = new System.Drawing.Point(135, 114);
+            this.themeFontLabel.Name = Resources2.Messages.HEtZwgKCB(539344);
+            this.themeFontLabel.Size = new System.Drawing.Size(63, 13);
+            this.themeFontLabel.TabIndex = 17;
+            this.themeFontLabel.Text = Resources2.Messages.HEtZwgKCB(539374);
+            //
+            // themeSelectionLabel
+            //
+            this.themeSelectionLabel.Location = new System.Drawing.Point(208, 64);
+            this.themeSelectionLabel.Name = Resources2.Messages.HEtZwgKCB(539404);
+            this.themeSelectionLabel.Size = new System.Drawing.Size(57, 13);
+            this.themeSelectionLabel.TabIndex = 12;
+            this.themeSelectionLabel.Text = Resources2.Messages.HEtZwgKCB(539432);
+            //
+            // themeHighlightLabel
+            //
+            this.themeHighlightLabel.Location = new System.Drawing.Point(0, 0);
+            this.themeHighlightLabel.Name = Resources2.Messages.HEtZwgKCB(539460);
+            this.themeHighlightLabel.Size = new System.Drawing.Size(64, 13);
+            this.themeHighlightLabel.TabIndex = 0;
+            this.themeHighlightLabel.Text = Resources2.Messages.HEtZwgKCB(539490);
+            //
+            // themeBorderLabel
+            //
+            this.themeBorderLabel.Location = new System.Drawing.Point(104, 64);
+            this.themeBorderLabel.Name = Resources2.Messages.HEtZwgKCB(539520);
+            this.themeBorderLabel.Size = new System.Drawing.Size(70, 13);
+            this.themeBorderLabel.TabIndex = 10;
+            this.themeBorderLabel.Text = Resources2.Messages.HEtZwgKCB(539554);
+            //
+            // themeOutlineLabel
+            //
+            this.themeOutlineLabel.Location = new System.Drawing.Point(0, 64);
+            this.themeOutlineLabel.Name = Resources2.Messages.HEtZwgKCB(539588);
+            this.themeOutlineLabel.Size = new System.Drawing.Size(68, 13);
+            this.themeOutlineLabel.TabIndex = 8;
+            this.themeOutlineLabel.Text = Resources2.Messages.HEtZwgKCB(539620);
+            //
+            // themeForegroundLabel
+            //
+            this.themeForegroundLabel.Location = new System.Drawing.Point(208, 0);
+            this.themeForegroundLabel.Name = Resources2.Messages.HEtZwgKCB(539652);
+            this.themeForegroundLabel.Size = new System.Drawing.Size(60, 13);
+            this.themeForegroundLabel.TabIndex = 4;
+            this.themeForegroundLabel.Text = Resources2.Messages.HEtZwgKCB(539682);
+            //
+            // themeBackgroundLabel
+            //
+            this.themeBackgroundLabel.Location = new System.Drawing.Point(104, 0);
+            this.themeBackgroundLabel.Name = Resources2.Messages.HEtZwgKCB(539712);
+            this.themeBackgroundLabel.Size = new System.Drawing.Size(67, 13);
+            this.themeBackgroundLabel.TabIndex = 0;
+            this.themeBackgroundLabel.Text = Resources2.Messages.HEtZwgKCB(539744);
+            //
+            // miscPage
+            //
+            this.miscPage.Controls.Add(this.miscComboBox);
+            this.miscPage.Controls.Add(this.miscNameLabel);
+            this.miscPage.Controls.Add(this.miscLabel);
+            this.miscPage.Location = new System.Drawing.Point(4, 25);
+            this.miscPage.Name = Resources2.Messages.HEtZwgKCB(539776);
+            this.miscPage.Size = new System.Drawing.Size(329, 163);
+            this.miscPage.TabIndex = 2;
+            this.miscPage.Text = Resources2.Messages.HEtZwgKCB(539806);
+            //
+            // miscComboBox
+            //
+            this.miscComboBox.Location = new System.Drawing.Point(8, 72);
+            this.miscComboBox.Name = Resources2.Messages.HEtZwgKCB(539836);
+            this.miscComboBox.Size = new System.Drawing.Size(121, 21);
+            this.miscComboBox.TabIndex = 3;
+            //
+            // miscNameLabel
+            //
+            this.miscNameLabel.Location = new System.Drawing.Point(9, 8);
+            this.miscNameLabel.Name = Resources2.Messages.HEtZwgKCB(539876);
+            this.miscNameLabel.Size = new System.Drawing.Size(83, 13);
+            this.miscNameLabel.TabIndex = 0;
+            this.miscNameLabel.Text = Resources2.Messages.HEtZwgKCB(539914);
+            //
+            // miscLabel
+            //
+            this.miscLabel.Location = new System.Drawing.Point(9, 56);
+            this.miscLabel.Name = Resources2.Messages.HEtZwgKCB(539952);
+            this.miscLabel.Size = new System.Drawing.Size(85, 13);
+            this.miscLabel.TabIndex = 2;
+            this.miscLabel.Text = Resources2.Messages.HEtZwgKCB(539992);
+            //
+            // optionsPage
+            //
+            this.optionsPage.Controls.Add(this.flagCheckBox11);
+            this.optionsPage.Controls.Add(this.flagsGroupBox);
+            this.optionsPage.Controls.Add(this.optionsGroupBox);
+            this.optionsPage.Controls.Add(this.optionsCheckBox);
+            this.optionsPage.Controls.Add(this.optionsLabel);
+            this.optionsPage.Location = new System.Drawing.Point(4, 25);
+            this.optionsPage.Name = Resources2.Messages.HEtZwgKCB(540032);
+            this.optionsPage.Size = new System.Drawing.Size(329, 163);
+            this.optionsPage.TabIndex = 3;
+            this.optionsPage.Text = Resources2.Messages.HEtZwgKCB(540068);
+            //
+            // flagCheckBox11
+            //
+            this.flagCheckBox11.Location = new System.Drawing.Point(0, 136);
+            this.flagCheckBox11.Name = Resources2.Messages.HEtZwgKCB(540104);
+            this.flagCheckBox11.Size = new System.Drawing.Size(121, 17);
+            this.flagCheckBox11.TabIndex = 4;
+            this.flagCheckBox11.Text = Resources2.Messages.HEtZwgKCB(540144);
+            //
+            // flagsGroupBox
+            //
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox10);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox09);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox08);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox07);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox06);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox05);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox04);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox03);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox02);
+            this.flagsGroupBox.Controls.Add(this.flagCheckBox01);
+            this.flagsGroupBox.Location = new System.Drawing.Point(0, 0);
+            this.flagsGroupBox.Name = Resources2.Messages.HEtZwgKCB(540184);
+            this.flagsGroupBox.Size = new System.Drawing.Size(141, 100);
+            this.flagsGroupBox.TabIndex = 0;
+            this.flagsGroupBox.TabStop = false;
+            this.flagsGroupBox.Text = Resources2.Messages.HEtZwgKCB(540220);
+            //
+            // flagCheckBox10
+            //
+            this.flagCheckBox10.Location = new System.Drawing.Point(8, 80);
+            this.flagCheckBox10.Name = Resources2.Messages.HEtZwgKCB(540256);
+            this.flagCheckBox10.Size = new System.Drawing.Size(130, 17);
+            this.flagCheckBox10.TabIndex = 9;
+            this.flagCheckBox10.Text = Resources2.Messages.HEtZwgKCB(540300);
+            //
+            // flagCheckBox09
+            //
+            this.flagCheckBox09.Location = new System.Drawing.Point(88, 48);
+            this.flagCheckBox09.Name = Resources2.Messages.HEtZwgKCB(540344);
+            this.flagCheckBox09.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox09.TabIndex = 8;
+            this.flagCheckBox09.Text = Resources2.Messages.HEtZwgKCB(540398);
+            //
+            // flagCheckBox08
+            //
+            this.flagCheckBox08.Location = new System.Drawing.Point(48, 48);
+            this.flagCheckBox08.Name = Resources2.Messages.HEtZwgKCB(540406);
+            this.flagCheckBox08.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox08.TabIndex = 7;
+            this.flagCheckBox08.Text = Resources2.Messages.HEtZwgKCB(540462);
+            //
+            // flagCheckBox07
+            //
+            this.flagCheckBox07.Location = new System.Drawing.Point(8, 48);
+            this.flagCheckBox07.Name = Resources2.Messages.HEtZwgKCB(540470);
+            this.flagCheckBox07.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox07.TabIndex = 6;
+            this.flagCheckBox07.Text = Resources2.Messages.HEtZwgKCB(540522);
+            //
+            // flagCheckBox06
+            //
+            this.flagCheckBox06.Location = new System.Drawing.Point(88, 32);
+            this.flagCheckBox06.Name = Resources2.Messages.HEtZwgKCB(540530);
+            this.flagCheckBox06.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox06.TabIndex = 5;
+            this.flagCheckBox06.Text = Resources2.Messages.HEtZwgKCB(540588);
+            //
+            // flagCheckBox05
+            //
+            this.flagCheckBox05.Location = new System.Drawing.Point(48, 32);
+            this.flagCheckBox05.Name = Resources2.Messages.HEtZwgKCB(540596);
+            this.flagCheckBox05.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox05.TabIndex = 4;
+            this.flagCheckBox05.Text = Resources2.Messages.HEtZwgKCB(540656);
+            //
+            // flagCheckBox04
+            //
+            this.flagCheckBox04.Location = new System.Drawing.Point(8, 32);
+            this.flagCheckBox04.Name = Resources2.Messages.HEtZwgKCB(540664);
+            this.flagCheckBox04.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox04.TabIndex = 3;
+            this.flagCheckBox04.Text = Resources2.Messages.HEtZwgKCB(540720);
+            //
+            // flagCheckBox03
+            //
+            this.flagCheckBox03.Location = new System.Drawing.Point(88, 16);
+            this.flagCheckBox03.Name = Resources2.Messages.HEtZwgKCB(540728);
+            this.flagCheckBox03.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox03.TabIndex = 2;
+            this.flagCheckBox03.Text = Resources2.Messages.HEtZwgKCB(540778);
+            //
+            // flagCheckBox02
+            //
+            this.flagCheckBox02.Location = new System.Drawing.Point(48, 16);
+            this.flagCheckBox02.Name = Resources2.Messages.HEtZwgKCB(540786);
+            this.flagCheckBox02.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox02.TabIndex = 1;
+            this.flagCheckBox02.Text = Resources2.Messages.HEtZwgKCB(540838);
+            //
+            // flagCheckBox01
+            //
+            this.flagCheckBox01.Location = new System.Drawing.Point(8, 16);
+            this.flagCheckBox01.Name = Resources2.Messages.HEtZwgKCB(540846);
+            this.flagCheckBox01.Size = new System.Drawing.Size(33, 17);
+            this.flagCheckBox01.TabIndex = 0;
+            this.flagCheckBox01.Text = Resources2.Messages.HEtZwgKCB(540894);
+            //
+            // optionsGroupBox
+            //
+            this.optionsGroupBox.Controls.Add(this.optionsRadioButtonE);
+            this.optionsGroupBox.Controls.Add(this.optionsRadioButtonD);
+            this.optionsGroupBox.Controls.Add(this.optionsRadioButtonC);
+            this.optionsGroupBox.Controls.Add(this.optionsRadioButtonB);
+            this.optionsGroupBox.Controls.Add(this.optionsRadioButtonA);
+            this.optionsGroupBox.Location = new System.Drawing.Point(168, 0);
+            this.optionsGroupBox.Name = Resources2.Messages.HEtZwgKCB(540902);
+            this.optionsGroupBox.Size = new System.Drawing.Size(153, 100);
+            this.optionsGroupBox.TabIndex = 2;
+            this.optionsGroupBox.TabStop = false;
+            this.optionsGroupBox.Text = Resources2.Messages.HEtZwgKCB(540940);
+            //
+            // optionsRadioButtonE
+            //
+            this.optionsRadioButtonE.Location = new System.Drawing.Point(8, 80);
+            this.optionsRadioButtonE.Name = Resources2.Messages.HEtZwgKCB(540978);
+            this.optionsRadioButtonE.Size = new System.Drawing.Size(137, 17);
+            this.optionsRadioButtonE.TabIndex = 4;
+            this.optionsRadioButtonE.Text = Resources2.Messages.HEtZwgKCB(541028);
+            //
+            // optionsRadioButtonD
+            //
+            this.optionsRadioButtonD.Location = new System.Drawing.Point(8, 64);
+            this.optionsRadioButtonD.Name = Resources2.Messages.HEtZwgKCB(541078);
+            this.optionsRadioButtonD.Size = new System.Drawing.Size(137, 17);
+            this.optionsRadioButtonD.TabIndex = 3;
+            this.optionsRadioButtonD.Text = Resources2.Messages.HEtZwgKCB(541140);
+            //
+            // optionsRadioButtonC
+            //
+            this.optionsRadioButtonC.Location = new System.Drawing.Point(8, 48);
+            this.optionsRadioButtonC.Name = Resources2.Messages.HEtZwgKCB(541202);
+            this.optionsRadioButtonC.Size = new System.Drawing.Size(137, 17);
+            this.optionsRadioButtonC.TabIndex = 2;
+            this.optionsRadioButtonC.Text = Resources2.Messages.HEtZwgKCB(541252);
+            //
+            // optionsRadioButtonB
+            //
+            this.optionsRadioButtonB.Location = new System.Drawing.Point(8, 32);
+            this.optionsRadioButtonB.Name = Resources2.Messages.HEtZwgKCB(541302);
+            this.optionsRadioButtonB.Size = new System.Drawing.Size(137, 17);
+            this.optionsRadioButtonB.TabIndex = 1;
+            this.optionsRadioButtonB.Text = Resources2.Messages.HEtZwgKCB(541362);
+            //
+            // optionsRadioButtonA
+            //
+            this.optionsRadioButtonA.Location = new System.Drawing.Point(8, 16);
+            this.optionsRadioButtonA.Name = Resources2.Messages.HEtZwgKCB(541422);
+            this.optionsRadioButtonA.Size = new System.Drawing.Size(137, 17);
+            this.optionsRadioButtonA.TabIndex = 0;
+            this.optionsRadioButtonA.Text = Resources2.Messages.HEtZwgKCB(541472);
+            //
+            // optionsCheckBox
+            //
+            this.optionsCheckBox.Location = new System.Drawing.Point(0, 120);
+            this.optionsCheckBox.Name = Resources2.Messages.HEtZwgKCB(541522);
+            this.optionsCheckBox.Size = new System.Drawing.Size(121, 17);
+            this.optionsCheckBox.TabIndex = 3;
+            this.optionsCheckBox.Text = Resources2.Messages.HEtZwgKCB(541560);
+            //
+            // optionsLabel
+            //
+            this.optionsLabel.Location = new System.Drawing.Point(168, 115);
+            this.optionsLabel.Name = Resources2.Messages.HEtZwgKCB(541598);
+            this.optionsLabel.Size = new System.Drawing.Size(68, 13);
+            this.optionsLabel.TabIndex = 5;
+            this.optionsLabel.Text = Resources2.Messages.HEtZwgKCB(541630);
+            //
+            // themeFontsPage
+            //
+            this.themeFontsPage.Controls.Add(this.themeFontResetButton);
+            this.themeFontsPage.Controls.Add(this.LabelsOutlineColorCheck);
+            this.themeFontsPage.Controls.Add(this.themeFontDefaultCheckBox);
+            this.themeFontsPage.Controls.Add(this.themeFontSizeComboBox);
+            this.themeFontsPage.Controls.Add(this.themeFontButton);
+            this.themeFontsPage.Controls.Add(this.themeFontFamilyComboBox);
+            this.themeFontsPage.Controls.Add(this.themeFontWeightLabel);
+            this.themeFontsPage.Controls.Add(this.themeFontColorLabel);
+            this.themeFontsPage.Controls.Add(this.themeFontStyleLabel);
+            this.themeFontsPage.Controls.Add(this.themeFontSizeLabel);
+            this.themeFontsPage.Controls.Add(this.themeFontFamilyLabel);
+            this.themeFontsPage.Location = new System.Drawing.Point(4, 25);
+            this.themeFontsPage.Name = Resources2.Messages.HEtZwgKCB(541662);
+            this.themeFontsPage.Size = new System.Drawing.Size(329, 163);
+            this.themeFontsPage.TabIndex = 1;
+            this.themeFontsPage.Text = Resources2.Messages.HEtZwgKCB(541696);
+            //
+            // themeFontResetButton
+            //
+            this.themeFontResetButton.Location = new System.Drawing.Point(0, 80);
+            this.themeFontResetButton.Name = Resources2.Messages.HEtZwgKCB(541730);
+            this.themeFontResetButton.Size = new System.Drawing.Size(97, 21);
+            this.themeFontResetButton.TabIndex = 11;
+            //
+            // LabelsOutlineColorCheck
+            //
+            this.LabelsOutlineColorCheck.Location = new System.Drawing.Point(213, 41);
+            this.LabelsOutlineColorCheck.Name = Resources2.Messages.HEtZwgKCB(541776);
+            this.LabelsOutlineColorCheck.Size = new System.Drawing.Size(99, 17);
+            this.LabelsOutlineColorCheck.TabIndex = 8;
+            this.LabelsOutlineColorCheck.Text = Resources2.Messages.HEtZwgKCB(541820);
+            //
+            // themeFontDefaultCheckBox
+            //
+            this.themeFontDefaultCheckBox.Location = new System.Drawing.Point(104, 40);
+            this.themeFontDefaultCheckBox.Name = Resources2.Messages.HEtZwgKCB(541864);
+            this.themeFontDefaultCheckBox.Size = new System.Drawing.Size(97, 17);
+            this.themeFontDefaultCheckBox.TabIndex = 4;
+            this.themeFontDefaultCheckBox.Text = Resources2.Messages.HEtZwgKCB(541908);
+            //
+            // themeFontSizeComboBox
+            //
+            this.themeFontSizeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.themeFontSizeComboBox.Location = new System.Drawing.Point(104, 80);
+            this.themeFontSizeComboBox.Name = Resources2.Messages.HEtZwgKCB(541952);
+            this.themeFontSizeComboBox.Size = new System.Drawing.Size(97, 21);
+            this.themeFontSizeComboBox.TabIndex = 13;
+            //
+            // themeFontButton
+            //
+            this.themeFontButton.Location = new System.Drawing.Point(213, 16);
+            this.themeFontButton.Name = Resources2.Messages.HEtZwgKCB(542000);
+            this.themeFontButton.Size = new System.Drawing.Size(91, 21);
+            this.themeFontButton.TabIndex = 7;
+            //
+            // themeFontFamilyComboBox
+            //
+            this.themeFontFamilyComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.themeFontFamilyComboBox.Location = new System.Drawing.Point(0, 16);
+            this.themeFontFamilyComboBox.Name = Resources2.Messages.HEtZwgKCB(542044);
+            this.themeFontFamilyComboBox.Size = new System.Drawing.Size(97, 21);
+            this.themeFontFamilyComboBox.TabIndex = 1;
+            //
+            // themeFontWeightLabel
+            //
+            this.themeFontWeightLabel.Location = new System.Drawing.Point(104, 64);
+            this.themeFontWeightLabel.Name = Resources2.Messages.HEtZwgKCB(542088);
+            this.themeFontWeightLabel.Size = new System.Drawing.Size(105, 13);
+            this.themeFontWeightLabel.TabIndex = 12;
+            this.themeFontWeightLabel.Text = Resources2.Messages.HEtZwgKCB(542136);
+            //
+            // themeFontColorLabel
+            //
+            this.themeFontColorLabel.Location = new System.Drawing.Point(0, 64);
+            this.themeFontColorLabel.Name = Resources2.Messages.HEtZwgKCB(542184);
+            this.themeFontColorLabel.Size = new System.Drawing.Size(101, 13);
+            this.themeFontColorLabel.TabIndex = 10;
+            this.themeFontColorLabel.Text = Resources2.Messages.HEtZwgKCB(542230);
+            //
+            // themeFontStyleLabel
+            //
+            this.themeFontStyleLabel.Location = new System.Drawing.Point(213, 0);
+            this.themeFontStyleLabel.Name = Resources2.Messages.HEtZwgKCB(542276);
+            this.themeFontStyleLabel.Size = new System.Drawing.Size(94, 13);
+            this.themeFontStyleLabel.TabIndex = 6;
+            this.themeFontStyleLabel.Text = Resources2.Messages.HEtZwgKCB(542320);
+            //
+            // themeFontSizeLabel
+            //
+            this.themeFontSizeLabel.Location = new System.Drawing.Point(104, 0);
+            this.themeFontSizeLabel.Name = Resources2.Messages.HEtZwgKCB(542364);
+            this.themeFontSizeLabel.Size = new System.Drawing.Size(97, 13);
+            this.themeFontSizeLabel.TabIndex = 2;
+            this.themeFontSizeLabel.Text = Resources2.Messages.HEtZwgKCB(542408);
+            //
+            // themeFontFamilyLabel
+            //
+            this.themeFontFamilyLabel.Location = new System.Drawing.Point(0, 0);
+            this.themeFontFamilyLabel.Name = Resources2.Messages.HEtZwgKCB(542452);
+            this.themeFontFamilyLabel.Size = new System.Drawing.Size(93, 13);
+            this.themeFontFamilyLabel.TabIndex = 0;
+            this.themeFontFamilyLabel.Text = Resources2.Messages.HEtZwgKCB(542496);
+            //
+            // themePanel
+            //
+            this.themePanel.Controls.Add(this.flagCheckBox13);
+            this.themePanel.Controls.Add(this.flagCheckBox12);
+            this.themePanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.themePanel.Location = new System.Drawing.Point(0, 192);
+            this.themePanel.Name = Resources2.Messages.HEtZwgKCB(542540);
+            this.themePanel.Size = new System.Drawing.Size(337, 55);
+            this.themePanel.TabIndex = 1;
+            //
+            // flagCheckBox13
+            //
+            this.flagCheckBox13.Location = new System.Drawing.Point(4, 24);
+            this.flagCheckBox13.Name = Resources2.Messages.HEtZwgKCB(542560);
+            this.flagCheckBox13.Size = new System.Drawing.Size(333, 17);
+            this.flagCheckBox13.TabIndex = 1;
+            this.flagCheckBox13.Text = Resources2.Messages.HEtZwgKCB(542594);
+            //
+            // flagCheckBox12
+            //
+            this.flagCheckBox12.Location = new System.Drawing.Point(4, 8);
+            this.flagCheckBox12.Name = Resources2.Messages.HEtZwgKCB(542628);
+            this.flagCheckBox12.Size = new System.Drawing.Size(333, 17);
+            this.flagCheckBox12.TabIndex = 0;
+            this.flagCheckBox12.Text = Resources2.Messages.HEtZwgKCB(542664);
+            //
+            // PixelPage
+            //
+            this.PixelPage.Controls.Add(this.summaryRefreshButton);
+            this.PixelPage.Controls.Add(this.summaryLockedCheckBox);
+            this.PixelPage.Controls.Add(this.summaryEnabledCheckBox);
+            this.PixelPage.Controls.Add(this.summaryVisibleCheckBox);
+            this.PixelPage.Controls.Add(this.summaryCaptionComboBox);
+            this.PixelPage.Controls.Add(this.summaryMinLabel);
+            this.PixelPage.Controls.Add(this.summaryProjectionComboBox);
+            this.PixelPage.Controls.Add(this.summaryMaxLabel);
+            this.PixelPage.Controls.Add(this.summaryUnitsComboBox);
+            this.PixelPage.Controls.Add(this.summaryCaptionLabel);
+            this.PixelPage.Controls.Add(this.summaryProjectionLabel);
+            this.PixelPage.Controls.Add(this.summaryUnitsLabel);
+            this.PixelPage.Controls.Add(this.summaryExtentLabel);
+            this.PixelPage.Controls.Add(this.summaryCountLabel);
+            this.PixelPage.Controls.Add(this.summaryTitleLabel);
+            this.PixelPage.Location = new System.Drawing.Point(4, 22);
+            this.PixelPage.Name = Resources2.Messages.HEtZwgKCB(542700);
+            this.PixelPage.Size = new System.Drawing.Size(337, 247);
+            this.PixelPage.TabIndex = 8;
+            this.PixelPage.Text = Resources2.Messages.HEtZwgKCB(542720);
+            //
+            // summaryRefreshButton
+            //
+            this.summaryRefreshButton.Location = new System.Drawing.Point(256, 216);
+            this.summaryRefreshButton.Name = Resources2.Messages.HEtZwgKCB(542740);
+            this.summaryRefreshButton.TabIndex = 19;
+            this.summaryRefreshButton.Text = Resources2.Messages.HEtZwgKCB(542770);
+            //
+            // summaryLockedCheckBox
+            //
+            this.summaryLockedCheckBox.Location = new System.Drawing.Point(8, 201);
+            this.summaryLockedCheckBox.Name = Resources2.Messages.HEtZwgKCB(542800);
+            this.summaryLockedCheckBox.Size = new System.Drawing.Size(113, 17);
+            this.summaryLockedCheckBox.TabIndex = 18;
+            this.summaryLockedCheckBox.Text = Resources2.Messages.HEtZwgKCB(542838);
+            //
+            // summaryEnabledCheckBox
+            //
+            this.summaryEnabledCheckBox.Location = new System.Drawing.Point(8, 177);
+            this.summaryEnabledCheckBox.Name = Resources2.Messages.HEtZwgKCB(542876);
+            this.summaryEnabledCheckBox.Size = new System.Drawing.Size(113, 17);
+            this.summaryEnabledCheckBox.TabIndex = 17;
+            this.summaryEnabledCheckBox.Text = Resources2.Messages.HEtZwgKCB(542914);
+            //
+            // summaryVisibleCheckBox
+            //
+            this.summaryVisibleCheckBox.Location = new System.Drawing.Point(8, 153);
+            this.summaryVisibleCheckBox.Name = Resources2.Messages.HEtZwgKCB(542952);
+            this.summaryVisibleCheckBox.Size = new System.Drawing.Size(113, 17);
+            this.summaryVisibleCheckBox.TabIndex = 16;
+            this.summaryVisibleCheckBox.Text = Resources2.Messages.HEtZwgKCB(542990);
+            //
+            // summaryCaptionComboBox
+            //
+            this.summaryCaptionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.summaryCaptionComboBox.Location = new System.Drawing.Point(232, 120);
+            this.summaryCaptionComboBox.Name = Resources2.Messages.HEtZwgKCB(543028);
+            this.summaryCaptionComboBox.Size = new System.Drawing.Size(97, 21);
+            this.summaryCaptionComboBox.TabIndex = 15;
+            this.summaryCaptionComboBox.Visible = false;
+            //
+            // summaryMinLabel
+            //
+            this.summaryMinLabel.Location = new System.Drawing.Point(232, 104);
+            this.summaryMinLabel.Name = Resources2.Messages.HEtZwgKCB(543064);
+            this.summaryMinLabel.Size = new System.Drawing.Size(76, 13);
+            this.summaryMinLabel.TabIndex = 14;
+            this.summaryMinLabel.Text = Resources2.Messages.HEtZwgKCB(543100);
+            this.summaryMinLabel.Visible = false;
+            //
+            // summaryProjectionComboBox
+            //
+            this.summaryProjectionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.summaryProjectionComboBox.Location = new System.Drawing.Point(120, 120);
+            this.summaryProjectionComboBox.Name = Resources2.Messages.HEtZwgKCB(543136);
+            this.summaryProjectionComboBox.Size = new System.Drawing.Size(97, 21);
+            this.summaryProjectionComboBox.TabIndex = 13;
+            this.summaryProjectionComboBox.Visible = false;
+            //
+            // summaryMaxLabel
+            //
+            this.summaryMaxLabel.Location = new System.Drawing.Point(120, 104);
+            this.summaryMaxLabel.Name = Resources2.Messages.HEtZwgKCB(543174);
+            this.summaryMaxLabel.Size = new System.Drawing.Size(84, 13);
+            this.summaryMaxLabel.TabIndex = 12;
+            this.summaryMaxLabel.Text = Resources2.Messages.HEtZwgKCB(543212);
+            this.summaryMaxLabel.Visible = false;
+            //
+            // summaryUnitsComboBox
+            //
+            this.summaryUnitsComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.summaryUnitsComboBox.Location = new System.Drawing.Point(8, 120);
+            this.summaryUnitsComboBox.Name = Resources2.Messages.HEtZwgKCB(543250);
+            this.summaryUnitsComboBox.Size = new System.Drawing.Size(97, 21);
+            this.summaryUnitsComboBox.TabIndex = 11;
+            this.summaryUnitsComboBox.Visible = false;
+            //
+            // summaryCaptionLabel
+            //
+            this.summaryCaptionLabel.Location = new System.Drawing.Point(8, 104);
+            this.summaryCaptionLabel.Name = Resources2.Messages.HEtZwgKCB(543284);
+            this.summaryCaptionLabel.Size = new System.Drawing.Size(75, 13);
+            this.summaryCaptionLabel.TabIndex = 10;
+            this.summaryCaptionLabel.Text = Resources2.Messages.HEtZwgKCB(543318);
+            //
+            // summaryUnitsLabel
+            //
+            this.summaryUnitsLabel.Location = new System.Drawing.Point(120, 56);
+            this.summaryUnitsLabel.Name = Resources2.Messages.HEtZwgKCB(543352);
+            this.summaryUnitsLabel.Size = new System.Drawing.Size(74, 13);
+            this.summaryUnitsLabel.TabIndex = 8;
+            this.summaryUnitsLabel.Text = Resources2.Messages.HEtZwgKCB(543388);
+            //
+            // summaryProjectionLabel
+            //
+            this.summaryProjectionLabel.Location = new System.Drawing.Point(8, 56);
+            this.summaryProjectionLabel.Name = Resources2.Messages.HEtZwgKCB(543424);
+            this.summaryProjectionLabel.Size = new System.Drawing.Size(81, 13);
+            this.summaryProjectionLabel.TabIndex = 6;
+            this.summaryProjectionLabel.Text = Resources2.Messages.HEtZwgKCB(543464);
+            //
+            // summaryExtentLabel
+            //
+            this.summaryExtentLabel.Location = new System.Drawing.Point(232, 8);
+            this.summaryExtentLabel.Name = Resources2.Messages.HEtZwgKCB(543504);
+            this.summaryExtentLabel.Size = new System.Drawing.Size(53, 13);
+            this.summaryExtentLabel.TabIndex = 4;
+            this.summaryExtentLabel.Text = Resources2.Messages.HEtZwgKCB(543532);
+            //
+            // summaryCountLabel
+            //
+            this.summaryCountLabel.Location = new System.Drawing.Point(120, 8);
+            this.summaryCountLabel.Name = Resources2.Messages.HEtZwgKCB(543560);
+            this.summaryCountLabel.Size = new System.Drawing.Size(61, 13);
+            this.summaryCountLabel.TabIndex = 2;
+            this.summaryCountLabel.Text = Resources2.Messages.HEtZwgKCB(543590);
+            //
+            // summaryTitleLabel
+            //
+            this.summaryTitleLabel.Location = new System.Drawing.Point(8, 8);
+            this.summaryTitleLabel.Name = Resources2.Messages.HEtZwgKCB(543620);
+            this.summaryTitleLabel.Size = new System.Drawing.Size(52, 13);
+            this.summaryTitleLabel.TabIndex = 0;
+            this.summaryTitleLabel.Text = Resources2.Messages.HEtZwgKCB(543646);
             //
             // LinePage
             //
             this.LinePage.Controls.Add(this.LineTabs);
-            this.LinePage.Controls.Add(this.LineBottomPanel);
+            this.LinePage.Controls.Add(this.queryPanel);
             this.LinePage.Location = new System.Drawing.Point(4, 22);
             this.LinePage.Name = Resources2.Messages.HEtZwgKCB(543672);
             this.LinePage.Size = new System.Drawing.Size(337, 247);
@@ -2084,9 +2084,9 @@ namespace LorlaRel.NDK
             // LineTabs
             //
             this.LineTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            this.LineTabs.Controls.Add(this.LineTab);
-            this.LineTabs.Controls.Add(this.LineOutlineTab);
-            this.LineTabs.Controls.Add(this.LineSmartTab);
+            this.LineTabs.Controls.Add(this.LineHostPage);
+            this.LineTabs.Controls.Add(this.OutlineTabPage2);
+            this.LineTabs.Controls.Add(this.SmartTabPage);
             this.LineTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.LineTabs.Location = new System.Drawing.Point(0, 0);
             this.LineTabs.Multiline = true;
@@ -2095,28 +2095,28 @@ namespace LorlaRel.NDK
             this.LineTabs.Size = new System.Drawing.Size(337, 192);
             this.LineTabs.TabIndex = 0;
             //
-            // LineTab
+            // LineHostPage
             //
-            this.LineTab.Controls.Add(this.LineSymbolButton);
-            this.LineTab.Controls.Add(this.LineBitmapButton);
-            this.LineTab.Controls.Add(this.LineColorDefaultCheck);
-            this.LineTab.Controls.Add(this.LineWidthDefaultCheck);
-            this.LineTab.Controls.Add(this.LinePatternCombo);
-            this.LineTab.Controls.Add(this.LineColorButton);
-            this.LineTab.Controls.Add(this.LineStyleCombo);
-            this.LineTab.Controls.Add(this.LineSymbolRotateLabel);
-            this.LineTab.Controls.Add(this.LineSymbolGapLabel);
-            this.LineTab.Controls.Add(this.LineBitmapLabel);
-            this.LineTab.Controls.Add(this.LineSymbolLabel);
-            this.LineTab.Controls.Add(this.LinePatternLabel);
-            this.LineTab.Controls.Add(this.LineColorLabel);
-            this.LineTab.Controls.Add(this.LineWidthLabel);
-            this.LineTab.Controls.Add(this.LineStyleLabel);
-            this.LineTab.Location = new System.Drawing.Point(4, 25);
-            this.LineTab.Name = Resources2.Messages.HEtZwgKCB(543726);
-            this.LineTab.Size = new System.Drawing.Size(329, 163);
-            this.LineTab.TabIndex = 0;
-            this.LineTab.Text = Resources2.Messages.HEtZwgKCB(543752);
+            this.LineHostPage.Controls.Add(this.LineSymbolButton);
+            this.LineHostPage.Controls.Add(this.LineBitmapButton);
+            this.LineHostPage.Controls.Add(this.LineColorDefaultCheck);
+            this.LineHostPage.Controls.Add(this.LineWidthDefaultCheck);
+            this.LineHostPage.Controls.Add(this.LinePatternCombo);
+            this.LineHostPage.Controls.Add(this.LineColorButton);
+            this.LineHostPage.Controls.Add(this.LineStyleCombo);
+            this.LineHostPage.Controls.Add(this.LineSymbolRotateLabel);
+            this.LineHostPage.Controls.Add(this.LineSymbolGapLabel);
+            this.LineHostPage.Controls.Add(this.LineBitmapLabel);
+            this.LineHostPage.Controls.Add(this.LineSymbolLabel);
+            this.LineHostPage.Controls.Add(this.LinePatternLabel);
+            this.LineHostPage.Controls.Add(this.LineColorLabel);
+            this.LineHostPage.Controls.Add(this.LineWidthLabel);
+            this.LineHostPage.Controls.Add(this.LineStyleLabel);
+            this.LineHostPage.Location = new System.Drawing.Point(4, 25);
+            this.LineHostPage.Name = Resources2.Messages.HEtZwgKCB(543726);
+            this.LineHostPage.Size = new System.Drawing.Size(329, 163);
+            this.LineHostPage.TabIndex = 0;
+            this.LineHostPage.Text = Resources2.Messages.HEtZwgKCB(543752);
             //
             // LineSymbolButton
             //
@@ -2235,24 +2235,24 @@ namespace LorlaRel.NDK
             this.LineStyleLabel.TabIndex = 0;
             this.LineStyleLabel.Text = Resources2.Messages.HEtZwgKCB(544518);
             //
-            // LineOutlineTab
+            // OutlineTabPage2
             //
-            this.LineOutlineTab.Controls.Add(this.LineOutlineBitmapButton);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineColorDefaultCheck);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineWidthDefaultCheck);
-            this.LineOutlineTab.Controls.Add(this.LineOutlinePatternCombo);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineColorButton);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineStyleCombo);
-            this.LineOutlineTab.Controls.Add(this.LineOutlinePatternLabel);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineBitmapLabel);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineColorLabel);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineWidthLabel);
-            this.LineOutlineTab.Controls.Add(this.LineOutlineStyleLabel);
-            this.LineOutlineTab.Location = new System.Drawing.Point(4, 25);
-            this.LineOutlineTab.Name = Resources2.Messages.HEtZwgKCB(544546);
-            this.LineOutlineTab.Size = new System.Drawing.Size(329, 163);
-            this.LineOutlineTab.TabIndex = 1;
-            this.LineOutlineTab.Text = Resources2.Messages.HEtZwgKCB(544578);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineBitmapButton);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineColorDefaultCheck);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineWidthDefaultCheck);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlinePatternCombo);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineColorButton);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineStyleCombo);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlinePatternLabel);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineBitmapLabel);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineColorLabel);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineWidthLabel);
+            this.OutlineTabPage2.Controls.Add(this.LineOutlineStyleLabel);
+            this.OutlineTabPage2.Location = new System.Drawing.Point(4, 25);
+            this.OutlineTabPage2.Name = Resources2.Messages.HEtZwgKCB(544546);
+            this.OutlineTabPage2.Size = new System.Drawing.Size(329, 163);
+            this.OutlineTabPage2.TabIndex = 1;
+            this.OutlineTabPage2.Text = Resources2.Messages.HEtZwgKCB(544578);
             //
             // LineOutlineBitmapButton
             //
@@ -2340,16 +2340,16 @@ namespace LorlaRel.NDK
             this.LineOutlineStyleLabel.TabIndex = 0;
             this.LineOutlineStyleLabel.Text = Resources2.Messages.HEtZwgKCB(545342);
             //
-            // LineSmartTab
+            // SmartTabPage
             //
-            this.LineSmartTab.Controls.Add(this.LineSmartSizeFieldCombo);
-            this.LineSmartTab.Controls.Add(this.LineSmartFieldLabel);
-            this.LineSmartTab.Controls.Add(this.LineSmartSizeLabel);
-            this.LineSmartTab.Location = new System.Drawing.Point(4, 25);
-            this.LineSmartTab.Name = Resources2.Messages.HEtZwgKCB(545384);
-            this.LineSmartTab.Size = new System.Drawing.Size(329, 163);
-            this.LineSmartTab.TabIndex = 2;
-            this.LineSmartTab.Text = Resources2.Messages.HEtZwgKCB(545412);
+            this.SmartTabPage.Controls.Add(this.LineSmartSizeFieldCombo);
+            this.SmartTabPage.Controls.Add(this.SmartFieldLabel3);
+            this.SmartTabPage.Controls.Add(this.SmartSizeLabel3);
+            this.SmartTabPage.Location = new System.Drawing.Point(4, 25);
+            this.SmartTabPage.Name = Resources2.Messages.HEtZwgKCB(545384);
+            this.SmartTabPage.Size = new System.Drawing.Size(329, 163);
+            this.SmartTabPage.TabIndex = 2;
+            this.SmartTabPage.Text = Resources2.Messages.HEtZwgKCB(545412);
             //
             // LineSmartSizeFieldCombo
             //
@@ -2358,30 +2358,30 @@ namespace LorlaRel.NDK
             this.LineSmartSizeFieldCombo.Size = new System.Drawing.Size(121, 21);
             this.LineSmartSizeFieldCombo.TabIndex = 3;
             //
-            // LineSmartFieldLabel
+            // SmartFieldLabel3
             //
-            this.LineSmartFieldLabel.Location = new System.Drawing.Point(1, 48);
-            this.LineSmartFieldLabel.Name = Resources2.Messages.HEtZwgKCB(545478);
-            this.LineSmartFieldLabel.Size = new System.Drawing.Size(79, 13);
-            this.LineSmartFieldLabel.TabIndex = 2;
-            this.LineSmartFieldLabel.Text = Resources2.Messages.HEtZwgKCB(545516);
+            this.SmartFieldLabel3.Location = new System.Drawing.Point(1, 48);
+            this.SmartFieldLabel3.Name = Resources2.Messages.HEtZwgKCB(545478);
+            this.SmartFieldLabel3.Size = new System.Drawing.Size(79, 13);
+            this.SmartFieldLabel3.TabIndex = 2;
+            this.SmartFieldLabel3.Text = Resources2.Messages.HEtZwgKCB(545516);
             //
-            // LineSmartSizeLabel
+            // SmartSizeLabel3
             //
-            this.LineSmartSizeLabel.Location = new System.Drawing.Point(1, 0);
-            this.LineSmartSizeLabel.Name = Resources2.Messages.HEtZwgKCB(545554);
-            this.LineSmartSizeLabel.Size = new System.Drawing.Size(77, 13);
-            this.LineSmartSizeLabel.TabIndex = 0;
-            this.LineSmartSizeLabel.Text = Resources2.Messages.HEtZwgKCB(545590);
+            this.SmartSizeLabel3.Location = new System.Drawing.Point(1, 0);
+            this.SmartSizeLabel3.Name = Resources2.Messages.HEtZwgKCB(545554);
+            this.SmartSizeLabel3.Size = new System.Drawing.Size(77, 13);
+            this.SmartSizeLabel3.TabIndex = 0;
+            this.SmartSizeLabel3.Text = Resources2.Messages.HEtZwgKCB(545590);
             //
-            // LineBottomPanel
+            // queryPanel
             //
-            this.LineBottomPanel.Controls.Add(this.LineShowLegendCheck);
-            this.LineBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.LineBottomPanel.Location = new System.Drawing.Point(0, 192);
-            this.LineBottomPanel.Name = Resources2.Messages.HEtZwgKCB(545626);
-            this.LineBottomPanel.Size = new System.Drawing.Size(337, 55);
-            this.LineBottomPanel.TabIndex = 1;
+            this.queryPanel.Controls.Add(this.LineShowLegendCheck);
+            this.queryPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.queryPanel.Location = new System.Drawing.Point(0, 192);
+            this.queryPanel.Name = Resources2.Messages.HEtZwgKCB(545626);
+            this.queryPanel.Size = new System.Drawing.Size(337, 55);
+            this.queryPanel.TabIndex = 1;
             //
             // LineShowLegendCheck
             //
@@ -2394,7 +2394,7 @@ namespace LorlaRel.NDK
             // AreaPage
             //
             this.AreaPage.Controls.Add(this.LegendTabs);
-            this.AreaPage.Controls.Add(this.AreaBottomPanel);
+            this.AreaPage.Controls.Add(this.chartPanel);
             this.AreaPage.Location = new System.Drawing.Point(4, 22);
             this.AreaPage.Name = Resources2.Messages.HEtZwgKCB(545712);
             this.AreaPage.Size = new System.Drawing.Size(337, 247);
@@ -2702,309 +2702,309 @@ namespace LorlaRel.NDK
             this.SmartSizeLabel.TabIndex = 0;
             this.SmartSizeLabel.Text = Resources2.Messages.HEtZwgKCB(547854);
             //
-            // AreaBottomPanel
-            //
-            this.AreaBottomPanel.Controls.Add(this.AreaShowLegendCheck);
-            this.AreaBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.AreaBottomPanel.Location = new System.Drawing.Point(0, 192);
-            this.AreaBottomPanel.Name = Resources2.Messages.HEtZwgKCB(547890);
-            this.AreaBottomPanel.Size = new System.Drawing.Size(337, 55);
-            this.AreaBottomPanel.TabIndex = 1;
-            //
-            // AreaShowLegendCheck
-            //
-            this.AreaShowLegendCheck.Location = new System.Drawing.Point(4, 8);
-            this.AreaShowLegendCheck.Name = Resources2.Messages.HEtZwgKCB(547908);
-            this.AreaShowLegendCheck.Size = new System.Drawing.Size(333, 17);
-            this.AreaShowLegendCheck.TabIndex = 0;
-            this.AreaShowLegendCheck.Text = Resources2.Messages.HEtZwgKCB(547942);
-            //
-            // RenderPage
-            //
-            this.RenderPage.Controls.Add(this.RenderBottomPanel);
-            this.RenderPage.Controls.Add(this.RenderTabs);
-            this.RenderPage.Location = new System.Drawing.Point(4, 22);
-            this.RenderPage.Name = Resources2.Messages.HEtZwgKCB(547976);
-            this.RenderPage.Size = new System.Drawing.Size(337, 247);
-            this.RenderPage.TabIndex = 2;
-            this.RenderPage.Text = Resources2.Messages.HEtZwgKCB(548002);
-            //
-            // RenderBottomPanel
-            //
-            this.RenderBottomPanel.Controls.Add(this.RenderBottomLabel);
-            this.RenderBottomPanel.Controls.Add(this.RenderFieldLabel);
-            this.RenderBottomPanel.Controls.Add(this.RenderFieldComboBox);
-            this.RenderBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.RenderBottomPanel.Location = new System.Drawing.Point(0, 193);
-            this.RenderBottomPanel.Name = Resources2.Messages.HEtZwgKCB(548028);
-            this.RenderBottomPanel.Size = new System.Drawing.Size(337, 54);
-            this.RenderBottomPanel.TabIndex = 1;
-            //
-            // RenderBottomLabel
-            //
-            this.RenderBottomLabel.Location = new System.Drawing.Point(228, 7);
-            this.RenderBottomLabel.Name = Resources2.Messages.HEtZwgKCB(548054);
-            this.RenderBottomLabel.Size = new System.Drawing.Size(86, 13);
-            this.RenderBottomLabel.TabIndex = 2;
-            this.RenderBottomLabel.Text = Resources2.Messages.HEtZwgKCB(548090);
-            //
-            // RenderFieldLabel
-            //
-            this.RenderFieldLabel.Location = new System.Drawing.Point(4, 7);
-            this.RenderFieldLabel.Name = Resources2.Messages.HEtZwgKCB(548126);
-            this.RenderFieldLabel.Size = new System.Drawing.Size(200, 13);
-            this.RenderFieldLabel.TabIndex = 0;
-            this.RenderFieldLabel.Text = Resources2.Messages.HEtZwgKCB(548172);
-            //
-            // RenderFieldComboBox
-            //
-            this.RenderFieldComboBox.Location = new System.Drawing.Point(4, 23);
-            this.RenderFieldComboBox.Name = Resources2.Messages.HEtZwgKCB(548218);
-            this.RenderFieldComboBox.Size = new System.Drawing.Size(217, 21);
-            this.RenderFieldComboBox.TabIndex = 1;
-            //
-            // RenderTabs
-            //
-            this.RenderTabs.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            this.RenderTabs.Controls.Add(this.RenderTab1);
-            this.RenderTabs.Controls.Add(this.RenderTab2);
-            this.RenderTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.RenderTabs.Location = new System.Drawing.Point(0, 0);
-            this.RenderTabs.Name = Resources2.Messages.HEtZwgKCB(548264);
-            this.RenderTabs.SelectedIndex = 0;
-            this.RenderTabs.Size = new System.Drawing.Size(337, 247);
-            this.RenderTabs.TabIndex = 0;
-            //
-            // RenderTab1
-            //
-            this.RenderTab1.Controls.Add(this.RenderTab1Button2);
-            this.RenderTab1.Controls.Add(this.RenderTab1Button3);
-            this.RenderTab1.Controls.Add(this.RenderTab1Button1);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label6);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label5);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label9);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label8);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label7);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label4);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label1);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label3);
-            this.RenderTab1.Controls.Add(this.RenderTab1Label2);
-            this.RenderTab1.Location = new System.Drawing.Point(4, 25);
-            this.RenderTab1.Name = Resources2.Messages.HEtZwgKCB(548290);
-            this.RenderTab1.Size = new System.Drawing.Size(329, 218);
-            this.RenderTab1.TabIndex = 0;
-            this.RenderTab1.Text = Resources2.Messages.HEtZwgKCB(548326);
-            //
-            // RenderTab1Button2
-            //
-            this.RenderTab1Button2.Location = new System.Drawing.Point(112, 64);
-            this.RenderTab1Button2.Name = Resources2.Messages.HEtZwgKCB(548362);
-            this.RenderTab1Button2.Size = new System.Drawing.Size(97, 21);
-            this.RenderTab1Button2.TabIndex = 9;
-            //
-            // RenderTab1Button3
-            //
-            this.RenderTab1Button3.Location = new System.Drawing.Point(224, 64);
-            this.RenderTab1Button3.Name = Resources2.Messages.HEtZwgKCB(548404);
-            this.RenderTab1Button3.Size = new System.Drawing.Size(97, 21);
-            this.RenderTab1Button3.TabIndex = 11;
-            //
-            // RenderTab1Button1
-            //
-            this.RenderTab1Button1.Location = new System.Drawing.Point(0, 64);
-            this.RenderTab1Button1.Name = Resources2.Messages.HEtZwgKCB(548454);
-            this.RenderTab1Button1.Size = new System.Drawing.Size(97, 21);
-            this.RenderTab1Button1.TabIndex = 7;
-            //
-            // RenderTab1Label6
-            //
-            this.RenderTab1Label6.Location = new System.Drawing.Point(225, 48);
-            this.RenderTab1Label6.Name = Resources2.Messages.HEtZwgKCB(548500);
-            this.RenderTab1Label6.Size = new System.Drawing.Size(112, 13);
-            this.RenderTab1Label6.TabIndex = 10;
-            this.RenderTab1Label6.Text = Resources2.Messages.HEtZwgKCB(548550);
-            //
-            // RenderTab1Label5
-            //
-            this.RenderTab1Label5.Location = new System.Drawing.Point(112, 48);
-            this.RenderTab1Label5.Name = Resources2.Messages.HEtZwgKCB(548600);
-            this.RenderTab1Label5.Size = new System.Drawing.Size(97, 13);
-            this.RenderTab1Label5.TabIndex = 8;
-            this.RenderTab1Label5.Text = Resources2.Messages.HEtZwgKCB(548642);
-            //
-            // RenderTab1Label9
-            //
-            this.RenderTab1Label9.Location = new System.Drawing.Point(224, 96);
-            this.RenderTab1Label9.Name = Resources2.Messages.HEtZwgKCB(548684);
-            this.RenderTab1Label9.Size = new System.Drawing.Size(108, 13);
-            this.RenderTab1Label9.TabIndex = 16;
-            this.RenderTab1Label9.Text = Resources2.Messages.HEtZwgKCB(548732);
-            //
-            // RenderTab1Label8
-            //
-            this.RenderTab1Label8.Location = new System.Drawing.Point(112, 96);
-            this.RenderTab1Label8.Name = Resources2.Messages.HEtZwgKCB(548780);
-            this.RenderTab1Label8.Size = new System.Drawing.Size(93, 13);
-            this.RenderTab1Label8.TabIndex = 14;
-            this.RenderTab1Label8.Text = Resources2.Messages.HEtZwgKCB(548820);
-            //
-            // RenderTab1Label7
-            //
-            this.RenderTab1Label7.Location = new System.Drawing.Point(0, 96);
-            this.RenderTab1Label7.Name = Resources2.Messages.HEtZwgKCB(548860);
-            this.RenderTab1Label7.Size = new System.Drawing.Size(96, 13);
-            this.RenderTab1Label7.TabIndex = 12;
-            this.RenderTab1Label7.Text = Resources2.Messages.HEtZwgKCB(548904);
-            //
-            // RenderTab1Label4
-            //
-            this.RenderTab1Label4.Location = new System.Drawing.Point(0, 48);
-            this.RenderTab1Label4.Name = Resources2.Messages.HEtZwgKCB(548948);
-            this.RenderTab1Label4.Size = new System.Drawing.Size(100, 13);
-            this.RenderTab1Label4.TabIndex = 6;
-            this.RenderTab1Label4.Text = Resources2.Messages.HEtZwgKCB(548994);
-            //
-            // RenderTab1Label1
-            //
-            this.RenderTab1Label1.Location = new System.Drawing.Point(0, 0);
-            this.RenderTab1Label1.Name = Resources2.Messages.HEtZwgKCB(549040);
-            this.RenderTab1Label1.Size = new System.Drawing.Size(96, 13);
-            this.RenderTab1Label1.TabIndex = 0;
-            this.RenderTab1Label1.Text = Resources2.Messages.HEtZwgKCB(549076);
-            //
-            // RenderTab1Label3
-            //
-            this.RenderTab1Label3.Location = new System.Drawing.Point(224, 0);
-            this.RenderTab1Label3.Name = Resources2.Messages.HEtZwgKCB(549112);
-            this.RenderTab1Label3.Size = new System.Drawing.Size(89, 13);
-            this.RenderTab1Label3.TabIndex = 4;
-            this.RenderTab1Label3.Text = Resources2.Messages.HEtZwgKCB(549150);
-            //
-            // RenderTab1Label2
-            //
-            this.RenderTab1Label2.Location = new System.Drawing.Point(112, 0);
-            this.RenderTab1Label2.Name = Resources2.Messages.HEtZwgKCB(549188);
-            this.RenderTab1Label2.Size = new System.Drawing.Size(86, 13);
-            this.RenderTab1Label2.TabIndex = 2;
-            this.RenderTab1Label2.Text = Resources2.Messages.HEtZwgKCB(549226);
-            //
-            // RenderTab2
-            //
-            this.RenderTab2.Controls.Add(this.RenderTab2Button3);
-            this.RenderTab2.Controls.Add(this.RenderTab2Button2);
-            this.RenderTab2.Controls.Add(this.RenderTab2Button1);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label1);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label9);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label6);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label4);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label5);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label8);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label3);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label7);
-            this.RenderTab2.Controls.Add(this.RenderTab2Label2);
-            this.RenderTab2.Location = new System.Drawing.Point(4, 25);
-            this.RenderTab2.Name = Resources2.Messages.HEtZwgKCB(549264);
-            this.RenderTab2.Size = new System.Drawing.Size(329, 218);
-            this.RenderTab2.TabIndex = 1;
-            this.RenderTab2.Text = Resources2.Messages.HEtZwgKCB(549302);
-            //
-            // RenderTab2Button3
-            //
-            this.RenderTab2Button3.Location = new System.Drawing.Point(224, 64);
-            this.RenderTab2Button3.Name = Resources2.Messages.HEtZwgKCB(549340);
-            this.RenderTab2Button3.Size = new System.Drawing.Size(97, 21);
-            this.RenderTab2Button3.TabIndex = 11;
-            //
-            // RenderTab2Button2
-            //
-            this.RenderTab2Button2.Location = new System.Drawing.Point(112, 64);
-            this.RenderTab2Button2.Name = Resources2.Messages.HEtZwgKCB(549394);
-            this.RenderTab2Button2.Size = new System.Drawing.Size(97, 21);
-            this.RenderTab2Button2.TabIndex = 9;
-            //
-            // RenderTab2Button1
-            //
-            this.RenderTab2Button1.Location = new System.Drawing.Point(0, 64);
-            this.RenderTab2Button1.Name = Resources2.Messages.HEtZwgKCB(549440);
-            this.RenderTab2Button1.Size = new System.Drawing.Size(97, 21);
-            this.RenderTab2Button1.TabIndex = 7;
-            //
-            // RenderTab2Label1
-            //
-            this.RenderTab2Label1.Location = new System.Drawing.Point(0, 0);
-            this.RenderTab2Label1.Name = Resources2.Messages.HEtZwgKCB(549490);
-            this.RenderTab2Label1.Size = new System.Drawing.Size(96, 13);
-            this.RenderTab2Label1.TabIndex = 0;
-            this.RenderTab2Label1.Text = Resources2.Messages.HEtZwgKCB(549530);
-            //
-            // RenderTab2Label9
-            //
-            this.RenderTab2Label9.Location = new System.Drawing.Point(225, 96);
-            this.RenderTab2Label9.Name = Resources2.Messages.HEtZwgKCB(549570);
-            this.RenderTab2Label9.Size = new System.Drawing.Size(120, 13);
-            this.RenderTab2Label9.TabIndex = 16;
-            this.RenderTab2Label9.Text = Resources2.Messages.HEtZwgKCB(549622);
-            //
-            // RenderTab2Label6
-            //
-            this.RenderTab2Label6.Location = new System.Drawing.Point(224, 48);
-            this.RenderTab2Label6.Name = Resources2.Messages.HEtZwgKCB(549674);
-            this.RenderTab2Label6.Size = new System.Drawing.Size(124, 13);
-            this.RenderTab2Label6.TabIndex = 10;
-            this.RenderTab2Label6.Text = Resources2.Messages.HEtZwgKCB(549728);
-            //
-            // RenderTab2Label4
-            //
-            this.RenderTab2Label4.Location = new System.Drawing.Point(0, 48);
-            this.RenderTab2Label4.Name = Resources2.Messages.HEtZwgKCB(549782);
-            this.RenderTab2Label4.Size = new System.Drawing.Size(112, 13);
-            this.RenderTab2Label4.TabIndex = 6;
-            this.RenderTab2Label4.Text = Resources2.Messages.HEtZwgKCB(549832);
-            //
-            // RenderTab2Label5
-            //
-            this.RenderTab2Label5.Location = new System.Drawing.Point(112, 48);
-            this.RenderTab2Label5.Name = Resources2.Messages.HEtZwgKCB(549882);
-            this.RenderTab2Label5.Size = new System.Drawing.Size(109, 13);
-            this.RenderTab2Label5.TabIndex = 8;
-            this.RenderTab2Label5.Text = Resources2.Messages.HEtZwgKCB(549928);
-            //
-            // RenderTab2Label8
-            //
-            this.RenderTab2Label8.Location = new System.Drawing.Point(112, 96);
-            this.RenderTab2Label8.Name = Resources2.Messages.HEtZwgKCB(549974);
-            this.RenderTab2Label8.Size = new System.Drawing.Size(105, 13);
-            this.RenderTab2Label8.TabIndex = 14;
-            this.RenderTab2Label8.Text = Resources2.Messages.HEtZwgKCB(550018);
-            //
-            // RenderTab2Label3
-            //
-            this.RenderTab2Label3.Location = new System.Drawing.Point(224, 0);
-            this.RenderTab2Label3.Name = Resources2.Messages.HEtZwgKCB(550062);
-            this.RenderTab2Label3.Size = new System.Drawing.Size(101, 13);
-            this.RenderTab2Label3.TabIndex = 4;
-            this.RenderTab2Label3.Text = Resources2.Messages.HEtZwgKCB(550104);
-            //
-            // RenderTab2Label7
-            //
-            this.RenderTab2Label7.Location = new System.Drawing.Point(0, 96);
-            this.RenderTab2Label7.Name = Resources2.Messages.HEtZwgKCB(550146);
-            this.RenderTab2Label7.Size = new System.Drawing.Size(108, 13);
-            this.RenderTab2Label7.TabIndex = 12;
-            this.RenderTab2Label7.Text = Resources2.Messages.HEtZwgKCB(550194);
-            //
-            // RenderTab2Label2
-            //
-            this.RenderTab2Label2.Location = new System.Drawing.Point(112, 0);
-            this.RenderTab2Label2.Name = Resources2.Messages.HEtZwgKCB(550242);
-            this.RenderTab2Label2.Size = new System.Drawing.Size(98, 13);
-            this.RenderTab2Label2.TabIndex = 2;
-            this.RenderTab2Label2.Text = Resources2.Messages.HEtZwgKCB(550284);
+            // chartPanel
+            //
+            this.chartPanel.Controls.Add(this.AreaShowLegendCheckBox);
+            this.chartPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.chartPanel.Location = new System.Drawing.Point(0, 192);
+            this.chartPanel.Name = Resources2.Messages.HEtZwgKCB(547890);
+            this.chartPanel.Size = new System.Drawing.Size(337, 55);
+            this.chartPanel.TabIndex = 1;
+            //
+            // AreaShowLegendCheckBox
+            //
+            this.AreaShowLegendCheckBox.Location = new System.Drawing.Point(4, 8);
+            this.AreaShowLegendCheckBox.Name = Resources2.Messages.HEtZwgKCB(547908);
+            this.AreaShowLegendCheckBox.Size = new System.Drawing.Size(333, 17);
+            this.AreaShowLegendCheckBox.TabIndex = 0;
+            this.AreaShowLegendCheckBox.Text = Resources2.Messages.HEtZwgKCB(547942);
+            //
+            // RendererPage
+            //
+            this.RendererPage.Controls.Add(this.scalePanel);
+            this.RendererPage.Controls.Add(this.LegendTabControl);
+            this.RendererPage.Location = new System.Drawing.Point(4, 22);
+            this.RendererPage.Name = Resources2.Messages.HEtZwgKCB(547976);
+            this.RendererPage.Size = new System.Drawing.Size(337, 247);
+            this.RendererPage.TabIndex = 2;
+            this.RendererPage.Text = Resources2.Messages.HEtZwgKCB(548002);
+            //
+            // scalePanel
+            //
+            this.scalePanel.Controls.Add(this.ExpressionLabel);
+            this.scalePanel.Controls.Add(this.RoundLabel);
+            this.scalePanel.Controls.Add(this.ExpressionComboBox);
+            this.scalePanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.scalePanel.Location = new System.Drawing.Point(0, 193);
+            this.scalePanel.Name = Resources2.Messages.HEtZwgKCB(548028);
+            this.scalePanel.Size = new System.Drawing.Size(337, 54);
+            this.scalePanel.TabIndex = 1;
+            //
+            // ExpressionLabel
+            //
+            this.ExpressionLabel.Location = new System.Drawing.Point(228, 7);
+            this.ExpressionLabel.Name = Resources2.Messages.HEtZwgKCB(548054);
+            this.ExpressionLabel.Size = new System.Drawing.Size(86, 13);
+            this.ExpressionLabel.TabIndex = 2;
+            this.ExpressionLabel.Text = Resources2.Messages.HEtZwgKCB(548090);
+            //
+            // RoundLabel
+            //
+            this.RoundLabel.Location = new System.Drawing.Point(4, 7);
+            this.RoundLabel.Name = Resources2.Messages.HEtZwgKCB(548126);
+            this.RoundLabel.Size = new System.Drawing.Size(200, 13);
+            this.RoundLabel.TabIndex = 0;
+            this.RoundLabel.Text = Resources2.Messages.HEtZwgKCB(548172);
+            //
+            // ExpressionComboBox
+            //
+            this.ExpressionComboBox.Location = new System.Drawing.Point(4, 23);
+            this.ExpressionComboBox.Name = Resources2.Messages.HEtZwgKCB(548218);
+            this.ExpressionComboBox.Size = new System.Drawing.Size(217, 21);
+            this.ExpressionComboBox.TabIndex = 1;
+            //
+            // LegendTabControl
+            //
+            this.LegendTabControl.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            this.LegendTabControl.Controls.Add(this.PrimaryRangeTabPage);
+            this.LegendTabControl.Controls.Add(this.SecondaryRangeTabPage);
+            this.LegendTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.LegendTabControl.Location = new System.Drawing.Point(0, 0);
+            this.LegendTabControl.Name = Resources2.Messages.HEtZwgKCB(548264);
+            this.LegendTabControl.SelectedIndex = 0;
+            this.LegendTabControl.Size = new System.Drawing.Size(337, 247);
+            this.LegendTabControl.TabIndex = 0;
+            //
+            // PrimaryRangeTabPage
+            //
+            this.PrimaryRangeTabPage.Controls.Add(this.EndColorButton);
+            this.PrimaryRangeTabPage.Controls.Add(this.DefaultColorButton);
+            this.PrimaryRangeTabPage.Controls.Add(this.StartColorButton);
+            this.PrimaryRangeTabPage.Controls.Add(this.DefaultColorLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.EndColorLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.DefaultSizeLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.EndSizeLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.StartSizeLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.StartColorLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.ZonesLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.MaxValueLabel);
+            this.PrimaryRangeTabPage.Controls.Add(this.MinValueLabel);
+            this.PrimaryRangeTabPage.Location = new System.Drawing.Point(4, 25);
+            this.PrimaryRangeTabPage.Name = Resources2.Messages.HEtZwgKCB(548290);
+            this.PrimaryRangeTabPage.Size = new System.Drawing.Size(329, 218);
+            this.PrimaryRangeTabPage.TabIndex = 0;
+            this.PrimaryRangeTabPage.Text = Resources2.Messages.HEtZwgKCB(548326);
+            //
+            // EndColorButton
+            //
+            this.EndColorButton.Location = new System.Drawing.Point(112, 64);
+            this.EndColorButton.Name = Resources2.Messages.HEtZwgKCB(548362);
+            this.EndColorButton.Size = new System.Drawing.Size(97, 21);
+            this.EndColorButton.TabIndex = 9;
+            //
+            // DefaultColorButton
+            //
+            this.DefaultColorButton.Location = new System.Drawing.Point(224, 64);
+            this.DefaultColorButton.Name = Resources2.Messages.HEtZwgKCB(548404);
+            this.DefaultColorButton.Size = new System.Drawing.Size(97, 21);
+            this.DefaultColorButton.TabIndex = 11;
+            //
+            // StartColorButton
+            //
+            this.StartColorButton.Location = new System.Drawing.Point(0, 64);
+            this.StartColorButton.Name = Resources2.Messages.HEtZwgKCB(548454);
+            this.StartColorButton.Size = new System.Drawing.Size(97, 21);
+            this.StartColorButton.TabIndex = 7;
+            //
+            // DefaultColorLabel
+            //
+            this.DefaultColorLabel.Location = new System.Drawing.Point(225, 48);
+            this.DefaultColorLabel.Name = Resources2.Messages.HEtZwgKCB(548500);
+            this.DefaultColorLabel.Size = new System.Drawing.Size(112, 13);
+            this.DefaultColorLabel.TabIndex = 10;
+            this.DefaultColorLabel.Text = Resources2.Messages.HEtZwgKCB(548550);
+            //
+            // EndColorLabel
+            //
+            this.EndColorLabel.Location = new System.Drawing.Point(112, 48);
+            this.EndColorLabel.Name = Resources2.Messages.HEtZwgKCB(548600);
+            this.EndColorLabel.Size = new System.Drawing.Size(97, 13);
+            this.EndColorLabel.TabIndex = 8;
+            this.EndColorLabel.Text = Resources2.Messages.HEtZwgKCB(548642);
+            //
+            // DefaultSizeLabel
+            //
+            this.DefaultSizeLabel.Location = new System.Drawing.Point(224, 96);
+            this.DefaultSizeLabel.Name = Resources2.Messages.HEtZwgKCB(548684);
+            this.DefaultSizeLabel.Size = new System.Drawing.Size(108, 13);
+            this.DefaultSizeLabel.TabIndex = 16;
+            this.DefaultSizeLabel.Text = Resources2.Messages.HEtZwgKCB(548732);
+            //
+            // EndSizeLabel
+            //
+            this.EndSizeLabel.Location = new System.Drawing.Point(112, 96);
+            this.EndSizeLabel.Name = Resources2.Messages.HEtZwgKCB(548780);
+            this.EndSizeLabel.Size = new System.Drawing.Size(93, 13);
+            this.EndSizeLabel.TabIndex = 14;
+            this.EndSizeLabel.Text = Resources2.Messages.HEtZwgKCB(548820);
+            //
+            // StartSizeLabel
+            //
+            this.StartSizeLabel.Location = new System.Drawing.Point(0, 96);
+            this.StartSizeLabel.Name = Resources2.Messages.HEtZwgKCB(548860);
+            this.StartSizeLabel.Size = new System.Drawing.Size(96, 13);
+            this.StartSizeLabel.TabIndex = 12;
+            this.StartSizeLabel.Text = Resources2.Messages.HEtZwgKCB(548904);
+            //
+            // StartColorLabel
+            //
+            this.StartColorLabel.Location = new System.Drawing.Point(0, 48);
+            this.StartColorLabel.Name = Resources2.Messages.HEtZwgKCB(548948);
+            this.StartColorLabel.Size = new System.Drawing.Size(100, 13);
+            this.StartColorLabel.TabIndex = 6;
+            this.StartColorLabel.Text = Resources2.Messages.HEtZwgKCB(548994);
+            //
+            // ZonesLabel
+            //
+            this.ZonesLabel.Location = new System.Drawing.Point(0, 0);
+            this.ZonesLabel.Name = Resources2.Messages.HEtZwgKCB(549040);
+            this.ZonesLabel.Size = new System.Drawing.Size(96, 13);
+            this.ZonesLabel.TabIndex = 0;
+            this.ZonesLabel.Text = Resources2.Messages.HEtZwgKCB(549076);
+            //
+            // MaxValueLabel
+            //
+            this.MaxValueLabel.Location = new System.Drawing.Point(224, 0);
+            this.MaxValueLabel.Name = Resources2.Messages.HEtZwgKCB(549112);
+            this.MaxValueLabel.Size = new System.Drawing.Size(89, 13);
+            this.MaxValueLabel.TabIndex = 4;
+            this.MaxValueLabel.Text = Resources2.Messages.HEtZwgKCB(549150);
+            //
+            // MinValueLabel
+            //
+            this.MinValueLabel.Location = new System.Drawing.Point(112, 0);
+            this.MinValueLabel.Name = Resources2.Messages.HEtZwgKCB(549188);
+            this.MinValueLabel.Size = new System.Drawing.Size(86, 13);
+            this.MinValueLabel.TabIndex = 2;
+            this.MinValueLabel.Text = Resources2.Messages.HEtZwgKCB(549226);
+            //
+            // SecondaryRangeTabPage
+            //
+            this.SecondaryRangeTabPage.Controls.Add(this.ExDefaultColorButton);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExEndColorButton);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExStartColorButton);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExZonesLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExDefaultSizeLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExDefaultColorLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExStartColorLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExEndColorLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExEndSizeLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExMaxValueLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExStartSizeLabel);
+            this.SecondaryRangeTabPage.Controls.Add(this.ExMinValueLabel);
+            this.SecondaryRangeTabPage.Location = new System.Drawing.Point(4, 25);
+            this.SecondaryRangeTabPage.Name = Resources2.Messages.HEtZwgKCB(549264);
+            this.SecondaryRangeTabPage.Size = new System.Drawing.Size(329, 218);
+            this.SecondaryRangeTabPage.TabIndex = 1;
+            this.SecondaryRangeTabPage.Text = Resources2.Messages.HEtZwgKCB(549302);
+            //
+            // ExDefaultColorButton
+            //
+            this.ExDefaultColorButton.Location = new System.Drawing.Point(224, 64);
+            this.ExDefaultColorButton.Name = Resources2.Messages.HEtZwgKCB(549340);
+            this.ExDefaultColorButton.Size = new System.Drawing.Size(97, 21);
+            this.ExDefaultColorButton.TabIndex = 11;
+            //
+            // ExEndColorButton
+            //
+            this.ExEndColorButton.Location = new System.Drawing.Point(112, 64);
+            this.ExEndColorButton.Name = Resources2.Messages.HEtZwgKCB(549394);
+            this.ExEndColorButton.Size = new System.Drawing.Size(97, 21);
+            this.ExEndColorButton.TabIndex = 9;
+            //
+            // ExStartColorButton
+            //
+            this.ExStartColorButton.Location = new System.Drawing.Point(0, 64);
+            this.ExStartColorButton.Name = Resources2.Messages.HEtZwgKCB(549440);
+            this.ExStartColorButton.Size = new System.Drawing.Size(97, 21);
+            this.ExStartColorButton.TabIndex = 7;
+            //
+            // ExZonesLabel
+            //
+            this.ExZonesLabel.Location = new System.Drawing.Point(0, 0);
+            this.ExZonesLabel.Name = Resources2.Messages.HEtZwgKCB(549490);
+            this.ExZonesLabel.Size = new System.Drawing.Size(96, 13);
+            this.ExZonesLabel.TabIndex = 0;
+            this.ExZonesLabel.Text = Resources2.Messages.HEtZwgKCB(549530);
+            //
+            // ExDefaultSizeLabel
+            //
+            this.ExDefaultSizeLabel.Location = new System.Drawing.Point(225, 96);
+            this.ExDefaultSizeLabel.Name = Resources2.Messages.HEtZwgKCB(549570);
+            this.ExDefaultSizeLabel.Size = new System.Drawing.Size(120, 13);
+            this.ExDefaultSizeLabel.TabIndex = 16;
+            this.ExDefaultSizeLabel.Text = Resources2.Messages.HEtZwgKCB(549622);
+            //
+            // ExDefaultColorLabel
+            //
+            this.ExDefaultColorLabel.Location = new System.Drawing.Point(224, 48);
+            this.ExDefaultColorLabel.Name = Resources2.Messages.HEtZwgKCB(549674);
+            this.ExDefaultColorLabel.Size = new System.Drawing.Size(124, 13);
+            this.ExDefaultColorLabel.TabIndex = 10;
+            this.ExDefaultColorLabel.Text = Resources2.Messages.HEtZwgKCB(549728);
+            //
+            // ExStartColorLabel
+            //
+            this.ExStartColorLabel.Location = new System.Drawing.Point(0, 48);
+            this.ExStartColorLabel.Name = Resources2.Messages.HEtZwgKCB(549782);
+            this.ExStartColorLabel.Size = new System.Drawing.Size(112, 13);
+            this.ExStartColorLabel.TabIndex = 6;
+            this.ExStartColorLabel.Text = Resources2.Messages.HEtZwgKCB(549832);
+            //
+            // ExEndColorLabel
+            //
+            this.ExEndColorLabel.Location = new System.Drawing.Point(112, 48);
+            this.ExEndColorLabel.Name = Resources2.Messages.HEtZwgKCB(549882);
+            this.ExEndColorLabel.Size = new System.Drawing.Size(109, 13);
+            this.ExEndColorLabel.TabIndex = 8;
+            this.ExEndColorLabel.Text = Resources2.Messages.HEtZwgKCB(549928);
+            //
+            // ExEndSizeLabel
+            //
+            this.ExEndSizeLabel.Location = new System.Drawing.Point(112, 96);
+            this.ExEndSizeLabel.Name = Resources2.Messages.HEtZwgKCB(549974);
+            this.ExEndSizeLabel.Size = new System.Drawing.Size(105, 13);
+            this.ExEndSizeLabel.TabIndex = 14;
+            this.ExEndSizeLabel.Text = Resources2.Messages.HEtZwgKCB(550018);
+            //
+            // ExMaxValueLabel
+            //
+            this.ExMaxValueLabel.Location = new System.Drawing.Point(224, 0);
+            this.ExMaxValueLabel.Name = Resources2.Messages.HEtZwgKCB(550062);
+            this.ExMaxValueLabel.Size = new System.Drawing.Size(101, 13);
+            this.ExMaxValueLabel.TabIndex = 4;
+            this.ExMaxValueLabel.Text = Resources2.Messages.HEtZwgKCB(550104);
+            //
+            // ExStartSizeLabel
+            //
+            this.ExStartSizeLabel.Location = new System.Drawing.Point(0, 96);
+            this.ExStartSizeLabel.Name = Resources2.Messages.HEtZwgKCB(550146);
+            this.ExStartSizeLabel.Size = new System.Drawing.Size(108, 13);
+            this.ExStartSizeLabel.TabIndex = 12;
+            this.ExStartSizeLabel.Text = Resources2.Messages.HEtZwgKCB(550194);
+            //
+            // ExMinValueLabel
+            //
+            this.ExMinValueLabel.Location = new System.Drawing.Point(112, 0);
+            this.ExMinValueLabel.Name = Resources2.Messages.HEtZwgKCB(550242);
+            this.ExMinValueLabel.Size = new System.Drawing.Size(98, 13);
+            this.ExMinValueLabel.TabIndex = 2;
+            this.ExMinValueLabel.Text = Resources2.Messages.HEtZwgKCB(550284);
             //
             // MarkerPage
             //
             this.MarkerPage.Controls.Add(this.ParamsTabControl);
-            this.MarkerPage.Controls.Add(this.MarkerBottomPanel);
+            this.MarkerPage.Controls.Add(this.printPanel);
             this.MarkerPage.Location = new System.Drawing.Point(4, 22);
             this.MarkerPage.Name = Resources2.Messages.HEtZwgKCB(550326);
             this.MarkerPage.Size = new System.Drawing.Size(337, 247);
@@ -3016,7 +3016,7 @@ namespace LorlaRel.NDK
             this.ParamsTabControl.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
             this.ParamsTabControl.Controls.Add(this.MarkerTab);
             this.ParamsTabControl.Controls.Add(this.OutlineTabPage);
-            this.ParamsTabControl.Controls.Add(this.MarkerSmartTab);
+            this.ParamsTabControl.Controls.Add(this.SmartTabPage2);
             this.ParamsTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ParamsTabControl.Location = new System.Drawing.Point(0, 0);
             this.ParamsTabControl.Name = Resources2.Messages.HEtZwgKCB(550370);
@@ -3260,16 +3260,16 @@ namespace LorlaRel.NDK
             this.OutlineStyleLabel.TabIndex = 0;
             this.OutlineStyleLabel.Text = Resources2.Messages.HEtZwgKCB(552104);
             //
-            // MarkerSmartTab
+            // SmartTabPage2
             //
-            this.MarkerSmartTab.Controls.Add(this.SmartSizeFieldComboBox);
-            this.MarkerSmartTab.Controls.Add(this.SmartFieldLabel);
-            this.MarkerSmartTab.Controls.Add(this.SmartSizeLabel2);
-            this.MarkerSmartTab.Location = new System.Drawing.Point(4, 25);
-            this.MarkerSmartTab.Name = Resources2.Messages.HEtZwgKCB(552150);
-            this.MarkerSmartTab.Size = new System.Drawing.Size(329, 163);
-            this.MarkerSmartTab.TabIndex = 2;
-            this.MarkerSmartTab.Text = Resources2.Messages.HEtZwgKCB(552182);
+            this.SmartTabPage2.Controls.Add(this.SmartSizeFieldComboBox);
+            this.SmartTabPage2.Controls.Add(this.SmartFieldLabel);
+            this.SmartTabPage2.Controls.Add(this.SmartSizeLabel2);
+            this.SmartTabPage2.Location = new System.Drawing.Point(4, 25);
+            this.SmartTabPage2.Name = Resources2.Messages.HEtZwgKCB(552150);
+            this.SmartTabPage2.Size = new System.Drawing.Size(329, 163);
+            this.SmartTabPage2.TabIndex = 2;
+            this.SmartTabPage2.Text = Resources2.Messages.HEtZwgKCB(552182);
             //
             // SmartSizeFieldComboBox
             //
@@ -3294,14 +3294,14 @@ namespace LorlaRel.NDK
             this.SmartSizeLabel2.TabIndex = 0;
             this.SmartSizeLabel2.Text = Resources2.Messages.HEtZwgKCB(552380);
             //
-            // MarkerBottomPanel
+            // printPanel
             //
-            this.MarkerBottomPanel.Controls.Add(this.SmartShowLegendCheckBox);
-            this.MarkerBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.MarkerBottomPanel.Location = new System.Drawing.Point(0, 192);
-            this.MarkerBottomPanel.Name = Resources2.Messages.HEtZwgKCB(552420);
-            this.MarkerBottomPanel.Size = new System.Drawing.Size(337, 55);
-            this.MarkerBottomPanel.TabIndex = 1;
+            this.printPanel.Controls.Add(this.SmartShowLegendCheckBox);
+            this.printPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.printPanel.Location = new System.Drawing.Point(0, 192);
+            this.printPanel.Name = Resources2.Messages.HEtZwgKCB(552420);
+            this.printPanel.Size = new System.Drawing.Size(337, 55);
+            this.printPanel.TabIndex = 1;
             //
             // SmartShowLegendCheckBox
             //
@@ -3311,70 +3311,70 @@ namespace LorlaRel.NDK
             this.SmartShowLegendCheckBox.TabIndex = 0;
             this.SmartShowLegendCheckBox.Text = Resources2.Messages.HEtZwgKCB(552480);
             //
-            // InfoListBox
+            // RangeListBox
             //
-            this.InfoListBox.Font = new System.Drawing.Font(Resources2.Messages.HEtZwgKCB(552518), 7.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-            this.InfoListBox.IntegralHeight = false;
-            this.InfoListBox.Location = new System.Drawing.Point(40, 288);
-            this.InfoListBox.Name = Resources2.Messages.HEtZwgKCB(552562);
-            this.InfoListBox.Size = new System.Drawing.Size(313, 89);
-            this.InfoListBox.TabIndex = 8;
+            this.RangeListBox.Font = new System.Drawing.Font(Resources2.Messages.HEtZwgKCB(552518), 7.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+            this.RangeListBox.IntegralHeight = false;
+            this.RangeListBox.Location = new System.Drawing.Point(40, 288);
+            this.RangeListBox.Name = Resources2.Messages.HEtZwgKCB(552562);
+            this.RangeListBox.Size = new System.Drawing.Size(313, 89);
+            this.RangeListBox.TabIndex = 8;
             //
-            // ListButton2
+            // AddButton
             //
-            this.ListButton2.ImageIndex = 1;
-            this.ListButton2.ImageList = this.ilWmsMarkers;
-            this.ListButton2.Location = new System.Drawing.Point(8, 320);
-            this.ListButton2.Name = Resources2.Messages.HEtZwgKCB(552584);
-            this.ListButton2.Size = new System.Drawing.Size(25, 25);
-            this.ListButton2.TabIndex = 6;
+            this.AddButton.ImageIndex = 1;
+            this.AddButton.ImageList = this.iconImageList;
+            this.AddButton.Location = new System.Drawing.Point(8, 320);
+            this.AddButton.Name = Resources2.Messages.HEtZwgKCB(552584);
+            this.AddButton.Size = new System.Drawing.Size(25, 25);
+            this.AddButton.TabIndex = 6;
             //
-            // ListButton3
+            // RemoveButton
             //
-            this.ListButton3.ImageIndex = 2;
-            this.ListButton3.ImageList = this.ilWmsMarkers;
-            this.ListButton3.Location = new System.Drawing.Point(8, 352);
-            this.ListButton3.Name = Resources2.Messages.HEtZwgKCB(552606);
-            this.ListButton3.Size = new System.Drawing.Size(25, 25);
-            this.ListButton3.TabIndex = 7;
+            this.RemoveButton.ImageIndex = 2;
+            this.RemoveButton.ImageList = this.iconImageList;
+            this.RemoveButton.Location = new System.Drawing.Point(8, 352);
+            this.RemoveButton.Name = Resources2.Messages.HEtZwgKCB(552606);
+            this.RemoveButton.Size = new System.Drawing.Size(25, 25);
+            this.RemoveButton.TabIndex = 7;
             //
-            // ListButton1
+            // DuplicateButton
             //
-            this.ListButton1.ImageIndex = 0;
-            this.ListButton1.ImageList = this.ilWmsMarkers;
-            this.ListButton1.Location = new System.Drawing.Point(8, 288);
-            this.ListButton1.Name = Resources2.Messages.HEtZwgKCB(552626);
-            this.ListButton1.Size = new System.Drawing.Size(25, 25);
-            this.ListButton1.TabIndex = 5;
+            this.DuplicateButton.ImageIndex = 0;
+            this.DuplicateButton.ImageList = this.iconImageList;
+            this.DuplicateButton.Location = new System.Drawing.Point(8, 288);
+            this.DuplicateButton.Name = Resources2.Messages.HEtZwgKCB(552626);
+            this.DuplicateButton.Size = new System.Drawing.Size(25, 25);
+            this.DuplicateButton.TabIndex = 5;
             //
-            // updateTimer
+            // refreshTimer
             //
-            this.updateTimer.Interval = 500;
+            this.refreshTimer.Interval = 500;
             //
-            // ListCheckBox
+            // styleOutlineCheckBox
             //
-            this.ListCheckBox.Location = new System.Drawing.Point(40, 384);
-            this.ListCheckBox.Name = Resources2.Messages.HEtZwgKCB(552642);
-            this.ListCheckBox.Size = new System.Drawing.Size(313, 17);
-            this.ListCheckBox.TabIndex = 9;
-            this.ListCheckBox.Text = Resources2.Messages.HEtZwgKCB(552696);
+            this.styleOutlineCheckBox.Location = new System.Drawing.Point(40, 384);
+            this.styleOutlineCheckBox.Name = Resources2.Messages.HEtZwgKCB(552642);
+            this.styleOutlineCheckBox.Size = new System.Drawing.Size(313, 17);
+            this.styleOutlineCheckBox.TabIndex = 9;
+            this.styleOutlineCheckBox.Text = Resources2.Messages.HEtZwgKCB(552696);
             //
             // TGIS_ControlLegendForm
             //
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(455, 410);
             this.ControlBox = false;
-            this.Controls.Add(this.ListCheckBox);
-            this.Controls.Add(this.ListButton1);
-            this.Controls.Add(this.ListButton3);
-            this.Controls.Add(this.ListButton2);
-            this.Controls.Add(this.InfoListBox);
-            this.Controls.Add(this.btnReload);
-            this.Controls.Add(this.btnSave);
-            this.Controls.Add(this.tabDockControl);
-            this.Controls.Add(this.btnLoad);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.btnOk);
+            this.Controls.Add(this.styleOutlineCheckBox);
+            this.Controls.Add(this.DuplicateButton);
+            this.Controls.Add(this.RemoveButton);
+            this.Controls.Add(this.AddButton);
+            this.Controls.Add(this.RangeListBox);
+            this.Controls.Add(this.WizardButton);
+            this.Controls.Add(this.HelpButton);
+            this.Controls.Add(this.LayerTabs);
+            this.Controls.Add(this.OkButton);
+            this.Controls.Add(this.CancelButton);
+            this.Controls.Add(this.ApplyButton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
             this.Location = new System.Drawing.Point(373, 200);
@@ -3384,53 +3384,53 @@ namespace LorlaRel.NDK
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = Resources2.Messages.HEtZwgKCB(552798);
-            this.tabDockControl.ResumeLayout(false);
-            this.tabPage7.ResumeLayout(false);
-            this.tabContentControl.ResumeLayout(false);
-            this.tabPage6.ResumeLayout(false);
-            this.tabPage9.ResumeLayout(false);
-            this.ColorPage.ResumeLayout(false);
-            this.ColorTabs.ResumeLayout(false);
-            this.ColorGeneralTab.ResumeLayout(false);
-            this.ColorMapTab1.ResumeLayout(false);
-            this.ColorMapTab2.ResumeLayout(false);
-            this.ColorBottomPanel.ResumeLayout(false);
+            this.LayerTabs.ResumeLayout(false);
+            this.DefaultTab.ResumeLayout(false);
+            this.SectionTabs.ResumeLayout(false);
+            this.SectionHostPage.ResumeLayout(false);
+            this.stylePage.ResumeLayout(false);
+            this.ChartPage.ResumeLayout(false);
+            this.ChartTabs.ResumeLayout(false);
+            this.ChartHostPage.ResumeLayout(false);
+            this.colorsStrokePage.ResumeLayout(false);
+            this.shadowPage.ResumeLayout(false);
+            this.colorsPanel.ResumeLayout(false);
             this.SectionPage.ResumeLayout(false);
-            this.SectionPanel.ResumeLayout(false);
-            this.ParamsPage.ResumeLayout(false);
+            this.labelsPanel.ResumeLayout(false);
+            this.GridPage.ResumeLayout(false);
             this.LabelPage.ResumeLayout(false);
             this.LabelTabs.ResumeLayout(false);
-            this.LabelGeneralTab.ResumeLayout(false);
-            this.LabelSmartTab.ResumeLayout(false);
-            this.LabelPositionTab.ResumeLayout(false);
-            this.LabelPositionGroupBox.ResumeLayout(false);
-            this.LabelRadioGroupBox.ResumeLayout(false);
-            this.LabelOutlineTab.ResumeLayout(false);
-            this.LabelBottomPanel.ResumeLayout(false);
-            this.MiscPage.ResumeLayout(false);
+            this.themeGeneralPage.ResumeLayout(false);
+            this.miscPage.ResumeLayout(false);
+            this.optionsPage.ResumeLayout(false);
+            this.flagsGroupBox.ResumeLayout(false);
+            this.optionsGroupBox.ResumeLayout(false);
+            this.themeFontsPage.ResumeLayout(false);
+            this.themePanel.ResumeLayout(false);
+            this.PixelPage.ResumeLayout(false);
             this.LinePage.ResumeLayout(false);
             this.LineTabs.ResumeLayout(false);
-            this.LineTab.ResumeLayout(false);
-            this.LineOutlineTab.ResumeLayout(false);
-            this.LineSmartTab.ResumeLayout(false);
-            this.LineBottomPanel.ResumeLayout(false);
+            this.LineHostPage.ResumeLayout(false);
+            this.OutlineTabPage2.ResumeLayout(false);
+            this.SmartTabPage.ResumeLayout(false);
+            this.queryPanel.ResumeLayout(false);
             this.AreaPage.ResumeLayout(false);
             this.LegendTabs.ResumeLayout(false);
             this.AreaTab.ResumeLayout(false);
             this.OutlineTab.ResumeLayout(false);
             this.SmartTab.ResumeLayout(false);
-            this.AreaBottomPanel.ResumeLayout(false);
-            this.RenderPage.ResumeLayout(false);
-            this.RenderBottomPanel.ResumeLayout(false);
-            this.RenderTabs.ResumeLayout(false);
-            this.RenderTab1.ResumeLayout(false);
-            this.RenderTab2.ResumeLayout(false);
+            this.chartPanel.ResumeLayout(false);
+            this.RendererPage.ResumeLayout(false);
+            this.scalePanel.ResumeLayout(false);
+            this.LegendTabControl.ResumeLayout(false);
+            this.PrimaryRangeTabPage.ResumeLayout(false);
+            this.SecondaryRangeTabPage.ResumeLayout(false);
             this.MarkerPage.ResumeLayout(false);
             this.ParamsTabControl.ResumeLayout(false);
             this.MarkerTab.ResumeLayout(false);
             this.OutlineTabPage.ResumeLayout(false);
-            this.MarkerSmartTab.ResumeLayout(false);
-            this.MarkerBottomPanel.ResumeLayout(false);
+            this.SmartTabPage2.ResumeLayout(false);
+            this.printPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion

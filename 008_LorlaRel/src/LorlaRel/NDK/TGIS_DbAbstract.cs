@@ -39,7 +39,7 @@ namespace LorlaRel.NDK
             /// and null is returned.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public override Object CreateObject()
+            public virtual Object CreateInstance()
             {
                 Object result = null;
                 return result;

@@ -12,6 +12,7 @@ namespace LorlaRel.NDK
 
     using Borland.Vcl;
     using Borland.Vcl.Units;
+    using Variant = Elrevia.Vcl.Variant;
 
 
     /// <summary>
@@ -26,7 +27,7 @@ namespace LorlaRel.NDK
     /// </summary>
         [ ComVisible(false) ]
         [ CLSCompliant(false) ]
-        public class DbAdoNetFactory : TGIS_DbAbstract.ClassFactoryBase
+        public class DbAdoNetFactory : TGIS_DbAbstract.ClassDescriptor
         {
             public static TGIS_DbAdoNet.DbAdoNetFactory
                    Instance = new TGIS_DbAdoNet.DbAdoNetFactory();
@@ -35,7 +36,7 @@ namespace LorlaRel.NDK
             public DbAdoNetFactory()
             {
                 FInstanceTypeHandle = typeof(TGIS_DbAdoNet).TypeHandle;
-                FClassParent = TGIS_DbAbstract.ClassFactoryBase.dye;
+                FClassParent = TGIS_DbAbstract.ClassDescriptor.Instance;
             }
 
         ///<summary>

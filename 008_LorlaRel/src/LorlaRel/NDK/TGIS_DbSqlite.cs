@@ -88,7 +88,7 @@ namespace LorlaRel.NDK {
 			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle03, @"sqlite3_close" ) ;
 			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle04, @"sqlite3_errmsg" ) ;
 			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle05, @"sqlite3_exec" ) ;
-			ResolveEntryPoint( this, ref GisDbSqlite.J37BNsopG, @"sqlite3_changes" ) ;
+			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle06, @"sqlite3_changes" ) ;
 			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle07, @"sqlite3_column_count" ) ;
 			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle08, @"sqlite3_column_name" ) ;
 			ResolveEntryPoint( this, ref GisDbSqlite.SqliteHandle09, @"sqlite3_column_type" ) ;
@@ -1736,7 +1736,7 @@ namespace LorlaRel.NDK {
 		/// </summary>
 		[System.CLSCompliant(false)]
 		[System.Runtime.InteropServices.ComVisible(false)]
-		public class SqliteClassFactory : TGIS_DbAbstract.ClassFactoryBase
+		public class SqliteClassFactory : TGIS_DbAbstract.ClassDescriptor
 		{
 			/// <summary>
 			/// Factory instance.
@@ -1750,7 +1750,7 @@ namespace LorlaRel.NDK {
 			public SqliteClassFactory()
 			{
 				FInstanceTypeHandle = typeof( TGIS_DbSqlite ).TypeHandle ;
-				FClassParent        = TGIS_DbAbstract.ClassFactoryBase.dye ;
+				FClassParent        = TGIS_DbAbstract.ClassDescriptor.Instance ;
 			}
 
 			/// <summary>Initialization.</summary>

@@ -25,7 +25,7 @@ namespace LorlaRel.NDK {
       Points = null;
       FaceIndices = null;
       isok = false;
-      if (!MatchesCode(8, "") || kCMiXFDq9(CurrentToken)) {
+      if (!MatchesCode(8, "") || IsLayerSelected(CurrentToken)) {
         ReadNextCode();
         while (!IsAborted && !MatchesCode(0, "") && !isok) {
           if (MatchesCode(5, ""))
@@ -35,7 +35,7 @@ namespace LorlaRel.NDK {
             if (Borland.Delphi.Units.System.gxs(entity.Description,
                 Resources2.Messages.HEtZwgKCB(98856)) == 0)
               entity.Description = DefaultName;
-            if (!kCMiXFDq9(CurrentToken))
+            if (!IsLayerSelected(CurrentToken))
               isok = true;
           } else if (MatchesCode(62, ""))
             entity.Priority =
@@ -75,7 +75,7 @@ namespace LorlaRel.NDK {
           }
           ReadNextCode();
         }
-        qIK93j3lP(entity.Position);
+        SetExtrusion(entity.Position);
         while (!IsAborted && !MatchesCode(0,
             Resources2.Messages.HEtZwgKCB(98888)) &&
             !isok) {
@@ -99,18 +99,18 @@ namespace LorlaRel.NDK {
             for (i = 0; i <= i2 - 1; i++) {
               for (c = 0; c <= q - 1; c++) {
                 if (i < (i2 - 1)) {
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[i * q + c]));
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[(i + 1) * q + c]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[i * q + c]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[(i + 1) * q + c]));
                 } else if ((entity.Id & 1) == 1) {
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[i * q + c]));
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[c]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[i * q + c]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[c]));
                 }
                 if (c < (q - 1)) {
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[(i * q) + (c)]));
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[(i * q) + (c + 1)]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[(i * q) + (c)]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[(i * q) + (c + 1)]));
                 } else if ((entity.Id & 32) == 32) {
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[i * q + c]));
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[i * q]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[i * q + c]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[i * q]));
                 }
               }
             }
@@ -129,31 +129,31 @@ namespace LorlaRel.NDK {
                 continue;
               if (FaceIndices[i][0] > 0) {
                 CurrentShape.AddPart();
-                CurrentShape.AddPoint3D(eJqnvaZSG(Points[FaceIndices[i][0] - 1]));
-                CurrentShape.AddPoint3D(eJqnvaZSG(Points[Math.Abs(FaceIndices[i][1]) - 1]));
+                CurrentShape.AddPoint3D(TransformPoint(Points[FaceIndices[i][0] - 1]));
+                CurrentShape.AddPoint3D(TransformPoint(Points[Math.Abs(FaceIndices[i][1]) - 1]));
               }
               if (FaceIndices[i][2] != 0) {
                 if (FaceIndices[i][1] > 0) {
                   CurrentShape.AddPart();
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[FaceIndices[i][1] - 1]));
-                  CurrentShape.AddPoint3D(eJqnvaZSG(Points[Math.Abs(FaceIndices[i][2]) - 1]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[FaceIndices[i][1] - 1]));
+                  CurrentShape.AddPoint3D(TransformPoint(Points[Math.Abs(FaceIndices[i][2]) - 1]));
                 }
                 if (FaceIndices[i][3] == 0) {
                   if (FaceIndices[i][2] > 0) {
                     CurrentShape.AddPart();
-                    CurrentShape.AddPoint3D(eJqnvaZSG(Points[FaceIndices[i][2] - 1]));
-                    CurrentShape.AddPoint3D(eJqnvaZSG(Points[Math.Abs(FaceIndices[i][0]) - 1]));
+                    CurrentShape.AddPoint3D(TransformPoint(Points[FaceIndices[i][2] - 1]));
+                    CurrentShape.AddPoint3D(TransformPoint(Points[Math.Abs(FaceIndices[i][0]) - 1]));
                   }
                 } else {
                   if (FaceIndices[i][2] > 0) {
                     CurrentShape.AddPart();
-                    CurrentShape.AddPoint3D(eJqnvaZSG(Points[FaceIndices[i][2] - 1]));
-                    CurrentShape.AddPoint3D(eJqnvaZSG(Points[Math.Abs(FaceIndices[i][3]) - 1]));
+                    CurrentShape.AddPoint3D(TransformPoint(Points[FaceIndices[i][2] - 1]));
+                    CurrentShape.AddPoint3D(TransformPoint(Points[Math.Abs(FaceIndices[i][3]) - 1]));
                   }
                   if (FaceIndices[i][3] > 0) {
                     CurrentShape.AddPart();
-                    CurrentShape.AddPoint3D(eJqnvaZSG(Points[FaceIndices[i][3] - 1]));
-                    CurrentShape.AddPoint3D(eJqnvaZSG(Points[Math.Abs(FaceIndices[i][0]) - 1]));
+                    CurrentShape.AddPoint3D(TransformPoint(Points[FaceIndices[i][3] - 1]));
+                    CurrentShape.AddPoint3D(TransformPoint(Points[Math.Abs(FaceIndices[i][0]) - 1]));
                   }
                 }
               }
@@ -166,9 +166,9 @@ namespace LorlaRel.NDK {
             CurrentShape.AddPart();
             for (j = 0; j <= (Points  != null ? Points.Length : 0) - 1; j++) {
               if (Points[j].M == 0)
-                CurrentShape.AddPoint3D(eJqnvaZSG(Points[j]));
+                CurrentShape.AddPoint3D(TransformPoint(Points[j]));
               else if (j >= (Points  != null ? Points.Length : 0) - 1)
-                CurrentShape.AddPoint3D(eJqnvaZSG(Points[j]));
+                CurrentShape.AddPoint3D(TransformPoint(Points[j]));
               else
                 AddBulgeArc(Points[j], Points[j + 1]);
             }
@@ -255,7 +255,7 @@ namespace LorlaRel.NDK {
       isok  = false;
       k     = 0;
       ReadNextCode();
-      if (!MatchesCode(8, "") || kCMiXFDq9(CurrentToken)) {
+      if (!MatchesCode(8, "") || IsLayerSelected(CurrentToken)) {
         while (!IsAborted && !MatchesCode(0, "") && !isok) {
           if (MatchesCode(5, ""))
             polyline.Title = CurrentToken;
@@ -264,7 +264,7 @@ namespace LorlaRel.NDK {
             if (Borland.Delphi.Units.System.gxs(polyline.Description,
                 Resources2.Messages.HEtZwgKCB(98904)) == 0)
               polyline.Description = DefaultName;
-            if (!kCMiXFDq9(CurrentToken))
+            if (!IsLayerSelected(CurrentToken))
               isok = true;
           } else if (MatchesCode(62, ""))
             polyline.Level =
@@ -314,16 +314,16 @@ namespace LorlaRel.NDK {
           this
         );
         if (CurrentShape != null) {
-          qIK93j3lP(pt);
+          SetExtrusion(pt);
           for (j = 0; j <= (ptList  != null ? ptList.Length : 0) - 1; j++) {
             if (ptList[j].M != 0) {
               if ((ptList  != null ? ptList.Length : 0) <= j + 1) {
-                CurrentShape.AddPoint3D(eJqnvaZSG(ptList[j]));
+                CurrentShape.AddPoint3D(TransformPoint(ptList[j]));
               } else {
                 AddBulgeArc(ptList[j], ptList[j + 1]);
               }
             } else
-              CurrentShape.AddPoint3D(eJqnvaZSG(ptList[j]));
+              CurrentShape.AddPoint3D(TransformPoint(ptList[j]));
           }
           CurrentShape.Unlock();
           CurrentShape.Layer = FindSubLayer(
@@ -345,32 +345,32 @@ namespace LorlaRel.NDK {
                           0, 0, 1
                         );
       CurrentShape = null;
-      polyline.dqq = "";
-      polyline.FkCOnTyQE = "";
-      polyline.hkEGtYwOc = 0;
-      polyline.kCMiXFDq9 = 0;
+      polyline.Handle = "";
+      polyline.LayerName = "";
+      polyline.Color = 0;
+      polyline.Tag = 0;
       isok  = false;
       k     = 0;
       ReadNextCode();
-      if (!MatchesCode(8, "") || kCMiXFDq9(CurrentToken)) {
+      if (!MatchesCode(8, "") || IsLayerSelected(CurrentToken)) {
         while (!IsAborted && !MatchesCode(0, "") && !isok) {
           if (MatchesCode(5, ""))
-            polyline.dqq = CurrentToken;
+            polyline.Handle = CurrentToken;
           else if (MatchesCode(8, "")) {
-            polyline.FkCOnTyQE = CurrentToken;
-            if (Borland.Delphi.Units.System.gxs(polyline.FkCOnTyQE,
+            polyline.LayerName = CurrentToken;
+            if (Borland.Delphi.Units.System.gxs(polyline.LayerName,
                 Resources2.Messages.HEtZwgKCB(98920)) == 0)
-              polyline.FkCOnTyQE = DefaultName;
-            if (!kCMiXFDq9(CurrentToken))
+              polyline.LayerName = DefaultName;
+            if (!IsLayerSelected(CurrentToken))
               isok = true;
           } else if (MatchesCode(62, ""))
-            polyline.hkEGtYwOc =
+            polyline.Color =
               Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken);
           else if (MatchesCode(6, "")) {
-            polyline.jlWpu7lKp = CurrentToken;
+            polyline.LineType = CurrentToken;
             ApplyLineStyle(CurrentToken);
           } else if (MatchesCode(370, "")) {
-            polyline.qIK93j3lP = CurrentToken;
+            polyline.LineWeight = CurrentToken;
             ApplyLineWidth(CurrentToken);
           } else if (MatchesCode(70, "")) {
           } else if (MatchesCode(10, "")) {
@@ -392,13 +392,13 @@ namespace LorlaRel.NDK {
             ref polyline,
             this
           );
-          qIK93j3lP(pt);
+          SetExtrusion(pt);
           for (j = 1; j <= (ptList  != null ? ptList.Length : 0) - 1; j++) {
-            CurrentShape.AddPoint3D(eJqnvaZSG(ptList[j]));
+            CurrentShape.AddPoint3D(TransformPoint(ptList[j]));
           }
           CurrentShape.Unlock();
           CurrentShape.Layer = FindSubLayer(
-                               polyline.FkCOnTyQE
+                               polyline.LayerName
                              );
         }
         ptList = null;
@@ -418,46 +418,46 @@ namespace LorlaRel.NDK {
                         0, 0, 1
                       );
       CurrentShape = null;
-      hatch.dqn = "";
-      hatch.FkCOnTyQE = "";
-      hatch.hkEGtYwOc = 0;
-      hatch.kCMiXFDq9 = 0;
+      hatch.Handle = "";
+      hatch.LayerName = "";
+      hatch.Color = 0;
+      hatch.Tag = 0;
       isok  = false;
       pointCount = 0;
       edgeCount  = 0;
       i     = -1;
-      hatch.dqo = false;
+      hatch.HasBulges = false;
       maxCount = 0;
-      hatch.v6j7H16OX = -1;
+      hatch.EdgeType = -1;
       isData = false;
       k     = 0;
       pathsRead = false;
       ReadNextCode();
-      if (!MatchesCode(8, "") || kCMiXFDq9(CurrentToken)) {
+      if (!MatchesCode(8, "") || IsLayerSelected(CurrentToken)) {
         while (!IsAborted && !MatchesCode(0, "") && !isok) {
           if (MatchesCode(5, ""))
-            hatch.dqn = CurrentToken;
+            hatch.Handle = CurrentToken;
           else if (MatchesCode(8, "")) {
-            hatch.FkCOnTyQE = CurrentToken;
-            if (Borland.Delphi.Units.System.gxs(hatch.FkCOnTyQE,
+            hatch.LayerName = CurrentToken;
+            if (Borland.Delphi.Units.System.gxs(hatch.LayerName,
                 Resources2.Messages.HEtZwgKCB(98926)) == 0)
-              hatch.FkCOnTyQE = DefaultName;
-            if (!kCMiXFDq9(CurrentToken))
+              hatch.LayerName = DefaultName;
+            if (!IsLayerSelected(CurrentToken))
               isok = true;
           } else if (MatchesCode(62, ""))
-            hatch.hkEGtYwOc =
+            hatch.Color =
               Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken);
           else if (MatchesCode(6, "")) {
-            hatch.jlWpu7lKp = CurrentToken;
+            hatch.LineType = CurrentToken;
             ApplyLineStyle(CurrentToken);
           } else if (MatchesCode(370, "")) {
-            hatch.qIK93j3lP = CurrentToken;
+            hatch.LineWeight = CurrentToken;
             ApplyLineWidth(CurrentToken);
           } else if (MatchesCode(92, "")) {
             if (!isData) {
               AddShapeFromRecord(ref hatch, this,
                                     TGIS_ShapeType.gisShapeTypePolygon);
-              qIK93j3lP(pt);
+              SetExtrusion(pt);
               isData = true;
             }
             k++;
@@ -467,7 +467,7 @@ namespace LorlaRel.NDK {
                             true
                           );
             i = Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken);
-            hatch.dqo =
+            hatch.HasBulges =
               (i & 2) == 2;
             pointCount = 0;
             edgeCount  = 0;
@@ -475,8 +475,8 @@ namespace LorlaRel.NDK {
             maxCount =
               Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken)+1;
           } else if (MatchesCode(72, "")) {
-            if (!hatch.dqo)
-            hatch.v6j7H16OX =
+            if (!hatch.HasBulges)
+            hatch.EdgeType =
               Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken);
           } else if (MatchesCode(75, ""))
             pathsRead = true;
@@ -485,67 +485,67 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(10, "")) {
             if (pathsRead == false) {
               if (i > -1 && pointCount <= maxCount) {
-                if (hatch.v6j7H16OX < 2) {
+                if (hatch.EdgeType < 2) {
                 pointCount = pointCount + 1;
-                Array.Resize(ref hatch.eJqnvaZSG, pointCount);
-                hatch.eJqnvaZSG[pointCount - 1].X =
+                Array.Resize(ref hatch.Points, pointCount);
+                hatch.Points[pointCount - 1].X =
                   GisDefs.DotStrToFloat(CurrentToken);
                 }
               }
-              if (hatch.v6j7H16OX == 2)
-                hatch.Nin4tpYUX.X =
+              if (hatch.EdgeType == 2)
+                hatch.Center.X =
                   GisDefs.DotStrToFloat(CurrentToken);
-              if (hatch.v6j7H16OX == 3)
-                hatch.MZfWLvUOI.X =
+              if (hatch.EdgeType == 3)
+                hatch.EllipseCenter.X =
                   GisDefs.DotStrToFloat(CurrentToken);
             }
           } else if (MatchesCode(20, "")) {
             if (pathsRead == false) {
               if (i > -1 && pointCount <= maxCount+1) {
-                if (hatch.v6j7H16OX < 2)
-                hatch.eJqnvaZSG[pointCount - 1].Y =
+                if (hatch.EdgeType < 2)
+                hatch.Points[pointCount - 1].Y =
                   GisDefs.DotStrToFloat(CurrentToken);
               }
-              if (hatch.v6j7H16OX == 2)
-                hatch.Nin4tpYUX.Y =
+              if (hatch.EdgeType == 2)
+                hatch.Center.Y =
                   GisDefs.DotStrToFloat(CurrentToken);
-              if (hatch.v6j7H16OX == 3)
-                hatch.MZfWLvUOI.Y =
+              if (hatch.EdgeType == 3)
+                hatch.EllipseCenter.Y =
                   GisDefs.DotStrToFloat(CurrentToken);
             }
           } else if (MatchesCode(11, "")) {
             if (i > -1 && edgeCount <= maxCount) {
-              if (hatch.v6j7H16OX < 2) {
+              if (hatch.EdgeType < 2) {
               edgeCount = edgeCount + 1;
-              Array.Resize(ref hatch.dEk6F2HEj, edgeCount);
-              hatch.dEk6F2HEj[edgeCount - 1].X =
+              Array.Resize(ref hatch.EndPoints, edgeCount);
+              hatch.EndPoints[edgeCount - 1].X =
                 GisDefs.DotStrToFloat(CurrentToken);
               }
             }
-            if (hatch.v6j7H16OX == 3)
-              hatch.VRMF2UEUw.X =
+            if (hatch.EdgeType == 3)
+              hatch.MajorAxis.X =
                 GisDefs.DotStrToFloat(CurrentToken);
           } else if (MatchesCode(21, "")) {
             if (i > -1 && edgeCount <= maxCount+1) {
-              if (hatch.v6j7H16OX < 2)
-              hatch.dEk6F2HEj[edgeCount - 1].Y =
+              if (hatch.EdgeType < 2)
+              hatch.EndPoints[edgeCount - 1].Y =
                 GisDefs.DotStrToFloat(CurrentToken);
             }
-            if (hatch.v6j7H16OX == 3)
-              hatch.VRMF2UEUw.Y =
+            if (hatch.EdgeType == 3)
+              hatch.MajorAxis.Y =
                 GisDefs.DotStrToFloat(CurrentToken);
           } else if (MatchesCode(40, ""))
-            hatch.P2uKqP3Z8 =
+            hatch.Radius =
               GisDefs.DotStrToFloat(CurrentToken);
           else if (MatchesCode(50, ""))
-            hatch.OOu5qJnPl =
+            hatch.StartAngle =
               GisDefs.DotStrToFloat(CurrentToken);
           else if (MatchesCode(51, ""))
-            hatch.wU3R06sCk =
+            hatch.EndAngle =
               GisDefs.DotStrToFloat(CurrentToken);
           else if (MatchesCode(42, "")) {
             if (i > -1 && pointCount <= maxCount+1 )
-              hatch.eJqnvaZSG[pointCount - 1].M =
+              hatch.Points[pointCount - 1].M =
                 GisDefs.DotStrToFloat(CurrentToken);
           } else if (MatchesCode(210, ""))
             pt.X = GisDefs.DotStrToFloat(CurrentToken);
@@ -567,7 +567,7 @@ namespace LorlaRel.NDK {
           CurrentShape.Unlock();
           CurrentShape.Layer =
             FindSubLayer(
-              hatch.FkCOnTyQE
+              hatch.LayerName
             );
         }
       }

@@ -101,7 +101,7 @@ namespace LorlaRel.NDK
 		{
 			// The shape is created as a polygon and gets its first part here. The hidden state is
 			// judged from CurrentToken, not from LayerName.
-			b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionXYZ ) as TGIS_Shape;
+			b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionTypeZ ) as TGIS_Shape;
 			b.CurrentShape.Lock( TGIS_Lock.gisLockProjection );
 			b.CurrentShape.AddPart();
 			b.CurrentShape.SetField(Resources2.Messages.GetString(101944), a.Handle);
@@ -140,7 +140,7 @@ namespace LorlaRel.NDK
 		{
 			// The caller picks the shape type. No part is added here, so the caller must add one,
 			// for example through AddEntityPoints with c true.
-			b.CurrentShape = b.CreateShape( c, TGIS_DimensionType.gisDimensionXYZ ) as TGIS_Shape;
+			b.CurrentShape = b.CreateShape( c, TGIS_DimensionType.gisDimensionTypeZ ) as TGIS_Shape;
 			b.CurrentShape.Lock( TGIS_Lock.gisLockProjection );
 			b.CurrentShape.SetField(Resources2.Messages.GetString(102106), a.Handle);
 			b.CurrentShape.SetField(Resources2.Messages.GetString(102130), Resources2.Messages.GetString(102150));
@@ -409,17 +409,17 @@ namespace LorlaRel.NDK
 			// the shape is created.
 			if (b.CurrentShape == null)
 				{
-					b.ApplyTextPosition(a.Position);
+					b.SetExtrusion(a.Position);
 					// An odd Id gives a closed outline with a clear brush, and any other Id gives
 					// an open line.
 					if ((a.Id&1)==1)
 						{
-							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionXYZ ) as TGIS_Shape;
+							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionTypeZ ) as TGIS_Shape;
 							b.CurrentShape.Params.Area.Pattern = TGIS_BrushStyle.gisBsClear;
 						}
 					else
 						{
-							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionXYZ ) as TGIS_Shape;
+							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ ) as TGIS_Shape;
 						}
 					b.CurrentShape.Lock( TGIS_Lock.gisLockProjection );
 					b.CurrentShape.SetField(Resources2.Messages.GetString(102344), a.Name);
@@ -457,12 +457,12 @@ namespace LorlaRel.NDK
 					// A polygon is built only when both bit 128 and bit 1 are set.
 					if ((a.Id&128)!=0 && (a.Id&1)!=0)
 						{
-							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionXYZ ) as TGIS_Shape;
+							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionTypeZ ) as TGIS_Shape;
 							b.CurrentShape.Params.Area.Pattern = TGIS_BrushStyle.gisBsClear;
 						}
 					else
 						{
-							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionXYZ ) as TGIS_Shape;
+							b.CurrentShape = b.CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ ) as TGIS_Shape;
 						}
 					b.CurrentShape.Lock( TGIS_Lock.gisLockProjection );
 					b.CurrentShape.AddPart();
@@ -628,7 +628,7 @@ namespace LorlaRel.NDK
 			    {
 				    a.InputStream.Read(ref c, 2);
 			    }
-			b = Convert.ToString(c[1]+c[0]);
+			b = Convert.ToString(c[0]+(c[1]<<8));
 			a.LineNumber = a.LineNumber+1;
 			a.IsAborted = a.InputStream.Position>=a.InputStream.Size;
 			return b;

@@ -27,16 +27,16 @@ namespace LorlaRel.NDK
 
             extrusion = LorlaRel.NDK.Units.GisDefs.GisPoint3D( 0, 0, 1 ) ;
 
-            AUssdbnlv(
+            ReadNextCode(
             ) ;
             String layerName = default( String ) ;
             // The entity is read only when the first code is not 8, or when kCMiXFDq9 accepts the
             // current token. Otherwise nothing is consumed here and no shape is created.
-            if( ( dqc(
+            if( ( MatchesCode(
                  8, ""
                      )
                  == false )
-                || ( kCMiXFDq9(
+                || ( IsLayerSelected(
                 CurrentToken
             )
              ) )
@@ -49,7 +49,7 @@ namespace LorlaRel.NDK
                 center = LorlaRel.NDK.Units.GisDefs.GisPoint3D( 0, 0, 0, 0 ) ;
 
                 CurrentShape = CreateShape(
-                    TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXY
+                    TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionType2D
                 ) ;
                 CurrentShape.Lock(
                     TGIS_Lock.gisLockProjection
@@ -65,12 +65,12 @@ namespace LorlaRel.NDK
                 // Every branch reads CurrentToken as the value of the group code just matched.
                 // AUssdbnlv at the bottom of the loop then advances to the next pair.
                 while( ( IsAborted == false )
-                    && ( dqc(
+                    && ( MatchesCode(
                          0, ""
                          )
                      == false ) )
                 {
-                    if( dqc(
+                    if( MatchesCode(
                         5, ""
                         )
                     )
@@ -81,7 +81,7 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              8, ""
                              )
                     )
@@ -106,14 +106,14 @@ namespace LorlaRel.NDK
                                                       ) ;
                         // Visibility follows the layer of the last code 8 read, so a later code 8
                         // overrides an earlier one.
-                        CurrentShape.IsHidden = hkEGtYwOc(
+                        CurrentShape.IsHidden = IsLayerHidden(
                             layerName
                         ) ;
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             layerName, 0
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              62, ""
                              )
                     )
@@ -128,23 +128,23 @@ namespace LorlaRel.NDK
                             )
                         )
                                                       ) ;
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             "",
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              6, ""
                              )
                     )
                     {
-                        C3jIikHKy(
+                        ApplyLineStyle(
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              10, ""
                              )
                     )
@@ -153,7 +153,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              20, ""
                              )
                     )
@@ -162,7 +162,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              30, ""
                              )
                     )
@@ -180,7 +180,7 @@ namespace LorlaRel.NDK
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              40, ""
                              )
                     )
@@ -189,7 +189,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              210, ""
                              )
                     )
@@ -198,7 +198,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              220, ""
                              )
                     )
@@ -207,7 +207,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              230, ""
                              )
                     )
@@ -217,25 +217,25 @@ namespace LorlaRel.NDK
                         ) ;
                     }
 
-                    AUssdbnlv(
+                    ReadNextCode(
                     ) ;
                 } ;
 
                 // This is called after the loop so that all 210/220/230 values have been read
                 // before any point is passed through eJqnvaZSG below.
-                qIK93j3lP(
+                SetExtrusion(
                     extrusion
                 ) ;
 
                 // The bounding corners are transformed instead of the radius itself, so the radius
                 // is measured in the same space as the transformed points.
-                lowCorner = eJqnvaZSG(
+                lowCorner = TransformPoint(
                     LorlaRel.NDK.Units.GisDefs.GisPoint3D( center.X - radius, center.Y - radius, center.Z - radius )
                 ) ;
-                highCorner = eJqnvaZSG(
+                highCorner = TransformPoint(
                     LorlaRel.NDK.Units.GisDefs.GisPoint3D( center.X + radius, center.Y + radius, center.Z + radius )
                 ) ;
-                center = eJqnvaZSG(
+                center = TransformPoint(
                     center
                 ) ;
 
@@ -294,7 +294,7 @@ namespace LorlaRel.NDK
 
                 // The layer is assigned after Unlock, from the last layer name read. This is the
                 // default value if no code 8 was seen.
-                CurrentShape.Layer = g4jPyssv8(
+                CurrentShape.Layer = FindSubLayer(
                     layerName
                 ) ;
             }
@@ -313,14 +313,14 @@ namespace LorlaRel.NDK
 
             extrusion = LorlaRel.NDK.Units.GisDefs.GisPoint3D( 0, 0, 1 ) ;
 
-            AUssdbnlv(
+            ReadNextCode(
             ) ;
             String layerName = default( String ) ;
-            if( ( dqc(
+            if( ( MatchesCode(
                  8, ""
                      )
                  == false )
-                || ( kCMiXFDq9(
+                || ( IsLayerSelected(
                 CurrentToken
             )
              ) )
@@ -329,7 +329,7 @@ namespace LorlaRel.NDK
                 position = LorlaRel.NDK.Units.GisDefs.GisPoint3D( 0, 0, 0, 0 ) ;
 
                 CurrentShape = CreateShape(
-                    TGIS_ShapeType.gisShapeTypePoint, TGIS_DimensionType.gisDimensionTypeXY
+                    TGIS_ShapeType.gisShapeTypePoint, TGIS_DimensionType.gisDimensionType2D
                 ) ;
                 CurrentShape.Lock(
                     TGIS_Lock.gisLockProjection
@@ -343,12 +343,12 @@ namespace LorlaRel.NDK
                                               ) ;
 
                 while( ( IsAborted == false )
-                    && ( dqc(
+                    && ( MatchesCode(
                          0, ""
                          )
                      == false ) )
                 {
-                    if( dqc(
+                    if( MatchesCode(
                         5, ""
                         )
                     )
@@ -359,7 +359,7 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              8, ""
                              )
                     )
@@ -380,14 +380,14 @@ namespace LorlaRel.NDK
                             layerName
                         )
                                                       ) ;
-                        CurrentShape.IsHidden = hkEGtYwOc(
+                        CurrentShape.IsHidden = IsLayerHidden(
                             layerName
                         ) ;
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             layerName, 0
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              62, ""
                              )
                     )
@@ -400,14 +400,14 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
 
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             "",
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              10, ""
                              )
                     )
@@ -416,7 +416,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              20, ""
                              )
                     )
@@ -425,7 +425,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              30, ""
                              )
                     )
@@ -441,7 +441,7 @@ namespace LorlaRel.NDK
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              210, ""
                              )
                     )
@@ -450,7 +450,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              220, ""
                              )
                     )
@@ -459,7 +459,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              230, ""
                              )
                     )
@@ -468,7 +468,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              1001, Resources2.Messages.HEtZwgKCB( 98474 )
                          )
                     )
@@ -481,25 +481,25 @@ namespace LorlaRel.NDK
                         continue ;
                     }
 
-                    AUssdbnlv(
+                    ReadNextCode(
                     ) ;
                 } ;
 
                 // This runs after all extrusion codes have been read, and before the single vertex
                 // goes through eJqnvaZSG.
-                qIK93j3lP(
+                SetExtrusion(
                     extrusion
                 ) ;
 
                 CurrentShape.AddPoint3D(
-                    eJqnvaZSG(
+                    TransformPoint(
                         position
                     )
                 ) ;
                 CurrentShape.Unlock(
                 ) ;
 
-                CurrentShape.Layer = g4jPyssv8(
+                CurrentShape.Layer = FindSubLayer(
                     layerName
                 ) ;
             }
@@ -536,20 +536,20 @@ namespace LorlaRel.NDK
 
             // The type token must be captured before AUssdbnlv moves past it.
             entityName = CurrentToken ;
-            AUssdbnlv(
+            ReadNextCode(
             ) ;
 
-            if( ( dqc(
+            if( ( MatchesCode(
                  8, ""
                      )
                  == false )
-                || ( kCMiXFDq9(
+                || ( IsLayerSelected(
                 CurrentToken
             )
              ) )
             {
                 CurrentShape = CreateShape(
-                    TGIS_ShapeType.gisShapeTypePoint, TGIS_DimensionType.gisDimensionTypeXY
+                    TGIS_ShapeType.gisShapeTypePoint, TGIS_DimensionType.gisDimensionType2D
                 ) ;
                 CurrentShape.Lock(
                     TGIS_Lock.gisLockProjection
@@ -563,12 +563,12 @@ namespace LorlaRel.NDK
                                               ) ;
 
                 while( ( IsAborted == false )
-                    && ( dqc(
+                    && ( MatchesCode(
                          0, ""
                          )
                      == false ) )
                 {
-                    if( dqc(
+                    if( MatchesCode(
                         5, ""
                         )
                     )
@@ -579,7 +579,7 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              8, ""
                              )
                     )
@@ -600,14 +600,14 @@ namespace LorlaRel.NDK
                             layerName
                         )
                                                       ) ;
-                        CurrentShape.IsHidden = hkEGtYwOc(
+                        CurrentShape.IsHidden = IsLayerHidden(
                             layerName
                         ) ;
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             layerName, 0
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              62, ""
                              )
                     )
@@ -620,14 +620,14 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
 
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             "",
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              10, ""
                              )
                     )
@@ -636,7 +636,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              20, ""
                              )
                     )
@@ -645,7 +645,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              30, ""
                              )
                     )
@@ -661,7 +661,7 @@ namespace LorlaRel.NDK
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              11, ""
                              )
                     )
@@ -670,7 +670,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              21, ""
                              )
                     )
@@ -679,7 +679,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              31, ""
                              )
                     )
@@ -688,7 +688,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              1, ""
                              )
                     )
@@ -699,14 +699,14 @@ namespace LorlaRel.NDK
                         CurrentShape.SetField(
                             Resources2.Messages.HEtZwgKCB( 98608 ),
                             Borland.Vcl.VariantHelper.op_Implicit(
-                                CuqVksnxg( this )
+                                StripTextFormatting( this )
                             )
                         ) ;
                         CurrentShape.Params.Marker.Size = 1 ;
                         CurrentShape.Params.Labels.Alignment = TGIS_LabelAlignment.gisLabelAlignmentCenter ;
                         CurrentShape.Params.Labels.Field = Resources2.Messages.HEtZwgKCB( 98630 ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              50, ""
                              )
                     )
@@ -729,7 +729,7 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              40, ""
                              )
                     )
@@ -744,7 +744,7 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              72, ""
                              )
                     )
@@ -755,7 +755,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              73, ""
                              )
                     )
@@ -764,7 +764,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              74, ""
                              )
                     )
@@ -773,7 +773,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              1001, Resources2.Messages.HEtZwgKCB( 98722 )
                          )
                     )
@@ -785,17 +785,17 @@ namespace LorlaRel.NDK
                         continue ;
                     }
 
-                    AUssdbnlv(
+                    ReadNextCode(
                     ) ;
                 } ;
 
                 // The label position is derived only after the loop, because the row and column
                 // codes can arrive in any order.
-                CurrentShape.Params.Labels.Position = xhKfLm7eh(
+                CurrentShape.Params.Labels.Position = GetLabelPosition(
                     ref justification
                 ) ;
 
-                qIK93j3lP(
+                SetExtrusion(
                     extrusion
                 ) ;
 
@@ -848,7 +848,7 @@ namespace LorlaRel.NDK
                     }
 
                     CurrentShape.AddPoint3D(
-                        eJqnvaZSG(
+                        TransformPoint(
                             position
                         )
                     ) ;
@@ -863,7 +863,7 @@ namespace LorlaRel.NDK
                         && ( alignPoint.X != 0 ) && ( alignPoint.Y != 0 ) )
                     {
                         CurrentShape.AddPoint3D(
-                            eJqnvaZSG(
+                            TransformPoint(
                                 alignPoint
                             )
                         ) ;
@@ -871,7 +871,7 @@ namespace LorlaRel.NDK
                     else
                     {
                         CurrentShape.AddPoint3D(
-                            eJqnvaZSG(
+                            TransformPoint(
                                 position
                             )
                         ) ;
@@ -881,7 +881,7 @@ namespace LorlaRel.NDK
                 CurrentShape.Unlock(
                 ) ;
 
-                CurrentShape.Layer = g4jPyssv8(
+                CurrentShape.Layer = FindSubLayer(
                     layerName
                 ) ;
             }
@@ -910,22 +910,22 @@ namespace LorlaRel.NDK
             pointIndex = 0 ;
             pointCount = 0 ;
             controlCount = 0 ;
-            AUssdbnlv(
+            ReadNextCode(
             ) ;
 
             extrusion = LorlaRel.NDK.Units.GisDefs.GisPoint3D( 0, 0, 1 ) ;
 
-            if( ( dqc(
+            if( ( MatchesCode(
                  8, ""
                      )
                  == false )
-                || ( kCMiXFDq9(
+                || ( IsLayerSelected(
                 CurrentToken
             )
              ) )
             {
                 CurrentShape = CreateShape(
-                    TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXY
+                    TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionType2D
                 ) ;
                 CurrentShape.Lock(
                     TGIS_Lock.gisLockProjection
@@ -941,17 +941,17 @@ namespace LorlaRel.NDK
                 // Unlike the other readers, this call comes before the loop while extrusion is
                 // still (0,0,1). Every point converted inside the loop therefore uses that
                 // default, and codes 210/220/230 are not read here.
-                qIK93j3lP(
+                SetExtrusion(
                     extrusion
                 ) ;
 
                 while( ( IsAborted == false )
-                    && ( dqc(
+                    && ( MatchesCode(
                          0, ""
                          )
                      == false ) )
                 {
-                    if( dqc(
+                    if( MatchesCode(
                         5, ""
                         )
                     )
@@ -962,7 +962,7 @@ namespace LorlaRel.NDK
                         )
                                                       ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              8, ""
                              )
                     )
@@ -983,14 +983,14 @@ namespace LorlaRel.NDK
                             layerName
                         )
                                                       ) ;
-                        CurrentShape.IsHidden = hkEGtYwOc(
+                        CurrentShape.IsHidden = IsLayerHidden(
                             layerName
                         ) ;
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             layerName, 0
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              62, ""
                              )
                     )
@@ -1002,14 +1002,14 @@ namespace LorlaRel.NDK
                             )
                         )
                                                       ) ;
-                        AMBJlCtuD(
+                        ApplyLayerColor(
                             "",
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              10, ""
                              )
                     )
@@ -1018,7 +1018,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              20, ""
                              )
                     )
@@ -1027,7 +1027,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              30, ""
                              )
                     )
@@ -1045,12 +1045,12 @@ namespace LorlaRel.NDK
                             System.Array.Resize<TGIS_Point3D>( ref points, pointIndex + 1 ) ;
                         }
 
-                        points[pointIndex] = eJqnvaZSG(
+                        points[pointIndex] = TransformPoint(
                             controlPoint
                         ) ;
                         pointIndex = pointIndex + 1 ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              11, ""
                              )
                     )
@@ -1059,7 +1059,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              21, ""
                              )
                     )
@@ -1068,7 +1068,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              31, ""
                              )
                     )
@@ -1083,12 +1083,12 @@ namespace LorlaRel.NDK
                             System.Array.Resize<TGIS_Point3D>( ref points, pointIndex + 1 ) ;
                         }
 
-                        points[pointIndex] = eJqnvaZSG(
+                        points[pointIndex] = TransformPoint(
                             fitPoint
                         ) ;
                         pointIndex = pointIndex + 1 ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              12, ""
                              )
                     )
@@ -1097,7 +1097,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              22, ""
                              )
                     )
@@ -1106,7 +1106,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              32, ""
                              )
                     )
@@ -1115,7 +1115,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              13, ""
                              )
                     )
@@ -1124,7 +1124,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              23, ""
                              )
                     )
@@ -1133,7 +1133,7 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( dqc(
+                    else if( MatchesCode(
                              33, ""
                              )
                     )
@@ -1142,24 +1142,24 @@ namespace LorlaRel.NDK
                             CurrentToken
                         ) ;
                     }
-                    else if( ( dqc(
+                    else if( ( MatchesCode(
                                  40, ""
                                  )
                              == false )
-                        && ( dqc(
+                        && ( MatchesCode(
                              70, ""
                              )
                          == false )
-                        && ( dqc(
+                        && ( MatchesCode(
                              71, ""
                              )
                          == false )
-                        && ( dqc(
+                        && ( MatchesCode(
                              72, ""
                              )
                          == false ) )
                     {
-                        if( dqc(
+                        if( MatchesCode(
                             73, ""
                             )
                         )
@@ -1168,7 +1168,7 @@ namespace LorlaRel.NDK
                                 CurrentToken
                             ) ;
                         }
-                        else if( dqc(
+                        else if( MatchesCode(
                                  74, ""
                                  )
                         )
@@ -1191,7 +1191,7 @@ namespace LorlaRel.NDK
                         }
                     }
 
-                    AUssdbnlv(
+                    ReadNextCode(
                     ) ;
                 } ;
 
@@ -1212,7 +1212,7 @@ namespace LorlaRel.NDK
                 ) ;
 
                 // As in the other readers, the layer is set only after the shape is unlocked.
-                CurrentShape.Layer = g4jPyssv8(
+                CurrentShape.Layer = FindSubLayer(
                     layerName
                 ) ;
 

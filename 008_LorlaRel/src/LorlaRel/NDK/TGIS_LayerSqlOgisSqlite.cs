@@ -95,11 +95,11 @@ namespace LorlaRel.NDK
                 }
                 // The cursor keeps the last shape read. A missing shape or a different uid
                 // triggers GetShape and tells sqlGetBindedField to fetch again.
-                needsFetch = (cursorSql[_cursor].j5qNoLRy6 == null) ||
-                    (cursorSql[_cursor].j5qNoLRy6.Uid != shp.Uid);
+                needsFetch = (cursorSql[_cursor].CurrentShape == null) ||
+                    (cursorSql[_cursor].CurrentShape.Uid != shp.Uid);
                 if (needsFetch)
                 {
-                    cursorSql[_cursor].j5qNoLRy6 = this.GetShape(shp.Uid, _cursor);
+                    cursorSql[_cursor].CurrentShape = this.GetShape(shp.Uid, _cursor);
                 }
                 result = oGisDB.sqlGetBindedField(_field, needsFetch, _cursor);
             }

@@ -8,10 +8,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using Borland.Delphi;
-using LorlaRel.RTL;
-using LorlaRel.RTL.Utils;
 using LorlaRel.NDK;
-using LorlaRel.RTL.Utils.Colors;
 
 namespace LorlaRel.NDK
 {

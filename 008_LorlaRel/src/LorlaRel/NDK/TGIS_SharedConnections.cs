@@ -9,6 +9,7 @@ namespace LorlaRel.NDK {
     /// </summary>
     [Borland.Delphi.TUnitName("LorlaRel.NDK.GisSharedConnections")]
     public class TGIS_SharedConnections : Borland.Vcl.TList {
+        private bool Disposed_;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Dispose() {
             // Disposed_ makes a second Dispose a no-op. Every holder is freed whatever its use

@@ -45,7 +45,7 @@ namespace LorlaRel.NDK
 		[Borland.Delphi.TMethodAttribute(4)]
 		public static void SelfRegisterLayer(Unit_GisLayerSqlAdoNet.UnitMetaclass Self)
 		{
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer("sqlado_net", "ADO.NET SQL Driver", LorlaRel.NDK.TGIS_LayerSqlAdoNet.LayerMetaclass.Instance, "System.Data.SqlClient", LorlaRel.NDK.TGIS_RegisteredLayerType.gisNone, LorlaRel.NDK.TGIS_RegisteredFormatType.gisFormatOpenAndCreate, (LorlaRel.NDK.TGIS_RegisteredOperations)278, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer("sqlado_net", "ADO.NET SQL Driver", LorlaRel.NDK.TGIS_LayerSqlAdoNet.LayerMetaclass.Instance, "System.Data.SqlClient", LorlaRel.NDK.TGIS_RegisteredLayerType.SQL, LorlaRel.NDK.TGIS_RegisteredFormatType.Any, (LorlaRel.NDK.TGIS_RegisteredOperations)278, true);
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Free()

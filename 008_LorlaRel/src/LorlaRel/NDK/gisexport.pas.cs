@@ -27,7 +27,7 @@ namespace LorlaRel.NDK
       pointCount = 0;
 
       if (!MatchesCode( 8, "" )||IsLayerSelected( CurrentToken )) {
-        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXYZ );
+        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ );
         CurrentShape.Lock( TGIS_Lock.gisLockProjection );
         CurrentShape.AddPart();
         CurrentShape.SetField(
@@ -183,7 +183,7 @@ namespace LorlaRel.NDK
       ReadNextCode();
 
       if (!MatchesCode( 8, "" )||IsLayerSelected( CurrentToken )) {
-        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXYZ );
+        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ );
         CurrentShape.Lock( TGIS_Lock.gisLockProjection );
         CurrentShape.AddPart();
         CurrentShape.SetField(
@@ -279,7 +279,7 @@ namespace LorlaRel.NDK
       ReadNextCode();
 
       if (!MatchesCode( 8, "" )||IsLayerSelected( CurrentToken )) {
-        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXYZ );
+        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ );
         CurrentShape.Lock( TGIS_Lock.gisLockProjection );
         CurrentShape.AddPart();
         CurrentShape.SetField(
@@ -410,7 +410,7 @@ namespace LorlaRel.NDK
         radius = 0;
         center = LorlaRel.NDK.Units.GisDefs.GisPoint3D(0, 0, 0, 0);
 
-        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXYZ );
+        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ );
         CurrentShape.Lock( TGIS_Lock.gisLockProjection );
         CurrentShape.AddPart();
         CurrentShape.SetField(
@@ -525,7 +525,7 @@ namespace LorlaRel.NDK
         axisRatio = 0;
         center = LorlaRel.NDK.Units.GisDefs.GisPoint3D(0, 0, 0, 0);
 
-        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeXYZ );
+        CurrentShape = CreateShape( TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ );
         CurrentShape.Lock( TGIS_Lock.gisLockProjection );
         CurrentShape.AddPart();
         CurrentShape.SetField(

@@ -5,7 +5,7 @@ namespace LorlaRel.NDK.Units {
   using AreaCatalog;
 
 
-  public sealed partial class GisCsBase : GisCsAbstract {
+  public sealed partial class GisCsBase {
 
     /// <summary>
     /// The method body is one long run of calls, and NoInlining keeps the JIT from folding it into

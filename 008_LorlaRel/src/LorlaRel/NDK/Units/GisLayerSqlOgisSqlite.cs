@@ -27,9 +27,9 @@ namespace LorlaRel.NDK.Units
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RegisterOgisSqliteLayer()
         {
-            // The OGIS SQLite layer registers through its own unit and the aum member,
+            // The OGIS SQLite layer registers through its own unit metaclass,
             // independently of the plain SQLite layer.
-            Unit_GisLayerSqlOgisSqlite.SelfRegisterLayer( Unit_GisLayerSqlOgisSqlite.aum.fif );
+            Unit_GisLayerSqlOgisSqlite.SelfRegisterLayer( Unit_GisLayerSqlOgisSqlite.SqliteUnitMetaClass.SqliteUnitInstance );
         } //RegisterOgisSqliteLayer
     } //endclass GisLayerSqlOgisSqlite
 } // end namespace

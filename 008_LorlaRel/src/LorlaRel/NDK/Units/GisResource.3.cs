@@ -4,7 +4,7 @@ namespace LorlaRel.NDK.Units {
 public sealed partial class GisResource {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static void GisLocalizedStrings([System.Runtime.InteropServices.In()] TGIS_GetLocalizedString _fn)  {
-      LocalizationProviders.LocalizedStringProvider _locals;
+      LocalizedStringHolder.LocalizedStringProvider _locals;
       _locals.Provider = _fn;
       if (_locals.Provider == null) LoadResourceStrings(); else RegisterResourceStrings(ref _locals);
       // This runs after both branches, so listeners always see the strings just applied.

@@ -14,7 +14,7 @@ namespace LorlaRel.NDK.Units
 		{
 			AreaCatalog.AreaCatalogHolder holder;
 			holder.Areas = areas;
-			PrepareAreas(ref holder);
+			AddMessages(ref holder);
 			PopulateStringTable(ref holder);
 			AddYearLabels( ref holder );
 			LoadMessages( ref holder );

@@ -54,9 +54,9 @@ namespace LorlaRel.NDK.Units
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RegisterAdoNetLayer()
         {
-            // Registers the ADO.NET layer using the auj member; a layer with no registration is
+            // Registers the ADO.NET layer using the unit metaclass; a layer with no registration is
             // not picked up by the layer drivers.
-            Unit_GisLayerSqlAdoNet.SelfRegisterLayer( Unit_GisLayerSqlAdoNet.auj.fib );
+            Unit_GisLayerSqlAdoNet.SelfRegisterLayer( Unit_GisLayerSqlAdoNet.UnitMetaclass.Instance );
         } //RegisterAdoNetLayer
     } //endclass GisLayerSqlAdoNet
 } // end namespace

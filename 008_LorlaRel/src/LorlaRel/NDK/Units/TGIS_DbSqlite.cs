@@ -254,9 +254,9 @@ namespace LorlaRel.NDK.Units
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RegisterSqlLayer()
         {
-            // SelfRegisterLayer receives the identifier held in the aug member; the same pattern
+            // SelfRegisterLayer receives the unit metaclass; the same pattern
             // is used for the ADO.NET and OGIS SQLite units.
-            Unit_GisLayerSqlSqlite.SelfRegisterLayer( Unit_GisLayerSqlSqlite.aug.fht );
+            Unit_GisLayerSqlSqlite.SelfRegisterLayer( Unit_GisLayerSqlSqlite.UnitMetaclass.Instance );
         } //RegisterSqlLayer
     } //endclass GisLayerSqlSqlite
 } // end namespace

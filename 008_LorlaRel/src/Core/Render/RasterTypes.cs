@@ -1,0 +1,25 @@
+// Holders of the rasterizer and the arc labels (missing from the present files). The rasterizer
+// keeps its map-to-device transform in the obfuscated one: device X = (X - r4f0ww8dg) * dve,
+// device Y = (Y - LIoilTg6r) * UfZKYAfO0.
+namespace tWQVcp7J4QDEwIoV1LE
+{
+    internal struct nbjm1J7Xfhw33Koqodv
+    {
+        public double dve;
+        public double UfZKYAfO0;
+        public double r4f0ww8dg;
+        public double LIoilTg6r;
+    }
+}
+
+namespace ArcLabeling
+{
+    /// <summary>
+    ///   Ends of the chord a label is laid along (screen pixels).
+    /// </summary>
+    internal struct ArcLabelState
+    {
+        public Borland.Vcl.TPoint IDN0wVcdQ;
+        public Borland.Vcl.TPoint ctr;
+    }
+}

@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using LorlaRel.Sys.Xml;
+using LorlaRel.NDK;
+using LorlaRel.NDK.Units;
+using Xunit;
+
+namespace LorlaRel.NDK.Tests
+{
+    // The readers compare names with the library's string table, which gives back the id it is
+    // asked for: where a reader matches a name through it, the test file holds that id.
+    public class DxfFormatTests : IDisposable
+    {
+        private readonly string FPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dxf");
+
+        public void Dispose()
+        {
+            File.Delete(FPath);
+        }
+
+        private static string S(int _id)
+        {
+            return Resources2.Messages.HEtZwgKCB(_id);
+        }
+
+        private TGIS_LayerDXF Read(params string[] _pairs)
+        {
+            File.WriteAllText(FPath, string.Join("\r\n", new[] { "0", "SECTION", "2", "ENTITIES" }
+                .Concat(_pairs).Concat(new[] { "0", "ENDSEC", "0", "EOF" })) + "\r\n");
+            TGIS_LayerDXF layer = new TGIS_LayerDXF();
+            layer.Path = FPath;
+            layer.Open();
+            return layer;
+        }
+
+        [Fact]
+        public void ReaderTurnsEntitiesIntoShapesWithCoordinatesAndAttributes()
+        {
+            TGIS_LayerDXF layer = Read(
+                "0", "POINT", "8", "roads", "10", "1.5", "20", "-2.25", "30", "3",
+                "1001", S(98474), "1000", "NAME", "1000", "Bridge",
+                "0", "LINE", "8", "roads", "10", "0", "20", "0", "30", "0", "11", "3", "21", "4", "31", "0",
+                "0", "LWPOLYLINE", "8", "parcels", "90", "3", "70", "1",
+                "10", "0", "20", "0", "10", "10", "20", "0", "10", "10", "20", "10");
+
+            TGIS_Shape[] shapes = layer.Shapes().ToArray();
+            Assert.Equal(3, shapes.Length);
+
+            Assert.IsType<TGIS_ShapePoint>(shapes[0]);
+            Assert.Equal(new[] { 1.5, -2.25, 3 }, Xyz(shapes[0].GetPoint3D(0, 0)));
+            Assert.Equal("roads", shapes[0].GetField(S(98400)));
+            Assert.Equal("Bridge", shapes[0].GetField("NAME"));
+
+            Assert.IsType<TGIS_ShapeArc>(shapes[1]);
+            Assert.Equal(5, ((TGIS_ShapeArc)shapes[1]).Length(), 9);
+
+            // Flag 70 = 1 closes the outline: the first vertex is repeated at the end.
+            Assert.IsType<TGIS_ShapeArc>(shapes[2]);
+            Assert.Equal(4, shapes[2].GetPartSize(0));
+            Assert.Equal(new[] { 0.0, 0, 0 }, Xyz(shapes[2].GetPoint3D(0, 3)));
+            Assert.Equal(new[] { 10.0, 10, 0 }, Xyz(shapes[2].GetPoint3D(0, 2)));
+            Assert.Equal("parcels", shapes[2].GetField(S(102574)));
+        }
+
+        [Fact]
+        public void CircleBecomesAClosedRingOfItsRadiusAroundItsCentre()
+        {
+            TGIS_Shape circle = Read("0", "CIRCLE", "8", "0", "10", "5", "20", "5", "30", "0", "40", "2").Shapes().Single();
+
+            Assert.Equal(45, circle.GetPartSize(0));
+            for (int i = 0; i < 45; i++)
+                Assert.Equal(2, GisDefs.GisPoint2Point(circle.GetPoint(0, i), GisDefs.GisPoint(5, 5)), 9);
+            Assert.Equal(0, GisDefs.GisPoint2Point(circle.GetPoint(0, 0), circle.GetPoint(0, 44)), 9);
+        }
+
+        [Fact]
+        public void ExtrusionTurnsObjectCoordinatesIntoWorldCoordinates()
+        {
+            // Extrusion (0,0,-1): the object X axis is the world's -X.
+            TGIS_Shape point = Read("0", "POINT", "10", "2", "20", "3", "30", "0", "210", "0", "220", "0", "230", "-1").Shapes().Single();
+
+            Assert.Equal(new[] { -2.0, 3, 0 }, Xyz(point.GetPoint3D(0, 0)));
+        }
+
+        [Fact]
+        public void ExportWritesEveryVertexAfterItsCodesAndTheShapeAttributes()
+        {
+            TGIS_LayerVector source = new TGIS_LayerVector();
+            source.Name = "roads.dxf";
+            TGIS_Shape arc = source.CreateShape(TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionTypeZ);
+            arc.AddPart();
+            arc.AddPoint3D(GisDefs.GisPoint3D(1, 2, 0));
+            arc.AddPoint3D(GisDefs.GisPoint3D(3.5, -4, 0));
+            arc.SetField("KIND", "main");
+
+            TGIS_LayerDXF dxf = new TGIS_LayerDXF();
+            dxf.Path = FPath;
+            dxf.ExportLayer(source);
+            List<string> lines = File.ReadAllLines(FPath).ToList();
+
+            // Vertex records: the X, Y and Z codes of the arc writer, each followed by its value.
+            int first = lines.IndexOf(S(100112));
+            Assert.Equal(new[] { S(100112), "1", S(100122), "2", S(100132), "0" }, lines.Skip(first).Take(6));
+            int second = lines.IndexOf(S(100112), first + 1);
+            Assert.Equal(new[] { S(100112), "3.5", S(100122), "-4", S(100132), "0" }, lines.Skip(second).Take(6));
+            // The label is the layer's file name; the attributes go as extended data.
+            Assert.Equal("roads", lines[lines.IndexOf("8") + 1]);
+            int xdata = lines.IndexOf("1001");
+            Assert.Equal(new[] { "1000", "KIND", "1000", "main" }, lines.Skip(xdata + 2).Take(4));
+            Assert.Equal(new[] { "0", "EOF" }, lines.Skip(lines.Count - 2));
+        }
+
+        private static double[] Xyz(TGIS_Point3D _ptg)
+        {
+            return new[] { _ptg.X, _ptg.Y, _ptg.Z };
+        }
+    }
+
+    // The OSM reader's element and attribute names come from the string table as ids, which are
+    // no valid XML names: its SAX handler (internal) gets the callbacks a parser would make.
+    public class OsmFormatTests
+    {
+        private readonly TGIS_LayerOSM FLayer = new TGIS_LayerOSM();
+        private readonly object FHandler;
+
+        public OsmFormatTests()
+        {
+            Type type = typeof(TGIS_LayerOSM).Assembly.GetType("OsmImport.OsmSaxHandler");
+            FHandler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                                                null, new object[] { FLayer }, null);
+        }
+
+        private class Attributes : IVBSAXAttributes
+        {
+            public string[] Items;
+            public int length { get { return Items.Length / 2; } }
+            public string getLocalName(int nIndex) { return Items[2 * nIndex]; }
+            public string getValue(int nIndex) { return Items[2 * nIndex + 1]; }
+        }
+
+        private void Start(int _name, params object[] _attributes)
+        {
+            string[] items = _attributes.Select(a => a is int ? StringTable.StringLookup.Get((int)a) : (string)a).ToArray();
+            FHandler.GetType().GetMethod("startElement").Invoke(FHandler, new object[] { "", StringTable.StringLookup.Get(_name), "", new Attributes { Items = items } });
+        }
+
+        private void End(int _name)
+        {
+            FHandler.GetType().GetMethod("endElement").Invoke(FHandler, new object[] { "", StringTable.StringLookup.Get(_name), "" });
+        }
+
+        private void Node(int _id, string _lat, string _lon, params object[] _tag)
+        {
+            Start(80736);
+            Start(80758, 80770, _lat, 80780, _lon, 80790, _id.ToString());
+            if (_tag.Length > 0)
+                Start(80834, 80844, _tag[0], 80850, _tag[1]);
+            End(80856);
+        }
+
+        [Fact]
+        public void WaysTakeTheirNodesCoordinatesAndTaggedNodesBecomePoints()
+        {
+            Node(1, "52.5", "13.4");
+            Node(2, "52.6", "13.5");
+            Node(3, "50", "20", 80868, "Bridge");
+            Start(80748);
+            Start(80798, 80808, "10");
+            Start(80816, 80824, "1");
+            Start(80816, 80824, "99"); // unknown node: skipped
+            Start(80816, 80824, "2");
+            Start(80834, 80844, "highway", 80850, "primary");
+            End(80898);
+
+            TGIS_Shape[] shapes = FLayer.Shapes().ToArray();
+            Assert.Equal(2, shapes.Length);
+            Assert.IsType<TGIS_ShapePoint>(shapes[0]);
+            Assert.Equal(GisDefs.GisPoint(20, 50), shapes[0].GetPoint(0, 0));
+            Assert.Equal("Bridge", shapes[0].GetField(StringTable.StringLookup.Get(80868)));
+            Assert.IsType<TGIS_ShapeArc>(shapes[1]);
+            Assert.Equal(new[] { GisDefs.GisPoint(13.4, 52.5), GisDefs.GisPoint(13.5, 52.6) },
+                         new[] { shapes[1].GetPoint(0, 0), shapes[1].GetPoint(0, 1) });
+            Assert.Equal(2, shapes[1].GetPartSize(0));
+            Assert.Equal("primary", shapes[1].GetField("highway"));
+        }
+    }
+}

@@ -1,0 +1,174 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using LorlaRel.NDK;
+using LorlaRel.NDK.Units;
+using Xunit;
+
+namespace LorlaRel.NDK.Tests
+{
+    public class RenderingTests : IDisposable
+    {
+        #region rendering
+
+        // Canvas before bitmap: left to the finalizer, libgdiplus may free them the other way round.
+        readonly System.Collections.Generic.List<IDisposable> FDrawn = new System.Collections.Generic.List<IDisposable>();
+
+        public void Dispose()
+        {
+            foreach (IDisposable d in FDrawn)
+                d.Dispose();
+        }
+
+        // A 400 x 300 pixel viewer at one pixel per map unit, map (0,300) at the top-left pixel.
+        TGIS_ShapeArc ArcOnViewer(params double[] _xy)
+        {
+            TGIS_Viewer viewer = new TGIS_Viewer();
+            Bitmap bmp = new Bitmap(400, 300);
+            viewer.Canvas = new TGIS_GDI(bmp);
+            FDrawn.Add(viewer.Canvas);
+            FDrawn.Add(bmp);
+            viewer.ScreenOrigin = GisDefs.GisPoint(0, 300);
+            TGIS_LayerVector layer = new TGIS_LayerVector();
+            layer.Viewer = viewer;
+            TGIS_ShapeArc arc = (TGIS_ShapeArc)layer.CreateShape(TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionType2D);
+            arc.AddPart();
+            for (int i = 0; i < _xy.Length; i += 2)
+                arc.AddPoint(GisDefs.GisPoint(_xy[i], _xy[i + 1]));
+            return arc;
+        }
+
+        // ArcLabeling.ArcLabel is internal to the library: made and drawn through reflection.
+        static bool DrawLabel(TGIS_ShapeArc _arc, string _text)
+        {
+            Type type = typeof(TGIS_Viewer).Assembly.GetType("ArcLabeling.ArcLabel", true);
+            object label = Activator.CreateInstance(type, _arc, _arc, 0, _text);
+            return (bool)type.GetMethod("DrawLabel").Invoke(label, null);
+        }
+
+        [Fact]
+        public void ArcLabelIsPlacedAlongTheLineAboveIt()
+        {
+            TGIS_ShapeArc arc = ArcOnViewer(0, 100, 400, 100);
+            TGIS_Viewer viewer = arc.Viewer;
+            int height = viewer.Canvas.TextHeight("Main Street");
+
+            Assert.True(DrawLabel(arc, "Main Street"));
+            TGIS_Point[] box = viewer.LabelsReg.Areas.Single();
+            Assert.Equal(100, box.Min(p => p.Y), 6);
+            Assert.Equal(100 + height, box.Max(p => p.Y), 6);
+            Assert.InRange((box.Min(p => p.X) + box.Max(p => p.X)) / 2, 199, 201);
+        }
+
+        [Theory]
+        // the label's box turns with the line: 45 degrees up, or running the other way
+        [InlineData(new double[] { 50, 50, 300, 300 }, 1.0)]
+        [InlineData(new double[] { 300, 300, 50, 50 }, 1.0)]
+        [InlineData(new double[] { 0, 200, 400, 100 }, -0.25)]
+        public void ArcLabelBoxFollowsTheSlopeOfTheLine(double[] _xy, double _slope)
+        {
+            TGIS_ShapeArc arc = ArcOnViewer(_xy);
+
+            Assert.True(DrawLabel(arc, "Main Street"));
+            TGIS_Point[] box = arc.Viewer.LabelsReg.Areas.Single();
+            Assert.Equal(_slope, (box[1].Y - box[0].Y) / (box[1].X - box[0].X), 1);
+        }
+
+        [Fact]
+        public void SecondLabelOnATakenPlaceIsRefusedUnlessTheAllocatorIsOff()
+        {
+            TGIS_ShapeArc arc = ArcOnViewer(0, 100, 400, 100);
+
+            Assert.True(DrawLabel(arc, "Main Street"));
+            Assert.False(DrawLabel(arc, "Main Street"));
+            arc.Layer.Params.Labels.Allocator = false;
+            Assert.True(DrawLabel(arc, "Main Street"));
+            Assert.Single(arc.Viewer.LabelsReg.Areas);
+        }
+
+        [Fact]
+        public void LabelLongerThanItsLineIsNotDrawn()
+        {
+            TGIS_ShapeArc arc = ArcOnViewer(0, 100, 20, 100);
+
+            Assert.False(DrawLabel(arc, "A rather long street name"));
+            Assert.Empty(arc.Viewer.LabelsReg.Areas);
+        }
+
+        #endregion
+
+        #region routing
+
+        // A(0,0) - B(0,10) - C(10,10) by two straight arcs, and A - C by a long bent arc.
+        static TGIS_Network SmallNetwork(out TGIS_LayerVector _layer, double _costAB, double _costBC, double _costAC)
+        {
+            _layer = new TGIS_LayerVector();
+            AddArc(_layer, _costAB, 0, 0, 0, 10);
+            AddArc(_layer, _costBC, 0, 10, 10, 10);
+            AddArc(_layer, _costAC, 0, 0, 20, -5, 10, 10);
+            TGIS_Network net = new TGIS_Network(_layer, Path.Combine(Path.GetTempPath(), "ndk-route-" + Path.GetRandomFileName()));
+            for (int uid = 1; uid <= 3; uid++)
+                net.AddShape((TGIS_ShapeArc)_layer.GetShape(uid), "COST");
+            return net;
+        }
+
+        static void AddArc(TGIS_LayerVector _layer, double _cost, params double[] _xy)
+        {
+            TGIS_Shape arc = _layer.CreateShape(TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionType2D);
+            arc.AddPart();
+            for (int i = 0; i < _xy.Length; i += 2)
+                arc.AddPoint(GisDefs.GisPoint(_xy[i], _xy[i + 1]));
+            arc.SetField("COST", _cost);
+        }
+
+        [Fact]
+        public void ShortestPathTakesTheCheaperTwoLinkRoute()
+        {
+            TGIS_LayerVector layer;
+            TGIS_Network net = SmallNetwork(out layer, 10, 10, 38);
+            TGIS_ShortestPath path = new TGIS_ShortestPath(net);
+
+            Assert.True(path.Find(GisDefs.GisPoint(0.1, 0), GisDefs.GisPoint(10, 9.9), 0.5));
+            Assert.Equal(new[] { 1, 2 }, path.Items);
+            Assert.Equal(20, path.Cost, 9);
+        }
+
+        [Theory]
+        // the same links walked backwards cost their ReverseCost, set here by an OnLink handler
+        [InlineData(1, new[] { 2, 1 }, 2)]
+        [InlineData(50, new[] { 3 }, 38)]
+        public void LinkWalkedBackwardsCostsItsReverseCost(double _reverse, int[] _route, double _cost)
+        {
+            TGIS_LayerVector layer = new TGIS_LayerVector();
+            AddArc(layer, 10, 0, 0, 0, 10);
+            AddArc(layer, 10, 0, 10, 10, 10);
+            AddArc(layer, 38, 0, 0, 20, -5, 10, 10);
+            TGIS_Network net = new TGIS_Network(layer, Path.Combine(Path.GetTempPath(), "ndk-route-" + Path.GetRandomFileName()));
+            net.OnLink += (s, e) => { if (e.Shape.Uid != 3) e.Link.ReverseCost = _reverse; };
+            for (int uid = 1; uid <= 3; uid++)
+                net.AddShape((TGIS_ShapeArc)layer.GetShape(uid), "COST");
+            TGIS_ShortestPath path = new TGIS_ShortestPath(net);
+
+            Assert.True(path.Find(GisDefs.GisPoint(10, 10), GisDefs.GisPoint(0, 0), 0.5));
+            Assert.Equal(_route, path.Items);
+            Assert.Equal(_cost, path.Cost, 9);
+        }
+
+        [Fact]
+        public void NodesFarFromThePointsOrAnUnlinkedNodeGiveNoPath()
+        {
+            TGIS_LayerVector layer;
+            TGIS_Network net = SmallNetwork(out layer, 10, 10, 38);
+            AddArc(layer, 1, 50, 50, 60, 50);
+            net.AddShape((TGIS_ShapeArc)layer.GetShape(4), "COST");
+            TGIS_ShortestPath path = new TGIS_ShortestPath(net);
+
+            Assert.False(path.Find(GisDefs.GisPoint(0, 0), GisDefs.GisPoint(5, 5), 0.5));
+            Assert.False(path.Find(GisDefs.GisPoint(0, 0), GisDefs.GisPoint(60, 50), 0.5));
+            Assert.Equal(0, path.ItemsCount);
+        }
+
+        #endregion
+    }
+}
