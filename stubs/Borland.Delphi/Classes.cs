@@ -330,7 +330,7 @@ namespace Borland.Vcl
 	public delegate int TListSortCompare(object item1, object item2);
 
 	/// <summary>A list of objects (Delphi's pointer list).</summary>
-	public class TList : IDisposable
+	public partial class TList : IDisposable
 	{
 		protected readonly List<object> FList = new List<object>();
 

@@ -5,13 +5,17 @@ namespace LorlaRel.NDK
     using System;
 
     /// <summary>
-    ///   Transverse Mercator on the ellipsoid (series in the longitude from the central meridian).
+    ///   Transverse Mercator on the ellipsoid (Krueger series in the third flattening, to the
+    ///   fourth order).
     /// </summary>
     public class TGIS_CSProjTransverseMercator : TGIS_CSProjAbstract
     {
-        private double[] FEn;
-        private double FMl0;
-        private double FEsp;
+        private double FN;
+        private double FA;
+        private double FY0;
+        private double[] FAlpha = new double[5];
+        private double[] FBeta = new double[5];
+        private double[] FDelta = new double[5];
 
         public TGIS_CSProjTransverseMercator(int _epsg, string _wkt) : base(_epsg, _wkt)
         {
@@ -30,60 +34,78 @@ namespace LorlaRel.NDK
         protected internal override void datumChanged()
         {
             base.datumChanged();
-            FEn = utEnfn(P_es);
-            FMl0 = utMlfn(P_phi0, Math.Sin(P_phi0), Math.Cos(P_phi0), FEn);
-            FEsp = P_es / (1.0 - P_es);
+            double f = 1.0 - Math.Sqrt(1.0 - P_es);
+            double n = f / (2.0 - f);
+            double n2 = n * n, n3 = n2 * n, n4 = n3 * n;
+            FN = n;
+            FA = (1.0 + n2 / 4.0 + n4 / 64.0) / (1.0 + n);
+            FAlpha[1] = n / 2.0 - 2.0 / 3.0 * n2 + 5.0 / 16.0 * n3 + 41.0 / 180.0 * n4;
+            FAlpha[2] = 13.0 / 48.0 * n2 - 3.0 / 5.0 * n3 + 557.0 / 1440.0 * n4;
+            FAlpha[3] = 61.0 / 240.0 * n3 - 103.0 / 140.0 * n4;
+            FAlpha[4] = 49561.0 / 161280.0 * n4;
+            FBeta[1] = n / 2.0 - 2.0 / 3.0 * n2 + 37.0 / 96.0 * n3 - 1.0 / 360.0 * n4;
+            FBeta[2] = 1.0 / 48.0 * n2 + 1.0 / 15.0 * n3 - 437.0 / 1440.0 * n4;
+            FBeta[3] = 17.0 / 480.0 * n3 - 37.0 / 840.0 * n4;
+            FBeta[4] = 4397.0 / 161280.0 * n4;
+            FDelta[1] = 2.0 * n - 2.0 / 3.0 * n2 - 2.0 * n3 + 116.0 / 45.0 * n4;
+            FDelta[2] = 7.0 / 3.0 * n2 - 8.0 / 5.0 * n3 - 227.0 / 45.0 * n4;
+            FDelta[3] = 56.0 / 15.0 * n3 - 136.0 / 35.0 * n4;
+            FDelta[4] = 4279.0 / 630.0 * n4;
+            double x0, y0;
+            forward(0, P_phi0, out x0, out y0);
+            FY0 = y0;
             setValidity(FParameters.CentralMeridian, Math.PI / 2, 0, Math.PI / 2);
+        }
+
+        private static double atanh(double _v)
+        {
+            return 0.5 * Math.Log((1.0 + _v) / (1.0 - _v));
+        }
+
+        private void forward(double _lam, double _phi, out double _x, out double _y)
+        {
+            double c = 2.0 * Math.Sqrt(FN) / (1.0 + FN);
+            double sinphi = Math.Sin(_phi);
+            double t = Math.Abs(sinphi) >= 1.0 ? (sinphi < 0 ? -1e300 : 1e300)
+                       : Math.Sinh(atanh(sinphi) - c * atanh(c * sinphi));
+            double xip = Math.Atan2(t, Math.Cos(_lam));
+            double etap = atanh(Math.Sin(_lam) / Math.Sqrt(1.0 + t * t));
+            double xi = xip, eta = etap;
+            for (int j = 1; j <= 4; j++)
+            {
+                xi += FAlpha[j] * Math.Sin(2 * j * xip) * Math.Cosh(2 * j * etap);
+                eta += FAlpha[j] * Math.Cos(2 * j * xip) * Math.Sinh(2 * j * etap);
+            }
+            _x = P_k0 * FA * eta;
+            _y = P_k0 * FA * xi;
         }
 
         public override void Project3D_Ref(ref TGIS_Point3D _coords)
         {
             double lam = 0, phi = 0;
             projectPre(_coords, ref lam, ref phi);
-            double sinphi = Math.Sin(phi);
-            double cosphi = Math.Cos(phi);
-            double t = Math.Abs(cosphi) > 1e-10 ? sinphi / cosphi : 0.0;
-            t *= t;
-            double al = cosphi * lam;
-            double als = al * al;
-            double n = FEsp * cosphi * cosphi;
-            double con = 1.0 / Math.Sqrt(1.0 - P_es * sinphi * sinphi);
-            double x = P_k0 * con * al * (1.0 + als / 6.0 * (1.0 - t + n +
-                       als / 20.0 * (5.0 - 18.0 * t + t * t + 72.0 * n - 58.0 * FEsp)));
-            double y = P_k0 * (utMlfn(phi, sinphi, cosphi, FEn) - FMl0 +
-                       sinphi * con * lam * al / 2.0 * (1.0 + als / 12.0 * (5.0 - t + 9.0 * n + 4.0 * n * n +
-                       als / 30.0 * (61.0 - 58.0 * t + t * t + 600.0 * n - 330.0 * FEsp))));
-            projectPost(ref _coords, x, y);
+            double x, y;
+            forward(lam, phi, out x, out y);
+            projectPost(ref _coords, x, y - FY0);
         }
 
         public override void Unproject3D_Ref(ref TGIS_Point3D _coords)
         {
             double x = 0, y = 0;
             unprojectPre(_coords, ref x, ref y);
-            double phi1 = utInv_mlfn(FMl0 + y / P_k0, P_es, FEn);
-            double lam, phi;
-            if (Math.Abs(phi1) >= Math.PI / 2)
+            double xi = (y + FY0) / (P_k0 * FA);
+            double eta = x / (P_k0 * FA);
+            double xip = xi, etap = eta;
+            for (int j = 1; j <= 4; j++)
             {
-                phi = phi1 < 0 ? -Math.PI / 2 : Math.PI / 2;
-                lam = 0;
+                xip -= FBeta[j] * Math.Sin(2 * j * xi) * Math.Cosh(2 * j * eta);
+                etap -= FBeta[j] * Math.Cos(2 * j * xi) * Math.Sinh(2 * j * eta);
             }
-            else
-            {
-                double sinphi = Math.Sin(phi1);
-                double cosphi = Math.Cos(phi1);
-                double t = sinphi / cosphi;
-                double n = FEsp * cosphi * cosphi;
-                double con = 1.0 - P_es * sinphi * sinphi;
-                double d = x * Math.Sqrt(con) / P_k0;
-                con *= t;
-                t *= t;
-                double ds = d * d;
-                phi = phi1 - (con * ds / (1.0 - P_es)) * 0.5 * (1.0 - ds / 12.0 * (5.0 + 3.0 * t + n -
-                      9.0 * n * t - 4.0 * n * n - ds / 30.0 * (61.0 + 90.0 * t - 252.0 * n * t + 45.0 * t * t +
-                      46.0 * n - 3.0 * n * n)));
-                lam = d * (1.0 - ds / 6.0 * (1.0 + 2.0 * t + n - ds / 20.0 * (5.0 + 28.0 * t + 24.0 * t * t +
-                      8.0 * n * t + 6.0 * n))) / cosphi;
-            }
+            double chi = utAasin(Math.Sin(xip) / Math.Cosh(etap));
+            double phi = chi;
+            for (int j = 1; j <= 4; j++)
+                phi += FDelta[j] * Math.Sin(2 * j * chi);
+            double lam = Math.Atan2(Math.Sinh(etap), Math.Cos(xip));
             unprojectPost(ref _coords, lam, phi);
         }
 

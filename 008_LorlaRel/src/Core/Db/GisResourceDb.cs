@@ -4,7 +4,6 @@ namespace LorlaRel.NDK.Units
 {
     public sealed partial class GisResource
     {
-        public static string GIS_RS_ERR_LAYERSQLERROR = "GIS_RS_ERR_LAYERSQLERROR";
         public static string GIS_RS_ERR_CONNECT = "GIS_RS_ERR_CONNECT";
         public static string GIS_RS_ERRSQL_DISCONNECT = "GIS_RS_ERRSQL_DISCONNECT";
         public static string GIS_RS_ERRSQL_QUERYOPEN = "GIS_RS_ERRSQL_QUERYOPEN";

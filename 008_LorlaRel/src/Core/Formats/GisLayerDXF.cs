@@ -348,43 +348,6 @@ namespace LorlaRel.NDK
         }
     }
 }
-
-namespace Rendering.ShapeStreams
-{
-    using LorlaRel.NDK;
-
-    /// <summary>
-    ///   What the DXF writer helpers share for one shape.
-    /// </summary>
-    internal struct ShapeStream
-    {
-        public TGIS_Shape Shape;
-        public TGIS_BufferedStream Stream;
-        public string Label;
-    }
-}
-
-namespace Geo.PositionedItems
-{
-    using LorlaRel.NDK;
-
-    /// <summary>
-    ///   Header of a POLYLINE entity: extrusion (Position), flags (Id), handle (Name), layer
-    ///   (Description), colour (Priority), elevation (Weight), line type (Category) and weight (Tag).
-    /// </summary>
-    internal struct NamedPosition
-    {
-        public TGIS_Point3D Position;
-        public int Id;
-        public string Name;
-        public string Description;
-        public int Priority;
-        public double Weight;
-        public string Category;
-        public string Tag;
-    }
-}
-
 namespace App.Metadata
 {
     /// <summary>

@@ -151,10 +151,10 @@ namespace LorlaRel.NDK
             TGIS_Point3D LMaxPt = GisDefs.GisPoint3D( _extent.XMax, _extent.YMax, 0.0 ) ;
             Datum.FromWGS3D_Ref( ref LMinPt);
             Datum.FromWGS3D_Ref( ref LMaxPt);
-            Result.XMin = LMinPt.X / selectedUnits.Factor   - PrimeMeridian.Longitude  ;
-            Result.YMin = LMinPt.Y / selectedUnits.Factor   - PrimeMeridian.Longitude  ;
-            Result.XMax = LMaxPt.X / selectedUnits.Factor   - PrimeMeridian.Longitude  ;
-            Result.YMax = LMaxPt.Y / selectedUnits.Factor   - PrimeMeridian.Longitude  ;
+            Result.XMin = ( LMinPt.X - PrimeMeridian.Longitude ) / selectedUnits.Factor  ;
+            Result.YMin = LMinPt.Y / selectedUnits.Factor  ;
+            Result.XMax = ( LMaxPt.X - PrimeMeridian.Longitude ) / selectedUnits.Factor  ;
+            Result.YMax = LMaxPt.Y / selectedUnits.Factor  ;
             if ( FReversedCoordinates )
                 GisCsSystems.nGDiRuFXS( ref Result);
             return Result;
@@ -167,8 +167,8 @@ namespace LorlaRel.NDK
             TGIS_Extent Result ;
             // Corners are scaled and shifted into base units before the datum shift, and each is
             // converted with zero height.
-            TGIS_Point3D LMinPt = GisDefs.GisPoint3D( _extent.XMin * selectedUnits.Factor   + PrimeMeridian.Longitude  , _extent.YMin * selectedUnits.Factor   + PrimeMeridian.Longitude  , 0.0 ) ;
-            TGIS_Point3D LMaxPt = GisDefs.GisPoint3D( _extent.XMax * selectedUnits.Factor   + PrimeMeridian.Longitude  , _extent.YMax * selectedUnits.Factor   + PrimeMeridian.Longitude  , 0.0 ) ;
+            TGIS_Point3D LMinPt = GisDefs.GisPoint3D( _extent.XMin * selectedUnits.Factor   + PrimeMeridian.Longitude  , _extent.YMin * selectedUnits.Factor  , 0.0 ) ;
+            TGIS_Point3D LMaxPt = GisDefs.GisPoint3D( _extent.XMax * selectedUnits.Factor   + PrimeMeridian.Longitude  , _extent.YMax * selectedUnits.Factor  , 0.0 ) ;
             Datum.ToWGS3D_Ref( ref LMinPt);
             Datum.ToWGS3D_Ref( ref LMaxPt);
             Result.XMin = LMinPt.X;

@@ -179,7 +179,7 @@ namespace LorlaRel.NDK
       
       /// <summary>
       /// This solves the square system in place by Gauss-Jordan elimination with partial pivoting.
-      /// Both right-hand columns, LIoilTg6r and Weights, are reduced together, so a single
+      /// Both right-hand columns, Values and Weights, are reduced together, so a single
       /// elimination yields the X and Y coefficients at once. IsValid chooses whether the result
       /// goes to the forward or the reverse array.
       /// </summary>
@@ -220,9 +220,9 @@ namespace LorlaRel.NDK
                   matrix.Matrix[pivotRow][k] = matrix.Matrix[col][k];
                   matrix.Matrix[col][k] = swap;
                }
-               swap = matrix.LIoilTg6r[pivotRow];
-               matrix.LIoilTg6r[pivotRow] = matrix.LIoilTg6r[col];
-               matrix.LIoilTg6r[col] = swap;
+               swap = matrix.Values[pivotRow];
+               matrix.Values[pivotRow] = matrix.Values[col];
+               matrix.Values[col] = swap;
                swap = matrix.Weights[pivotRow];
                matrix.Weights[pivotRow] = matrix.Weights[col];
                matrix.Weights[col] = swap;
@@ -240,7 +240,7 @@ namespace LorlaRel.NDK
                   {
                      matrix.Matrix[row][k] = matrix.Matrix[row][k] - factor * matrix.Matrix[col][k];
                   }
-                  matrix.LIoilTg6r[row] = matrix.LIoilTg6r[row] - factor * matrix.LIoilTg6r[col];
+                  matrix.Values[row] = matrix.Values[row] - factor * matrix.Values[col];
                   matrix.Weights[row] = matrix.Weights[row] - factor * matrix.Weights[col];
                }
             }
@@ -251,12 +251,12 @@ namespace LorlaRel.NDK
          {
             if (!matrix.IsValid)
             {
-               gcp.ForwardCoefficients[row].X = matrix.LIoilTg6r[row] / matrix.Matrix[row][row];
+               gcp.ForwardCoefficients[row].X = matrix.Values[row] / matrix.Matrix[row][row];
                gcp.ForwardCoefficients[row].Y = matrix.Weights[row] / matrix.Matrix[row][row];
             }
             else
             {
-               gcp.ReverseCoefficients[row].X = matrix.LIoilTg6r[row] / matrix.Matrix[row][row];
+               gcp.ReverseCoefficients[row].X = matrix.Values[row] / matrix.Matrix[row][row];
                gcp.ReverseCoefficients[row].Y = matrix.Weights[row] / matrix.Matrix[row][row];
             }
          }
@@ -278,7 +278,7 @@ namespace LorlaRel.NDK
             for (int col = row; col < size; col++)
             {
                matrix.Matrix[row][col] = 0;
-               matrix.LIoilTg6r[row] = 0;
+               matrix.Values[row] = 0;
                matrix.Weights[row] = 0;
             }
          }
@@ -303,12 +303,12 @@ namespace LorlaRel.NDK
                }
                if (!matrix.IsValid)
                {
-                  matrix.LIoilTg6r[row] += target.X * TGIS_ComputeGCP.PolynomialTerm(row + 1, source.X, source.Y);
+                  matrix.Values[row] += target.X * TGIS_ComputeGCP.PolynomialTerm(row + 1, source.X, source.Y);
                   matrix.Weights[row] += target.Y * TGIS_ComputeGCP.PolynomialTerm(row + 1, source.X, source.Y);
                }
                else
                {
-                  matrix.LIoilTg6r[row] += source.X * TGIS_ComputeGCP.PolynomialTerm(row + 1, target.X, target.Y);
+                  matrix.Values[row] += source.X * TGIS_ComputeGCP.PolynomialTerm(row + 1, target.X, target.Y);
                   matrix.Weights[row] += source.Y * TGIS_ComputeGCP.PolynomialTerm(row + 1, target.X, target.Y);
                }
             }
@@ -356,12 +356,12 @@ namespace LorlaRel.NDK
             }
             if (!matrix.IsValid)
             {
-               matrix.LIoilTg6r[row] = target.X;
+               matrix.Values[row] = target.X;
                matrix.Weights[row] = target.Y;
             }
             else
             {
-               matrix.LIoilTg6r[row] = source.X;
+               matrix.Values[row] = source.X;
                matrix.Weights[row] = source.Y;
             }
             row++;
@@ -433,7 +433,7 @@ namespace LorlaRel.NDK
          {
             matrix.Matrix[row] = TGIS_ComputeGCP.ResizeArray(matrix.Matrix[row], matrix.Rows);
          }
-         matrix.LIoilTg6r = TGIS_ComputeGCP.ResizeArray(matrix.LIoilTg6r, matrix.Rows);
+         matrix.Values = TGIS_ComputeGCP.ResizeArray(matrix.Values, matrix.Rows);
          matrix.Weights = TGIS_ComputeGCP.ResizeArray(matrix.Weights, matrix.Rows);
          // With exactly as many points as unknowns, the equations are solved directly. With more
          // points, least squares is used.

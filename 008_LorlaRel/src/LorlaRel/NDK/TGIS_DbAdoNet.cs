@@ -82,8 +82,8 @@ namespace LorlaRel.NDK
                 sqlDisconnect();
 
                 Connection = LorlaRel.NDK.Units.GisSharedConnections.SharedConnections().OpenADONET(
-                                        _sqlParameters.get_Values("DRIVER")
-                                       ,_sqlParameters.get_Values("PATH")
+                                        _sqlParameters.get_Values("PATH")
+                                       ,_sqlParameters.get_Values("DRIVER")
                                        ,_sqlParameters
                                     ) ;
                 // Oracle providers bind named parameters with ':' instead of the '@' set in the

@@ -1567,7 +1567,7 @@ namespace LorlaRel.NDK {
 										  @"without",
 										  ""
 								) ;
-					ini.WriteString( "DB_CONNECTION" ,
+					ini.WriteString( "Connection" ,
 										  dbname,
 										  ""
 								) ;
@@ -1608,8 +1608,8 @@ namespace LorlaRel.NDK {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool InitializeProvider()
 		{
-			// load SQLite.dll
-			this.LoadClientLibrary(@"System.Data.SQLite.dll") ;
+			// load sqlite3.dll, the library the P/Invokes call
+			this.LoadClientLibrary(@"sqlite3.dll") ;
 
 			// The library is loaded before the base initialization runs.
 			bool result = base.InitializeProvider() ;
@@ -1620,7 +1620,7 @@ namespace LorlaRel.NDK {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void FinalizeProvider()
 		{
-			// free SQLite.dll
+			// free sqlite3.dll
 			if( this.IsLibraryLoaded )
 				this.UnloadClientLibrary() ;
 

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using LorlaRel.NDK;
+using LorlaRel.NDK.Units;
+using Xunit;
+
+namespace LorlaRel.NDK.Tests
+{
+    public class DatabaseTests : IDisposable
+    {
+        private readonly string FDir = Path.Combine(Path.GetTempPath(), "lorlarel-db-" + Guid.NewGuid().ToString("N"));
+
+        public DatabaseTests()
+        {
+            Directory.CreateDirectory(FDir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(FDir, true);
+        }
+
+        // Builds a layer with two roads, saves it and opens it again in a new layer object.
+        private static void fillRoads(TGIS_LayerSqlAbstract _lyr, string _path)
+        {
+            _lyr.Name = "roads";
+            _lyr.Build(_path, GisDefs.GisExtent(0, 0, 100, 100), TGIS_ShapeType.gisShapeTypeArc,
+                       TGIS_DimensionType.gisDimensionType2D);
+            _lyr.AddField("NAME", TGIS_FieldType.gisFieldTypeString, 20, 0);
+            _lyr.AddField("LANES", TGIS_FieldType.gisFieldTypeNumber, 5, 0);
+            double[][] roads = { new double[] { 0, 0, 10, 10 }, new double[] { 50, 50, 60, 70 } };
+            for (int i = 0; i < roads.Length; i++)
+            {
+                TGIS_Shape shp = _lyr.CreateShape(TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionType2D);
+                shp.AddPart();
+                shp.AddPoint(GisDefs.GisPoint(roads[i][0], roads[i][1]));
+                shp.AddPoint(GisDefs.GisPoint(roads[i][2], roads[i][3]));
+                shp.SetField("NAME", i == 0 ? "Main" : "Ring");
+                shp.SetField("LANES", i == 0 ? 2 : 4);
+            }
+            _lyr.SaveData();
+        }
+
+        private static List<string> names(TGIS_LayerSqlAbstract _lyr, TGIS_Extent _extent, string _query)
+        {
+            List<string> result = new List<string>();
+            for (TGIS_Shape shp = _lyr.FindFirst(_extent, _query); shp != null; shp = _lyr.FindNext())
+                result.Add(GisDefs.VarToString(shp.GetField("NAME")) + "@" + shp.GetPoint(0, 1).X + "," + shp.GetPoint(0, 1).Y);
+            return result;
+        }
+
+        [Theory]
+        [InlineData(typeof(TGIS_LayerSqlSqlite))]
+        [InlineData(typeof(TGIS_LayerSqlOgisSqlite))]
+        public void SqliteLayerSavesShapesAndReadsThemByExtentAndQuery(Type _layerType)
+        {
+            string path = Path.Combine(FDir, "roads.ttkls");
+            using (TGIS_LayerSqlAbstract lyr = (TGIS_LayerSqlAbstract)Activator.CreateInstance(_layerType))
+                fillRoads(lyr, path);
+
+            Assert.True(File.Exists(Path.Combine(FDir, "sqlitecontrol")));
+            using (TGIS_LayerSqlAbstract lyr = (TGIS_LayerSqlAbstract)Activator.CreateInstance(_layerType))
+            {
+                lyr.Path = path;
+                lyr.Open();
+                Assert.Equal(new[] { "NAME", "LANES" }, lyr.Fields.ConvertAll(f => f.Name));
+                Assert.Equal(new[] { "Main@10,10" }, names(lyr, GisDefs.GisExtent(0, 0, 20, 20), ""));
+                Assert.Equal(new[] { "Ring@60,70" }, names(lyr, GisDefs.GisNoWorld(), "LANES > 3"));
+                Assert.Equal(new[] { "Main@10,10", "Ring@60,70" }, names(lyr, GisDefs.GisNoWorld(), ""));
+            }
+        }
+
+        // The ADO.NET layer over the SQLite provider of Mono: the table and the inserts the layer
+        // builds follow the dialect (Oracle names its types and binds by ':'), run on the
+        // connection and read back.
+        [Theory]
+        [InlineData(false, "VARCHAR(20)")]
+        [InlineData(true, "VARCHAR2(20)")]
+        public void AdoNetLayerBuildsTheDialectsSqlAndRunsItOnTheConnection(bool _oracle, string _nameType)
+        {
+            string db = Path.Combine(FDir, "roads.db");
+            string path = Path.Combine(FDir, "roads.ttkls");
+            File.WriteAllText(path, "[GENERAL]\r\nDB_RESOURCE=roads\r\nDRIVER=Mono.Data.Sqlite\r\nPATH=Data Source=" + db +
+                                    "\r\nDIALECT=" + (_oracle ? Resources2.Messages.GetString(111420) : "") + "\r\n");
+            using (TGIS_LayerSqlAdoNet lyr = new TGIS_LayerSqlAdoNet())
+                fillRoads(lyr, path);
+
+            using (TGIS_LayerSqlAdoNet lyr = new TGIS_LayerSqlAdoNet())
+            {
+                lyr.Path = path;
+                lyr.Open();
+                Assert.Equal(new[] { "Ring@60,70" }, names(lyr, GisDefs.GisExtent(55, 55, 80, 80), "NAME = 'Ring'"));
+            }
+            using (var conn = System.Data.Common.DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                conn.ConnectionString = "Data Source=" + db;
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = "SELECT type FROM pragma_table_info('roads') WHERE name = 'NAME'";
+                Assert.Equal(_nameType, cmd.ExecuteScalar());
+            }
+        }
+    }
+}
