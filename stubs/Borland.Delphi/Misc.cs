@@ -165,6 +165,13 @@ namespace Borland.Vcl
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
+	public struct tagBITMAPINFO
+	{
+		public tagBITMAPINFOHEADER bmiHeader;
+		public tagRGBQUAD[] bmiColors;
+	}
+
+	[StructLayout(LayoutKind.Sequential)]
 	public struct tagRGBQUAD
 	{
 		public byte rgbBlue;

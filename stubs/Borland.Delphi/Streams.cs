@@ -41,6 +41,12 @@ namespace Borland.Vcl
 			return Read(buffer, 0, count);
 		}
 
+		/// <summary>Reads count bytes into the start of the array (Delphi's Read of a dynamic array variable).</summary>
+		public int Read(ref byte[] buffer, int count)
+		{
+			return Read(buffer, 0, count);
+		}
+
 		public int Write(byte[] buffer, int count)
 		{
 			return Write(buffer, 0, count);

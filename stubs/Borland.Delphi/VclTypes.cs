@@ -275,14 +275,14 @@ namespace Borland.Vcl
 		public TBrushStyle Style;
 	}
 
-	public class TCanvas
+	public partial class TCanvas
 	{
 		public readonly TPen Pen = new TPen();
 		public readonly TBrush Brush = new TBrush();
 	}
 
 	/// <summary>A device-independent bitmap: rows of pixels in memory, each row 4-byte aligned, read through this[row].</summary>
-	public class TBitmap : IDisposable
+	public partial class TBitmap : IDisposable
 	{
 		int width;
 		int height;

@@ -142,6 +142,35 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(6656, datums.Prepare(-1, alias.WKT, 0, -1).EPSG);
         }
 
+        // The factory builds a projected system from a WKT whose parts carry EPSG authorities.
+        [Fact]
+        public void FactoryBuildsASystemFromItsWkt()
+        {
+            TGIS_CSCoordinateSystem cs = TGIS_CSFactory.ByWKT(
+                "PROJCS[\"UTM 33N\",GEOGCS[\"WGS 84\",DATUM[\"WGS_1984\",AUTHORITY[\"EPSG\",\"6326\"]]," +
+                "PRIMEM[\"Greenwich\",0],UNIT[\"degree\",0.0174532925199433]]," +
+                "PROJECTION[\"Transverse_Mercator\",AUTHORITY[\"EPSG\",\"9807\"]],PARAMETER[\"central_meridian\",15]," +
+                "PARAMETER[\"scale_factor\",0.9996],PARAMETER[\"false_easting\",500000],UNIT[\"metre\",1]]");
+            TGIS_Point p = GisDefs.GisPoint(16 * Deg, 52 * Deg);
+
+            TGIS_Point expected = TGIS_CSFactory.ByEPSG(32633).FromWGS(p);
+            Assert.IsType<TGIS_CSProjectedCoordinateSystem>(cs);
+            Assert.Equal(expected.X, cs.FromWGS(p).X, 6);
+            Assert.Equal(expected.Y, cs.FromWGS(p).Y, 6);
+        }
+
+        [Theory]
+        [InlineData(null, 999999)]
+        [InlineData("", 0)]
+        [InlineData("GEOGCS[\"x\",DATUM[\"y\"", 0)]
+        [InlineData("PROJCS[\"x\",GEOGCS[\"y\",AUTHORITY[\"EPSG\",\"4326\"]],PROJECTION[\"z\"],UNIT[\"m\",1]]", 0)]
+        public void FactoryGivesTheUnknownSystemForWhatItCantMake(string wkt, int epsg)
+        {
+            TGIS_CSCoordinateSystem cs = wkt == null ? TGIS_CSFactory.ByEPSG(epsg) : TGIS_CSFactory.ByWKT(wkt);
+
+            Assert.Same(GisCsSystems.CSUnknownCoordinateSystem(), cs);
+        }
+
         // Job 4: ground control points fit a transform that maps points both ways.
         [Fact]
         public void ComputeGcpFitsAnAffineTransform()

@@ -13,7 +13,7 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Class reference of the layers, as kept by GisRegistredLayers.
         /// </summary>
-        public class LayerClassRef : TGIS_BaseObjectDisposable.BaseClassInfo
+        public partial class LayerClassRef : TGIS_BaseObjectDisposable.BaseClassInfo
         {
         }
 

@@ -123,7 +123,7 @@ namespace LorlaRel.NDK
         }
     }
 
-    public class TGIS_ShapePoint : TGIS_Shape
+    public partial class TGIS_ShapePoint : TGIS_Shape
     {
         public TGIS_ShapePoint(TGIS_DimensionType _dim)
             : base(TGIS_ShapeType.gisShapeTypePoint, _dim)
@@ -131,7 +131,7 @@ namespace LorlaRel.NDK
         }
     }
 
-    public class TGIS_ShapeMultiPoint : TGIS_Shape
+    public partial class TGIS_ShapeMultiPoint : TGIS_Shape
     {
         public TGIS_ShapeMultiPoint(TGIS_DimensionType _dim)
             : base(TGIS_ShapeType.gisShapeTypeMultiPoint, _dim)
@@ -139,7 +139,7 @@ namespace LorlaRel.NDK
         }
     }
 
-    public class TGIS_ShapeArc : TGIS_Shape
+    public partial class TGIS_ShapeArc : TGIS_Shape
     {
         public TGIS_ShapeArc(TGIS_DimensionType _dim)
             : base(TGIS_ShapeType.gisShapeTypeArc, _dim)
@@ -159,7 +159,7 @@ namespace LorlaRel.NDK
         }
     }
 
-    public class TGIS_ShapePolygon : TGIS_Shape
+    public partial class TGIS_ShapePolygon : TGIS_Shape
     {
         public TGIS_ShapePolygon(TGIS_DimensionType _dim)
             : base(TGIS_ShapeType.gisShapeTypePolygon, _dim)

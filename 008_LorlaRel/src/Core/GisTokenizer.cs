@@ -9,7 +9,7 @@ namespace LorlaRel.NDK
     ///   Splits a text into tokens at any of the given separators. A token in double quotes keeps
     ///   its separators; two double quotes inside it stand for one. The tokens go to Result.
     /// </summary>
-    public class TGIS_Tokenizer : TGIS_BaseObjectDisposable
+    public partial class TGIS_Tokenizer : TGIS_BaseObjectDisposable
     {
         private TStringList FResult = new TStringList();
 

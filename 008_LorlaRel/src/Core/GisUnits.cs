@@ -31,7 +31,7 @@ namespace LorlaRel.NDK.Units
         }
     }
 
-    public sealed class GisLayerVector
+    public sealed partial class GisLayerVector
     {
         static GisLayerVector()
         {

@@ -73,7 +73,7 @@ namespace CoreSupport
     ///   Start-up hook and native-call helpers of the obfuscator: colour packing and the
     ///   library loading calls the files make through it.
     /// </summary>
-    public static class SharedStateInitializer
+    public static partial class SharedStateInitializer
     {
         static SharedStateInitializer()
         {

@@ -15,6 +15,7 @@ using HandleHolder = App.Handles.HandleHolder;
 using BindPointers = OciStructs.BindPointers;
 using SdoGeometryIndicator = Native.SdoGeometryIndicator;
 using Math = System.Math;
+using Variant = Elrevia.Vcl.Variant;
 
 namespace OciDataAccess
 {
@@ -277,8 +278,8 @@ namespace OciDataAccess
             case OciDataType.Timestamp:
             case OciDataType.TimestampTz:
             case OciDataType.TimestampLtz:
-            case OciDataType.IntervalYm:
-            case OciDataType.IntervalDs:
+            case OciDataType.IntervalYearToMonth:
+            case OciDataType.IntervalDayToSecond:
                sqlType = 0;
                switch (dataType)
                {
@@ -291,10 +292,10 @@ namespace OciDataAccess
                   case OciDataType.TimestampLtz:
                      sqlType = 232;
                      break;
-                  case OciDataType.IntervalYm:
+                  case OciDataType.IntervalYearToMonth:
                      sqlType = 189;
                      break;
-                  case OciDataType.IntervalDs:
+                  case OciDataType.IntervalDayToSecond:
                      sqlType = 190;
                      break;
                }
@@ -748,7 +749,7 @@ namespace OciDataAccess
          IntPtr element = IntPtr.Zero;
          double number = 0;
 
-         pointers.vbQ08ODEn();
+         pointers.Initialize();
 
          int item;
          ColumnBuffer column;
@@ -763,7 +764,7 @@ namespace OciDataAccess
             return result;
          }
 
-         if (GisDefs.AssignedPtr(column.JBowY6KD1) && GisDefs.AssignedPtr(column.XVLuVGTqd) && column.gpo == OciDataType.SdoGeometry)
+         if (GisDefs.AssignedPtr(column.JBowY6KD1) && GisDefs.AssignedPtr(column.XVLuVGTqd) && column.gpo == OciDataType.SpatialGeometry)
          {
             IntPtr data = (IntPtr)((int)column.JBowY6KD1 + CurrentRow * column.rQPgWmEP3);
             IntPtr indicator = (IntPtr)((int)column.XVLuVGTqd + CurrentRow * sizeof(IntPtr));
@@ -771,7 +772,7 @@ namespace OciDataAccess
             if (!GisDefs.AssignedPtr(indicator) || Marshal.ReadInt16(indicator) != -1)
             {
                pointers = (BindPointers)Marshal.PtrToStructure(Marshal.ReadIntPtr(data), typeof(BindPointers));
-               pointers.Qo6OWWtGS();
+               pointers.EnsureArrays();
                SdoGeometryIndicator indicators = (SdoGeometryIndicator)Marshal.PtrToStructure(Marshal.ReadIntPtr(indicator), typeof(SdoGeometryIndicator));
 
                if (indicators.vbQ08ODEn != -1)
@@ -782,13 +783,13 @@ namespace OciDataAccess
                   // The type and SRID default to 0 and -1 when their indicators mark them as null.
                   if (indicators.Qo6OWWtGS == 0)
                   {
-                     GisDbOci.ThrowOciError(GisDbOci.OCINumberToInt(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.gpw.gpx, 0), 8u, 2u, ref gtype), ErrorHandle);
+                     GisDbOci.ThrowOciError(GisDbOci.OCINumberToInt(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.GType.Bytes, 0), 8u, 2u, ref gtype), ErrorHandle);
                   }
                   Geometry.GType = (int)gtype;
 
                   if (indicators.gpz == 0)
                   {
-                     GisDbOci.ThrowOciError(GisDbOci.OCINumberToInt(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.xK2hdyfir.gpx, 0), 8u, 2u, ref srid), ErrorHandle);
+                     GisDbOci.ThrowOciError(GisDbOci.OCINumberToInt(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Srid.Bytes, 0), 8u, 2u, ref srid), ErrorHandle);
                   }
                   Geometry.Srid = (int)srid;
 
@@ -799,20 +800,20 @@ namespace OciDataAccess
                      number = 0;
                      if (indicators.xK2hdyfir.Qo6OWWtGS == 0)
                      {
-                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.yBdpDEYrf.gpy.gpx, 0), 8u, ref number);
+                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.X.Bytes, 0), 8u, ref number);
                      }
                      Geometry.Point.X = number;
 
                      number = 0;
                      if (indicators.xK2hdyfir.gqa == 0)
                      {
-                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.yBdpDEYrf.xK2hdyfir.gpx, 0), 8u, ref number);
+                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.Y.Bytes, 0), 8u, ref number);
                      }
                      Geometry.Point.Y = number;
 
                      if (indicators.xK2hdyfir.xK2hdyfir == 0)
                      {
-                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.yBdpDEYrf.yBdpDEYrf.gpx, 0), 8u, ref number);
+                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.Z.Bytes, 0), 8u, ref number);
                         Geometry.Point.Z = number;
                      }
                      else
@@ -833,7 +834,7 @@ namespace OciDataAccess
 
                   if (indicators.yBdpDEYrf == 0)
                   {
-                     GisDbOci.ThrowOciError(GisDbOci.OCICollSize(Connection.envHandle, ErrorHandle, pointers.cWrMv7KIr, ref elemInfoCount), ErrorHandle);
+                     GisDbOci.ThrowOciError(GisDbOci.OCICollSize(Connection.envHandle, ErrorHandle, pointers.ElemInfo, ref elemInfoCount), ErrorHandle);
                      Geometry.ElemInfoLen = elemInfoCount;
 
                      // The arrays are resized to the collection length while keeping the existing
@@ -849,7 +850,7 @@ namespace OciDataAccess
                      for (item = 0; item < elemInfoCount; item++)
                      {
                         elementIndicator = IntPtr.Zero;
-                        GisDbOci.OCICollGetElem(Connection.envHandle, ErrorHandle, pointers.cWrMv7KIr, item, ref exists, ref element, ref elementIndicator);
+                        GisDbOci.OCICollGetElem(Connection.envHandle, ErrorHandle, pointers.ElemInfo, item, ref exists, ref element, ref elementIndicator);
                         GisDbOci.OCINumberToInt(ErrorHandle, element, 4u, 0u, ref elemValue);
                         Geometry.ElemInfo[item] = (int)elemValue;
                      }
@@ -857,7 +858,7 @@ namespace OciDataAccess
 
                   if (indicators.cWrMv7KIr == 0)
                   {
-                     GisDbOci.ThrowOciError(GisDbOci.OCICollSize(Connection.envHandle, ErrorHandle, pointers.xfE3qUrPm, ref coordCount), ErrorHandle);
+                     GisDbOci.ThrowOciError(GisDbOci.OCICollSize(Connection.envHandle, ErrorHandle, pointers.Ordinates, ref coordCount), ErrorHandle);
                      Geometry.CoordsLen = coordCount;
 
                      double[] coords = new double[Math.Max(coordCount, 0)];
@@ -870,7 +871,7 @@ namespace OciDataAccess
                      for (item = 0; item < coordCount; item++)
                      {
                         elementIndicator = IntPtr.Zero;
-                        GisDbOci.OCICollGetElem(Connection.envHandle, ErrorHandle, pointers.xfE3qUrPm, item, ref exists, ref element, ref elementIndicator);
+                        GisDbOci.OCICollGetElem(Connection.envHandle, ErrorHandle, pointers.Ordinates, item, ref exists, ref element, ref elementIndicator);
                         GisDbOci.wKelnSEoj(ErrorHandle, element, 8u, ref number);
                         Geometry.Coords[item] = number;
                      }

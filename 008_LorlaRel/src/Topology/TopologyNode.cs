@@ -5,8 +5,11 @@ using System.Runtime.InteropServices;
 using TGIS_Point = LorlaRel.NDK.TGIS_Point;
 using TGIS_Point3D = LorlaRel.NDK.TGIS_Point3D;
 using System.Reflection;
+using ArcFlag = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using Layer = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using Extent = rOXnirpWMiw7YQx2Vre.Extent;
 namespace Topology {
-    internal class TopologyNode {
+    internal partial class TopologyNode {
         [CLSCompliant(false)]
         [ComVisible(false)]
         public class NodeClass : fz {

@@ -2,8 +2,19 @@
 // users are not in the sources): declared so the holder file builds.
 namespace bn
 {
+    /// <summary>
+    ///   Rows of the ECW layer's datum table (GisLayerECW.PopulateEllipsoids): the geographic
+    ///   system's EPSG code (-1 for a custom one), the datum name, the ellipsoid name and, for a
+    ///   custom datum, the semi-major axis and inverse flattening.
+    /// </summary>
     internal class RecordSource
     {
+        private readonly System.Collections.Generic.List<object[]> FRows = new System.Collections.Generic.List<object[]>();
+
+        public void Add(int _epsg, string _datum, string _ellipsoid, double _semi_major, double _inverse_flattening)
+        {
+            FRows.Add(new object[] { _epsg, _datum, _ellipsoid, _semi_major, _inverse_flattening });
+        }
     }
 }
 
@@ -25,5 +36,28 @@ namespace y0PKUb79LXwc6DiQlDa
         public LorlaRel.NDK.TGIS_Point JyM22r2bO;
         public LorlaRel.NDK.TGIS_Point j5uJ46UQ2;
         public int ZnO6DFcKt;
+    }
+}
+
+namespace ZG9g4YUrOhkBwhN64Qg
+{
+    /// <summary>
+    ///   Key of CsFactoryInternals.CsFactoryRecord; nothing in the sources reads it.
+    /// </summary>
+    internal struct bxi
+    {
+    }
+}
+
+namespace MPGPPpjycMP0hKuUOf3
+{
+    /// <summary>
+    ///   Start-up hook of the obfuscator that record types call first: there is nothing to set up.
+    /// </summary>
+    public static class vHUJpMje1bHMUxqJsTH
+    {
+        public static void lcg()
+        {
+        }
     }
 }

@@ -45,11 +45,6 @@ namespace LorlaRel.NDK
             return FStream.Seek(offset, (SeekOrigin)origin);
         }
 
-        public int Read(ref byte[] _buffer, int _count)
-        {
-            return Read(_buffer, 0, _count);
-        }
-
         public bool Eof()
         {
             return FStream.Position >= FStream.Length;

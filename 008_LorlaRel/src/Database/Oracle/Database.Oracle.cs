@@ -7,7 +7,7 @@ namespace Database.Oracle
 		#region OracleConnectionFactory
 		[System.CLSCompliant(false)]
 		[System.Runtime.InteropServices.ComVisible(false)]
-		public class OracleConnectionFactory : LorlaRel.NDK.TGIS_AnyConnection.anq
+		public class OracleConnectionFactory : LorlaRel.NDK.TGIS_AnyConnection.AnyConnectionFactory
 		{
 			public static OracleConnection.OracleConnectionFactory Instance;
 			#region OracleConnectionFactory_Methods
@@ -16,7 +16,7 @@ namespace Database.Oracle
 			{
 				this.FInstanceTypeHandle = typeof(OracleConnection).TypeHandle;
 				// Links the factory into the parent connection class hierarchy.
-				this.FClassParent = LorlaRel.NDK.TGIS_AnyConnection.anq.enc;
+				this.FClassParent = LorlaRel.NDK.TGIS_AnyConnection.AnyConnectionFactory.Instance;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			static OracleConnectionFactory()
@@ -27,7 +27,7 @@ namespace Database.Oracle
 				RuntimeHelpers.RunClassConstructor(typeof(OracleConnection).TypeHandle);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public override object __n44d8890f883820620ec58307()
+			public override object CreateInstance()
 			{
 				object obj;
 				obj = new OracleConnection();

@@ -9,7 +9,7 @@ using LorlaRel.NDK;
 
 namespace Imaging.Jpeg
 {
-  internal class JpegDecoder : TGIS_BaseObjectDisposable
+  internal partial class JpegDecoder : TGIS_BaseObjectDisposable
   {
     protected internal int ScaleDivisor;
     protected internal int MemoryLimitMb;

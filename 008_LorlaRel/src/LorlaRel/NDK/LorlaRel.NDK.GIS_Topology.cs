@@ -20,7 +20,7 @@ namespace LorlaRel.NDK
     /// </summary>
     public TGIS_PointList GetCrossings([In] TGIS_Shape _shpA, [In] TGIS_Shape _shpB)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge, nextEdge;
+      Topology.TopologyNode edge, nextEdge;
       TGIS_PointList Result;
       object tmp;
       if ((_shpA == null) || (_shpB == null))
@@ -119,7 +119,7 @@ namespace LorlaRel.NDK
         for (int cyc = 0; cyc <= ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).ivo - 1; cyc++)
         {
           ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).Fe5Xnfspl = cyc;
-          edge = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo[0];
+          edge = (Topology.TopologyNode)((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo[0];
           nextEdge = edge.Head;
           int lastIndex = ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo.Count - 1;
           for (int i2 = 0; i2 <= lastIndex; i2++)
@@ -209,9 +209,9 @@ namespace LorlaRel.NDK
     /// Next chain from _edgeA returns to _edgeA. Passing the same edge twice returns true once the
     /// walk comes back round.
     /// </summary>
-    private static bool AreInSameRing([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edgeA, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edgeB)
+    private static bool AreInSameRing([In] Topology.TopologyNode _edgeA, [In] Topology.TopologyNode edgeB)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      Topology.TopologyNode edge;
       bool Result = false;
       if (((_edgeA.Next == null) || (edgeB.Next == null)))
       {
@@ -238,9 +238,9 @@ namespace LorlaRel.NDK
     /// A two-edge ring is dissolved: both edges are unlinked, disabled and unlocked. In a longer
     /// ring, only the predecessor is relinked past _edge. _edge keeps its own Next and flags.
     /// </summary>
-    private static void RemoveFromRing([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge)
+    private static void RemoveFromRing([In] Topology.TopologyNode _edge)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      Topology.TopologyNode edge;
       if ((_edge.Next == null))
       {
         return;
@@ -276,7 +276,7 @@ namespace LorlaRel.NDK
     /// Two free edges form a new two-edge ring, and only that case increments B7l0xgKERW. If
     /// _edgeA.Next is already edgeB, nothing changes.
     /// </summary>
-    private static void JoinRings([In] TGIS_Topology obj, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edgeA, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edgeB)
+    private static void JoinRings([In] TGIS_Topology obj, [In] Topology.TopologyNode _edgeA, [In] Topology.TopologyNode edgeB)
     {
       if (((_edgeA.Next == null) && (edgeB.Next == null)))
       {
@@ -288,7 +288,7 @@ namespace LorlaRel.NDK
       }
       else if (!(object.Equals(_edgeA.Next, edgeB)))
       {
-        MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i volt2, last2, fedge, volt;
+        Topology.TopologyNode volt2, last2, fedge, volt;
         // A free edge is spliced in just before the other edge. The loop below finds the
         // predecessor of last2 and points it at volt.
         if ((_edgeA.Next == null))
@@ -339,9 +339,9 @@ namespace LorlaRel.NDK
     /// <summary>
     /// Same walk as AreInSameRing, with the same rules for null Next and the closed ring.
     /// </summary>
-    private static bool ShareRing([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edgeA, [In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edgeB)
+    private static bool ShareRing([In] Topology.TopologyNode _edgeA, [In] Topology.TopologyNode edgeB)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      Topology.TopologyNode edge;
       bool Result = false;
       if (((_edgeA.Next == null) || (edgeB.Next == null)))
       {
@@ -369,10 +369,10 @@ namespace LorlaRel.NDK
     /// Span and OnDestroyed set to Same, whose Head shares a ring with _edge's Head. Returns null
     /// if there is none. _edge.Next must not be null.
     /// </summary>
-    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindCoincidentThree([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge)
+    private static Topology.TopologyNode FindCoincidentThree([In] Topology.TopologyNode _edge)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Result = null;
+      Topology.TopologyNode edge;
+      Topology.TopologyNode Result = null;
       for (edge = _edge.Next; !(object.Equals(edge, _edge)); edge = edge.Next)
       {
         if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Span != null) && (edge.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Same))))
@@ -391,10 +391,10 @@ namespace LorlaRel.NDK
     /// Mirror of FindCoincidentThree for Opposite edges. It needs Bounds and OnChanged, and
     /// compares the candidate's Container instead of its Head.
     /// </summary>
-    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindCoincidentFour([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge)
+    private static Topology.TopologyNode FindCoincidentFour([In] Topology.TopologyNode _edge)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Result = null;
+      Topology.TopologyNode edge;
+      Topology.TopologyNode Result = null;
       for (edge = _edge.Next; !(object.Equals(edge, _edge)); edge = edge.Next)
       {
         if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Bounds != null) && (edge.OnChanged == MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite))))
@@ -427,11 +427,11 @@ namespace LorlaRel.NDK
 
     private static void ReleaseLinkList([In] TGIS_Topology obj)
     {
-      rOXnirpWMiw7YQx2Vre.GraphEdge rr;
+      rOXnirpWMiw7YQx2Vre.Extent rr;
       object tmp;
       for (int i = obj.resultEdges.Count - 1; i >= 0; i--)
       {
-        rr = ((rOXnirpWMiw7YQx2Vre.GraphEdge)obj.resultEdges[i]);
+        rr = ((rOXnirpWMiw7YQx2Vre.Extent)obj.resultEdges[i]);
         tmp = rr;
         LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
       }
@@ -460,12 +460,12 @@ namespace LorlaRel.NDK
 
     private static void MarkOverlapTypes([In] ref ShapeCollection inObj, YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      Topology.TopologyNode edge;
       for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
       {
         shp.Fe5Xnfspl = cyc;
         inObj.Items = shp.aeT5W5AJi.qO8G26mDo;
-        inObj.Root = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)inObj.Items[0];
+        inObj.Root = (Topology.TopologyNode)inObj.Items[0];
         // Count is reset for each cycle but is not otherwise used here.
         inObj.Count = 0;
         for (int i = 0; i <= inObj.Items.Count - 1; i++)
@@ -511,17 +511,17 @@ namespace LorlaRel.NDK
       for (int part = 0; part <= shp.GetNumParts() - 1; part++)
       {
         num_pt = shp.GetPartSize(part);
-        inObj.Aseo9s5WG.AddPart();
+        inObj.Current.AddPart();
         for (int point = 0; point <= num_pt - 1; point++)
         {
-          inObj.Aseo9s5WG.AddPoint(shp.GetPoint(part, point));
+          inObj.Current.AddPoint(shp.GetPoint(part, point));
         }
       }
     }
 
     private static void MarkEdgeTypes([In] ref x2eBWXpsMs2kWmTD4hc.CombineState inObj, YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i edge;
+      Topology.TopologyNode edge;
       for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
       {
         shp.Fe5Xnfspl = cyc;
@@ -529,7 +529,7 @@ namespace LorlaRel.NDK
         // Items are read by index, not through Head, and the last item is never examined.
         for (int i = 0; i <= inObj.FGO0sicwu.Count - 2; i++)
         {
-          inObj.cTjOm7sKV = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)inObj.FGO0sicwu[i];
+          inObj.cTjOm7sKV = (Topology.TopologyNode)inObj.FGO0sicwu[i];
           if ((inObj.cTjOm7sKV.Next != null))
           {
             // A foreign neighbour is checked first, so Same wins when both kinds exist.
@@ -554,12 +554,12 @@ namespace LorlaRel.NDK
 
     private static void BuildLinks([In] ref x2eBWXpsMs2kWmTD4hc.CombineState inObj, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i first, last, edge;
-      rOXnirpWMiw7YQx2Vre.GraphEdge newObj, pedge;
+      Topology.TopologyNode first, last, edge;
+      rOXnirpWMiw7YQx2Vre.Extent newObj, pedge;
       for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
       {
         shp.Fe5Xnfspl = cyc;
-        first = (MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i)shp.aeT5W5AJi.qO8G26mDo[0];
+        first = (Topology.TopologyNode)shp.aeT5W5AJi.qO8G26mDo[0];
         last = first.Head;
         for (int i = 0; i <= shp.aeT5W5AJi.qO8G26mDo.Count - 1; i++)
         {
@@ -575,7 +575,7 @@ namespace LorlaRel.NDK
           // Each GraphEdge joins first to its Head. Span marks it as first's outgoing edge and
           // Bounds as last's incoming edge. The chain-end check comes after the first item, so a
           // first edge that is its own Head still gets a GraphEdge.
-          newObj = new rOXnirpWMiw7YQx2Vre.GraphEdge();
+          newObj = new rOXnirpWMiw7YQx2Vre.Extent();
           newObj.Vr9kjmMqM = first;
           newObj.WI5jioIGh = last;
           first.Span = newObj;
@@ -626,9 +626,9 @@ namespace LorlaRel.NDK
     /// marked aI1uPQuPm, or at an enabled edge whose Next belongs to shp. Every edge it passes must
     /// have a Span.
     /// </summary>
-    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindNextInSweep([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static Topology.TopologyNode FindNextInSweep([In] Topology.TopologyNode _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i pedge = _edge, cedge;
+      Topology.TopologyNode pedge = _edge, cedge;
       for (;;)
       {
         if (object.Equals(pedge, pedge.Head))
@@ -655,9 +655,9 @@ namespace LorlaRel.NDK
     /// <summary>
     /// Mirror of FindNextInSweep that follows Container and checks Bounds.
     /// </summary>
-    private static MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i FindPrevInSweep([In] MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static Topology.TopologyNode FindPrevInSweep([In] Topology.TopologyNode _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
     {
-      MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i pedge = _edge, cedge;
+      Topology.TopologyNode pedge = _edge, cedge;
       for (;;)
       {
         if (object.Equals(pedge, pedge.Container))

@@ -8,7 +8,7 @@ using LorlaRel.NDK.Units;
 namespace LorlaRel.NDK
 {
 	/// <summary>
-	/// Pixel layer that reads JPEG through a TGIS_JPEGDecoder it owns. The decoder is created in
+	/// Pixel layer that reads JPEG through a JpegDecoder it owns. The decoder is created in
 	/// the constructor and freed in doDestroy.
 	/// </summary>
 	[Borland.Delphi.TUnitName("LorlaRel.NDK.GisLayerJPG")]
@@ -52,7 +52,7 @@ namespace LorlaRel.NDK
 		#endregion ARCLASSES
 
 		
-		internal TGIS_JPEGDecoder JpegDecoder;
+		internal Imaging.Jpeg.JpegDecoder JpegDecoder;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected internal override void LoadImage() /* throws Exception */
@@ -71,8 +71,8 @@ namespace LorlaRel.NDK
 					JpegDecoder.LoadFromFile(Path);
 				}
 				// Set before Initialize, so the decoder starts with the layer's memory threshold.
-				JpegDecoder.MemoryThreshold = FMemoryThreshold;
-				errorCode = (ushort) JpegDecoder.Initialize(FDormantMode);
+				JpegDecoder.MaxMemoryMb = FMemoryThreshold;
+				errorCode = (ushort) JpegDecoder.RewindDecoder(FDormantMode);
 				if (errorCode != 0)
 				{
 					throw new EGIS_Exception(GisResource.GetLocalizedString(ref GisResource.GIS_RS_ERR_FILEBADFORMAT), Path, errorCode);
@@ -147,7 +147,7 @@ namespace LorlaRel.NDK
 			int retValue;
 			// Scale maps reduced line numbers back to source lines. Start and count are divided by
 			// 3 because each pixel takes three bytes at 24 bits.
-			retValue = JpegDecoder.DecodeLine(_buffer, _linenr * JpegDecoder.Scale, _start / 3, _bytes / 3);
+			retValue = JpegDecoder.ReadScanLine(_buffer, _linenr * JpegDecoder.Scale, _start / 3, _bytes / 3);
 			return retValue;
 		}
 		
@@ -181,14 +181,14 @@ namespace LorlaRel.NDK
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void Alive()
 		{
-			JpegDecoder.Alive();
+			JpegDecoder.EnsureBuffers();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void Dormant()
 		{
 			// The decoder goes dormant before the base layer does.
-			JpegDecoder.Dormant();
+			JpegDecoder.ReleaseBuffers();
 			base.Dormant();
 		}
 		
@@ -199,7 +199,7 @@ namespace LorlaRel.NDK
 			// back whatever FreeObject leaves in it.
 			object tmp0 = JpegDecoder;
 			GisDefs.FreeObject(ref tmp0);
-			JpegDecoder = tmp0 as TGIS_JPEGDecoder;
+			JpegDecoder = tmp0 as Imaging.Jpeg.JpegDecoder;
 			base.doDestroy();
 		}
 		
@@ -207,7 +207,7 @@ namespace LorlaRel.NDK
 		public TGIS_LayerJPG()
 		{
 			FSubType |= TGIS_LayerSubType.gisLayerSubTypePersistent;
-			JpegDecoder = new TGIS_JPEGDecoder();
+			JpegDecoder = new Imaging.Jpeg.JpegDecoder();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,6 +9,12 @@ using App.ShapeState ;
 using PointF  = System.Drawing.PointF ;
 using RectangleF  = System.Drawing.RectangleF ;
 
+using GraphVertex = Topology.TopologyNode;
+using GraphEdge = rOXnirpWMiw7YQx2Vre.Extent;
+using Side = TopologyParts.Side;
+using Ring = TopologyParts.Ring;
+using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
 namespace LorlaRel.NDK
 {
    /// <summary>
@@ -215,8 +221,8 @@ namespace LorlaRel.NDK
     )
     {
       if (    state.IsNewPart    )
-        (state.Shape).AddPart() ;
-      (state.Shape).AddPoint( (state.Vertex).StartPoint ) ;
+        (state.Result).AddPart() ;
+      (state.Result).AddPoint( (state.Node).StartPoint ) ;
       state.IsNewPart = false ;
     }
 

@@ -1682,7 +1682,7 @@ namespace LorlaRel.NDK
 		/// </summary>
 		[ComVisible(false)]
 		[CLSCompliant(false)]
-		public class DbOciFactory : TGIS_DbAbstract.ClassFactoryBase
+		public class DbOciFactory : TGIS_DbAbstract.ClassDescriptor
 		{
 			/// <summary>
 			/// Shared factory instance.
@@ -1695,7 +1695,7 @@ namespace LorlaRel.NDK
 			public DbOciFactory()
 			{
 				FInstanceTypeHandle = typeof(TGIS_DbOci).TypeHandle;				
-				FClassParent = TGIS_DbAbstract.ClassFactoryBase.dye;
+				FClassParent = TGIS_DbAbstract.ClassDescriptor.Instance;
 			}
 			static DbOciFactory()
 			{

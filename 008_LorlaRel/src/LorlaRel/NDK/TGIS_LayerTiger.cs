@@ -13,7 +13,7 @@ namespace LorlaRel.NDK
 
   //---------------------------------------------------------------------------
 
-  public class TGIS_LayerTiger
+  public partial class TGIS_LayerTiger
           : TGIS_LayerVector
   {
     #region INTERNAL
@@ -113,7 +113,7 @@ namespace LorlaRel.NDK
       fext  = GisDefs.GetPathNoExt(  Path )   ;
       fext  = String.Concat( fext , ".RT1"  ) ;
       if( GisDefs.SafeFileExists( fext ) ) {
-        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly ) ;
+        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead ) ;
 
         // The sizes are added up only to give the progress total.
         total_len += (int)stt_file.Size ;
@@ -135,7 +135,7 @@ namespace LorlaRel.NDK
       fext  = GisDefs.GetPathNoExt(  Path )   ;
       fext  = String.Concat( fext , ".RT2"  ) ;
       if( GisDefs.SafeFileExists( fext ) ) {
-        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly ) ;
+        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead ) ;
 
         total_len += (int)stt_file.Size;
 
@@ -149,7 +149,7 @@ namespace LorlaRel.NDK
       fext  = GisDefs.GetPathNoExt(  Path )   ;
       fext  = String.Concat( fext , ".RT3"  ) ;
       if( GisDefs.SafeFileExists( fext ) ) {
-        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly )  ;
+        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead )  ;
 
         total_len += (int)stt_file.Size;
 
@@ -163,7 +163,7 @@ namespace LorlaRel.NDK
       fext  = GisDefs.GetPathNoExt(  Path )   ;
       fext  = String.Concat( fext , ".RT5"  ) ;
       if( GisDefs.SafeFileExists( fext ) ) {
-        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly )  ;
+        stt_file = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead )  ;
 
         total_len += (int)stt_file.Size ;
 
@@ -198,7 +198,7 @@ namespace LorlaRel.NDK
 
             fext  = GisDefs.GetPathNoExt(  Path )   ;
             fext  = String.Concat( fext , ".RT1"  ) ;
-            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly )  ;
+            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead )  ;
 
             shp_no = 0 ;
 
@@ -269,7 +269,7 @@ namespace LorlaRel.NDK
 
             fext  = GisDefs.GetPathNoExt(  Path )   ;
             fext  = String.Concat( fext , ".RT2"  ) ;
-            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly )  ;
+            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead )  ;
 
             shp_no = 0 ;
 
@@ -316,7 +316,7 @@ namespace LorlaRel.NDK
 
             fext  = GisDefs.GetPathNoExt(  Path )   ;
             fext  = String.Concat( fext , ".RT3"  ) ;
-            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly )  ;
+            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead )  ;
 
             shp_no = 0 ;
 
@@ -373,7 +373,7 @@ namespace LorlaRel.NDK
 
             fext  = GisDefs.GetPathNoExt(  Path )   ;
             fext  = String.Concat( fext , ".RT5"  ) ;
-            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.RdOnly )  ;
+            stt_file  = new TGIS_BufferedFileStream( fext, TGIS_StreamMode.gisStreamRead )  ;
 
             shp_no = 0 ;
             // Starting from null means the first chain-start record has nothing to close, and an

@@ -1,6 +1,14 @@
+using System;
 using Borland.Vcl;
 using System.Runtime.CompilerServices;
 
+using GraphEdge = rOXnirpWMiw7YQx2Vre.Extent;
+using GraphVertex = Topology.TopologyNode;
+using VertexSide = Bindings2.PropertyBinding;
+using EdgeSide = Bindings2.EdgeSide;
+using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using Ring = TopologyParts.Ring;
 namespace LorlaRel.NDK
 {
 	public partial class TGIS_Topology : TGIS_BaseObjectDisposable { 
@@ -794,7 +802,7 @@ namespace LorlaRel.NDK
 			         {
 			            // Both source graphs are freed straight after combining, so the graph
 			            // returned here must not depend on them being alive.
-			            tmp = CombineGraphs(subjectGraph, clipGraph, CombineType) as PolygonGraph;
+			            tmp = CombineTopologies(subjectGraph, clipGraph, CombineType) as PolygonGraph;
 			            object free;
 			            free = clipGraph ;
 			            LorlaRel.NDK.Units.GisDefs.FreeObject( ref free ) ;

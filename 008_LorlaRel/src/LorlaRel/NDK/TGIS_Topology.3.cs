@@ -7,6 +7,14 @@ using Borland.Vcl;
 using App.ShapeHolders;
 using App.ShapeCollections;
 
+using GraphEdge = rOXnirpWMiw7YQx2Vre.Extent;
+using GraphNode = Topology.TopologyNode;
+using Ring = TopologyParts.Ring;
+using Side = TopologyParts.Side;
+using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using PointState2 = App.ShapeState.PointState2;
+using CombineState = x2eBWXpsMs2kWmTD4hc.CombineState;
 namespace LorlaRel.NDK
 {
 #pragma warning disable 1591
@@ -420,7 +428,7 @@ namespace LorlaRel.NDK
 			ShapeCollection collection = default(
 				ShapeCollection ) ;
 
-			collection.Output =  null;
+			collection.Current =  null;
 			TGIS_Shape result = default( TGIS_Shape ) ;
 			// With fewer than 2 points in its first part, the second arc is not a line.
 			// Intersection then yields nothing, and every other type yields a copy of the first
@@ -432,14 +440,14 @@ namespace LorlaRel.NDK
 					case  TGIS_TopologyCombineType.gisTopologyCombineTypeIntersection:
 						break ;
 					default :
-						collection .Output =  new LorlaRel.NDK.TGIS_ShapeArc( (TGIS_Shape) null , (TGIS_Bytes) null , false , 0 , (TGIS_LayerVector) null , first .Dimension ) ;
-						collection.Output.Lock( TGIS_Lock.gisLockExtent ) ;
+						collection .Current =  new LorlaRel.NDK.TGIS_ShapeArc( (TGIS_Shape) null , (TGIS_Bytes) null , false , 0 , (TGIS_LayerVector) null , first .Dimension ) ;
+						collection.Current.Lock( TGIS_Lock.gisLockExtent ) ;
 						CopyPartsToOverlay( ref collection , first ) ;
-						collection.Output.Unlock( ) ;
+						collection.Current.Unlock( ) ;
 						break ;
 				}
 
-				result = collection.Output;
+				result = collection.Current;
 				return result ;
 			}
 
@@ -462,14 +470,14 @@ namespace LorlaRel.NDK
 				{
 					case  TGIS_TopologyCombineType.gisTopologyCombineTypeSymmetricalDifference:
 					case  TGIS_TopologyCombineType.gisTopologyCombineTypeUnion:
-						collection .Output =  new LorlaRel.NDK.TGIS_ShapeArc( (TGIS_Shape) null , (TGIS_Bytes) null , false , 0 , (TGIS_LayerVector) null , second .Dimension ) ;
-						collection.Output.Lock( TGIS_Lock.gisLockExtent ) ;
+						collection .Current =  new LorlaRel.NDK.TGIS_ShapeArc( (TGIS_Shape) null , (TGIS_Bytes) null , false , 0 , (TGIS_LayerVector) null , second .Dimension ) ;
+						collection.Current.Lock( TGIS_Lock.gisLockExtent ) ;
 						CopyPartsToOverlay( ref collection , second ) ;
-						collection.Output.Unlock( ) ;
+						collection.Current.Unlock( ) ;
 						break ;
 				}
 
-				result = collection.Output;
+				result = collection.Current;
 				return result ;
 			}
 
@@ -486,16 +494,16 @@ namespace LorlaRel.NDK
 				switch( combine )
 				{
 					default :
-						collection .Output =  new LorlaRel.NDK.TGIS_ShapeArc( (TGIS_Shape) null , (TGIS_Bytes) null , false , 0 , (TGIS_LayerVector) null , first .Dimension ) ;
-						collection.Output.Lock( TGIS_Lock.gisLockExtent ) ;
+						collection .Current =  new LorlaRel.NDK.TGIS_ShapeArc( (TGIS_Shape) null , (TGIS_Bytes) null , false , 0 , (TGIS_LayerVector) null , first .Dimension ) ;
+						collection.Current.Lock( TGIS_Lock.gisLockExtent ) ;
 						CopyPartsToOverlay( ref collection , first ) ;
-						collection.Output.Unlock( ) ;
+						collection.Current.Unlock( ) ;
 						break ;
 					case  TGIS_TopologyCombineType.gisTopologyCombineTypeIntersection:
 						break ;
 				}
 
-				result = collection.Output;
+				result = collection.Current;
 				return result ;
 			}
 

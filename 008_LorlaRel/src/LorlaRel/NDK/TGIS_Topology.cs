@@ -1,6 +1,10 @@
 using System;
 using LorlaRel.NDK.Units;
 
+using Layer = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using TopoPart = TopologyParts.Ring;
+using TopoVertex = Topology.TopologyNode;
+using ArcFlag = MsEDpSgJtAIrWtGrWtT.EdgeState;
 namespace LorlaRel.NDK
 {
     partial class TGIS_Topology : TGIS_BaseObjectDisposable
@@ -260,8 +264,8 @@ namespace LorlaRel.NDK
                                     // A was already merged as Reversed, so this EF is skipped to
                                     // avoid merging the same edge twice.
                                     if (aPt.OnDestroyed == ArcFlag.Reversed) continue;
-                                    _markAsMerged(this, aPt, fPt);
-                                    _markAsMerged(this, bPt, ePt);
+                                    JoinRings(this, aPt, fPt);
+                                    JoinRings(this, bPt, ePt);
                                     aPt.StartPoint = fPt.StartPoint;
                                     bPt.StartPoint = ePt.StartPoint;
                                     aPt.StartPoint3D = fPt.StartPoint3D;
@@ -281,8 +285,8 @@ namespace LorlaRel.NDK
                                 {
                                     // A was already merged as Same, so this EF is skipped.
                                     if (aPt.OnDestroyed == ArcFlag.Same) continue;
-                                    _markAsMerged(this, aPt, ePt);
-                                    _markAsMerged(this, bPt, fPt);
+                                    JoinRings(this, aPt, ePt);
+                                    JoinRings(this, bPt, fPt);
                                     aPt.StartPoint = ePt.StartPoint;
                                     aPt.StartPoint3D = ePt.StartPoint3D;
                                     bPt.StartPoint = fPt.StartPoint;
@@ -308,7 +312,7 @@ namespace LorlaRel.NDK
                                 // vertice E of EF on AB ?
                                 if (ePt.Next == null)
                                     testable = true;
-                                else if ((!_checkPointMarked(ePt, aPt)) && (!_checkPointMarked(ePt, bPt)))
+                                else if ((!AreInSameRing(ePt, aPt)) && (!AreInSameRing(ePt, bPt)))
                                     testable = true;
                                 else
                                 {
@@ -332,7 +336,7 @@ namespace LorlaRel.NDK
                                 // vertice A of AB on EF ?
                                 if (aPt.Next == null)
                                     testable = true;
-                                else if ((!_checkPointMarked(aPt, ePt)) && (!_checkPointMarked(aPt, fPt)))
+                                else if ((!AreInSameRing(aPt, ePt)) && (!AreInSameRing(aPt, fPt)))
                                     testable = true;
                                 else
                                 {
@@ -356,7 +360,7 @@ namespace LorlaRel.NDK
                                     // vertice F of EF on AB ?
                                     if (fPt.Next == null)
                                         testable = true;
-                                    else if ((!_checkPointMarked(fPt, aPt)) && (!_checkPointMarked(fPt, bPt)))
+                                    else if ((!AreInSameRing(fPt, aPt)) && (!AreInSameRing(fPt, bPt)))
                                         testable = true;
                                     else
                                     {
@@ -387,7 +391,7 @@ namespace LorlaRel.NDK
                                     {
                                         if (bPt.Next == null)
                                             testable = true;
-                                        else if ((!_checkPointMarked(bPt, ePt)) && (!_checkPointMarked(bPt, fPt)))
+                                        else if ((!AreInSameRing(bPt, ePt)) && (!AreInSameRing(bPt, fPt)))
                                             testable = true;
                                         else
                                         {
@@ -542,19 +546,19 @@ namespace LorlaRel.NDK
                                         {
                                             // Merging here would create a duplicate vertex with a
                                             // zero gap, so this pair is skipped.
-                                            if ((_checkPointMarked(sP, aPt)) || (_checkPointMarked(sP, bPt)))
+                                            if ((AreInSameRing(sP, aPt)) || (AreInSameRing(sP, bPt)))
                                                 continue;//no merge if double is made (gap is 0)
                                             // sP is already merged with the vertex before A. A is
                                             // therefore redundant: it is unlinked and removed, and
                                             // its predecessor is joined directly to B.
-                                            if ((!object.Equals(aPt.Container, aPt)) && (!object.Equals(bPt, bPt.Head)) && (_checkPointMarked(sP, aPt.Container)))
+                                            if ((!object.Equals(aPt.Container, aPt)) && (!object.Equals(bPt, bPt.Head)) && (AreInSameRing(sP, aPt.Container)))
                                             {
                                                 // Vertices already flagged OnChanged are left in
                                                 // place. Only the loop break follows.
                                                 if (aPt.OnChanged == ArcFlag.None)
                                                 {
                                                     if (aPt.Next != null)
-                                                        _deleteEdgeLink(aPt);
+                                                        RemoveFromRing(aPt);
 
                                                     aPt = aPt.Container;
                                                     freed = bPt.Container;
@@ -574,7 +578,7 @@ namespace LorlaRel.NDK
                                                     // deleted.
                                                     if (GisDefs.GisPoint2Point(bPt.StartPoint, aPt.StartPoint) < csd)
                                                     {
-                                                        if (bPt.Next != null) _deleteEdgeLink(bPt);
+                                                        if (bPt.Next != null) RemoveFromRing(bPt);
                                                         bPt = bPt.Head;
                                                         freed = bPt.Container;
                                                         GisDefs.FreeObject(ref freed);
@@ -603,7 +607,7 @@ namespace LorlaRel.NDK
                                             // sP is already merged with the vertex after B. The
                                             // redundant vertex is removed on whichever side has no
                                             // edge link. If both are linked, nothing changes.
-                                            if ((!object.Equals(bPt.Head, bPt)) && (!object.Equals(aPt, aPt.Container)) && (_checkPointMarked(sP, bPt.Head)))
+                                            if ((!object.Equals(bPt.Head, bPt)) && (!object.Equals(aPt, aPt.Container)) && (AreInSameRing(sP, bPt.Head)))
                                             {
                                                 if (bPt.Next == null)
                                                 {
@@ -718,14 +722,14 @@ namespace LorlaRel.NDK
                                             aPt.Head = sC;
                                             bPt.Container = sC;
                                             if (nxtA != 0)
-                                                subject.CurrentPart.Items.Insert(nxtA, sC);
+                                                subject.CurrentRing.Items.Insert(nxtA, sC);
                                             else
-                                                subject.CurrentPart.Items.Add(sC);
+                                                subject.CurrentRing.Items.Add(sC);
 
                                             // The extent cache is updated for the inserted
                                             // position, and the pass restarts because the item
                                             // list changed.
-                                            subject.CurrentPart.UpdateExtent(d, nxtA);
+                                            subject.CurrentRing.UpdateExtent(d, nxtA);
                                             unchanged = false;
                                         }
                                     }
@@ -742,17 +746,17 @@ namespace LorlaRel.NDK
                                         {
                                             // Merging here would create a duplicate vertex with a
                                             // zero gap, so this pair is skipped.
-                                            if ((_checkPointMarked(sP, ePt)) || (_checkPointMarked(sP, fPt)))
+                                            if ((AreInSameRing(sP, ePt)) || (AreInSameRing(sP, fPt)))
                                                 continue;//no merge if double is made (gap is 0)
                                             // sP is already merged with the vertex before E. E is
                                             // removed and its predecessor is joined to F. F is
                                             // also dropped when it falls within csd of that
                                             // predecessor.
-                                            if ((!object.Equals(ePt.Container, ePt)) && (!object.Equals(fPt, fPt.Head)) && (_checkPointMarked(sP, ePt.Container)))
+                                            if ((!object.Equals(ePt.Container, ePt)) && (!object.Equals(fPt, fPt.Head)) && (AreInSameRing(sP, ePt.Container)))
                                             {
                                                 if (ePt.OnChanged == ArcFlag.None)
                                                 {
-                                                    if (ePt.Next != null) _deleteEdgeLink(ePt);
+                                                    if (ePt.Next != null) RemoveFromRing(ePt);
                                                     ePt = ePt.Container;
                                                     freed = fPt.Container;
                                                     GisDefs.FreeObject(ref freed);
@@ -764,7 +768,7 @@ namespace LorlaRel.NDK
                                                     partB.RecalcExtent(d, idxB, false);
                                                     if ((!object.Equals(fPt, fPt.Head)) && (GisDefs.GisPoint2Point(fPt.StartPoint, ePt.StartPoint) < csd))
                                                     {
-                                                        if (fPt.Next != null) _deleteEdgeLink(fPt);
+                                                        if (fPt.Next != null) RemoveFromRing(fPt);
                                                         fPt = fPt.Head;
                                                         freed = fPt.Container;
                                                         GisDefs.FreeObject(ref freed);
@@ -791,7 +795,7 @@ namespace LorlaRel.NDK
                                             }
                                             // sP is already merged with the vertex after F. The
                                             // unlinked one of F or E is removed.
-                                            if ((!object.Equals(fPt.Head, fPt)) && (!object.Equals(ePt, ePt.Container)) && (_checkPointMarked(sP, fPt.Head)))
+                                            if ((!object.Equals(fPt.Head, fPt)) && (!object.Equals(ePt, ePt.Container)) && (AreInSameRing(sP, fPt.Head)))
                                             {
                                                 if (fPt.Next == null)
                                                 {
@@ -898,9 +902,9 @@ namespace LorlaRel.NDK
                                             ePt.Head = sD;
                                             fPt.Container = sD;
                                             if (nxtB != 0)
-                                                clip.CurrentPart.Items.Insert(nxtB, sD);
+                                                clip.CurrentRing.Items.Insert(nxtB, sD);
                                             else
-                                                clip.CurrentPart.Items.Add(sD);
+                                                clip.CurrentRing.Items.Add(sD);
 
                                             partB.UpdateExtent(d, nxtB);
                                             unchanged = false;
@@ -911,7 +915,7 @@ namespace LorlaRel.NDK
 
                                     // sC on the subject and sD on the clip are recorded as one
                                     // shared vertex.
-                                    _markAsMerged(this, sD, sC);
+                                    JoinRings(this, sD, sC);
                                 }
 
                                 // Any structural change ends the inner loop. The enclosing loops

@@ -18,7 +18,7 @@ namespace LorlaRel.NDK
 			// bar is shown in the dialog and the semicolon list after it selects files with
 			// extensions rt1 to rt5. The layer is registered as a file-based vector format that
 			// supports only loading from a file.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer("TGIS_LayerTiger", "TGIS TIGER Layer", TGIS_LayerTiger.Descriptor.Default, "LorlaRel TIGER/Line (*.rt1; *.rt2; *.rt3; *.rt4; *.rt5)|*.rt1;*.rt2;*.rt3;*.rt4;*.rt5", TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.FILE, TGIS_RegisteredOperations.SUPPORTS_LOADFROMFILE, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer("TGIS_LayerTiger", "TGIS TIGER Layer", TGIS_LayerTiger.LayerTigerFactory.Instance, "LorlaRel TIGER/Line (*.rt1; *.rt2; *.rt3; *.rt4; *.rt5)|*.rt1;*.rt2;*.rt3;*.rt4;*.rt5", TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, true);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

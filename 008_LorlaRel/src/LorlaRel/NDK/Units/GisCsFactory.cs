@@ -20,7 +20,7 @@ namespace LorlaRel.NDK.Units
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static GisCsFactory()
         {
-            Bootstrap.Startup.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(GisCsFactory).TypeHandle);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(GisCsBase).TypeHandle);

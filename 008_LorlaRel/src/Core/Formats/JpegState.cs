@@ -1,0 +1,77 @@
+// The JPEG decoder's state (missing from the present files; the decoder is
+// Imaging/Jpeg/EazJPEG.decode.cs): the frame and scan headers, the Huffman and quantization tables,
+// the bit reader and the progressive-scan state.
+namespace ek
+{
+    using IndexHandler;
+
+    internal class JpegState
+    {
+        // Markers: the last one read (mtUqBUUvM), the frame's (eXbmsoqEU); sbgbihKW8: frame read.
+        public int mtUqBUUvM;
+        public int eXbmsoqEU;
+        public bool sbgbihKW8;
+        // Frame: height (era), width (erb), components (erc), padded width (hfdAqZvdE).
+        public int era;
+        public int erb;
+        public int erc;
+        public int hfdAqZvdE;
+        // Per component: id, sampling factors, quantization table.
+        public byte[] GnAasDdVJ = new byte[4];
+        public int[] O7HFwajRX = new int[4];
+        public int[] vF5BkabDd = new int[4];
+        public byte[] nWwZWfVDE = new byte[4];
+        public int[][] yp9CVCfgs = new int[4][];
+        // Scan: components, their indexes, DC and AC tables, spectral selection, approximation.
+        public int DxKXx9BBm;
+        public int[] DVnLnHvX9 = new int[4];
+        public byte[] erf = new byte[4];
+        public byte[] V17YEIVQR = new byte[4];
+        public byte eEttP7w7q;
+        public byte yapsA4IWc;
+        public byte eDVKfOJDt;
+        public byte EUnPalJ0f;
+        // Huffman tables by class (DC, AC) and id.
+        public sTwvGiU3sDfUjdL6Ug1.HuffmanTable[,] OYZgOQgsX = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable[2, 4];
+        // Bit reader: bits held, count; DC predictions; end-of-band run.
+        public uint GkWR8JsWl;
+        public int wMwWsrnaq;
+        public int[] HcRhtbxf1 = new int[4];
+        public int DN7kCYLT6;
+        // Restart interval, count down and marker number.
+        public int l16cgXFGq;
+        public int ROYV8aoT7;
+        public int PcT4AVkNq;
+        // Block layout: MCU size, blocks across and down, row padding, output position.
+        public int KRAHBsQJM;
+        public int LTIytuUXr;
+        public int wUeE6LayR;
+        public int erd;
+        public int j9Yfls40F;
+        public int WjZIm0QFP;
+        public int h1cD32GnW;
+        public int YcvSa9VEd;
+        public int LOOQ0HJuv;
+        // Output: colour model, the block writer in use and the ones to choose from.
+        public int PDE8xNAYP;
+        public IndexCallback ere;
+        public IndexCallback[] djcGxB8bh = new IndexCallback[4];
+    }
+}
+
+namespace sTwvGiU3sDfUjdL6Ug1
+{
+    /// <summary>
+    ///   A Huffman table: code counts per length (erm), symbols (hfdAqZvdE), and lookup of short
+    ///   codes (erk lengths, erl symbols) and long ones (mtUqBUUvM, eXbmsoqEU).
+    /// </summary>
+    internal class HuffmanTable
+    {
+        public sbyte[] erm;
+        public byte[] hfdAqZvdE;
+        public sbyte[] erk;
+        public byte[] erl;
+        public sbyte[] mtUqBUUvM;
+        public byte[] eXbmsoqEU;
+    }
+}
