@@ -330,7 +330,7 @@ namespace Borland.Vcl
 			if (size <= 0)
 				return;
 			bits = Marshal.AllocHGlobal(size);
-			Marshal.Copy(new byte[size], 0, bits, size);
+			Marshal.Copy(WhiteBytes(size), 0, bits, size);
 		}
 
 		/// <summary>The first byte of the row.</summary>

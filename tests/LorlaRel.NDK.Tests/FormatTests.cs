@@ -187,4 +187,95 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal("primary", shapes[1].GetField("highway"));
         }
     }
+
+    // A JPEG made by System.Drawing, placed by a world file (its extension comes from the string
+    // table as an id), read back through the JPEG layer's own decoder.
+    public class JpegFormatTests : IDisposable
+    {
+        private readonly string FPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");
+
+        public void Dispose()
+        {
+            File.Delete(FPath);
+            File.Delete(GisDefs.GetPathNoExt(FPath) + Resources2.Messages.HEtZwgKCB(394388));
+        }
+
+        [Fact]
+        public void LayerDecodesThePixelsAtTheirWorldFilePlaces()
+        {
+            System.Drawing.Color[] quadrants = { System.Drawing.Color.Red, System.Drawing.Color.Lime, System.Drawing.Color.Blue, System.Drawing.Color.White };
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(32, 32))
+            {
+                for (int y = 0; y < 32; y++)
+                    for (int x = 0; x < 32; x++)
+                        bmp.SetPixel(x, y, quadrants[(y / 16) * 2 + x / 16]);
+                bmp.Save(FPath, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            // 1 map unit a pixel, the upper left pixel's centre at (100.5, 199.5).
+            File.WriteAllText(GisDefs.GetPathNoExt(FPath) + Resources2.Messages.HEtZwgKCB(394388), "1\n0\n0\n-1\n100.5\n199.5\n");
+
+            TGIS_LayerJPG layer = new TGIS_LayerJPG();
+            layer.Path = FPath;
+            layer.Open();
+
+            Assert.Equal(GisDefs.GisExtent(100, 168, 132, 200), layer.Extent);
+            TGIS_Point[] centres = { GisDefs.GisPoint(108, 192), GisDefs.GisPoint(124, 192), GisDefs.GisPoint(108, 176), GisDefs.GisPoint(124, 176) };
+            TGIS_RGBTriple rgb = new TGIS_RGBTriple();
+            double[] elev = null;
+            bool local = false;
+            for (int i = 0; i < 4; i++)
+            {
+                Assert.True(layer.Locate(centres[i], ref rgb, ref elev, ref local));
+                Assert.InRange(rgb.rgbtRed, quadrants[i].R - 12, quadrants[i].R + 12);
+                Assert.InRange(rgb.rgbtGreen, quadrants[i].G - 12, quadrants[i].G + 12);
+                Assert.InRange(rgb.rgbtBlue, quadrants[i].B - 12, quadrants[i].B + 12);
+            }
+            Assert.False(layer.Locate(GisDefs.GisPoint(99, 192), ref rgb, ref elev, ref local));
+        }
+    }
+
+    // TIGER/Line files in their fixed columns: entity names (.RT1), ZIP+4 codes (.RT2), lines
+    // (.RT3) and their shape points (.RT5).
+    public class TigerFormatTests : IDisposable
+    {
+        private readonly string FBase = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            foreach (string ext in new[] { ".RT1", ".RT2", ".RT3", ".RT5" })
+                File.Delete(FBase + ext);
+        }
+
+        // A record: each value put at its 1-based column.
+        private static string Line(params object[] _columnsAndValues)
+        {
+            char[] line = new string(' ', 228).ToCharArray();
+            for (int i = 0; i < _columnsAndValues.Length; i += 2)
+                ((string)_columnsAndValues[i + 1]).CopyTo(0, line, (int)_columnsAndValues[i] - 1, ((string)_columnsAndValues[i + 1]).Length);
+            return new string(line).TrimEnd();
+        }
+
+        [Fact]
+        public void LinesGetTheirShapePointsPlaceNamesAndZipCodes()
+        {
+            File.WriteAllLines(FBase + ".RT1", new[] {
+                Line(1, "C0000", 11, "2000", 15, "12345", 25, "P", 53, "Oldtown"),
+                Line(1, "C0000", 11, "2002", 15, "12345", 25, "P", 53, "Newtown"),
+                Line(1, "C0000", 11, "2002", 15, "54321", 25, "P", 53, "Riverside") });
+            File.WriteAllLines(FBase + ".RT2", new[] { Line(1, "Z0000", 6, "1001", 19, "12345678") });
+            File.WriteAllLines(FBase + ".RT3", new[] {
+                Line(1, "10000", 6, "1001", 20, "Main", 56, "A41", 161, "1234554321", 191, "-122000000+37000000-121000000+38000000") });
+            File.WriteAllLines(FBase + ".RT5", new[] { Line(1, "20000", 6, "1001", 16, "  1", 19, "-121500000+37500000-121250000+37750000") });
+
+            TGIS_LayerTiger layer = new TGIS_LayerTiger();
+            layer.Path = FBase + ".RT1";
+            layer.Open();
+
+            TGIS_Shape line = layer.Shapes().Single();
+            Assert.Equal(new[] { GisDefs.GisPoint(-122, 37), GisDefs.GisPoint(-121.5, 37.5), GisDefs.GisPoint(-121.25, 37.75), GisDefs.GisPoint(-121, 38) },
+                         Enumerable.Range(0, line.GetPartSize(0)).Select(i => line.GetPoint(0, i)));
+            Assert.Equal(new object[] { "Main", "A41", "Newtown", "Riverside", "1234", "5678" },
+                         new[] { "FENAME", "CFCC", "PLACEL", "PLACER", "ZIP4L", "ZIP4R" }.Select(line.GetField));
+        }
+    }
 }

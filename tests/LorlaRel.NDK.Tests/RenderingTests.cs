@@ -170,5 +170,105 @@ namespace LorlaRel.NDK.Tests
         }
 
         #endregion
+
+        #region topology
+
+        // A square with its corner at (_x,_y) and side _size, on its own layer.
+        static TGIS_ShapePolygon Square(double _x, double _y, double _size)
+        {
+            TGIS_ShapePolygon shp = (TGIS_ShapePolygon)new TGIS_LayerVector().CreateShape(TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionType2D);
+            shp.AddPart();
+            shp.AddPoint(GisDefs.GisPoint(_x, _y));
+            shp.AddPoint(GisDefs.GisPoint(_x + _size, _y));
+            shp.AddPoint(GisDefs.GisPoint(_x + _size, _y + _size));
+            shp.AddPoint(GisDefs.GisPoint(_x, _y + _size));
+            return shp;
+        }
+
+        [Theory]
+        // two 10 x 10 squares overlapping in a 5 x 5 one
+        [InlineData(TGIS_TopologyCombineType.gisTopologyCombineTypeUnion, 175)]
+        [InlineData(TGIS_TopologyCombineType.gisTopologyCombineTypeIntersection, 25)]
+        [InlineData(TGIS_TopologyCombineType.gisTopologyCombineTypeDifference, 75)]
+        [InlineData(TGIS_TopologyCombineType.gisTopologyCombineTypeSymmetricalDifference, 150)]
+        public void CombiningOverlappingPolygonsGivesTheRightArea(TGIS_TopologyCombineType _type, double _area)
+        {
+            TGIS_Shape result = new TGIS_Topology().Combine(Square(0, 0, 10), Square(5, 5, 10), _type);
+
+            Assert.Equal(_area, ((TGIS_ShapePolygon)result).Area(), 6);
+        }
+
+
+        [Theory]
+        // side by side (one edge shared), one inside the other (no crossing: a hole is cut), apart
+        [InlineData(10, 0, 10, 200, 0, 100)]
+        [InlineData(2, 2, 4, 100, 16, 84)]
+        [InlineData(20, 20, 5, 125, 0, 100)]
+        public void CombiningPolygonsThatTouchNestOrLieApart(double _x, double _y, double _size, double _union, double _intersection, double _difference)
+        {
+            TGIS_Topology topology = new TGIS_Topology();
+            Func<TGIS_TopologyCombineType, double> area = t =>
+            {
+                TGIS_Shape shp = topology.Combine(Square(0, 0, 10), Square(_x, _y, _size), t);
+                return shp == null ? 0 : ((TGIS_ShapePolygon)shp).Area();
+            };
+
+            Assert.Equal(_union, area(TGIS_TopologyCombineType.gisTopologyCombineTypeUnion), 6);
+            Assert.Equal(_intersection, area(TGIS_TopologyCombineType.gisTopologyCombineTypeIntersection), 6);
+            Assert.Equal(_difference, area(TGIS_TopologyCombineType.gisTopologyCombineTypeDifference), 6);
+        }
+
+        #endregion
+
+        #region rasterizer
+
+        // The rasterizer's cutting mask of the polygon over the extent (0,0)-(10,10) at 20 x 20
+        // pixels: Rasterization.PolygonRasterizer is internal, so it is made and run through reflection.
+        static Borland.Vcl.TBitmap CuttingMask(TGIS_ShapePolygon _polygon)
+        {
+            TGIS_LayerPixel layer = new TGIS_LayerPixel();
+            layer.CuttingPolygon = _polygon;
+            Type type = typeof(TGIS_LayerPixel).Assembly.GetType("Rasterization.PolygonRasterizer", true);
+            object rasterizer = Activator.CreateInstance(type, layer);
+            object[] args = { GisDefs.GisExtent(0, 0, 10, 10), 20, 20 };
+            type.GetMethod("DrawCuttingMask", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rasterizer, args);
+            return (Borland.Vcl.TBitmap)type.GetField("MaskBitmap", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(rasterizer);
+        }
+
+        // mask rows count up from the extent's bottom
+        static byte MaskAt(Borland.Vcl.TBitmap _mask, double _x, double _y)
+        {
+            return System.Runtime.InteropServices.Marshal.ReadByte(_mask[(int)(_y * 2)], (int)(_x * 2));
+        }
+
+        [Fact]
+        public void RasterizerFillsThePolygonIntoItsMaskBitmap()
+        {
+            using (Borland.Vcl.TBitmap mask = CuttingMask(Square(2, 2, 6)))
+            {
+                Assert.Equal(0, MaskAt(mask, 5, 5));
+                Assert.Equal(0, MaskAt(mask, 2.3, 7.7));
+                Assert.Equal(255, MaskAt(mask, 1, 5));
+                Assert.Equal(255, MaskAt(mask, 5, 9));
+            }
+        }
+
+        [Fact]
+        public void RasterizerLeavesTheHoleOfAPolygonUnfilled()
+        {
+            TGIS_ShapePolygon polygon = Square(1, 1, 8);
+            polygon.AddPart();
+            foreach (double[] xy in new[] { new[] { 4.0, 4 }, new[] { 6.0, 4 }, new[] { 6.0, 6 }, new[] { 4.0, 6 } })
+                polygon.AddPoint(GisDefs.GisPoint(xy[0], xy[1]));
+
+            using (Borland.Vcl.TBitmap mask = CuttingMask(polygon))
+            {
+                Assert.Equal(255, MaskAt(mask, 5, 5));
+                Assert.Equal(0, MaskAt(mask, 2, 5));
+                Assert.Equal(0, MaskAt(mask, 7.5, 7.5));
+            }
+        }
+
+        #endregion
     }
 }

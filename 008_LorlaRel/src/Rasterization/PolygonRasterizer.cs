@@ -687,8 +687,8 @@ namespace Rasterization
             OriginX = rotatedExtent.XMin;
             OriginY = rotatedExtent.YMin;
             // At this point these are native layer pixels per map unit.
-            ScaleY = Layer.baseCellHeight/((layerExtent.YMax-layerExtent.YMin));
-            ScaleX = Layer.baseCellWidth/((layerExtent.XMax-layerExtent.XMin));
+            ScaleY = Layer.FBitHeight/((layerExtent.YMax-layerExtent.YMin));
+            ScaleX = Layer.FBitWidth/((layerExtent.XMax-layerExtent.XMin));
             // The native pixel rectangle of SourceExtents[0], with top counted from layer YMax.
             // Right and bottom are inclusive, hence the -1.
             TargetRect = LorlaRel.NDK.Units.GisDefs.MakeRectEx((int)Borland.Delphi.Units.System.gvc((SourceExtents[part].XMin-layerExtent.XMin)*ScaleX), (int)Borland.Delphi.Units.System.gvc((layerExtent.YMax-SourceExtents[part].YMax)*ScaleY), (int)(System.Math.Round((SourceExtents[part].XMax-layerExtent.XMin)*ScaleX)-1), (int)(System.Math.Round((layerExtent.YMax-SourceExtents[part].YMin)*ScaleY)-1));
@@ -732,7 +732,7 @@ namespace Rasterization
             // otherwise it uses Math.Round.
             if (Layer.extZoom<1) 
             {
-                if (TargetRect.Right==(Layer.baseCellWidth-1)) 
+                if (TargetRect.Right==(Layer.FBitWidth-1)) 
                 {
                     TargetRect = LorlaRel.NDK.Units.GisDefs.MakeRectEx((int)Borland.Delphi.Units.System.gvc((TargetRect.Left*Layer.extZoom)), (int)Borland.Delphi.Units.System.gvc((TargetRect.Top*Layer.extZoom)), (int)Borland.Delphi.Units.System.gvc((TargetRect.Right*Layer.extZoom)), (int)System.Math.Round(TargetRect.Bottom*Layer.extZoom));
                 } 

@@ -161,7 +161,7 @@ namespace LorlaRel.NDK
             int row = Math.Min(FBitHeight - 1, (int)Math.Floor((ext.YMax - _ptg.Y) / (ext.YMax - ext.YMin) * FBitHeight));
             int size = intBitCount / 8;
             byte[] line = new byte[Math.Max(intLineWidth, size)];
-            setFileScale(FBitWidth, FBitWidth);
+            setFileScale((double)FBitWidth, (double)FBitWidth);
             if (DecodeScanLine(ref line, 0, row, col * size, size) < size)
                 return false;
             _rgb.rgbtBlue = line[0];

@@ -57,11 +57,6 @@ namespace LorlaRel.NDK
 
     public partial class TGIS_LayerPixel
     {
-        /// <summary>
-        ///   Size of the image in pixels.
-        /// </summary>
-        internal int baseCellWidth;
-        internal int baseCellHeight;
         // zoom of the image read from the file (1: full size) and the pixel window it reads
         internal double extZoom = 1;
         internal TRect workSrcRect;
@@ -82,12 +77,12 @@ namespace LorlaRel.NDK
         /// </summary>
         internal double scaleX
         {
-            get { return baseCellWidth > 0 ? (Extent.XMax - Extent.XMin) / baseCellWidth : 0; }
+            get { return FBitWidth > 0 ? (Extent.XMax - Extent.XMin) / FBitWidth : 0; }
         }
 
         internal double scaleY
         {
-            get { return baseCellHeight > 0 ? -(Extent.YMax - Extent.YMin) / baseCellHeight : 0; }
+            get { return FBitHeight > 0 ? -(Extent.YMax - Extent.YMin) / FBitHeight : 0; }
         }
 
         /// <summary>
@@ -138,18 +133,6 @@ namespace LorlaRel.NDK
         internal TGIS_Extent baseUnrotatedExtent(TGIS_Extent _extent)
         {
             return _extent;
-        }
-
-        /// <summary>
-        ///   Zoom at which _dst pixels are read for _src pixels of the image (at most 1); the
-        ///   pixel window is scaled with it.
-        /// </summary>
-        internal double setFileScale(int _dst, int _src)
-        {
-            double zoom = _src > 0 && _dst < _src ? (double)_dst / _src : 1;
-            workSrcRect = new TRect((int)(workSrcRect.Left * zoom), (int)(workSrcRect.Top * zoom),
-                                    (int)Math.Round(workSrcRect.Right * zoom), (int)Math.Round(workSrcRect.Bottom * zoom));
-            return zoom;
         }
 
         /// <summary>
