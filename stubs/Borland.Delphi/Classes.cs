@@ -68,7 +68,7 @@ namespace Borland.Vcl
 	}
 
 	/// <summary>A list of strings, each with an attached object; name=value lines answer Values[name].</summary>
-	public class TStrings : IDisposable
+	public partial class TStrings : IDisposable
 	{
 		protected readonly List<string> FStrings = new List<string>();
 		protected readonly List<object> FObjects = new List<object>();

@@ -2,7 +2,7 @@
 // (Borland.Data.Units.*) that the library's data units start through their class constructors.
 namespace Borland.Data.Units
 {
-	public sealed class DBXCommon { }
+	public sealed partial class DBXCommon { }
 	public sealed class DBXPlatform { }
 	public sealed class DBXPlatformUtil { }
 	public sealed class DBXMetaDataCommandFactory { }

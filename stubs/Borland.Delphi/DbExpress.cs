@@ -14,7 +14,7 @@ namespace Borland.Vcl
 		}
 	}
 
-	public class TSQLConnection : IDisposable
+	public partial class TSQLConnection : IDisposable
 	{
 		public string DriverName = string.Empty;
 		public string GetDriverFunc = string.Empty;

@@ -244,13 +244,13 @@ namespace Borland.Vcl
 	}
 
 	/// <summary>A field of a dataset.</summary>
-	public class TField
+	public partial class TField
 	{
 		public string FieldName;
 	}
 
 	/// <summary>The parameters of a query.</summary>
-	public class TParams
+	public partial class TParams
 	{
 		public TParams(object owner)
 		{

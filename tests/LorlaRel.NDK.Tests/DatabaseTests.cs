@@ -101,5 +101,27 @@ namespace LorlaRel.NDK.Tests
                 Assert.Equal(_nameType, cmd.ExecuteScalar());
             }
         }
+
+        // dbExpress and Oracle OCI: connecting takes the settings from the parameters through the
+        // shared pool to the driver's connection, which fails to open (no vendor driver, no
+        // oci.dll here); the failed connection is not pooled.
+        [Theory]
+        [InlineData(typeof(TGIS_DbDbx), new[] { 509006, 509060, 509082 }, new[] { "Oracle", "oci.dll", "dbxora.dll" },
+                    typeof(Borland.Vcl.EDatabaseError), "dbxora.dll (dbExpress driver Oracle, vendor library oci.dll)")]
+        [InlineData(typeof(TGIS_DbOci), new[] { 581390, 581412 }, new[] { "orcl", "scott" },
+                    typeof(DllNotFoundException), "oci")]
+        public void DriverLayerHandsItsSettingsToTheDriverConnection(Type _dbType, int[] _names, string[] _values,
+                                                                    Type _error, string _text)
+        {
+            using (TGIS_DbAbstract db = (TGIS_DbAbstract)Activator.CreateInstance(_dbType))
+            {
+                Borland.Vcl.TStringList prm = new Borland.Vcl.TStringList();
+                for (int i = 0; i < _names.Length; i++)
+                    prm.set_Values(Resources2.Messages.GetString(_names[i]), _values[i]);
+                Exception e = Assert.Throws(_error, () => db.sqlConnect(prm));
+                Assert.Contains(_text, e.Message);
+                Assert.Equal(0, GisSharedConnections.SharedConnections().Count);
+            }
+        }
     }
 }

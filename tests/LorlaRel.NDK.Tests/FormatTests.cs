@@ -278,4 +278,131 @@ namespace LorlaRel.NDK.Tests
                          new[] { "FENAME", "CFCC", "PLACEL", "PLACER", "ZIP4L", "ZIP4R" }.Select(line.GetField));
         }
     }
+
+    // The XML document over System.Xml, as the stream loader (internal) reads it and as the
+    // extent reader walks a section of it.
+    public class XmlDocumentTests
+    {
+        private static object Internal(string _type)
+        {
+            return Activator.CreateInstance(typeof(TGIS_LayerVector).Assembly.GetType(_type), true);
+        }
+
+        [Fact]
+        public void LoaderReadsItsStreamIntoNodesWithTextAndAttributes()
+        {
+            Borland.Vcl.TXMLDocument doc = (Borland.Vcl.TXMLDocument)Internal("XmlDocuments.XmlDocumentLoader");
+            Borland.Vcl.TMemoryStream stream = new Borland.Vcl.TMemoryStream();
+            stream.Write(System.Text.Encoding.UTF8.GetBytes("<a>\n  <b x=\"1.5\">text</b>\n  <c/>\n</a>"));
+            doc.GetType().GetField("documentStream", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(doc, stream);
+
+            doc.LoadFromStream(stream, Borland.Vcl.TXMLEncodingType.xetUnknown);
+
+            Borland.Vcl.IXMLNode root = doc.DocumentElement;
+            Assert.Equal("a", root.NodeName);
+            Assert.Equal(new[] { "b", "c" }, Enumerable.Range(0, root.ChildNodes.Count).Select(i => root.ChildNodes[i].NodeName));
+            Assert.Equal("text", root.ChildNodes.FindNode("b").Text);
+            Assert.Equal("1.5", root.ChildNodes["b"].AttributeNodes.FindNode("x").Text);
+            Assert.Null(root.ChildNodes.FindNode("d"));
+        }
+
+        [Fact]
+        public void ExtentReaderTakesTheCornersFromTheTextOfTheBoxChildren()
+        {
+            // Element names come from the string table as ids, which a parser refuses: the section
+            // is built through the DOM.
+            Func<int, string> s = StringTable.StringLookup.HEtZwgKCB;
+            System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+            System.Xml.XmlElement box = (System.Xml.XmlElement)xml.AppendChild(xml.CreateElement("section")).AppendChild(xml.CreateElement(s(528004)));
+            box.AppendChild(xml.CreateElement(s(528048))).InnerText = "10.5 20.25";
+            box.AppendChild(xml.CreateElement(s(528082))).InnerText = "30 40.5 7";
+            object parser = Internal("ExtentParsing.ExtentXmlParser");
+
+            parser.GetType().GetMethod("ReadExtent").Invoke(parser, new object[] { new Borland.Vcl.TXMLNode(xml.DocumentElement) });
+
+            Assert.Equal(GisDefs.GisExtent(10.5, 20.25, 30, 40.5), parser.GetType().GetField("Extent").GetValue(parser));
+        }
+    }
+
+    // The GML reader's element names come from the string table as ids (no valid XML names): its
+    // SAX handler (internal) gets the callbacks a parser would make. Names with the id of the GML
+    // prefix in them stand for GML elements.
+    public class GmlFormatTests
+    {
+        private readonly TGIS_LayerGML FLayer = new TGIS_LayerGML();
+        private readonly object FHandler;
+
+        public GmlFormatTests()
+        {
+            Type type = typeof(TGIS_LayerGML).Assembly.GetType("GmlLayerLoading.GmlSaxHandler");
+            FHandler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                                                null, new object[] { FLayer }, null);
+        }
+
+        private class Attributes : IVBSAXAttributes
+        {
+            public string[] Items;
+            public int length { get { return Items.Length / 2; } }
+            public string getLocalName(int nIndex) { return Items[2 * nIndex]; }
+            public string getValue(int nIndex) { return Items[2 * nIndex + 1]; }
+        }
+
+        private static string Name(object _name)
+        {
+            return _name is int ? StringTable.StringLookup.HEtZwgKCB((int)_name) : (string)_name;
+        }
+
+        private static string Local(string _qName)
+        {
+            return _qName.Substring(_qName.IndexOf(':') + 1);
+        }
+
+        private void Element(object _name, string _text, object[] _attributes, params Action[] _children)
+        {
+            string q = Name(_name);
+            FHandler.GetType().GetMethod("startElement").Invoke(FHandler, new object[] { "", Local(q), q,
+                new Attributes { Items = (_attributes ?? new object[0]).Select(Name).ToArray() } });
+            if (_text != null)
+                FHandler.GetType().GetMethod("characters").Invoke(FHandler, new object[] { _text });
+            foreach (Action child in _children)
+                child();
+            FHandler.GetType().GetMethod("endElement").Invoke(FHandler, new object[] { "", Local(q), q });
+        }
+
+        private Action E(object _name, string _text, params Action[] _children)
+        {
+            return () => Element(_name, _text, null, _children);
+        }
+
+        [Fact]
+        public void FeaturesBecomeShapesWithTheirCoordinatesFieldsAndCoordinateSystem()
+        {
+            string member = Name(71570) + ":featureMember";
+            List<Tuple<string, TGIS_Shape>> members = new List<Tuple<string, TGIS_Shape>>();
+            FLayer.OnAfterAddingMember += (sender, name, shape) => members.Add(Tuple.Create(name, shape));
+
+            Element("wfs:FeatureCollection", null, null,
+                () => Element(71582, null, new object[] { 71628, "GEOGCS[\"WGS 84\",DATUM[\"WGS_1984\"],PRIMEM[\"Greenwich\",0]," +
+                                                                  "UNIT[\"degree\",0.0174532925199433],AUTHORITY[\"EPSG\",\"4326\"]]" }),
+                E(member, null,
+                  E("app:Road", null,
+                    E("app:name", "Main Street"),
+                    E("app:geom", null, E(72018, null, E(71880, null, E(71802, "0,0 10,0\n10,10 0,0")))))),
+                E(member, null,
+                  E("app:Stop", null,
+                    E("app:geom", null, () => Element(71964, null, new object[] { 71674, "3" }, E(71836, "5 6 7"))))));
+
+            TGIS_Shape[] shapes = FLayer.Shapes().ToArray();
+            Assert.Equal(2, shapes.Length);
+            Assert.IsType<TGIS_ShapePolygon>(shapes[0]);
+            Assert.Equal(new[] { GisDefs.GisPoint(0, 0), GisDefs.GisPoint(10, 0), GisDefs.GisPoint(10, 10), GisDefs.GisPoint(0, 0) },
+                         Enumerable.Range(0, shapes[0].GetPartSize(0)).Select(i => shapes[0].GetPoint(0, i)));
+            Assert.Equal("Main Street", shapes[0].GetField("name"));
+            Assert.IsType<TGIS_ShapePoint>(shapes[1]);
+            Assert.Equal(7, shapes[1].GetPoint3D(0, 0).Z);
+            Assert.Equal(GisDefs.GisPoint(5, 6), shapes[1].GetPoint(0, 0));
+            Assert.Equal(new[] { Tuple.Create("featureMember", shapes[0]), Tuple.Create("featureMember", shapes[1]) }, members);
+            Assert.Equal(4326, FLayer.CS.EPSG);
+        }
+    }
 }

@@ -168,11 +168,11 @@ namespace OciBuffers
 						sdoObject = ( OciStructs.BindPointers )Marshal.PtrToStructure(Marshal.ReadIntPtr(ptrCInfo), typeof(OciStructs.BindPointers)) ;
 						sdoObject.EnsureArrays();
 						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIObjectNew(
-							Column.Connection.EnvHandle, Column.Connection.ErrorHandle, Column.Connection.ServiceContext, 247,
-							Column.Connection.ElemInfoType, System.IntPtr.Zero, 10, 0,
+							Column.Connection.envHandle, Column.Connection.errorHandle, Column.Connection.serviceHandle, 247,
+							Column.Connection.secondCursor, System.IntPtr.Zero, 10, 0,
 							ref sdoObject.ElemInfo), Column.ErrorHandle) ;
-						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIObjectNew(Column.Connection.EnvHandle,
-							Column.Connection.ErrorHandle, Column.Connection.ServiceContext, 247, Column.Connection.OrdinatesType,
+						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIObjectNew(Column.Connection.envHandle,
+							Column.Connection.errorHandle, Column.Connection.serviceHandle, 247, Column.Connection.thirdCursor,
 							System.IntPtr.Zero, 10, 0, ref sdoObject.Ordinates), Column.ErrorHandle) ;
 						Marshal.StructureToPtr(sdoObject, Marshal.ReadIntPtr(ptrCInfo), true) ;
 					}
@@ -199,7 +199,7 @@ namespace OciBuffers
 					{
 						nint ptrFieldPtr = ( System.IntPtr )( ( int )( System.IntPtr )DataBuffer + I * ElementSize ) ;
 						nint lobLocator = System.IntPtr.Zero;
-						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIDescriptorAlloc(Column.Connection.EnvHandle,
+						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIDescriptorAlloc(Column.Connection.envHandle,
 							ref lobLocator, ( uint )50, 0, System.IntPtr.Zero), Column.ErrorHandle);
 						Marshal.WriteIntPtr(ptrFieldPtr, lobLocator) ;
 					}
@@ -233,14 +233,14 @@ namespace OciBuffers
 					nint handle = sdoObject.ElemInfo;
 					if (LorlaRel.NDK.Units.GisDefs.AssignedPtr(handle))
 					{
-						LorlaRel.NDK.Units.GisDbOci.OCIObjectFree(Column.Connection.EnvHandle, Column.Connection.ErrorHandle, handle,
+						LorlaRel.NDK.Units.GisDbOci.OCIObjectFree(Column.Connection.envHandle, Column.Connection.errorHandle, handle,
 							1) ;
 					}
 
 					handle = sdoObject.Ordinates;
 					if (LorlaRel.NDK.Units.GisDefs.AssignedPtr(handle))
 					{
-						LorlaRel.NDK.Units.GisDbOci.OCIObjectFree(Column.Connection.EnvHandle, Column.Connection.ErrorHandle, handle,
+						LorlaRel.NDK.Units.GisDbOci.OCIObjectFree(Column.Connection.envHandle, Column.Connection.errorHandle, handle,
 							1) ;
 					}
 
@@ -524,16 +524,16 @@ namespace OciBuffers
 			ptrInd = Marshal.ReadIntPtr(( System.IntPtr )( ( int )( System.IntPtr )IndicatorBuffer + a * IndicatorSize )) ;
 			Native.SdoGeometryIndicator indicator = ( Native.SdoGeometryIndicator )Marshal.PtrToStructure(ptrInd, typeof(Native.SdoGeometryIndicator)) ;
 			geometry = ( LorlaRel.NDK.TGIS_SdoGeometry )b;
-			indicator.Atomic = 0;
-			indicator.GType = 0;
+			indicator.Major = 0;
+			indicator.Minor = 0;
 			// An SRID of zero or below is sent as a null attribute.
 			if (geometry.Srid <= 0)
 			{
-				indicator.Srid = - 1;
+				indicator.Build = - 1;
 			}
 			else
 			{
-				indicator.Srid = 0;
+				indicator.Build = 0;
 				intValue = geometry.Srid;
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromInt(Column.ErrorHandle, ref intValue, 4u,
 					2u, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(sdoObject.Srid.Bytes, 0)), Column.ErrorHandle);
@@ -543,12 +543,12 @@ namespace OciBuffers
 			// and Ordinates, and the element form nulls the point.
 			if (geometry.HasPoint)
 			{
-				indicator.Point.Atomic = 0;
-				indicator.Point.X = 0;
-				indicator.Point.Y = 0;
-				indicator.Point.Z = 0;
-				indicator.ElemInfo = - 1;
-				indicator.Ordinates = - 1;
+				indicator.Details.Atomic = 0;
+				indicator.Details.X = 0;
+				indicator.Details.Y = 0;
+				indicator.Details.Z = 0;
+				indicator.Flags = - 1;
+				indicator.Reserved = - 1;
 				realValue = geometry.Point.X;
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromReal(Column.ErrorHandle, ref realValue, 8u,
 					LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(sdoObject.Point.X.Bytes, 0)), Column.ErrorHandle);
@@ -559,59 +559,59 @@ namespace OciBuffers
 				// is sent as null. Any other result, such as 3 from 3003, sends a Z value.
 				if ((geometry.GType / 1000) == 2)
 				{
-					indicator.Point.Z = - 1;
+					indicator.Details.Z = - 1;
 				}
 				else
 				{
 					realValue = geometry.Point.Z;
 					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromReal(Column.ErrorHandle, ref realValue, 8u,
 						LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(sdoObject.Point.Z.Bytes, 0)), Column.ErrorHandle);
-					indicator.Point.Z = 0;
+					indicator.Details.Z = 0;
 				}
 
 			}
 			else
 			{
-				indicator.Point.Atomic = - 1;
-				indicator.ElemInfo = 0;
-				indicator.Ordinates = 0;
+				indicator.Details.Atomic = - 1;
+				indicator.Flags = 0;
+				indicator.Reserved = 0;
 				// Both collections are trimmed to empty before appending. Because the objects are
 				// reused across rows and calls, skipping the trim would add the new values to
 				// earlier ones.
-				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollSize(Column.Connection.EnvHandle,
-					Column.Connection.ErrorHandle, sdoObject.ElemInfo, ref collSize), Column.ErrorHandle);
-				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollTrim(Column.Connection.EnvHandle,
-					Column.Connection.ErrorHandle, collSize, sdoObject.ElemInfo), Column.ErrorHandle);
-				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollSize(Column.Connection.EnvHandle,
-					Column.Connection.ErrorHandle, sdoObject.Ordinates, ref collSize), Column.ErrorHandle);
-				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollTrim(Column.Connection.EnvHandle,
-					Column.Connection.ErrorHandle, collSize, sdoObject.Ordinates), Column.ErrorHandle);
+				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollSize(Column.Connection.envHandle,
+					Column.Connection.errorHandle, sdoObject.ElemInfo, ref collSize), Column.ErrorHandle);
+				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollTrim(Column.Connection.envHandle,
+					Column.Connection.errorHandle, collSize, sdoObject.ElemInfo), Column.ErrorHandle);
+				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollSize(Column.Connection.envHandle,
+					Column.Connection.errorHandle, sdoObject.Ordinates, ref collSize), Column.ErrorHandle);
+				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollTrim(Column.Connection.envHandle,
+					Column.Connection.errorHandle, collSize, sdoObject.Ordinates), Column.ErrorHandle);
 				for ( I = 0; I <= geometry.ElemInfoLen - 1; I++ )
 				{
 					// One scratch number buffer is reused for each element. The append takes the
 					// value from it on every pass before the next value is written there.
 					intValue = geometry.ElemInfo[I];
-					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromInt(Column.Connection.ErrorHandle,
+					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromInt(Column.Connection.errorHandle,
 						ref intValue, 4u, 2u, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(number.Bytes, 0)), Column.ErrorHandle);
-					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollAppend(Column.Connection.EnvHandle,
-						Column.Connection.ErrorHandle, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(number.Bytes, 0), System.IntPtr.Zero,
+					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollAppend(Column.Connection.envHandle,
+						Column.Connection.errorHandle, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(number.Bytes, 0), System.IntPtr.Zero,
 						sdoObject.ElemInfo), Column.ErrorHandle);
 				}
 
 				for ( I = 0; I <= geometry.CoordsLen - 1; I++ )
 				{
 					realValue = geometry.Coords[I];
-					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromReal(Column.Connection.ErrorHandle,
+					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromReal(Column.Connection.errorHandle,
 						ref realValue, 8u, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(number.Bytes, 0)), Column.ErrorHandle);
-					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollAppend(Column.Connection.EnvHandle,
-						Column.Connection.ErrorHandle, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(number.Bytes, 0), System.IntPtr.Zero,
+					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCICollAppend(Column.Connection.envHandle,
+						Column.Connection.errorHandle, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(number.Bytes, 0), System.IntPtr.Zero,
 						sdoObject.Ordinates), Column.ErrorHandle);
 				}
 
 			}
 
 			intValue = geometry.GType;
-			LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromInt(Column.Connection.ErrorHandle,
+			LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCINumberFromInt(Column.Connection.errorHandle,
 				ref intValue, 4u, 2u, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(sdoObject.GType.Bytes, 0)), Column.ErrorHandle);
 			Marshal.StructureToPtr(sdoObject, ptrSdo, true) ;
 			Marshal.StructureToPtr(indicator, ptrInd, true) ;
@@ -626,7 +626,7 @@ namespace OciBuffers
 			[In] [Elrevia.Vcl.Variant] object _value
 		)
 		{
-			Values[a] = VariantHelper.op_Implicit(_value) ;
+			Values[a] = (byte[])VariantHelper.op_Implicit(_value) ;
 		}
 
 		/// <summary>
@@ -643,10 +643,10 @@ namespace OciBuffers
 			uint fieldLen;
 			int isInitialized = default;
 			LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCILobLocatorIsInit(
-				Column.Connection.EnvHandle, Column.Connection.ErrorHandle, ptrFieldPtr, ref isInitialized), Column.ErrorHandle);
+				Column.Connection.envHandle, Column.Connection.errorHandle, ptrFieldPtr, ref isInitialized), Column.ErrorHandle);
 			if (isInitialized != 0)
 			{
-				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCILobTrim(Column.Connection.ServiceContext, Column.ErrorHandle,
+				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCILobTrim(Column.Connection.serviceHandle, Column.ErrorHandle,
 					ptrFieldPtr, 0u), Column.ErrorHandle);
 				// LOB offsets start at 1, not 0.
 				offset = 1;
@@ -655,7 +655,7 @@ namespace OciBuffers
 				length = fieldLen;
 				if (length > 0)
 				{
-					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCILobWrite(Column.Connection.ServiceContext,
+					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCILobWrite(Column.Connection.serviceHandle,
 						Column.ErrorHandle, ptrFieldPtr, ref fieldLen, offset, LorlaRel.NDK.Units.GisDbOci.GetPinnedElementAddress(Values[a], 0),
 						length, 0, System.IntPtr.Zero, System.IntPtr.Zero, 0, 1), Column.ErrorHandle);
 				}

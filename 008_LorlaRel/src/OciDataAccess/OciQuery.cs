@@ -56,19 +56,19 @@ namespace OciDataAccess
 
             if (Connection.DescribeColumn(StatementHandle, 4u, position, column))
             {
-               string name = column.vbQ08ODEn;
+               string name = column.Text;
                suffix = 1;
                // FindColumnIndex compares names without regard to case. Names that differ only in
                // case therefore also get a suffix.
                while (FindColumnIndex(name) >= 0)
                {
-                  name = string.Concat(column.vbQ08ODEn, StringTable.StringLookup.HEtZwgKCB(581992), Convert.ToString(suffix));
+                  name = string.Concat(column.Text, StringTable.StringLookup.HEtZwgKCB(581992), Convert.ToString(suffix));
                   suffix++;
                }
                // The column keeps its described name unless a suffix was needed.
-               if (Borland.Delphi.Units.System.gxs(name, column.vbQ08ODEn) != 0)
+               if (Borland.Delphi.Units.System.gxs(name, column.Text) != 0)
                {
-                  column.vbQ08ODEn = name;
+                  column.Text = name;
                }
                Columns.Add(column);
                AllocateColumnBuffers(column);
@@ -100,22 +100,22 @@ namespace OciDataAccess
       {
          ushort size;
          int row;
-         ushort sqlType = (ushort)GetColumnSize(column.HpELbR5UB, column.gpo);
+         ushort sqlType = (ushort)GetColumnSize(column.ValueKind, column.ParameterKind);
 
-         column.JBowY6KD1 = Marshal.AllocHGlobal(column.rQPgWmEP3 * ArraySize);
-         column.XVLuVGTqd = Marshal.AllocHGlobal(sizeof(IntPtr) * ArraySize);
+         column.DataPointer = Marshal.AllocHGlobal(column.Length * ArraySize);
+         column.ValuePointer = Marshal.AllocHGlobal(sizeof(IntPtr) * ArraySize);
 
-         GisDbOci.FillNativeMemory(column.JBowY6KD1, column.rQPgWmEP3 * ArraySize, 0);
-         GisDbOci.FillNativeMemory(column.XVLuVGTqd, sizeof(IntPtr) * ArraySize, 0);
+         GisDbOci.FillNativeMemory(column.DataPointer, column.Length * ArraySize, 0);
+         GisDbOci.FillNativeMemory(column.ValuePointer, sizeof(IntPtr) * ArraySize, 0);
 
          IntPtr define;
          IntPtr lengths = IntPtr.Zero;
          IntPtr valuePointer;
-         IntPtr indicators = column.XVLuVGTqd;
+         IntPtr indicators = column.ValuePointer;
 
-         size = column.rQPgWmEP3;
+         size = column.Length;
          IntPtr descriptor;
-         OciDataType dataType = column.HpELbR5UB;
+         OciDataType dataType = column.ValueKind;
 
          // Types in this range are defined through OCIDefineObject below, so no flat value pointer
          // is passed here.
@@ -128,12 +128,12 @@ namespace OciDataAccess
             // The value pointer starts 2 bytes into each slot, and the lengths go to a separate
             // 2-byte-per-row array. For a variable raw column the define size is widened by those
             // 2 bytes. For example, a 10-byte column is defined with size 12.
-            valuePointer = (IntPtr)((int)column.JBowY6KD1 + 2);
-            column.gpq = Marshal.AllocHGlobal(2 * ArraySize);
-            lengths = column.gpq;
-            if (column.HpELbR5UB == OciDataType.VarRaw)
+            valuePointer = (IntPtr)((int)column.DataPointer + 2);
+            column.NamePointer = Marshal.AllocHGlobal(2 * ArraySize);
+            lengths = column.NamePointer;
+            if (column.ValueKind == OciDataType.VarRaw)
             {
-               size = (ushort)(column.gpp + 2);
+               size = (ushort)(column.Width + 2);
             }
          }
          else if (dataType == OciDataType.Blob || dataType == OciDataType.Clob)
@@ -145,9 +145,9 @@ namespace OciDataAccess
             {
                descriptor = IntPtr.Zero;
                GisDbOci.ThrowOciError(GisDbOci.OCIDescriptorAlloc(Connection.envHandle, ref descriptor, 50u, 0, IntPtr.Zero), ErrorHandle);
-               Marshal.WriteIntPtr((IntPtr)((int)column.JBowY6KD1 + row * sizeof(IntPtr)), descriptor);
+               Marshal.WriteIntPtr((IntPtr)((int)column.DataPointer + row * sizeof(IntPtr)), descriptor);
             }
-            valuePointer = column.JBowY6KD1;
+            valuePointer = column.DataPointer;
          }
          else if (dataType == OciDataType.BFile || dataType == OciDataType.CFile)
          {
@@ -155,9 +155,9 @@ namespace OciDataAccess
             {
                descriptor = IntPtr.Zero;
                GisDbOci.ThrowOciError(GisDbOci.OCIDescriptorAlloc(Connection.envHandle, ref descriptor, 56u, 0, IntPtr.Zero), ErrorHandle);
-               Marshal.WriteIntPtr((IntPtr)((int)column.JBowY6KD1 + row * sizeof(IntPtr)), descriptor);
+               Marshal.WriteIntPtr((IntPtr)((int)column.DataPointer + row * sizeof(IntPtr)), descriptor);
             }
-            valuePointer = column.JBowY6KD1;
+            valuePointer = column.DataPointer;
          }
          else if (dataType == OciDataType.Opaque)
          {
@@ -167,30 +167,30 @@ namespace OciDataAccess
          }
          else
          {
-            valuePointer = column.JBowY6KD1;
+            valuePointer = column.DataPointer;
          }
 
          define = IntPtr.Zero;
-         GisDbOci.ThrowOciError(GisDbOci.OCIDefineByPos(StatementHandle, ref define, ErrorHandle, (uint)column.MtroqPAWj, valuePointer, size, sqlType, indicators, lengths, IntPtr.Zero, 0u), ErrorHandle);
+         GisDbOci.ThrowOciError(GisDbOci.OCIDefineByPos(StatementHandle, ref define, ErrorHandle, (uint)column.Index, valuePointer, size, sqlType, indicators, lengths, IntPtr.Zero, 0u), ErrorHandle);
 
-         OciDataType definedType = column.HpELbR5UB;
+         OciDataType definedType = column.ValueKind;
 
          // This second step attaches the type of the object-like columns to the define made above.
          // It must follow OCIDefineByPos and precede the array-of-struct call.
          if (definedType == OciDataType.Object || definedType == OciDataType.Varray || definedType == OciDataType.NestedTable || definedType == OciDataType.Opaque)
          {
-            GisDbOci.ThrowOciError(GisDbOci.OCIDefineObject(define, ErrorHandle, column.xfE3qUrPm, column.JBowY6KD1, IntPtr.Zero, indicators, IntPtr.Zero), ErrorHandle);
+            GisDbOci.ThrowOciError(GisDbOci.OCIDefineObject(define, ErrorHandle, column.Handle, column.DataPointer, IntPtr.Zero, indicators, IntPtr.Zero), ErrorHandle);
          }
          else if (definedType == OciDataType.Ref)
          {
-            GisDbOci.ThrowOciError(GisDbOci.OCIDefineObject(define, ErrorHandle, IntPtr.Zero, column.JBowY6KD1, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), ErrorHandle);
+            GisDbOci.ThrowOciError(GisDbOci.OCIDefineObject(define, ErrorHandle, IntPtr.Zero, column.DataPointer, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), ErrorHandle);
          }
 
          // Tells the client how far apart consecutive rows lie in each buffer. Values step by the
          // define size and indicators step by pointer width, matching the indicator arithmetic
          // used when reading rows.
          GisDbOci.ThrowOciError(GisDbOci.OCIDefineArrayOfStruct(define, ErrorHandle, size, (uint)sizeof(IntPtr), 0u, 0u), ErrorHandle);
-         column.NCl4X06sm = define;
+         column.ScratchPointer = define;
       }
 
       /// <summary>
@@ -336,12 +336,12 @@ namespace OciDataAccess
 
          object result = Variants.Unassigned();
 
-         if (GisDefs.AssignedPtr(column.JBowY6KD1) && GisDefs.AssignedPtr(column.XVLuVGTqd))
+         if (GisDefs.AssignedPtr(column.DataPointer) && GisDefs.AssignedPtr(column.ValuePointer))
          {
             // The row's slot lies CurrentRow slot widths into the value block. For example, with a
             // width of 22 and CurrentRow 3, the value starts at byte 66.
-            value.Handle = (IntPtr)((int)column.JBowY6KD1 + CurrentRow * column.rQPgWmEP3);
-            IntPtr indicator = (IntPtr)((int)column.XVLuVGTqd + CurrentRow * sizeof(IntPtr));
+            value.Handle = (IntPtr)((int)column.DataPointer + CurrentRow * column.Length);
+            IntPtr indicator = (IntPtr)((int)column.ValuePointer + CurrentRow * sizeof(IntPtr));
 
             if (GisDefs.AssignedPtr(indicator) && Marshal.ReadInt16(indicator) == -1)
             {
@@ -349,11 +349,11 @@ namespace OciDataAccess
             }
             else
             {
-               switch (column.HpELbR5UB)
+               switch (column.ValueKind)
                {
                   case OciDataType.String:
                   case OciDataType.Char:
-                     result = VariantHelper.op_Implicit(GisDbOci.ReadFixedAnsiString(value.Handle, column.gpp));
+                     result = VariantHelper.op_Implicit(GisDbOci.ReadFixedAnsiString(value.Handle, column.Width));
                      break;
                   case OciDataType.Byte:
                      result = VariantHelper.op_Implicit(Marshal.ReadByte(value.Handle));
@@ -377,9 +377,9 @@ namespace OciDataAccess
                   case OciDataType.Long:
                      // Long columns are converted to text only when their subtype is string.
                      // Otherwise they read as Null.
-                     if (column.gpo == OciDataType.String)
+                     if (column.ParameterKind == OciDataType.String)
                      {
-                        result = VariantHelper.op_Implicit(GisDbOci.ReadFixedAnsiString(value.Handle, column.gpp));
+                        result = VariantHelper.op_Implicit(GisDbOci.ReadFixedAnsiString(value.Handle, column.Width));
                      }
                      else
                      {
@@ -417,7 +417,7 @@ namespace OciDataAccess
 
          if (!binding.IsBound)
          {
-            switch (binding.gps)
+            switch (binding.GisDataType)
             {
                case TGIS_DataType.gisDataTypeUnknown:
                   binding.DataType = OciDataType.Unknown;
@@ -456,7 +456,7 @@ namespace OciDataAccess
             binding.AllocateBuffers();
             size = (ushort)GetColumnSize(binding.DataType, binding.NativeDataType);
             bind = IntPtr.Zero;
-            name = GisDbOci.hibmAfIdO(binding.ColumnName, ref nameLength);
+            name = GisDbOci.AllocNativeString(binding.ColumnName, ref nameLength);
             try
             {
                status = GisDbOci.OCIBindByName(StatementHandle, ref bind, ErrorHandle, name, nameLength, binding.DataBuffer, binding.ElementSize, size, binding.IndicatorBuffer, IntPtr.Zero, IntPtr.Zero, 0u, IntPtr.Zero, 0u);
@@ -498,7 +498,7 @@ namespace OciDataAccess
             for (index = 0; index <= Columns.Count - 1; index++)
             {
                column = (ColumnBuffer)Columns[index];
-               OciDataType dataType = column.HpELbR5UB;
+               OciDataType dataType = column.ValueKind;
 
                // This range check depends on the Blob through CFile values being contiguous in
                // OciDataType.
@@ -509,8 +509,8 @@ namespace OciDataAccess
 
                for (row = 0; row <= ArraySize - 1; row++)
                {
-                  slot = (IntPtr)((int)column.JBowY6KD1 + row * sizeof(IntPtr));
-                  OciDataType slotType = column.HpELbR5UB;
+                  slot = (IntPtr)((int)column.DataPointer + row * sizeof(IntPtr));
+                  OciDataType slotType = column.ValueKind;
                   if (slotType == OciDataType.Blob || slotType == OciDataType.Clob)
                   {
                      GisDbOci.OCIDescriptorFree(Marshal.ReadIntPtr(slot), 50u);
@@ -573,7 +573,7 @@ namespace OciDataAccess
          if (!GisDefs.IsStringEmpty(sql))
          {
             GisDbOci.ThrowOciError(GisDbOci.OCIHandleAlloc(Connection.envHandle, ref StatementHandle, 4u, 0, IntPtr.Zero), ErrorHandle);
-            sqlText = GisDbOci.hibmAfIdO(sql, ref sqlLength);
+            sqlText = GisDbOci.AllocNativeString(sql, ref sqlLength);
             try
             {
                GisDbOci.ThrowOciError(GisDbOci.OCIStmtPrepare(StatementHandle, ErrorHandle, sqlText, (uint)sqlLength, 1u, 0u), ErrorHandle);
@@ -764,10 +764,10 @@ namespace OciDataAccess
             return result;
          }
 
-         if (GisDefs.AssignedPtr(column.JBowY6KD1) && GisDefs.AssignedPtr(column.XVLuVGTqd) && column.gpo == OciDataType.SpatialGeometry)
+         if (GisDefs.AssignedPtr(column.DataPointer) && GisDefs.AssignedPtr(column.ValuePointer) && column.ParameterKind == OciDataType.SpatialGeometry)
          {
-            IntPtr data = (IntPtr)((int)column.JBowY6KD1 + CurrentRow * column.rQPgWmEP3);
-            IntPtr indicator = (IntPtr)((int)column.XVLuVGTqd + CurrentRow * sizeof(IntPtr));
+            IntPtr data = (IntPtr)((int)column.DataPointer + CurrentRow * column.Length);
+            IntPtr indicator = (IntPtr)((int)column.ValuePointer + CurrentRow * sizeof(IntPtr));
 
             if (!GisDefs.AssignedPtr(indicator) || Marshal.ReadInt16(indicator) != -1)
             {
@@ -775,19 +775,19 @@ namespace OciDataAccess
                pointers.EnsureArrays();
                SdoGeometryIndicator indicators = (SdoGeometryIndicator)Marshal.PtrToStructure(Marshal.ReadIntPtr(indicator), typeof(SdoGeometryIndicator));
 
-               if (indicators.vbQ08ODEn != -1)
+               if (indicators.Major != -1)
                {
                   long gtype = 0L;
                   long srid = -1L;
 
                   // The type and SRID default to 0 and -1 when their indicators mark them as null.
-                  if (indicators.Qo6OWWtGS == 0)
+                  if (indicators.Minor == 0)
                   {
                      GisDbOci.ThrowOciError(GisDbOci.OCINumberToInt(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.GType.Bytes, 0), 8u, 2u, ref gtype), ErrorHandle);
                   }
                   Geometry.GType = (int)gtype;
 
-                  if (indicators.gpz == 0)
+                  if (indicators.Build == 0)
                   {
                      GisDbOci.ThrowOciError(GisDbOci.OCINumberToInt(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Srid.Bytes, 0), 8u, 2u, ref srid), ErrorHandle);
                   }
@@ -795,25 +795,25 @@ namespace OciDataAccess
 
                   // The point is used only when the point object and its X and Y are not null. Z
                   // falls back to 0 when its own indicator is set.
-                  if (indicators.xK2hdyfir.vbQ08ODEn == 0 && indicators.xK2hdyfir.Qo6OWWtGS == 0 && indicators.xK2hdyfir.gqa == 0)
+                  if (indicators.Details.Atomic == 0 && indicators.Details.X == 0 && indicators.Details.Y == 0)
                   {
                      number = 0;
-                     if (indicators.xK2hdyfir.Qo6OWWtGS == 0)
+                     if (indicators.Details.X == 0)
                      {
-                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.X.Bytes, 0), 8u, ref number);
+                        GisDbOci.OCINumberToReal(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.X.Bytes, 0), 8u, ref number);
                      }
                      Geometry.Point.X = number;
 
                      number = 0;
-                     if (indicators.xK2hdyfir.gqa == 0)
+                     if (indicators.Details.Y == 0)
                      {
-                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.Y.Bytes, 0), 8u, ref number);
+                        GisDbOci.OCINumberToReal(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.Y.Bytes, 0), 8u, ref number);
                      }
                      Geometry.Point.Y = number;
 
-                     if (indicators.xK2hdyfir.xK2hdyfir == 0)
+                     if (indicators.Details.Z == 0)
                      {
-                        GisDbOci.wKelnSEoj(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.Z.Bytes, 0), 8u, ref number);
+                        GisDbOci.OCINumberToReal(ErrorHandle, GisDbOci.GetPinnedElementAddress(pointers.Point.Z.Bytes, 0), 8u, ref number);
                         Geometry.Point.Z = number;
                      }
                      else
@@ -832,7 +832,7 @@ namespace OciDataAccess
 
                   IntPtr elementIndicator;
 
-                  if (indicators.yBdpDEYrf == 0)
+                  if (indicators.Flags == 0)
                   {
                      GisDbOci.ThrowOciError(GisDbOci.OCICollSize(Connection.envHandle, ErrorHandle, pointers.ElemInfo, ref elemInfoCount), ErrorHandle);
                      Geometry.ElemInfoLen = elemInfoCount;
@@ -856,7 +856,7 @@ namespace OciDataAccess
                      }
                   }
 
-                  if (indicators.cWrMv7KIr == 0)
+                  if (indicators.Reserved == 0)
                   {
                      GisDbOci.ThrowOciError(GisDbOci.OCICollSize(Connection.envHandle, ErrorHandle, pointers.Ordinates, ref coordCount), ErrorHandle);
                      Geometry.CoordsLen = coordCount;
@@ -872,7 +872,7 @@ namespace OciDataAccess
                      {
                         elementIndicator = IntPtr.Zero;
                         GisDbOci.OCICollGetElem(Connection.envHandle, ErrorHandle, pointers.Ordinates, item, ref exists, ref element, ref elementIndicator);
-                        GisDbOci.wKelnSEoj(ErrorHandle, element, 8u, ref number);
+                        GisDbOci.OCINumberToReal(ErrorHandle, element, 8u, ref number);
                         Geometry.Coords[item] = number;
                      }
                   }
@@ -908,10 +908,10 @@ namespace OciDataAccess
             return stream;
          }
 
-         if (GisDefs.AssignedPtr(column.JBowY6KD1) && GisDefs.AssignedPtr(column.XVLuVGTqd) && column.HpELbR5UB == OciDataType.Blob)
+         if (GisDefs.AssignedPtr(column.DataPointer) && GisDefs.AssignedPtr(column.ValuePointer) && column.ValueKind == OciDataType.Blob)
          {
-            IntPtr data = (IntPtr)((int)column.JBowY6KD1 + CurrentRow * column.rQPgWmEP3);
-            IntPtr indicator = (IntPtr)((int)column.XVLuVGTqd + CurrentRow * sizeof(IntPtr));
+            IntPtr data = (IntPtr)((int)column.DataPointer + CurrentRow * column.Length);
+            IntPtr indicator = (IntPtr)((int)column.ValuePointer + CurrentRow * sizeof(IntPtr));
 
             if (!GisDefs.AssignedPtr(indicator) || Marshal.ReadInt16(indicator) != -1)
             {
@@ -975,7 +975,7 @@ namespace OciDataAccess
 
          for (int index = 0; index <= Columns.Count - 1; index++)
          {
-            if (SysUtils.CompareText((Columns[index] as ColumnBuffer).vbQ08ODEn, name) == 0)
+            if (SysUtils.CompareText((Columns[index] as ColumnBuffer).Text, name) == 0)
             {
                result = index;
                break;

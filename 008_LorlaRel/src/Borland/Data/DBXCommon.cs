@@ -78,7 +78,7 @@ namespace Borland.Data
     {
       // Setting a value clears the null flag, so IsNull returns false until the next reload from
       // the stream.
-      FLastWasNull = false;
+      FLastWasNull = 0;
 
       // Pins the cached field so the value can be written through a pointer into this instance's
       // own copy.
@@ -693,7 +693,7 @@ namespace Borland.Data
         [In]TSQLTimeStamp Value)
     {
       // Setting clears the null flag and marks the value as changed so it is pushed back.
-      FLastWasNull = false;
+      FLastWasNull = 0;
       CachedTimeStamp = Value;
       FValueModified = true;
     }

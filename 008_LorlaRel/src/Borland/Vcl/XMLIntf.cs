@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using Borland.Vcl;
+using Elrevia.Vcl;
 
 namespace Borland.Vcl {
     /// <summary>

@@ -39,6 +39,18 @@ namespace LorlaRel.NDK
         public virtual void characters(ref string text)
         {
         }
+
+        /// <summary>
+        ///   The text with its control characters (tabs, line breaks) turned into spaces.
+        /// </summary>
+        protected static string remove_whites_fast(string _text)
+        {
+            char[] chars = _text.ToCharArray();
+            for (int i = 0; i < chars.Length; i++)
+                if (chars[i] < ' ')
+                    chars[i] = ' ';
+            return new string(chars);
+        }
     }
 
     /// <summary>

@@ -104,7 +104,7 @@ namespace Database.Oracle
 			h = default(int);
 			// The native ANSI buffer is freed in the finally block even when the describe call
 			// throws, so nothing leaks on failure.
-			j = LorlaRel.NDK.Units.GisDbOci.AllocAnsiString(a, ref i);
+			j = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(a, ref i);
 			try
 			{
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIDescribeAny(this.serviceHandle, this.errorHandle, j, (uint)i, 1, 0, 6, this.statementHandle), this.errorHandle);
@@ -181,7 +181,7 @@ namespace Database.Oracle
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIHandleAlloc(this.envHandle, ref this.serviceHandle, 3u, 0, System.IntPtr.Zero), this.errorHandle);
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIHandleAlloc(this.envHandle, ref this.serverHandle, 8u, 0, System.IntPtr.Zero), this.errorHandle);
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIHandleAlloc(this.envHandle, ref this.sessionHandle, 9u, 0, System.IntPtr.Zero), this.errorHandle);
-				b = LorlaRel.NDK.Units.GisDbOci.AllocAnsiString(Server, ref c);
+				b = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(Server, ref c);
 				try
 				{
 					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIServerAttach(this.serverHandle, this.errorHandle, b, c, 0u), this.errorHandle);
@@ -190,7 +190,7 @@ namespace Database.Oracle
 				{
 					LorlaRel.NDK.Units.GisDbOci.FreeNativeBuffer(b);
 				}
-				b = LorlaRel.NDK.Units.GisDbOci.AllocAnsiString(User, ref c);
+				b = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(User, ref c);
 				try
 				{
 					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrSet(this.sessionHandle, 9u, b, (uint)c, 22u, this.errorHandle), this.errorHandle);
@@ -199,7 +199,7 @@ namespace Database.Oracle
 				{
 					LorlaRel.NDK.Units.GisDbOci.FreeNativeBuffer(b);
 				}
-				b = LorlaRel.NDK.Units.GisDbOci.AllocAnsiString(Password, ref c);
+				b = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(Password, ref c);
 				try
 				{
 					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrSet(this.sessionHandle, 9u, b, (uint)c, 23u, this.errorHandle), this.errorHandle);
@@ -299,7 +299,7 @@ namespace Database.Oracle
 			System.IntPtr l;
 			k = default(int);
 			j = default(int);
-			l = LorlaRel.NDK.Units.GisDbOci.AllocAnsiString(a, ref k);
+			l = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(a, ref k);
 			try
 			{
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIDescribeAny(this.serviceHandle, this.errorHandle, l, (uint)k, 1, 0, 1, this.statementHandle), this.errorHandle);
@@ -368,7 +368,7 @@ namespace Database.Oracle
 				// checked against the two spatial type names to set SubType.
 				if (f == 108 || f == 110)
 				{
-					e.DataType = OciTypes.OciDataType.Object;
+					e.ValueKind = OciTypes.OciDataType.Object;
 					s = 0;
 					t = System.Runtime.InteropServices.Marshal.AllocHGlobal(4);
 					try
@@ -393,28 +393,28 @@ namespace Database.Oracle
 					{
 						System.Runtime.InteropServices.Marshal.FreeHGlobal(t);
 					}
-					e.TypeName = @as + StringTable.StringLookup.GetString(581816) + z;
-					if (this.preparedStatements.Find(e.TypeName, ref s))
+					e.Description = @as + StringTable.StringLookup.GetString(581816) + z;
+					if (this.preparedStatements.Find(e.Description, ref s))
 					{
-						e.TypeDescriptor = (System.IntPtr)this.preparedStatements.get_Objects(s);
+						e.Handle = (System.IntPtr)this.preparedStatements.get_Objects(s);
 					}
 					else
 					{
-						e.TypeDescriptor = System.IntPtr.Zero;
+						e.Handle = System.IntPtr.Zero;
 					}
-					if (e.TypeDescriptor == System.IntPtr.Zero)
+					if (e.Handle == System.IntPtr.Zero)
 					{
-						e.TypeDescriptor = this.PrepareCursor(e.TypeName);
+						e.Handle = this.PrepareCursor(e.Description);
 					}
-					if (System.String.CompareOrdinal(e.TypeName, StringTable.StringLookup.GetString(581822)) == 0)
+					if (System.String.CompareOrdinal(e.Description, StringTable.StringLookup.GetString(581822)) == 0)
 					{
-						e.SubType = OciTypes.OciDataType.SpatialGeometry;
+						e.ParameterKind = OciTypes.OciDataType.SpatialGeometry;
 					}
 					else
 					{
-						if (System.String.CompareOrdinal(e.TypeName, StringTable.StringLookup.GetString(581862)) == 0)
+						if (System.String.CompareOrdinal(e.Description, StringTable.StringLookup.GetString(581862)) == 0)
 						{
-							e.SubType = OciTypes.OciDataType.SpatialRaster;
+							e.ParameterKind = OciTypes.OciDataType.SpatialRaster;
 						}
 					}
 				}
@@ -428,9 +428,9 @@ namespace Database.Oracle
 					case 96:
 					case 1:
 						{
-							e.Size = n;
-							e.DataType = OciTypes.OciDataType.String;
-							e.BufferSize = (System.UInt16)(e.Size + 1);
+							e.Width = n;
+							e.ValueKind = OciTypes.OciDataType.String;
+							e.Length = (System.UInt16)(e.Width + 1);
 							break;
 						}
 					case 2:
@@ -441,7 +441,7 @@ namespace Database.Oracle
 							s = 0;
 							LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref s, System.IntPtr.Zero, 6u, this.errorHandle), this.errorHandle);
 							w = (sbyte)s;
-							e.Size = i;
+							e.Width = i;
 							// Precision values above 255 are taken from the high byte.
 							if (i > 255u)
 							{
@@ -452,7 +452,7 @@ namespace Database.Oracle
 							// digits, so FLOAT(126) becomes ceil(37.93) = 38.
 							if (w == -127 && i > 0u)
 							{
-								e.Size = (System.UInt16)(System.Convert.ToInt32(System.Math.Ceiling((System.Double)(0.30103 * (System.Double)i))));
+								e.Width = (System.UInt16)(System.Convert.ToInt32(System.Math.Ceiling((System.Double)(0.30103 * (System.Double)i))));
 							}
 							else
 							{
@@ -463,7 +463,7 @@ namespace Database.Oracle
 								{
 									i = 38;
 								}
-								e.Size = i;
+								e.Width = i;
 								if (w == -127)
 								{
 									w = 0;
@@ -472,8 +472,8 @@ namespace Database.Oracle
 							e.Scale = (System.UInt16)System.Math.Abs((int)w);
 							if (i <= 0u && w == 0)
 							{
-								e.DataType = OciTypes.OciDataType.SmallInt;
-								e.BufferSize = 2;
+								e.ValueKind = OciTypes.OciDataType.SmallInt;
+								e.Length = 2;
 							}
 							else
 							{
@@ -481,20 +481,20 @@ namespace Database.Oracle
 								// fit a 64-bit one. Anything else is read as an 8-byte float.
 								if (i <= 9u && w == 0)
 								{
-									e.DataType = OciTypes.OciDataType.Integer;
-									e.BufferSize = 4;
+									e.ValueKind = OciTypes.OciDataType.Integer;
+									e.Length = 4;
 								}
 								else
 								{
 									if (i <= 18u && w == 0)
 									{
-										e.DataType = OciTypes.OciDataType.LargeInt;
-										e.BufferSize = 8;
+										e.ValueKind = OciTypes.OciDataType.LargeInt;
+										e.Length = 8;
 									}
 									else
 									{
-										e.DataType = OciTypes.OciDataType.Float;
-										e.BufferSize = 8;
+										e.ValueKind = OciTypes.OciDataType.Float;
+										e.Length = 8;
 									}
 								}
 							}
@@ -502,96 +502,96 @@ namespace Database.Oracle
 						}
 					case 12:
 						{
-							e.DataType = OciTypes.OciDataType.Date;
-							e.BufferSize = 7;
+							e.ValueKind = OciTypes.OciDataType.Date;
+							e.Length = 7;
 							break;
 						}
 					case 11:
 						{
-							e.DataType = OciTypes.OciDataType.String;
-							e.SubType = OciTypes.OciDataType.RowId;
-							e.Size = 18;
-							e.BufferSize = 19;
+							e.ValueKind = OciTypes.OciDataType.String;
+							e.ParameterKind = OciTypes.OciDataType.RowId;
+							e.Width = 18;
+							e.Length = 19;
 							break;
 						}
 					case 104:
 						{
-							e.DataType = OciTypes.OciDataType.String;
+							e.ValueKind = OciTypes.OciDataType.String;
 							// A universal ROWID longer than 4 bytes is sized at about 4/3 of its
 							// byte length, so n = 100 gives ceil(134.0) = 134 characters.
 							if (n > 4u)
 							{
-								e.SubType = OciTypes.OciDataType.UniversalRowId;
-								e.Size = (System.UInt16)(System.Convert.ToInt32(System.Math.Ceiling((System.Double)(1.34 * (System.Double)n))));
+								e.ParameterKind = OciTypes.OciDataType.UniversalRowId;
+								e.Width = (System.UInt16)(System.Convert.ToInt32(System.Math.Ceiling((System.Double)(1.34 * (System.Double)n))));
 							}
 							else
 							{
-								e.SubType = OciTypes.OciDataType.RowId;
-								e.Size = 18;
+								e.ParameterKind = OciTypes.OciDataType.RowId;
+								e.Width = 18;
 							}
-							e.BufferSize = (System.UInt16)(e.Size + 1);
+							e.Length = (System.UInt16)(e.Width + 1);
 							break;
 						}
 					case 23:
 						{
-							e.DataType = OciTypes.OciDataType.Raw;
+							e.ValueKind = OciTypes.OciDataType.Raw;
 							// RAW buffers carry two bytes beyond the data length.
-							e.BufferSize = (System.UInt16)(n + 2);
-							e.Size = n;
+							e.Length = (System.UInt16)(n + 2);
+							e.Width = n;
 							break;
 						}
 					case 8:
 						{
-							e.DataType = OciTypes.OciDataType.Long;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.Long;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 24:
 						{
-							e.DataType = OciTypes.OciDataType.LongRaw;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.LongRaw;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 112:
 						{
-							e.DataType = OciTypes.OciDataType.Clob;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.Clob;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 113:
 						{
-							e.DataType = OciTypes.OciDataType.Blob;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.Blob;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 114:
 						{
-							e.DataType = OciTypes.OciDataType.BFile;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.BFile;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 115:
 						{
-							e.DataType = OciTypes.OciDataType.CFile;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.CFile;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 116:
 						{
-							e.DataType = OciTypes.OciDataType.Cursor;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.Cursor;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 108:
 						{
-							e.DataType = OciTypes.OciDataType.Object;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.Object;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 110:
 						{
-							e.DataType = OciTypes.OciDataType.Ref;
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.ValueKind = OciTypes.OciDataType.Ref;
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 189:
@@ -603,82 +603,82 @@ namespace Database.Oracle
 							// For interval and timestamp types, Size takes the fractional-second
 							// precision or leading-field precision read here, not the byte length.
 							LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref s, System.IntPtr.Zero, 16u, this.errorHandle), this.errorHandle);
-							e.Size = (System.UInt16)s;
+							e.Width = (System.UInt16)s;
 							switch (f)
 							{
 								case 189:
 									{
-										e.DataType = OciTypes.OciDataType.IntervalYearToMonth;
+										e.ValueKind = OciTypes.OciDataType.IntervalYearToMonth;
 										break;
 									}
 								case 190:
 									{
-										e.DataType = OciTypes.OciDataType.IntervalDayToSecond;
+										e.ValueKind = OciTypes.OciDataType.IntervalDayToSecond;
 										break;
 									}
 								case 187:
 									{
-										e.DataType = OciTypes.OciDataType.Timestamp;
+										e.ValueKind = OciTypes.OciDataType.Timestamp;
 										break;
 									}
 								case 188:
 									{
-										e.DataType = OciTypes.OciDataType.TimestampTz;
+										e.ValueKind = OciTypes.OciDataType.TimestampTz;
 										break;
 									}
 								case 232:
 									{
-										e.DataType = OciTypes.OciDataType.TimestampLtz;
+										e.ValueKind = OciTypes.OciDataType.TimestampLtz;
 										break;
 									}
 							}
-							e.BufferSize = (System.UInt16)sizeof(nint);
+							e.Length = (System.UInt16)sizeof(nint);
 							break;
 						}
 					case 25:
 						{
-							e.DataType = OciTypes.OciDataType.VarBinary;
-							e.BufferSize = n;
+							e.ValueKind = OciTypes.OciDataType.VarBinary;
+							e.Length = n;
 							break;
 						}
 					case 106:
 						{
-							e.DataType = OciTypes.OciDataType.Label;
-							e.BufferSize = n;
+							e.ValueKind = OciTypes.OciDataType.Label;
+							e.Length = n;
 							break;
 						}
 					case 100:
 						{
-							e.DataType = OciTypes.OciDataType.Float;
-							e.SubType = OciTypes.OciDataType.BinaryFloat;
+							e.ValueKind = OciTypes.OciDataType.Float;
+							e.ParameterKind = OciTypes.OciDataType.BinaryFloat;
 							// Binary float and binary double are both fetched into an 8-byte float
 							// buffer.
-							e.BufferSize = 8;
-							e.Size = 38;
+							e.Length = 8;
+							e.Width = 38;
 							e.Scale = 127;
 							break;
 						}
 					case 101:
 						{
-							e.DataType = OciTypes.OciDataType.Float;
-							e.SubType = OciTypes.OciDataType.BinaryDouble;
-							e.BufferSize = 8;
-							e.Size = 38;
+							e.ValueKind = OciTypes.OciDataType.Float;
+							e.ParameterKind = OciTypes.OciDataType.BinaryDouble;
+							e.Length = 8;
+							e.Width = 38;
 							e.Scale = 127;
 							break;
 						}
 				}
 				LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref s, System.IntPtr.Zero, 7u, this.errorHandle), this.errorHandle);
 				x = (byte)s;
-				e.Position = c + 1;
-				e.Name = y;
-				e.OciType = f;
-				e.OciSize = n;
+				e.Index = c + 1;
+				e.Text = y;
+				e.ColumnTypeCode = f;
+				e.Offset = n;
 				e.Precision = i;
-				e.OciScale = w;
+				e.Flags = w;
 				// A column counts as required when it is not nullable, unless its name matches the
 				// excluded name from the string table.
-				e.Required = (x == 0 && System.String.CompareOrdinal(e.Name, StringTable.StringLookup.GetString(581904)) != 0 ? 1 : 0) != 0;
+				e.IsOwned = (x == 0 && System.String.CompareOrdinal(e.Text, StringTable.StringLookup.GetString(581904)) != 0 ? 1 : 0) != 0;
 				o = true;
 			}
 			return o;

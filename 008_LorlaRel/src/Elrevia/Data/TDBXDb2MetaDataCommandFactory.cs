@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using Borland.Data;
 namespace Elrevia.Data
 {
     [Borland.Delphi.TUnitName("Elrevia.Data.DBXDb2ReadOnlyMetaData")]

@@ -28,7 +28,7 @@ namespace LorlaRel.NDK {
                         queryText = "";
                         expressionText = "";
                     }
-                    RangeListBox.Items[RangeListBox.SelectedIndex] = ZehOnbsEvO( LegendVisibleCheckBox.Checked, MinScaleSpinEdit.Text, MaxScaleSpinEdit.Text, queryText, expressionText ) ;;
+                    RangeListBox.Items[RangeListBox.SelectedIndex] = GetSectionDescription( LegendVisibleCheckBox.Checked, MinScaleSpinEdit.Text, MaxScaleSpinEdit.Text, queryText, expressionText ) ;;
                 } finally {
                     EndUpdate();
                 }
@@ -83,14 +83,14 @@ namespace LorlaRel.NDK {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void LocalizeRangeTabs( Object sender ) {
 
-            l0hios0gBn.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel( LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_FIRST ) );
+            PrimaryRangeTabPage.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel( LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_FIRST ) );
             SecondaryRangeTabPage.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel( LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_SECOND ) );
             ZonesLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_ZONES );
             MinValueLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_MINVAL );
             MaxValueLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_MAXVAL );
             StartColorLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_STARTCOLOR );
             EndColorLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_ENDCOLOR );
-            y0linjOOt2.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_DEFAULTCOLOR );
+            DefaultColorLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_DEFAULTCOLOR );
             StartSizeLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_STARTSIZE );
             EndSizeLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_ENDSIZE );
             DefaultSizeLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_DEFAULTSIZE );
@@ -108,7 +108,7 @@ namespace LorlaRel.NDK {
             // Clearing and re-adding the pages fixes the tab order: the first range tab, then the
             // secondary one.
             LegendTabControl.Controls.Clear();
-            LegendTabControl.Controls.Add( l0hios0gBn ) ;
+            LegendTabControl.Controls.Add( PrimaryRangeTabPage ) ;
             LegendTabControl.Controls.Add( SecondaryRangeTabPage ) ;
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace LorlaRel.NDK {
                     // The secondary tab shows the shared ColorDefault and SizeDefault.
                     // UpdateRangeControls writes back only the first tab's default colour and
                     // size.
-                    FillButtonWithColor( e9aisbl06K, render.ColorDefault );
+                    FillButtonWithColor( DefaultColorButton, render.ColorDefault );
                     ExStartSizeSpinEdit.Value = render.StartSizeEx;
                     ExEndSizeSpinEdit.Value = render.EndSizeEx;
                     ExDefaultSizeSpinEdit.Value = render.SizeDefault;
@@ -186,7 +186,7 @@ namespace LorlaRel.NDK {
                 LorlaRel.NDK.Units.GisDefs.FreeObject( ref queryObject ) ;
                 query = queryObject as TGIS_SqlQuery;
             }
-            e9807epIHr( sender, args );
+            ValidateSqlQuery( sender, args );
             if( !IsUpdateBlocked() ) {
                 render = LegendParams.Render ;
                 render.MinVal = MinValueSpinEdit.Value;
@@ -247,7 +247,7 @@ namespace LorlaRel.NDK {
             StartColorButton.Enabled = enabled;
             EndColorLabel.Enabled = enabled;
             EndColorButton.Enabled = enabled;
-            y0linjOOt2.Enabled = enabled;
+            DefaultColorLabel.Enabled = enabled;
             DefaultColorButton.Enabled = enabled;
             // The same check is computed again for the secondary tab, which has no rounding
             // control.
@@ -275,7 +275,7 @@ namespace LorlaRel.NDK {
             ExEndColorLabel.Enabled = enabled;
             ExEndColorButton.Enabled = enabled;
             ExDefaultColorLabel.Enabled = enabled;
-            e9aisbl06K.Enabled = enabled;
+            DefaultColorButton.Enabled = enabled;
             // Colour buttons are repainted from the render, not from their Tag, and a disabled
             // button shows no image. This must follow the enabling above.
             if( StartColorButton.Enabled ) {
@@ -303,14 +303,14 @@ namespace LorlaRel.NDK {
             } else {
                 ExEndColorButton.Image = null;
             }
-            if( e9aisbl06K.Enabled ) {
-                FillButtonWithColor( e9aisbl06K, LegendParams.Render.ColorDefault );
+            if( DefaultColorButton.Enabled ) {
+                FillButtonWithColor( DefaultColorButton, LegendParams.Render.ColorDefault );
             } else {
-                e9aisbl06K.Image = null;
+                DefaultColorButton.Image = null;
             }
             // Refreshes the legend row, whose text includes the expression.
             ApplyLegendChanges( sender, args );
-            b0N09cuulp( sender );
+            UpdatePreview( sender );
         }
         /// <summary>
         /// Translate GUI Strings.
@@ -337,7 +337,7 @@ namespace LorlaRel.NDK {
             LineWidthLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_WIDTH );
             LineWidthDefaultCheck.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER );
             LineColorLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_COLOR );
-            NNMizy27dp.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER );
+            LineColorDefaultCheck.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER );
             LineBitmapLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_BITMAP );
             LinePatternLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_PATTERN );
             {
@@ -353,7 +353,7 @@ namespace LorlaRel.NDK {
               patternItems.Add( Resources2.Messages.HEtZwgKCB( 553084 ) ) ;
             }
             LineSymbolLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOL );
-            wMHitWn2y8.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOLGAP );
+            LineSymbolGapLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOLGAP );
             LineSymbolRotateLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOLROTATE );
             LineOutlineStyleLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_STYLE );
             {
@@ -385,7 +385,7 @@ namespace LorlaRel.NDK {
               outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553340 ) ) ;
             }
             SmartSizeLabel3.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SIZE );
-            pnyPyDay0t.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_FIELD );
+            SmartFieldLabel3.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_FIELD );
             LineShowLegendCheck.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND );
         }
         /// <summary>
@@ -411,13 +411,13 @@ namespace LorlaRel.NDK {
                     }
                     // A colour equal to this fixed converted value ticks the check and leaves the
                     // colour button unchanged.
-                    NNMizy27dp.Checked = lineParams.Color == LorlaRel.NDK.Units.GisDefs.ConvertColor( ( (Borland.Vcl.TColor ) 16382457 ) );
-                    if( !NNMizy27dp.Checked ) {
+                    LineColorDefaultCheck.Checked = lineParams.Color == LorlaRel.NDK.Units.GisDefs.ConvertColor( ( (Borland.Vcl.TColor ) 16382457 ) );
+                    if( !LineColorDefaultCheck.Checked ) {
                         FillButtonWithColor( LineColorButton, lineParams.Color );
                     }
                     SetButtonBitmap( LineBitmapButton, lineParams.RestoreBitmap() );
                     LinePatternCombo.SelectedIndex = (SByte)(Byte)lineParams.Pattern;
-                    SetButtonSymbol( HLEP0Bexkp, lineParams.Symbol );
+                    SetButtonSymbol( LineSymbolButton, lineParams.Symbol );
                     LineSymbolGapSpin.Value = lineParams.SymbolGap;
                     // The rotation is stored in radians and shown in degrees. 57.29577951308232 is
                     // 180/π, so π/2 gives 90.

@@ -313,8 +313,8 @@ namespace LorlaRel.NDK
 			if ( OutlineBitmapButton.Enabled )
 			  SetButtonBitmap( OutlineBitmapButton, LegendParams.Marker.RestoreOutlineBitmap() ) ;
 			else OutlineBitmapButton.Image = null;
-			UpdateMarkerPreview( sender ) ;
-			NotifyParamsChanged( sender ) ;
+			UpdatePreview( sender ) ;
+			UpdatePreview( sender ) ;
 		}
 
 		/// <summary>
@@ -324,15 +324,15 @@ namespace LorlaRel.NDK
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void InitializeTexts2( object sender )
 		{
-			labelPage.Text = GisControlLegendWinForm.PrepareLabel(GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_TAB_LABEL ) ) ;
+			themeGeneralPage.Text = GisControlLegendWinForm.PrepareLabel(GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_TAB_LABEL ) ) ;
 			optionsPage.Text = GisControlLegendWinForm.PrepareLabel(GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_TAB_POSITION ) ) ;
 			themeFontsPage.Text = GisControlLegendWinForm.PrepareLabel(GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_TAB_OUTLINE ) ) ;
-			smartPage.Text = GisControlLegendWinForm.PrepareLabel(GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_TAB_SMART ) ) ;
+			miscPage.Text = GisControlLegendWinForm.PrepareLabel(GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_TAB_SMART ) ) ;
 			themeHighlightLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_WIDTH ) ;
 			themeBackgroundLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_HEIGHT ) ;
 			themeForegroundLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_COLOR ) ;
 			LabelsColorCheck.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_USERENDERER ) ;
-			labelBitmapLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_BITMAP ) ;
+			themeOutlineLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_BITMAP ) ;
 			themeBorderLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_PATTERN ) ;
 			// Items must stay in the enum order of the label Pattern, because LoadLabelsToControls
 			// sets SelectedIndex straight from that ordinal. Clearing first keeps repeated calls
@@ -362,7 +362,7 @@ namespace LorlaRel.NDK
 			bins__1.Add( Resources2.Messages.GetString( 554592 ) );
 			bins__1.Add( Resources2.Messages.GetString( 554616 ) );
 			themeFontSizeLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_WIDTH ) ;
-			outlineWidthDefaultCheck.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_USERENDERER ) ;
+			themeFontDefaultCheckBox.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_USERENDERER ) ;
 			themeFontStyleLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_COLOR ) ;
 			LabelsOutlineColorCheck.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_USERENDERER ) ;
 			themeFontColorLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_BITMAP ) ;
@@ -392,13 +392,13 @@ namespace LorlaRel.NDK
 			miscLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_FIELD ) ;
 			flagCheckBox12.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND ) ;
 			flagCheckBox13.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_VISIBLE ) ;
-			rotateLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_LABELROTATE ) ;
-			// The pages are removed and re-added so the tab order becomes labelPage,
-			// themeFontsPage, smartPage, optionsPage. Clearing first lets this run more than once.
+			optionsLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_LABELROTATE ) ;
+			// The pages are removed and re-added so the tab order becomes themeGeneralPage,
+			// themeFontsPage, miscPage, optionsPage. Clearing first lets this run more than once.
 			LabelTabs.Controls.Clear();
-			LabelTabs.Controls.Add( labelPage );
+			LabelTabs.Controls.Add( themeGeneralPage );
 			LabelTabs.Controls.Add( themeFontsPage );
-			LabelTabs.Controls.Add( smartPage );
+			LabelTabs.Controls.Add( miscPage );
 			LabelTabs.Controls.Add( optionsPage );
 		}
 
@@ -430,7 +430,7 @@ namespace LorlaRel.NDK
 					// The sbyte cast maps a stored 255 back to -1, the no-selection index. Other
 					// ordinals are used directly as the item index.
 					themeComboBox.SelectedIndex = ( int ) ( sbyte ) ( ( byte ) ( lpm__.Pattern ) ) ;
-					SetButtonFont( themeResetButton, lpm__.Font, lpm__.FontColor ) ;
+					SetButtonFont( themeResetButton, ( System.Drawing.Font )lpm__.Font, lpm__.FontColor ) ;
 					// A Font cannot be modified in place, so a copy is built with the layer's
 					// GdiCharset. It is set before the text so the field name shows in that
 					// charset.
@@ -467,8 +467,8 @@ namespace LorlaRel.NDK
 					themeFontFamilyComboBox.SelectedIndex = ( int ) ( sbyte ) ( ( byte ) ( lpm__.OutlineStyle ) ) ;
 					// Equality with the fixed width value means default. In that case
 					// alphaSpinEdit keeps its previous value.
-					outlineWidthDefaultCheck.Checked = lpm__.OutlineWidth == - 268435455 ;
-					if ( ! outlineWidthDefaultCheck.Checked )
+					themeFontDefaultCheckBox.Checked = lpm__.OutlineWidth == - 268435455 ;
+					if ( ! themeFontDefaultCheckBox.Checked )
 					  alphaSpinEdit.Value = lpm__.OutlineWidth ;
 					LabelsOutlineColorCheck.Checked = lpm__.OutlineColor == GisDefs.ConvertColor( ( Borland.Vcl.TColor ) ( 16382457 ) ) ;
 					if ( ! LabelsOutlineColorCheck.Checked )

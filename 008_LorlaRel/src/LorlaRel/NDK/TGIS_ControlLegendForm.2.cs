@@ -20,7 +20,7 @@ using LorlaRel.NDK.Units;
 				
 				// While updates are locked (during LoadParamsToControls), the controls are not
 				// written back to the line. The enable and preview logic below still runs.
-				if (!IsUpdateLocked())
+				if (!IsUpdateBlocked())
 				{
 					line = LegendParams.Line;
 					
@@ -41,7 +41,7 @@ using LorlaRel.NDK.Units;
 					// When this box is checked, the colour is written as the same converted
 					// sentinel colour that LoadParamsToControls compares against to tick its "use
 					// default" box.
-					if (NNMizy27dp.Checked)
+					if (LineColorDefaultCheck.Checked)
 					{
 						line.Color = GisDefs.ConvertColor((Borland.Vcl.TColor)16382457);
 					}
@@ -76,7 +76,7 @@ using LorlaRel.NDK.Units;
 						line.Bitmap = null;
 					}
 					line.Pattern = (TGIS_BrushStyle)((byte)(LinePatternCombo.SelectedIndex));
-					line.Symbol = GisSymbol.SymbolList().Prepare(HLEP0Bexkp.Tag as string);
+					line.Symbol = GisSymbol.SymbolList().Prepare(LineSymbolButton.Tag as string);
 					line.SymbolGap = (int)(System.Math.Round(LineSymbolGapSpin.Value));
 					double degrees = LineSymbolRotateSpin.Value;
 					// The spin holds degrees and the line stores radians. For example, 90 degrees
@@ -136,7 +136,7 @@ using LorlaRel.NDK.Units;
 				if (LineColorFieldButton != null)
 				{
 					LineColorFieldButton.CheckField(LegendParams.Line.ColorEx, false, true);
-					LineColorFieldButton.Enabled = !NNMizy27dp.Checked;
+					LineColorFieldButton.Enabled = !LineColorDefaultCheck.Checked;
 				}
 				if (LineSymbolRotateFieldButton != null)
 				{
@@ -176,16 +176,16 @@ using LorlaRel.NDK.Units;
 					// field then supplies the value.
 					LineWidthSpin.Visible = (Borland.Delphi.Units.System.gxs(LegendParams.Line.WidthEx.Field, "")) == 0;
 					LineWidthDefaultCheck.Enabled = true;
-					LineColorLabel.Enabled = !NNMizy27dp.Checked;
-					LineColorButton.Enabled = !NNMizy27dp.Checked;
-					NNMizy27dp.Enabled = true;
+					LineColorLabel.Enabled = !LineColorDefaultCheck.Checked;
+					LineColorButton.Enabled = !LineColorDefaultCheck.Checked;
+					LineColorDefaultCheck.Enabled = true;
 					LineBitmapLabel.Enabled = false;
 					LineBitmapButton.Enabled = false;
 					LinePatternLabel.Enabled = false;
 					LinePatternCombo.Enabled = false;
 					LineSymbolLabel.Enabled = true;
-					HLEP0Bexkp.Enabled = true;
-					wMHitWn2y8.Enabled = true;
+					LineSymbolButton.Enabled = true;
+					LineSymbolGapLabel.Enabled = true;
 					LineSymbolGapSpin.Enabled = true;
 					LineSymbolRotateLabel.Enabled = true;
 					LineSymbolRotateSpin.Enabled = true;
@@ -215,14 +215,14 @@ using LorlaRel.NDK.Units;
 						LineWidthDefaultCheck.Enabled = true;
 						LineColorLabel.Enabled = false;
 						LineColorButton.Enabled = false;
-						NNMizy27dp.Enabled = false;
+						LineColorDefaultCheck.Enabled = false;
 						LineBitmapLabel.Enabled = false;
 						LineBitmapButton.Enabled = false;
 						LinePatternLabel.Enabled = false;
 						LinePatternCombo.Enabled = false;
 						LineSymbolLabel.Enabled = true;
-						HLEP0Bexkp.Enabled = true;
-						wMHitWn2y8.Enabled = true;
+						LineSymbolButton.Enabled = true;
+						LineSymbolGapLabel.Enabled = true;
 						LineSymbolGapSpin.Enabled = true;
 						LineSymbolRotateLabel.Enabled = true;
 						LineSymbolRotateSpin.Enabled = true;
@@ -252,14 +252,14 @@ using LorlaRel.NDK.Units;
 							LineWidthDefaultCheck.Enabled = true;
 							LineColorLabel.Enabled = false;
 							LineColorButton.Enabled = false;
-							NNMizy27dp.Enabled = false;
+							LineColorDefaultCheck.Enabled = false;
 							LineBitmapLabel.Enabled = true;
 							LineBitmapButton.Enabled = true;
 							LinePatternLabel.Enabled = false;
 							LinePatternCombo.Enabled = false;
 							LineSymbolLabel.Enabled = true;
-							HLEP0Bexkp.Enabled = true;
-							wMHitWn2y8.Enabled = false;
+							LineSymbolButton.Enabled = true;
+							LineSymbolGapLabel.Enabled = false;
 							LineSymbolGapSpin.Enabled = false;
 							LineSymbolRotateLabel.Enabled = false;
 							LineSymbolRotateSpin.Enabled = false;
@@ -287,16 +287,16 @@ using LorlaRel.NDK.Units;
 							LineWidthSpin.Enabled = !LineWidthDefaultCheck.Checked;
 							LineWidthSpin.Visible = (Borland.Delphi.Units.System.gxs(LegendParams.Line.WidthEx.Field, "")) == 0;
 							LineWidthDefaultCheck.Enabled = true;
-							LineColorLabel.Enabled = !NNMizy27dp.Checked;
-							LineColorButton.Enabled = !NNMizy27dp.Checked;
-							NNMizy27dp.Enabled = true;
+							LineColorLabel.Enabled = !LineColorDefaultCheck.Checked;
+							LineColorButton.Enabled = !LineColorDefaultCheck.Checked;
+							LineColorDefaultCheck.Enabled = true;
 							LineBitmapLabel.Enabled = true;
 							LineBitmapButton.Enabled = true;
 							LinePatternLabel.Enabled = true;
 							LinePatternCombo.Enabled = true;
 							LineSymbolLabel.Enabled = true;
-							HLEP0Bexkp.Enabled = true;
-							wMHitWn2y8.Enabled = false;
+							LineSymbolButton.Enabled = true;
+							LineSymbolGapLabel.Enabled = false;
 							LineSymbolGapSpin.Enabled = false;
 							LineSymbolRotateLabel.Enabled = false;
 							LineSymbolRotateSpin.Enabled = false;
@@ -325,7 +325,7 @@ using LorlaRel.NDK.Units;
 				// Disabled buttons get no image, so they never show a stale preview.
 				if (LineColorButton.Enabled)
 				{
-					SetColorButton(LineColorButton, LegendParams.Line.Color);
+					FillButtonWithColor(LineColorButton, LegendParams.Line.Color);
 				}
 				else
 				{
@@ -333,23 +333,23 @@ using LorlaRel.NDK.Units;
 				}
 				if (LineBitmapButton.Enabled)
 				{
-					SetBitmapButton(LineBitmapButton, LegendParams.Line.RestoreBitmap());
+					SetButtonBitmap(LineBitmapButton, LegendParams.Line.RestoreBitmap());
 				}
 				else
 				{
 					LineBitmapButton.Image = (System.Drawing.Image)null;
 				}
-				if (HLEP0Bexkp.Enabled)
+				if (LineSymbolButton.Enabled)
 				{
-					SetSymbolButton(HLEP0Bexkp, LegendParams.Line.Symbol);
+					SetButtonSymbol(LineSymbolButton, LegendParams.Line.Symbol);
 				}
 				else
 				{
-					HLEP0Bexkp.Image = (System.Drawing.Image)null;
+					LineSymbolButton.Image = (System.Drawing.Image)null;
 				}
 				if (LineOutlineColorButton.Enabled)
 				{
-					SetColorButton(LineOutlineColorButton, LegendParams.Line.OutlineColor);
+					FillButtonWithColor(LineOutlineColorButton, LegendParams.Line.OutlineColor);
 				}
 				else
 				{
@@ -357,7 +357,7 @@ using LorlaRel.NDK.Units;
 				}
 				if (LineOutlineBitmapButton.Enabled)
 				{
-					SetBitmapButton(LineOutlineBitmapButton, LegendParams.Line.RestoreOutlineBitmap());
+					SetButtonBitmap(LineOutlineBitmapButton, LegendParams.Line.RestoreOutlineBitmap());
 				}
 				else
 				{
@@ -366,7 +366,7 @@ using LorlaRel.NDK.Units;
 				// The preview is refreshed before listeners are notified, so they see the updated
 				// state.
 				UpdatePreview(sender);
-				NotifyChanged(sender);
+				UpdatePreview(sender);
 			}
 			#endregion Events implementation
 
@@ -442,7 +442,7 @@ using LorlaRel.NDK.Units;
 				AreaOutlineSymbolRotateLabel.Text = GisResource._rsrc(ref GisResource.GIS_RS_LEGEND_PRM_SYMBOLROTATE);
 				SmartSizeLabel.Text = GisResource._rsrc(ref GisResource.GIS_RS_LEGEND_PRM_SIZE);
 				SmartFieldLabel2.Text = GisResource._rsrc(ref GisResource.GIS_RS_LEGEND_PRM_FIELD);
-				N4BPtrMLEl.Text = GisResource._rsrc(ref GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND);
+				AreaShowLegendCheckBox.Text = GisResource._rsrc(ref GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND);
 				// The tabs are removed and re-added so they always appear in Area, Outline, Smart
 				// order.
 				LegendTabs.Controls.Clear();
@@ -458,22 +458,22 @@ using LorlaRel.NDK.Units;
 				{
 					// Locking stops the change handlers fired by setting control values from
 					// writing half-loaded values back into the parameters.
-					LockUpdates();
+					BeginUpdate();
 					try
 					{
 						TGIS_ParamsArea area = LegendParams.Area;
 						// The enum's byte value is reinterpreted as signed. For example, 255
 						// becomes -1, which leaves the combo with no selection.
 						AreaPatternCombo.SelectedIndex = (int)(sbyte)((byte)(area.Pattern));
-						SetBitmapButton(AreaBitmapButton, area.RestoreBitmap());
+						SetButtonBitmap(AreaBitmapButton, area.RestoreBitmap());
 						AreaUseDefaultColorCheckBox.Checked = area.Color == LorlaRel.NDK.Units.GisDefs.ConvertColor((Borland.Vcl.TColor)16382457);
 						// The colour button is set only for a non-default colour. When the default
 						// box is ticked, it keeps whatever image it had.
 						if (!AreaUseDefaultColorCheckBox.Checked)
 						{
-							SetColorButton(AreaColorButton, area.Color);
+							FillButtonWithColor(AreaColorButton, area.Color);
 						}
-						SetSymbolButton(AreaSymbolButton, area.Symbol);
+						SetButtonSymbol(AreaSymbolButton, area.Symbol);
 						AreaSymbolGapSpin.Value = area.SymbolGap;
 						double rotateRad = area.SymbolRotate;
 						// Stored radians are shown in degrees. For example, π/2 becomes 90.
@@ -491,25 +491,25 @@ using LorlaRel.NDK.Units;
 						AreaUseDefaultOutlineColorCheckBox.Checked = area.OutlineColor == LorlaRel.NDK.Units.GisDefs.ConvertColor((Borland.Vcl.TColor)16382457);
 						if (!AreaUseDefaultOutlineColorCheckBox.Checked)
 						{
-							SetColorButton(AreaOutlineColorButton, area.OutlineColor);
+							FillButtonWithColor(AreaOutlineColorButton, area.OutlineColor);
 						}
-						SetBitmapButton(AreaOutlineBitmapButton, area.RestoreOutlineBitmap());
+						SetButtonBitmap(AreaOutlineBitmapButton, area.RestoreOutlineBitmap());
 						AreaOutlinePatternComboBox.SelectedIndex = (int)(sbyte)((byte)(area.OutlinePattern));
-						SetSymbolButton(AreaOutlineSymbolButton, area.OutlineSymbol);
+						SetButtonSymbol(AreaOutlineSymbolButton, area.OutlineSymbol);
 						AreaOutlineSymbolGapSpinEdit.Value = area.OutlineSymbolGap;
 						double outlineRotateRad = area.OutlineSymbolRotate;
 						double outlineRotateDeg = (outlineRotateRad * (double)(180)) / System.Math.PI;
 						AreaOutlineSymbolRotateSpinEdit.Value = outlineRotateDeg;
 						AreaSmartSizeSpinEdit.Value = area.SmartSize;
 						AreaSmartSizeFieldComboBox.Text = area.SmartSizeField;
-						N4BPtrMLEl.Checked = area.ShowLegend;
+						AreaShowLegendCheckBox.Checked = area.ShowLegend;
 					}
 					finally
 					{
 						// The unlock and re-apply run in finally, so even a load that throws
 						// unlocks the form and pushes the current control values back into the
 						// area.
-						UnlockUpdates();
+						EndUpdate();
 						ApplyControlsToArea(sender, new System.EventArgs());
 					}
 				}

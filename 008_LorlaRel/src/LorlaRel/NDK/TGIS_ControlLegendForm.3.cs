@@ -9,7 +9,7 @@ namespace LorlaRel.NDK
 	public partial class TGIS_ControlLegendForm : Form
 	{
 		/// <summary>
-		/// Copies the area settings from the controls into LegendParams.Area, unless UdROH0mniT()
+		/// Copies the area settings from the controls into LegendParams.Area, unless IsUpdateBlocked()
 		/// returns true. It then sets which controls are enabled from the resulting symbol, bitmap
 		/// and outline state. Because of this, the enable logic always reflects the stored
 		/// parameters, not the raw control values.
@@ -25,7 +25,7 @@ namespace LorlaRel.NDK
 			bool isBitmap;
 			// When this check blocks the copy, only the enable and preview refresh below runs,
 			// based on whatever Area already holds.
-			if (!UdROH0mniT())
+			if (!IsUpdateBlocked())
 			{
 				area = LegendParams.Area;
 				if (AreaUseDefaultColorCheckBox.Checked)
@@ -126,7 +126,7 @@ namespace LorlaRel.NDK
 				area.SmartSizeField = AreaSmartSizeFieldComboBox.Text;
 				// The copy runs before the field and enable updates below, because those read back
 				// from LegendParams.Area.
-				area.ShowLegend = N4BPtrMLEl.Checked;
+				area.ShowLegend = AreaShowLegendCheckBox.Checked;
 			}
 			// These field editors may be absent, so each one is checked before use.
 			if (AreaColorField != null)
@@ -143,10 +143,10 @@ namespace LorlaRel.NDK
 				AreaOutlineWidthField.CheckField(LegendParams.Area.OutlineWidthEx);
 				AreaOutlineWidthField.Enabled = !AreaUseDefaultOutlineWidthCheckBox.Checked;
 			}
-			if (AngmXdQRng != null)
+			if (AreaOutlineColorField != null)
 			{
-				AngmXdQRng.CheckField(LegendParams.Area.OutlineColorEx, false, true);
-				AngmXdQRng.Enabled = !AreaUseDefaultOutlineColorCheckBox.Checked;
+				AreaOutlineColorField.CheckField(LegendParams.Area.OutlineColorEx, false, true);
+				AreaOutlineColorField.Enabled = !AreaUseDefaultOutlineColorCheckBox.Checked;
 			}
 			// The symbol kind is read from the stored parameters. A null symbol counts as none of
 			// the kinds.
@@ -285,7 +285,7 @@ namespace LorlaRel.NDK
 			// button gets its image cleared rather than drawn.
 			if (AreaBitmapButton.Enabled)
 			{
-				bfyOdCtEBv(AreaBitmapButton, LegendParams.Area.RestoreBitmap());
+				SetButtonBitmap(AreaBitmapButton, LegendParams.Area.RestoreBitmap());
 			}
 			else
 			{
@@ -293,7 +293,7 @@ namespace LorlaRel.NDK
 			}
 			if (AreaColorButton.Enabled)
 			{
-				fqx(AreaColorButton, LegendParams.Area.Color);
+				FillButtonWithColor(AreaColorButton, LegendParams.Area.Color);
 			}
 			else
 			{
@@ -301,7 +301,7 @@ namespace LorlaRel.NDK
 			}
 			if (AreaSymbolButton.Enabled)
 			{
-				pOkO5bMI2W(AreaSymbolButton, LegendParams.Area.Symbol);
+				SetButtonSymbol(AreaSymbolButton, LegendParams.Area.Symbol);
 			}
 			else
 			{
@@ -448,7 +448,7 @@ namespace LorlaRel.NDK
 			}
 			if (AreaOutlineBitmapButton.Enabled)
 			{
-				bfyOdCtEBv(AreaOutlineBitmapButton, LegendParams.Area.RestoreOutlineBitmap());
+				SetButtonBitmap(AreaOutlineBitmapButton, LegendParams.Area.RestoreOutlineBitmap());
 			}
 			else
 			{
@@ -456,7 +456,7 @@ namespace LorlaRel.NDK
 			}
 			if (AreaOutlineColorButton.Enabled)
 			{
-				fqx(AreaOutlineColorButton, LegendParams.Area.OutlineColor);
+				FillButtonWithColor(AreaOutlineColorButton, LegendParams.Area.OutlineColor);
 			}
 			else
 			{
@@ -464,7 +464,7 @@ namespace LorlaRel.NDK
 			}
 			if (AreaOutlineSymbolButton.Enabled)
 			{
-				pOkO5bMI2W(AreaOutlineSymbolButton, LegendParams.Area.OutlineSymbol);
+				SetButtonSymbol(AreaOutlineSymbolButton, LegendParams.Area.OutlineSymbol);
 			}
 			else
 			{
@@ -474,8 +474,8 @@ namespace LorlaRel.NDK
 			// when the field text is empty.
 			AreaSmartSizeSpinEdit.Enabled = string.IsNullOrEmpty(AreaSmartSizeFieldComboBox.Text);
 			// These are called last so they see the final enabled states and parameters.
-			cnROPSIZEJ(sender);
-			b0N09cuulp(sender);
+			UpdatePreview(sender);
+			UpdatePreview(sender);
 		}
 
 		/// <summary>
@@ -485,9 +485,9 @@ namespace LorlaRel.NDK
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void InitializeTexts(object sender)
 		{
-			foo.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel(LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_MARKER));
+			MarkerTab.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel(LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_MARKER));
 			OutlineTabPage.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel(LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_OUTLINE));
-			Rd5pesaEw5.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel(LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_SMART));
+			SmartTabPage2.Text = LorlaRel.NDK.Units.GisControlLegendWinForm.PrepareLabel(LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_TAB_SMART));
 			MarkerStyleLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_STYLE);
 			// Items are cleared before being added, so calling this again does not duplicate
 			// entries.
@@ -555,9 +555,9 @@ namespace LorlaRel.NDK
 			SmartShowLegendCheckBox.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND);
 			// Clearing and re-adding the pages fixes the tab order as marker, outline, smart.
 			ParamsTabControl.Controls.Clear();
-			ParamsTabControl.Controls.Add(foo);
+			ParamsTabControl.Controls.Add(MarkerTab);
 			ParamsTabControl.Controls.Add(OutlineTabPage);
-			ParamsTabControl.Controls.Add(Rd5pesaEw5);
+			ParamsTabControl.Controls.Add(SmartTabPage2);
 		}
 
 		/// <summary>
@@ -570,8 +570,8 @@ namespace LorlaRel.NDK
 			if (this.LegendParams != null)
 			{
 				// This call is paired with the one in finally, which always runs even if a setter
-				// throws. fqu is then raised once, after all controls are filled.
-				this.UMNOYmuMwV();
+				// throws. OnMarkerSettingsChanged is then raised once, after all controls are filled.
+				this.BeginUpdate();
 				try
 				{
 					TGIS_ParamsMarker marker = this.LegendParams.Marker;
@@ -583,18 +583,18 @@ namespace LorlaRel.NDK
 					this.MarkerUseDefaultSizeCheckBox.Checked = (marker.Size == -268435455);
 					if (!this.MarkerUseDefaultSizeCheckBox.Checked)
 					{
-						this.aTEmerx2RU.Value = (double)marker.Size;
+						this.MarkerSizeSpinEdit.Value = (double)marker.Size;
 					}
 					// Equality with the converted default color is read as "use default", so an
 					// explicit pick of that same color also ticks the box.
 					this.MarkerUseDefaultColorCheckBox.Checked = (marker.Color == LorlaRel.NDK.Units.GisDefs.ConvertColor((TColor)16382457));
 					if (!this.MarkerUseDefaultColorCheckBox.Checked)
 					{
-						this.fqx(this.MarkerColorButton, marker.Color);
+						this.FillButtonWithColor(this.MarkerColorButton, marker.Color);
 					}
-					this.bfyOdCtEBv(this.MarkerBitmapButton, marker.RestoreBitmap());
+					this.SetButtonBitmap(this.MarkerBitmapButton, marker.RestoreBitmap());
 					this.MarkerPatternComboBox.SelectedIndex = (int)(sbyte)(byte)marker.Pattern;
-					this.pOkO5bMI2W(this.rIrpb2Lgas, marker.Symbol);
+					this.SetButtonSymbol(this.MarkerSymbolButton, marker.Symbol);
 					double symbolRotate = marker.SymbolRotate;
 					// Radians are converted to degrees for display. For example, 1.5708 becomes
 					// about 90.
@@ -610,9 +610,9 @@ namespace LorlaRel.NDK
 					this.OutlineUseDefaultColorCheckBox.Checked = (marker.OutlineColor == LorlaRel.NDK.Units.GisDefs.ConvertColor((TColor)16382457));
 					if (!this.OutlineUseDefaultColorCheckBox.Checked)
 					{
-						this.fqx(this.OutlineColorButton, marker.OutlineColor);
+						this.FillButtonWithColor(this.OutlineColorButton, marker.OutlineColor);
 					}
-					this.bfyOdCtEBv(this.OutlineBitmapButton, marker.RestoreOutlineBitmap());
+					this.SetButtonBitmap(this.OutlineBitmapButton, marker.RestoreOutlineBitmap());
 					this.OutlinePatternComboBox.SelectedIndex = (int)(sbyte)(byte)marker.OutlinePattern;
 					// The smart-size field is set after the size. What enables the spin in this
 					// case is handled in the area path, not here.
@@ -622,10 +622,10 @@ namespace LorlaRel.NDK
 				}
 				finally
 				{
-					this.BhJOGJqWQw();
+					this.EndUpdate();
 					// A new EventArgs is passed with this form as the sender, so the handler runs
 					// as if the user had changed a control.
-					this.fqu(this, new EventArgs());
+					this.OnMarkerSettingsChanged(this, new EventArgs());
 				}
 			}
 		}

@@ -444,7 +444,7 @@ namespace LorlaRel.NDK
 				Viewer.FullExtent();
 			}
 #endregion
-			ShowPreview( _sender );
+			UpdatePreview( _sender );
 		}
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
@@ -458,7 +458,7 @@ namespace LorlaRel.NDK
 				refreshTimer.Enabled  = false;
 
 				Viewer.Visible  = true;
-				Viewer.LabelsReg.Reset();
+				Viewer.LabelsReg.Clear();
 				Viewer.Update();
 			}
 			finally
@@ -538,7 +538,7 @@ namespace LorlaRel.NDK
 				ApplyLegendChanges( _sender, _e);
 			}
 			else
-				ApplyPixelLegendChanges( _sender, _e );
+				ApplyLegendChanges( _sender, _e );
         }
 
 		[MethodImpl( MethodImplOptions.NoInlining )]

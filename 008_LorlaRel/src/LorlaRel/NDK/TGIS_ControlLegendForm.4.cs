@@ -119,7 +119,7 @@ namespace LorlaRel.NDK
           prms_label.OutlineStyle = (LorlaRel.NDK.TGIS_PenStyle)(byte)themeFontFamilyComboBox.SelectedIndex;
           // When checked, a fixed width value replaces the spin edit value; the spin edit is
           // disabled in that state.
-          if (LabelsOutlineWidthCheck.Checked)
+          if (themeFontDefaultCheckBox.Checked)
             prms_label.OutlineWidth=-268435455 ;
           else
             prms_label.OutlineWidth=(int)Math.Round(alphaSpinEdit.Value) ;
@@ -166,8 +166,8 @@ namespace LorlaRel.NDK
         alphaFieldButton.CheckField( LegendParams.Labels.OutlineWidthEx ) ;
         if (thresholdFieldButton != null)
         thresholdFieldButton.CheckField(LegendParams.Labels.OutlineColorEx, false, true);
-        if (fontColorFieldButton != null)
-        fontColorFieldButton.CheckField( LegendParams.Labels.FontColorEx, false, true ) ;
+        if (heightFieldButton != null)
+        heightFieldButton.CheckField( LegendParams.Labels.FontColorEx, false, true ) ;
         if (intervalFieldButton != null)
         intervalFieldButton.CheckField( LegendParams.Labels.PositionEx ) ;
         if (intervalSpinEdit != null)
@@ -198,9 +198,9 @@ namespace LorlaRel.NDK
         intervalFieldButton.Enabled = is_ok && is_line;
 
         elevationFieldButton.Enabled = is_ok && is_line && ( ! LabelsColorCheck.Checked );
-        alphaFieldButton.Enabled = is_ok && is_line && ( ! LabelsOutlineWidthCheck.Checked );
+        alphaFieldButton.Enabled = is_ok && is_line && ( ! themeFontDefaultCheckBox.Checked );
         thresholdFieldButton.Enabled = is_ok && is_line && ( ! LabelsOutlineColorCheck.Checked );
-        fontColorFieldButton.Enabled = is_ok && is_line ;
+        heightFieldButton.Enabled = is_ok && is_line ;
 
         optionsRadioButtonA.Enabled = is_ok;
         optionsRadioButtonB.Enabled = is_ok;
@@ -220,7 +220,7 @@ namespace LorlaRel.NDK
         themeForegroundLabel.Enabled = is_ok && prms_label.Bitmap == null && !LabelsColorCheck.Checked;
         themeLoadButton.Enabled = is_ok && prms_label.Bitmap == null && !LabelsColorCheck.Checked;
         LabelsColorCheck.Enabled = is_ok && prms_label.Bitmap == null ;
-        themeBitmapLabel.Enabled = is_ok;
+        themeOutlineLabel.Enabled = is_ok;
         themeSaveButton.Enabled = is_ok;
         themeBorderLabel.Enabled = is_ok && prms_label.Bitmap == null ;
         themeComboBox.Enabled = is_ok && prms_label.Bitmap == null ;
@@ -236,9 +236,9 @@ namespace LorlaRel.NDK
         themeNameTextBox.Enabled = true;
         themeFontFamilyLabel.Enabled = is_ok;
         themeFontFamilyComboBox.Enabled = is_ok;
-        themeFontSizeLabel.Enabled = is_ok && ! LabelsOutlineWidthCheck.Checked ;
-        alphaSpinEdit.Enabled = is_ok && ! LabelsOutlineWidthCheck.Checked;
-        LabelsOutlineWidthCheck.Enabled = is_ok;
+        themeFontSizeLabel.Enabled = is_ok && ! themeFontDefaultCheckBox.Checked ;
+        alphaSpinEdit.Enabled = is_ok && ! themeFontDefaultCheckBox.Checked;
+        themeFontDefaultCheckBox.Enabled = is_ok;
         // Same rule for the outline: an outline bitmap disables the outline colour and pattern
         // controls.
         themeFontStyleLabel.Enabled = is_ok && prms_label.OutlineBitmap == null && !LabelsOutlineColorCheck.Checked;
@@ -257,7 +257,7 @@ namespace LorlaRel.NDK
         flagCheckBox13.Enabled = is_ok;
         intervalSpinEdit.Enabled = is_ok;
         scaleFieldButton.Enabled = is_ok;
-        rotationLabel.Enabled = is_ok;
+        optionsLabel.Enabled = is_ok;
 
         // restore bitmaps
         if (themeLoadButton.Enabled) // Color
@@ -281,7 +281,7 @@ namespace LorlaRel.NDK
 
         // The preview is updated before the rest of the controls.
         UpdatePreview(a);
-        UpdateControls(a);
+        UpdatePreview(a);
       }
 
       internal void LocalizeChartTab( object a )
@@ -302,7 +302,7 @@ namespace LorlaRel.NDK
         strokeWidthLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_VALUES );
         strokeStyleLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_LEGENDS );
         shadowLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_VALUES );
-        shadowLegendLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_LEGENDS );
+        shadowColorLabel.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_LEGENDS );
         shadowEnabledCheckBox.Text = GisResource.GetLocalizedString( ref GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND );
         // Clearing and re-adding the pages fixes the tab order as chart, values, legend.
         ChartTabs.Controls.Clear();
@@ -340,7 +340,7 @@ namespace LorlaRel.NDK
             strokeDashComboBox.Text = GetExpressionToken(prce.Chart, 3);
             fillComboBox.Text = GetExpressionToken(prce.Chart, 4);
             gradientComboBox.Text = GetExpressionToken(prce.Chart, 5);
-            gradientStopComboBox.Text = GetExpressionToken(prce.Chart, 6);
+            shadowColorComboBox.Text = GetExpressionToken(prce.Chart, 6);
             shadowAngleComboBox.Text = GetExpressionToken(prce.Chart, 7);
             shadowDistanceComboBox.Text = GetExpressionToken(prce.Chart, 8);
             shadowSizeComboBox.Text = GetExpressionToken(prce.Chart, 9);
@@ -388,7 +388,7 @@ namespace LorlaRel.NDK
              MakeExpressionToken(strokeDashComboBox.Text)+
              MakeExpressionToken(fillComboBox.Text)+
              MakeExpressionToken(gradientComboBox.Text)+
-             MakeExpressionToken(gradientStopComboBox.Text)+
+             MakeExpressionToken(shadowColorComboBox.Text)+
              MakeExpressionToken(shadowAngleComboBox.Text)+
              MakeExpressionToken(shadowDistanceComboBox.Text)+
              MakeExpressionToken(shadowSizeComboBox.Text);
@@ -423,7 +423,7 @@ namespace LorlaRel.NDK
         colorsAlphaTextBox.Enabled = LegendParams.Chart.Style == TGIS_ChartStyle.gisChartStyleBar;
 
         UpdatePreview(a);
-        UpdateControls(a);
+        UpdatePreview(a);
       }
 
       internal void LocalizePixelTexts( object a )

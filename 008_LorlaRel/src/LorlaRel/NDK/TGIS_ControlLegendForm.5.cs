@@ -365,7 +365,7 @@ namespace LorlaRel.NDK
                             // Each row shows visibility, the min and max scale, the query and the
                             // render expression. Query and expression are empty for non-vector
                             // layers.
-                            RangeListBox.Items.Add(ZehOnbsEvO(visible, g8FOek0ST5(minScale), g8FOek0ST5(maxScale), query, expression));
+                            RangeListBox.Items.Add(GetSectionDescription(visible, TGIS_SpinEdit.ScaleText(minScale), TGIS_SpinEdit.ScaleText(maxScale), query, expression));
                             index++;
                         } while (!(index == stopIndex));
                     }
@@ -381,7 +381,7 @@ namespace LorlaRel.NDK
                 RangeListBox.EndUpdate();
             }//* try
 
-            b0N09cuulp(sender);
+            UpdatePreview(sender);
         }
 
 
@@ -394,7 +394,7 @@ namespace LorlaRel.NDK
             TGIS_ParamsSectionVector vectorSection;
             int index;
             string chartValues = default(string);
-            HodiSRCMto.Enabled = false;
+            Viewer.Enabled = false;
             // The default tab has no sections to manage, so the section list and its buttons are
             // hidden there.
             if (Equals(LayerTabs.SelectedTab, DefaultTab))
@@ -403,7 +403,7 @@ namespace LorlaRel.NDK
                 AddButton.Visible = false;
                 RemoveButton.Visible = false;
                 RangeListBox.Visible = false;
-                YbuO87Imad.Visible = false;
+                WizardButton.Visible = false;
             }
             else
             {
@@ -412,14 +412,14 @@ namespace LorlaRel.NDK
                 RemoveButton.Visible = true;
                 RangeListBox.Visible = true;
                 // This control is shown only for vector layers.
-                YbuO87Imad.Visible = (Layer is TGIS_LayerVector);
+                WizardButton.Visible = (Layer is TGIS_LayerVector);
             }//* if
 
             // A preview exists only when the viewer holds a layer, and the preview layer is item
             // 0.
             if (!Viewer.IsEmpty)
             {
-                HodiSRCMto.Enabled = true;
+                Viewer.Enabled = true;
                 previewLayer = Viewer.Items[0] as TGIS_LayerAbstract;
                 // The preview layer takes a full copy of the selected section first. The code
                 // below then overrides only what the current tab needs.
@@ -441,7 +441,7 @@ namespace LorlaRel.NDK
                     // "default" box replaces its setting with a fixed placeholder value.
                     vectorParams.Labels.Value = "";
                     vectorParams.Labels.Field = "";
-                    if (NNMizy27dp.Checked)
+                    if (LineColorDefaultCheck.Checked)
                     {
                         vectorParams.Line.Color = Color.Gray;
                     }//* if
@@ -558,7 +558,7 @@ namespace LorlaRel.NDK
                         vectorParams.Labels.OutlineColor = Color.Black;
                     }//* if
 
-                    if (envpMpToV2.Checked)
+                    if (themeFontDefaultCheckBox.Checked)
                     {
                         vectorParams.Labels.OutlineWidth = 1;
                     }//* if

@@ -18,24 +18,24 @@ namespace LorlaRel.NDK {
 		{
 			// Every handler here is attached with +=, so running this method twice would attach
 			// each one twice and every apply routine would then run twice per edit.
-			this.RefreshTimer.Tick += new EventHandler( RefreshTimerTick );
-			this.KeyDown += new KeyEventHandler( LegendFormKeyDown );
-			this.Closing += new CancelEventHandler( LegendFormClosing );
-			this.Leave += new EventHandler( LegendFormLeave );
-			this.ToolButton1.Click += new EventHandler( ToolButton1Click );
-			this.ToolButton2.Click += new EventHandler( ToolButton2Click );
-			this.ToolButton3.Click += new EventHandler( ToolButton3Click );
-			this.ToolButton4.Click += new EventHandler( ToolButton4Click );
-			this.ToolButton5.Click += new EventHandler( ToolButton5Click );
-			this.ItemControl.Click += new EventHandler( ItemControlClick );
-			this.ItemControl.DoubleClick += new EventHandler( ItemControlDoubleClick );
-			this.ToolButton6.Click += new EventHandler( ToolButton6Click );
-			this.ToolButton7.Click += new EventHandler( ToolButton7Click );
-			this.ToolButton8.Click += new EventHandler( ToolButton8Click );
+			this.refreshTimer.Tick += new EventHandler( RefreshPreview );
+			this.KeyDown += new KeyEventHandler( OnFormKeyDown );
+			this.Closing += new CancelEventHandler( AllowFormClose );
+			this.Leave += new EventHandler( ReleaseParamsList );
+			this.ApplyButton.Click += new EventHandler( ApplyLayerSettings );
+			this.CancelButton.Click += new EventHandler( CancelDialog );
+			this.OkButton.Click += new EventHandler( ApplyAndAcceptDialog );
+			this.HelpButton.Click += new EventHandler( ShowHelp );
+			this.WizardButton.Click += new EventHandler( RunLegendWizard );
+			this.RangeListBox.Click += new EventHandler( OnLegendSelectionChanged );
+			this.RangeListBox.DoubleClick += new EventHandler( SyncTabSelection );
+			this.DuplicateButton.Click += new EventHandler( AddSection );
+			this.AddButton.Click += new EventHandler( RemoveSelectedSection );
+			this.RemoveButton.Click += new EventHandler( ResetToFirstSection );
 			// Most editors on the general page feed one shared handler, ApplyGeneralParams, so any
 			// change on the page reapplies the whole page rather than a single value.
-			this.GeneralCheckBox1.CheckedChanged += new EventHandler( ApplyGeneralParams );
-			this.GeneralComboBox.SelectedIndexChanged += new EventHandler( GeneralComboBoxChanged );
+			this.layerReadOnlyCheckBox.CheckedChanged += new EventHandler( ApplyGeneralParams );
+			this.LayerTabs.SelectedIndexChanged += new EventHandler( GeneralComboBoxChanged );
 			// Both percent spins stop at 100 and step by 10 with no decimals. No MinVal is set, so
 			// the lower limit is whatever TGIS_SpinEdit uses by default.
 			toleranceSpinEdit = new TGIS_SpinEdit( );
@@ -49,7 +49,7 @@ namespace LorlaRel.NDK {
 			// TextChanged fires on each keystroke, so ApplyGeneralParams also runs while a number
 			// is only partly typed.
 			toleranceSpinEdit.TextChanged += new EventHandler( ApplyGeneralParams );
-			GeneralPanel1.Controls.Add( toleranceSpinEdit );
+			SectionHostPage.Controls.Add( toleranceSpinEdit );
 			widthSpinEdit = new TGIS_SpinEdit( );
 			widthSpinEdit.Increment = 10d;
 			widthSpinEdit.Location = new Point( 112, 189 );
@@ -59,26 +59,26 @@ namespace LorlaRel.NDK {
 			widthSpinEdit.Size = new Size( 97, 21 );
 			widthSpinEdit.TabIndex = 3;
 			widthSpinEdit.TextChanged += new EventHandler( ApplyGeneralParams );
-			GeneralPanel1.Controls.Add( widthSpinEdit );
-			this.GeneralTextBox1.TextChanged += new EventHandler( ApplyGeneralParams );
-			this.GeneralTextBox2.TextChanged += new EventHandler( ApplyGeneralParams );
+			SectionHostPage.Controls.Add( widthSpinEdit );
+			this.layerCaptionTextBox.TextChanged += new EventHandler( ApplyGeneralParams );
+			this.layerUrlTextBox.TextChanged += new EventHandler( ApplyGeneralParams );
 			// This box takes its parent's background colour, so it needs its Parent already set by
 			// the designer; if it had no parent, reading Parent.BackColor would throw a
 			// NullReferenceException.
-			this.GeneralTextBox3.BackColor = this.GeneralTextBox3.Parent.BackColor;
-			this.GeneralTextBox3.TextChanged += new EventHandler( ApplyGeneralParams );
-			this.GeneralButton.Click += new EventHandler( GeneralButtonClick );
-			this.GeneralCheckBox2.CheckedChanged += new EventHandler( ApplyGeneralParams );
-			this.GeneralCheckBox3.CheckedChanged += new EventHandler( ApplyGeneralParams );
+			this.layerNameTextBox.BackColor = this.layerNameTextBox.Parent.BackColor;
+			this.layerNameTextBox.TextChanged += new EventHandler( ApplyGeneralParams );
+			this.layerBrowseButton.Click += new EventHandler( SelectCoordinateSystem );
+			this.layerEnabledCheckBox.CheckedChanged += new EventHandler( ApplyGeneralParams );
+			this.layerVisibleCheckBox.CheckedChanged += new EventHandler( ApplyGeneralParams );
 			// This box has its colour matched to its parent like the others but gets no
 			// TextChanged handler, so edits in it do not apply the general page.
-			this.GeneralTextBox4.BackColor = this.GeneralTextBox4.Parent.BackColor;
-			this.GeneralCheckBox4.CheckedChanged += new EventHandler( ApplyGeneralParams );
-			this.GeneralTextBox5.BackColor = this.GeneralTextBox5.Parent.BackColor;
-			this.GeneralTextBox5.TextChanged += new EventHandler( ApplyGeneralParams );
-			this.GeneralTextBox6.TextChanged += new EventHandler( ApplyGeneralParams );
+			this.layerPathTextBox.BackColor = this.layerPathTextBox.Parent.BackColor;
+			this.styleOutlineCheckBox.CheckedChanged += new EventHandler( ApplyGeneralParams );
+			this.styleColorTextBox.BackColor = this.styleColorTextBox.Parent.BackColor;
+			this.styleColorTextBox.TextChanged += new EventHandler( ApplyGeneralParams );
+			this.styleWidthTextBox.TextChanged += new EventHandler( ApplyGeneralParams );
 			// The range spins allow whole numbers up to 9999999 and are placed at the same
-			// coordinates as the percent spins, but on GeneralPanel2, so the two pairs only sit in
+			// coordinates as the percent spins, but on stylePage, so the two pairs only sit in
 			// the same spot inside their own panels.
 			heightSpinEdit = new TGIS_SpinEdit( );
 			heightSpinEdit.Location = new Point( 0, 189 );
@@ -88,7 +88,7 @@ namespace LorlaRel.NDK {
 			heightSpinEdit.Size = new Size( 97, 21 );
 			heightSpinEdit.TabIndex = 5;
 			heightSpinEdit.TextChanged += new EventHandler( ApplyGeneralParams );
-			GeneralPanel2.Controls.Add( heightSpinEdit );
+			stylePage.Controls.Add( heightSpinEdit );
 			sizeSpinEdit = new TGIS_SpinEdit( );
 			sizeSpinEdit.Location = new Point( 112, 189 );
 			sizeSpinEdit.MaxVal = 9999999d;
@@ -97,12 +97,12 @@ namespace LorlaRel.NDK {
 			sizeSpinEdit.Size = new Size( 97, 21 );
 			sizeSpinEdit.TabIndex = 7;
 			sizeSpinEdit.TextChanged += new EventHandler( ApplyGeneralParams );
-			GeneralPanel2.Controls.Add( sizeSpinEdit );
+			stylePage.Controls.Add( sizeSpinEdit );
 			// The section check box applies on Click instead of CheckedChanged, so setting Checked
-			// from code does not run ApplySectionParams.
-			this.LegendVisibleCheckBox.Click += new EventHandler( ApplySectionParams );
-			this.labelColorButton.Click += new EventHandler( SectionButton1Click );
-			this.labelFontButton.Click += new EventHandler( SectionButton2Click );
+			// from code does not run ApplyLegendChanges.
+			this.LegendVisibleCheckBox.Click += new EventHandler( ApplyLegendChanges );
+			this.labelColorButton.Click += new EventHandler( UpdateScaleDownValue );
+			this.labelFontButton.Click += new EventHandler( UpdateScaleUpValue );
 			// The scale spins run in spinSCALE mode and draw in red, set apart from the plain
 			// value spins. Both are capped at 100.
 			MinScaleSpinEdit = new TGIS_SpinEdit( );
@@ -113,10 +113,10 @@ namespace LorlaRel.NDK {
 			MinScaleSpinEdit.Precision = 0;
 			MinScaleSpinEdit.Size = new Size( 71, 21 );
 			MinScaleSpinEdit.TabIndex = 4;
-			MinScaleSpinEdit.TextChanged += new EventHandler( ApplySectionParams );
+			MinScaleSpinEdit.TextChanged += new EventHandler( ApplyLegendChanges );
 			labelsPanel.Controls.Add( MinScaleSpinEdit );
-			this.SectionButton3.Click += new EventHandler( SectionButton3Click );
-			this.SectionButton4.Click += new EventHandler( SectionButton4Click );
+			this.MinScaleButton.Click += new EventHandler( ResetMinScale );
+			this.MaxScaleButton.Click += new EventHandler( ResetMaxScale );
 			MaxScaleSpinEdit = new TGIS_SpinEdit( );
 			MaxScaleSpinEdit.ForeColor = Color.Red;
 			MaxScaleSpinEdit.Location = new Point( 258, 47 );
@@ -125,11 +125,11 @@ namespace LorlaRel.NDK {
 			MaxScaleSpinEdit.Precision = 0;
 			MaxScaleSpinEdit.Size = new Size( 73, 21 );
 			MaxScaleSpinEdit.TabIndex = 8;
-			MaxScaleSpinEdit.TextChanged += new EventHandler( ApplySectionParams );
+			MaxScaleSpinEdit.TextChanged += new EventHandler( ApplyLegendChanges );
 			labelsPanel.Controls.Add( MaxScaleSpinEdit );
-			// Each section text box has its own handler instead of the shared ApplySectionParams.
-			this.SectionTextBox1.TextChanged += new EventHandler( SectionTextBox1Changed );
-			this.SectionTextBox2.TextChanged += new EventHandler( SectionTextBox2Changed );
+			// Each section text box has its own handler instead of the shared ApplyLegendChanges.
+			this.QueryComboBox.TextChanged += new EventHandler( ValidateSqlQuery );
+			this.LegendTextBox.TextChanged += new EventHandler( UpdateQueryColorForLayer );
 			// The first spin on each advanced panel is a whole number from -100 to 100 and starts
 			// at 0.
 			RoundSpinEdit = new TGIS_SpinEdit( );
@@ -142,8 +142,8 @@ namespace LorlaRel.NDK {
 			RoundSpinEdit.Size = new Size( 97, 21 );
 			RoundSpinEdit.TabIndex = 1;
 			RoundSpinEdit.Value = 0d;
-			RoundSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel1.Controls.Add( RoundSpinEdit );
+			RoundSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			PrimaryRangeTabPage.Controls.Add( RoundSpinEdit );
 			// These spins accept any finite double, from -1.7976931348623157E+308 to
 			// +1.7976931348623157E+308, which are the bounds of double, and show up to 99 decimal
 			// places.
@@ -155,8 +155,8 @@ namespace LorlaRel.NDK {
 			MinValueSpinEdit.Precision = 99;
 			MinValueSpinEdit.Size = new Size( 97, 21 );
 			MinValueSpinEdit.TabIndex = 3;
-			MinValueSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel1.Controls.Add( MinValueSpinEdit );
+			MinValueSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			PrimaryRangeTabPage.Controls.Add( MinValueSpinEdit );
 			MaxValueSpinEdit = new TGIS_SpinEdit( );
 			MaxValueSpinEdit.Location = new Point( 224, 16 );
 			MaxValueSpinEdit.MinVal = -1.7976931348623157E+308d;
@@ -165,11 +165,11 @@ namespace LorlaRel.NDK {
 			MaxValueSpinEdit.Precision = 99;
 			MaxValueSpinEdit.Size = new Size( 97, 21 );
 			MaxValueSpinEdit.TabIndex = 5;
-			MaxValueSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel1.Controls.Add( MaxValueSpinEdit );
-			this.AdvancedButton1.Click += new EventHandler( AdvancedButton1Click );
-			this.AdvancedButton2.Click += new EventHandler( AdvancedButton2Click );
-			this.AdvancedButton3.Click += new EventHandler( AdvancedButton3Click );
+			MaxValueSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			PrimaryRangeTabPage.Controls.Add( MaxValueSpinEdit );
+			this.StartColorButton.Click += new EventHandler( RefreshOnNumericChange );
+			this.EndColorButton.Click += new EventHandler( RefreshOnTextChange );
+			this.DefaultColorButton.Click += new EventHandler( RefreshOnNumericAndColorChange );
 			// The size spins use spinUNITS mode with whole numbers from the default minimum up to
 			// 1000000.
 			ZonesSpinEdit = new TGIS_SpinEdit( );
@@ -180,8 +180,8 @@ namespace LorlaRel.NDK {
 			ZonesSpinEdit.Precision = 0;
 			ZonesSpinEdit.Size = new Size( 97, 21 );
 			ZonesSpinEdit.TabIndex = 13;
-			ZonesSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel1.Controls.Add( ZonesSpinEdit );
+			ZonesSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			PrimaryRangeTabPage.Controls.Add( ZonesSpinEdit );
 			StartSizeSpinEdit = new TGIS_SpinEdit( );
 			StartSizeSpinEdit.Increment = 1d;
 			StartSizeSpinEdit.Location = new Point( 112, 112 );
@@ -190,8 +190,8 @@ namespace LorlaRel.NDK {
 			StartSizeSpinEdit.Precision = 0;
 			StartSizeSpinEdit.Size = new Size( 97, 21 );
 			StartSizeSpinEdit.TabIndex = 15;
-			StartSizeSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel1.Controls.Add( StartSizeSpinEdit );
+			StartSizeSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			PrimaryRangeTabPage.Controls.Add( StartSizeSpinEdit );
 			EndSizeSpinEdit = new TGIS_SpinEdit( );
 			EndSizeSpinEdit.Increment = 1d;
 			EndSizeSpinEdit.Location = new Point( 224, 112 );
@@ -200,11 +200,11 @@ namespace LorlaRel.NDK {
 			EndSizeSpinEdit.Precision = 0;
 			EndSizeSpinEdit.Size = new Size( 97, 21 );
 			EndSizeSpinEdit.TabIndex = 17;
-			// The third size spin has its own handler, AdvancedSizeSpin3Changed, where the other
-			// two size spins use ApplyAdvancedParams.
-			EndSizeSpinEdit.TextChanged += new EventHandler( AdvancedSizeSpin3Changed );
-			AdvancedPanel1.Controls.Add( EndSizeSpinEdit );
-			// AdvancedPanel2 repeats AdvancedPanel1 with the same coordinates and tab indices, so
+			// The third size spin has its own handler, RefreshOnValueTextChange, where the other
+			// two size spins use UpdateRangeControls.
+			EndSizeSpinEdit.TextChanged += new EventHandler( RefreshOnValueTextChange );
+			PrimaryRangeTabPage.Controls.Add( EndSizeSpinEdit );
+			// SecondaryRangeTabPage repeats PrimaryRangeTabPage with the same coordinates and tab indices, so
 			// each panel must keep its own set of controls for the layout to hold.
 			DefaultSizeSpinEdit = new TGIS_SpinEdit( );
 			DefaultSizeSpinEdit.Increment = 1d;
@@ -216,8 +216,8 @@ namespace LorlaRel.NDK {
 			DefaultSizeSpinEdit.Size = new Size( 97, 21 );
 			DefaultSizeSpinEdit.TabIndex = 1;
 			DefaultSizeSpinEdit.Value = 0;
-			DefaultSizeSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel2.Controls.Add( DefaultSizeSpinEdit );
+			DefaultSizeSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			SecondaryRangeTabPage.Controls.Add( DefaultSizeSpinEdit );
 			ExStartSizeSpinEdit = new TGIS_SpinEdit( );
 			ExStartSizeSpinEdit.Location = new Point( 112, 16 );
 			ExStartSizeSpinEdit.MinVal = -1.7976931348623157E+308d;
@@ -226,8 +226,8 @@ namespace LorlaRel.NDK {
 			ExStartSizeSpinEdit.Precision = 99;
 			ExStartSizeSpinEdit.Size = new Size( 97, 21 );
 			ExStartSizeSpinEdit.TabIndex = 3;
-			ExStartSizeSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel2.Controls.Add( ExStartSizeSpinEdit );
+			ExStartSizeSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			SecondaryRangeTabPage.Controls.Add( ExStartSizeSpinEdit );
 			ExEndSizeSpinEdit = new TGIS_SpinEdit( );
 			ExEndSizeSpinEdit.Location = new Point( 224, 16 );
 			ExEndSizeSpinEdit.MinVal = -1.7976931348623157E+308d;
@@ -236,11 +236,11 @@ namespace LorlaRel.NDK {
 			ExEndSizeSpinEdit.Precision = 99;
 			ExEndSizeSpinEdit.Size = new Size( 97, 21 );
 			ExEndSizeSpinEdit.TabIndex = 5;
-			ExEndSizeSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel2.Controls.Add( ExEndSizeSpinEdit );
-			this.AdvancedButton4.Click += new EventHandler( AdvancedButton4Click );
-			this.AdvancedButton5.Click += new EventHandler( AdvancedButton5Click );
-			this.AdvancedButton6.Click += new EventHandler( AdvancedButton6Click );
+			ExEndSizeSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			SecondaryRangeTabPage.Controls.Add( ExEndSizeSpinEdit );
+			this.ExStartColorButton.Click += new EventHandler( RefreshOnCheckChange );
+			this.ExEndColorButton.Click += new EventHandler( RefreshOnSelectionChange );
+			this.ExDefaultColorButton.Click += new EventHandler( RefreshOnColorPairChange );
 			ExDefaultSizeSpinEdit = new TGIS_SpinEdit( );
 			ExDefaultSizeSpinEdit.Increment = 1d;
 			ExDefaultSizeSpinEdit.Location = new Point( 0, 112 );
@@ -249,8 +249,8 @@ namespace LorlaRel.NDK {
 			ExDefaultSizeSpinEdit.Precision = 0;
 			ExDefaultSizeSpinEdit.Size = new Size( 97, 21 );
 			ExDefaultSizeSpinEdit.TabIndex = 13;
-			ExDefaultSizeSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel2.Controls.Add( ExDefaultSizeSpinEdit );
+			ExDefaultSizeSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			SecondaryRangeTabPage.Controls.Add( ExDefaultSizeSpinEdit );
 			ExMinValueSpinEdit = new TGIS_SpinEdit( );
 			ExMinValueSpinEdit.Increment = 1d;
 			ExMinValueSpinEdit.Location = new Point( 112, 112 );
@@ -259,8 +259,8 @@ namespace LorlaRel.NDK {
 			ExMinValueSpinEdit.Precision = 0;
 			ExMinValueSpinEdit.Size = new Size( 97, 21 );
 			ExMinValueSpinEdit.TabIndex = 15;
-			ExMinValueSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel2.Controls.Add( ExMinValueSpinEdit );
+			ExMinValueSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			SecondaryRangeTabPage.Controls.Add( ExMinValueSpinEdit );
 			ExMaxValueSpinEdit = new TGIS_SpinEdit( );
 			ExMaxValueSpinEdit.Increment = 1d;
 			ExMaxValueSpinEdit.Location = new Point( 224, 112 );
@@ -269,10 +269,10 @@ namespace LorlaRel.NDK {
 			ExMaxValueSpinEdit.Precision = 0;
 			ExMaxValueSpinEdit.Size = new Size( 97, 21 );
 			ExMaxValueSpinEdit.TabIndex = 17;
-			// The third size spin on this panel has its own handler too, AdvancedSizeSpin6Changed.
-			ExMaxValueSpinEdit.TextChanged += new EventHandler( AdvancedSizeSpin6Changed );
-			AdvancedPanel2.Controls.Add( ExMaxValueSpinEdit );
-			this.AdvancedComboBox.SelectedIndexChanged += new EventHandler( ApplyAdvancedParams );
+			// The third size spin on this panel has its own handler too, RefreshOnValueTextChange.
+			ExMaxValueSpinEdit.TextChanged += new EventHandler( RefreshOnValueTextChange );
+			SecondaryRangeTabPage.Controls.Add( ExMaxValueSpinEdit );
+			this.ExpressionComboBox.SelectedIndexChanged += new EventHandler( UpdateRangeControls );
 			// This offset spin is narrower than the others, limited to -10 through 10 and starting
 			// at 0.
 			ExZonesSpinEdit = new TGIS_SpinEdit( );
@@ -285,8 +285,8 @@ namespace LorlaRel.NDK {
 			ExZonesSpinEdit.Size = new Size( 97, 21 );
 			ExZonesSpinEdit.TabIndex = 3;
 			ExZonesSpinEdit.Value = 0;
-			ExZonesSpinEdit.TextChanged += new EventHandler( ApplyAdvancedParams );
-			AdvancedPanel3.Controls.Add( ExZonesSpinEdit );
+			ExZonesSpinEdit.TextChanged += new EventHandler( UpdateRangeControls );
+			scalePanel.Controls.Add( ExZonesSpinEdit );
 			// All editors on the line pages feed ApplyLineParams. Style combos react to
 			// SelectedIndexChanged, but the pattern, outline and smart-size combos react to Click.
 			this.LineStyleCombo.SelectedIndexChanged += new EventHandler( ApplyLineParams );
@@ -310,9 +310,9 @@ namespace LorlaRel.NDK {
 			LineWidthFieldButton.Text = "...";
 			LineWidthFieldButton.TabIndex = 5;
 			LineWidthFieldButton.FieldControl = LineWidthSpin;
-			LineWidthFieldButton.CommitClick += new EventHandler( LineWidthFieldCommit );
+			LineWidthFieldButton.CommitClick += new EventHandler( ApplyLineParams );
 			LineHostPage.Controls.Add( LineWidthFieldButton );
-			this.LineColorButton.Click += new EventHandler( LineColorButtonClick );
+			this.LineColorButton.Click += new EventHandler( ApplyOnPrimaryChange );
 			this.LineColorDefaultCheck.CheckedChanged += new EventHandler( ApplyLineParams );
 			LineColorFieldButton = new TGIS_FieldButton( );
 			LineColorFieldButton.Location = new Point( 301, 16 );
@@ -321,11 +321,11 @@ namespace LorlaRel.NDK {
 			LineColorFieldButton.TabIndex = 9;
 			// A colour field button is bound to the colour button itself, not to a spin edit.
 			LineColorFieldButton.FieldControl = LineColorButton;
-			LineColorFieldButton.CommitClick += new EventHandler( LineColorFieldCommit );
+			LineColorFieldButton.CommitClick += new EventHandler( ApplyLineParams );
 			LineHostPage.Controls.Add( LineColorFieldButton );
-			this.LineBitmapButton.Click += new EventHandler( LineBitmapButtonClick );
+			this.LineBitmapButton.Click += new EventHandler( ApplyOnSecondaryChange );
 			this.LinePatternCombo.Click += new EventHandler( ApplyLineParams );
-			this.LineSymbolButton.Click += new EventHandler( LineSymbolButtonClick );
+			this.LineSymbolButton.Click += new EventHandler( ApplyOnTertiaryChange );
 			LineSymbolGapSpin = new TGIS_SpinEdit( );
 			LineSymbolGapSpin.Increment = 1d;
 			LineSymbolGapSpin.Location = new Point( 104, 128 );
@@ -355,7 +355,7 @@ namespace LorlaRel.NDK {
 			LineSymbolRotateFieldButton.Text = "...";
 			LineSymbolRotateFieldButton.TabIndex = 20;
 			LineSymbolRotateFieldButton.FieldControl = LineSymbolRotateSpin;
-			LineSymbolRotateFieldButton.CommitClick += new EventHandler( LineSymbolRotateFieldCommit );
+			LineSymbolRotateFieldButton.CommitClick += new EventHandler( ApplyLineParams );
 			LineHostPage.Controls.Add( LineSymbolRotateFieldButton );
 			this.LineOutlineStyleCombo.Click += new EventHandler( ApplyLineParams );
 			LineOutlineWidthSpin = new TGIS_SpinEdit( );
@@ -378,9 +378,9 @@ namespace LorlaRel.NDK {
 			LineOutlineWidthFieldButton.Text = "...";
 			LineOutlineWidthFieldButton.TabIndex = 5;
 			LineOutlineWidthFieldButton.FieldControl = LineOutlineWidthSpin;
-			LineOutlineWidthFieldButton.CommitClick += new EventHandler( LineOutlineWidthFieldCommit );
+			LineOutlineWidthFieldButton.CommitClick += new EventHandler( ApplyLineParams );
 			OutlineTabPage2.Controls.Add( LineOutlineWidthFieldButton );
-			this.LineOutlineColorButton.Click += new EventHandler( LineOutlineColorButtonClick );
+			this.LineOutlineColorButton.Click += new EventHandler( ApplyOnSelectionChange );
 			this.LineOutlineColorDefaultCheck.Click += new EventHandler( ApplyLineParams );
 			LineOutlineColorFieldButton = new TGIS_FieldButton( );
 			LineOutlineColorFieldButton.Location = new Point( 308, 16 );
@@ -388,9 +388,9 @@ namespace LorlaRel.NDK {
 			LineOutlineColorFieldButton.Text = "...";
 			LineOutlineColorFieldButton.TabIndex = 9;
 			LineOutlineColorFieldButton.FieldControl = LineOutlineColorButton;
-			LineOutlineColorFieldButton.CommitClick += new EventHandler( LineOutlineColorFieldCommit );
+			LineOutlineColorFieldButton.CommitClick += new EventHandler( ApplyLineParams );
 			OutlineTabPage2.Controls.Add( LineOutlineColorFieldButton );
-			this.LineOutlineBitmapButton.Click += new EventHandler( LineOutlineBitmapButtonClick );
+			this.LineOutlineBitmapButton.Click += new EventHandler( ApplyOnSecondarySelection );
 			this.LineOutlinePatternCombo.Click += new EventHandler( ApplyLineParams );
 			// The smart-size spin fills the width of the smart tab's first row at 121 pixels and
 			// has no field button; its field is chosen from LineSmartSizeFieldCombo.
@@ -409,10 +409,10 @@ namespace LorlaRel.NDK {
 			// All editors on the area pages feed ApplyControlsToArea, following the same layout
 			// rules as the line pages.
 			this.AreaPatternCombo.SelectedIndexChanged += new EventHandler( ApplyControlsToArea );
-			this.AreaBitmapButton.Click += new EventHandler( AreaBitmapButtonClick );
-			this.AreaColorButton.Click += new EventHandler( AreaColorButtonClick );
+			this.AreaBitmapButton.Click += new EventHandler( ResolveOnSecondaryChange );
+			this.AreaColorButton.Click += new EventHandler( ResolveOnPrimaryChange );
 			this.AreaUseDefaultColorCheckBox.Click += new EventHandler( ApplyControlsToArea );
-			this.AreaSymbolButton.Click += new EventHandler( AreaSymbolButtonClick );
+			this.AreaSymbolButton.Click += new EventHandler( ResolveOnTertiaryChange );
 			AreaSymbolGapSpin = new TGIS_SpinEdit( );
 			AreaSymbolGapSpin.Increment = 1d;
 			AreaSymbolGapSpin.Location = new Point( 104, 80 );
@@ -452,7 +452,7 @@ namespace LorlaRel.NDK {
 			AreaColorField.Text = "...";
 			AreaColorField.TabIndex = 22;
 			AreaColorField.FieldControl = AreaColorButton;
-			AreaColorField.CommitClick += new EventHandler( AreaColorFieldCommit );
+			AreaColorField.CommitClick += new EventHandler( ApplyControlsToArea );
 			AreaTab.Controls.Add( AreaColorField );
 			// This rotation field button shares the row at y = 80 with the gap and rotation spins;
 			// its tab index of 23 places it after every control the designer set up on the tab.
@@ -462,7 +462,7 @@ namespace LorlaRel.NDK {
 			AreaSymbolRotateField.Text = "...";
 			AreaSymbolRotateField.TabIndex = 23;
 			AreaSymbolRotateField.FieldControl = AreaSymbolRotateSpin;
-			AreaSymbolRotateField.CommitClick += new EventHandler( AreaSymbolRotateFieldCommit );
+			AreaSymbolRotateField.CommitClick += new EventHandler( ApplyControlsToArea );
 			AreaTab.Controls.Add( AreaSymbolRotateField );
 			this.AreaOutlineStyleComboBox.SelectedIndexChanged += new EventHandler( ApplyControlsToArea );
 			AreaOutlineWidthSpinEdit = new TGIS_SpinEdit( );
@@ -482,9 +482,9 @@ namespace LorlaRel.NDK {
 			AreaOutlineWidthField.Text = "...";
 			AreaOutlineWidthField.TabIndex = 5;
 			AreaOutlineWidthField.FieldControl = AreaOutlineWidthSpinEdit;
-			AreaOutlineWidthField.CommitClick += new EventHandler( AreaOutlineWidthFieldCommit );
+			AreaOutlineWidthField.CommitClick += new EventHandler( ApplyControlsToArea );
 			OutlineTab.Controls.Add( AreaOutlineWidthField );
-			this.AreaOutlineColorButton.Click += new EventHandler( AreaOutlineColorButtonClick );
+			this.AreaOutlineColorButton.Click += new EventHandler( ResolveOnSelectionChange );
 			this.AreaUseDefaultOutlineColorCheckBox.Click += new EventHandler( ApplyControlsToArea );
 			AreaOutlineColorField = new TGIS_FieldButton( );
 			AreaOutlineColorField.Location = new Point( 307, 16 );
@@ -492,11 +492,11 @@ namespace LorlaRel.NDK {
 			AreaOutlineColorField.Text = "...";
 			AreaOutlineColorField.TabIndex = 9;
 			AreaOutlineColorField.FieldControl = AreaOutlineColorButton;
-			AreaOutlineColorField.CommitClick += new EventHandler( AreaOutlineColorFieldCommit );
+			AreaOutlineColorField.CommitClick += new EventHandler( ApplyControlsToArea );
 			OutlineTab.Controls.Add( AreaOutlineColorField );
-			this.AreaOutlineBitmapButton.Click += new EventHandler( AreaOutlineBitmapButtonClick );
+			this.AreaOutlineBitmapButton.Click += new EventHandler( ResolveOnSecondarySelection );
 			this.AreaOutlinePatternComboBox.Click += new EventHandler( ApplyControlsToArea );
-			this.AreaOutlineSymbolButton.Click += new EventHandler( AreaOutlineSymbolButtonClick );
+			this.AreaOutlineSymbolButton.Click += new EventHandler( ResolveOnTertiarySelection );
 			AreaOutlineSymbolGapSpinEdit = new TGIS_SpinEdit( );
 			AreaOutlineSymbolGapSpinEdit.Increment = 1d;
 			AreaOutlineSymbolGapSpinEdit.Location = new Point( 102, 128 );
@@ -532,9 +532,9 @@ namespace LorlaRel.NDK {
 			SmartTab.Controls.Add( AreaSmartSizeSpinEdit );
 			this.AreaSmartSizeFieldComboBox.Click += new EventHandler( ApplyControlsToArea );
 			this.AreaShowLegendCheckBox.Click += new EventHandler( ApplyControlsToArea );
-			// All marker editors feed ApplyMarkerParams. The pattern combo here uses
+			// All marker editors feed OnMarkerSettingsChanged. The pattern combo here uses
 			// SelectedIndexChanged, while the outline pattern combo uses Click.
-			this.MarkerStyleComboBox.SelectedIndexChanged += new EventHandler( ApplyMarkerParams );
+			this.MarkerStyleComboBox.SelectedIndexChanged += new EventHandler( OnMarkerSettingsChanged );
 			MarkerSizeSpinEdit = new TGIS_SpinEdit( );
 			MarkerSizeSpinEdit.Increment = 1d;
 			MarkerSizeSpinEdit.Location = new Point( 104, 16 );
@@ -543,30 +543,30 @@ namespace LorlaRel.NDK {
 			MarkerSizeSpinEdit.Precision = 0;
 			MarkerSizeSpinEdit.Size = new Size( 92, 21 );
 			MarkerSizeSpinEdit.TabIndex = 3;
-			MarkerSizeSpinEdit.TextChanged += new EventHandler( ApplyMarkerParams );
+			MarkerSizeSpinEdit.TextChanged += new EventHandler( OnMarkerSettingsChanged );
 			MarkerTab.Controls.Add( MarkerSizeSpinEdit );
-			this.MarkerUseDefaultSizeCheckBox.Click += new EventHandler( ApplyMarkerParams );
+			this.MarkerUseDefaultSizeCheckBox.Click += new EventHandler( OnMarkerSettingsChanged );
 			indentFieldButton = new TGIS_FieldButton( );
 			indentFieldButton.Location = new Point( 198, 16 );
 			indentFieldButton.Size = new Size( 21, 21 );
 			indentFieldButton.Text = "...";
 			indentFieldButton.TabIndex = 5;
 			indentFieldButton.FieldControl = MarkerSizeSpinEdit;
-			indentFieldButton.CommitClick += new EventHandler( MarkerSizeFieldCommit );
+			indentFieldButton.CommitClick += new EventHandler( OnMarkerSettingsChanged );
 			MarkerTab.Controls.Add( indentFieldButton );
-			this.MarkerColorButton.Click += new EventHandler( MarkerColorButtonClick );
-			this.MarkerUseDefaultColorCheckBox.Click += new EventHandler( ApplyMarkerParams );
+			this.MarkerColorButton.Click += new EventHandler( ReapplyOnPrimaryChange );
+			this.MarkerUseDefaultColorCheckBox.Click += new EventHandler( OnMarkerSettingsChanged );
 			rowFieldButton = new TGIS_FieldButton( );
 			rowFieldButton.Location = new Point( 308, 16 );
 			rowFieldButton.Size = new Size( 21, 21 );
 			rowFieldButton.Text = "...";
 			rowFieldButton.TabIndex = 9;
 			rowFieldButton.FieldControl = MarkerColorButton;
-			rowFieldButton.CommitClick += new EventHandler( MarkerColorFieldCommit );
+			rowFieldButton.CommitClick += new EventHandler( OnMarkerSettingsChanged );
 			MarkerTab.Controls.Add( rowFieldButton );
-			this.MarkerBitmapButton.Click += new EventHandler( MarkerBitmapButtonClick );
-			this.MarkerPatternComboBox.SelectedIndexChanged += new EventHandler( ApplyMarkerParams );
-			this.MarkerSymbolButton.Click += new EventHandler( MarkerSymbolButtonClick );
+			this.MarkerBitmapButton.Click += new EventHandler( ReapplyOnSecondaryChange );
+			this.MarkerPatternComboBox.SelectedIndexChanged += new EventHandler( OnMarkerSettingsChanged );
+			this.MarkerSymbolButton.Click += new EventHandler( ReapplyOnTertiaryChange );
 			// The marker rotation spin is placed in the row where the line and area pages keep a
 			// gap spin; markers have no gap spin.
 			MarkerSymbolRotateSpinEdit = new TGIS_SpinEdit( );
@@ -578,7 +578,7 @@ namespace LorlaRel.NDK {
 			MarkerSymbolRotateSpinEdit.Precision = 0;
 			MarkerSymbolRotateSpinEdit.Size = new Size( 92, 21 );
 			MarkerSymbolRotateSpinEdit.TabIndex = 17;
-			MarkerSymbolRotateSpinEdit.TextChanged += new EventHandler( ApplyMarkerParams );
+			MarkerSymbolRotateSpinEdit.TextChanged += new EventHandler( OnMarkerSettingsChanged );
 			MarkerTab.Controls.Add( MarkerSymbolRotateSpinEdit );
 			columnFieldButton = new TGIS_FieldButton( );
 			columnFieldButton.Location = new Point( 211, 128 );
@@ -586,9 +586,9 @@ namespace LorlaRel.NDK {
 			columnFieldButton.Text = "...";
 			columnFieldButton.TabIndex = 18;
 			columnFieldButton.FieldControl = MarkerSymbolRotateSpinEdit;
-			columnFieldButton.CommitClick += new EventHandler( MarkerSymbolRotateFieldCommit );
+			columnFieldButton.CommitClick += new EventHandler( OnMarkerSettingsChanged );
 			MarkerTab.Controls.Add( columnFieldButton );
-			this.OutlineStyleComboBox.SelectedIndexChanged += new EventHandler( ApplyMarkerParams );
+			this.OutlineStyleComboBox.SelectedIndexChanged += new EventHandler( OnMarkerSettingsChanged );
 			OutlineWidthSpinEdit = new TGIS_SpinEdit( );
 			OutlineWidthSpinEdit.Increment = 1d;
 			OutlineWidthSpinEdit.Location = new Point( 104, 16 );
@@ -597,29 +597,29 @@ namespace LorlaRel.NDK {
 			OutlineWidthSpinEdit.Precision = 0;
 			OutlineWidthSpinEdit.Size = new Size( 81, 21 );
 			OutlineWidthSpinEdit.TabIndex = 3;
-			OutlineWidthSpinEdit.TextChanged += new EventHandler( ApplyMarkerParams );
+			OutlineWidthSpinEdit.TextChanged += new EventHandler( OnMarkerSettingsChanged );
 			OutlineTabPage.Controls.Add( OutlineWidthSpinEdit );
-			this.OutlineUseDefaultWidthCheckBox.Click += new EventHandler( ApplyMarkerParams );
+			this.OutlineUseDefaultWidthCheckBox.Click += new EventHandler( OnMarkerSettingsChanged );
 			zoomFieldButton = new TGIS_FieldButton( );
 			zoomFieldButton.Location = new Point( 187, 16 );
 			zoomFieldButton.Size = new Size( 21, 21 );
 			zoomFieldButton.Text = "...";
 			zoomFieldButton.TabIndex = 5;
 			zoomFieldButton.FieldControl = OutlineWidthSpinEdit;
-			zoomFieldButton.CommitClick += new EventHandler( OutlineWidthFieldCommit );
+			zoomFieldButton.CommitClick += new EventHandler( OnMarkerSettingsChanged );
 			OutlineTabPage.Controls.Add( zoomFieldButton );
-			this.OutlineColorButton.Click += new EventHandler( OutlineColorButtonClick );
-			this.OutlineUseDefaultColorCheckBox.Click += new EventHandler( ApplyMarkerParams );
+			this.OutlineColorButton.Click += new EventHandler( ReapplyOnSelectionChange );
+			this.OutlineUseDefaultColorCheckBox.Click += new EventHandler( OnMarkerSettingsChanged );
 			rotationFieldButton = new TGIS_FieldButton( );
 			rotationFieldButton.Location = new Point( 306, 16 );
 			rotationFieldButton.Size = new Size( 21, 21 );
 			rotationFieldButton.Text = "...";
 			rotationFieldButton.TabIndex = 9;
 			rotationFieldButton.FieldControl = OutlineColorButton;
-			rotationFieldButton.CommitClick += new EventHandler( OutlineColorFieldCommit );
+			rotationFieldButton.CommitClick += new EventHandler( OnMarkerSettingsChanged );
 			OutlineTabPage.Controls.Add( rotationFieldButton );
-			this.OutlineBitmapButton.Click += new EventHandler( OutlineBitmapButtonClick );
-			this.OutlinePatternComboBox.Click += new EventHandler( ApplyMarkerParams );
+			this.OutlineBitmapButton.Click += new EventHandler( ReapplyOnSecondarySelection );
+			this.OutlinePatternComboBox.Click += new EventHandler( OnMarkerSettingsChanged );
 			SmartSizeSpinEdit = new TGIS_SpinEdit( );
 			SmartSizeSpinEdit.Increment = 1d;
 			SmartSizeSpinEdit.Location = new Point( 8, 24 );
@@ -628,10 +628,10 @@ namespace LorlaRel.NDK {
 			SmartSizeSpinEdit.Precision = 0;
 			SmartSizeSpinEdit.Size = new Size( 121, 21 );
 			SmartSizeSpinEdit.TabIndex = 1;
-			SmartSizeSpinEdit.TextChanged += new EventHandler( ApplyMarkerParams );
+			SmartSizeSpinEdit.TextChanged += new EventHandler( OnMarkerSettingsChanged );
 			SmartTabPage2.Controls.Add( SmartSizeSpinEdit );
-			this.SmartSizeFieldComboBox.Click += new EventHandler( ApplyMarkerParams );
-			this.SmartShowLegendCheckBox.Click += new EventHandler( ApplyMarkerParams );
+			this.SmartSizeFieldComboBox.Click += new EventHandler( OnMarkerSettingsChanged );
+			this.SmartShowLegendCheckBox.Click += new EventHandler( OnMarkerSettingsChanged );
 			// Both label size spins feed ApplyLabelParams and have no field buttons, unlike the
 			// width spins on the other pages.
 			thicknessFieldButton = new TGIS_SpinEdit( );
@@ -643,7 +643,7 @@ namespace LorlaRel.NDK {
 			thicknessFieldButton.Size = new Size( 97, 21 );
 			thicknessFieldButton.TabIndex = 1;
 			thicknessFieldButton.TextChanged += new EventHandler( ApplyLabelParams );
-			LabelTab.Controls.Add( thicknessFieldButton );
+			themeGeneralPage.Controls.Add( thicknessFieldButton );
 			steepnessFieldButton = new TGIS_SpinEdit( );
 			steepnessFieldButton.Increment = 1d;
 			steepnessFieldButton.Location = new Point( 104, 16 );
@@ -653,35 +653,35 @@ namespace LorlaRel.NDK {
 			steepnessFieldButton.Size = new Size( 97, 21 );
 			steepnessFieldButton.TabIndex = 3;
 			steepnessFieldButton.TextChanged += new EventHandler( ApplyLabelParams );
-			LabelTab.Controls.Add( steepnessFieldButton );
-			this.LabelColorButton.Click += new EventHandler( LabelColorButtonClick );
-			this.LabelUseDefaultColorCheckBox.Click += new EventHandler( ApplyLabelParams );
+			themeGeneralPage.Controls.Add( steepnessFieldButton );
+			this.themeLoadButton.Click += new EventHandler( RecalculateOnPrimaryChange );
+			this.LabelsColorCheck.Click += new EventHandler( ApplyLabelParams );
 			elevationFieldButton = new TGIS_FieldButton( );
 			elevationFieldButton.Location = new Point( 305, 16 );
 			elevationFieldButton.Size = new Size( 21, 21 );
 			elevationFieldButton.Text = "...";
 			elevationFieldButton.TabIndex = 7;
-			elevationFieldButton.FieldControl = LabelColorButton;
-			elevationFieldButton.CommitClick += new EventHandler( LabelColorFieldCommit );
-			LabelTab.Controls.Add( elevationFieldButton );
-			// themeSaveButton has its own click handler, while LabelCheckBox1 next to it goes through
+			elevationFieldButton.FieldControl = themeLoadButton;
+			elevationFieldButton.CommitClick += new EventHandler( ApplyLabelParams );
+			themeGeneralPage.Controls.Add( elevationFieldButton );
+			// themeSaveButton has its own click handler, while flagCheckBox13 next to it goes through
 			// ApplyLabelParams.
-			this.themeSaveButton.Click += new EventHandler( LabelButton1Click );
-			this.LabelCheckBox1.Click += new EventHandler( ApplyLabelParams );
-			this.LabelColorButton2.Click += new EventHandler( LabelColorButton2Click );
-			// The second colour field is bound to LabelColorButton2 and commits through its own
+			this.themeSaveButton.Click += new EventHandler( RecalculateOnSecondaryChange );
+			this.flagCheckBox13.Click += new EventHandler( ApplyLabelParams );
+			this.themeResetButton.Click += new EventHandler( RecalculateOnTertiaryChange );
+			// The second colour field is bound to themeResetButton and commits through its own
 			// handler, apart from the first colour field.
 			heightFieldButton = new TGIS_FieldButton( );
 			heightFieldButton.Location = new Point( 307, 80 );
 			heightFieldButton.Size = new Size( 21, 21 );
 			heightFieldButton.Text = "...";
 			heightFieldButton.TabIndex = 14;
-			heightFieldButton.FieldControl = LabelColorButton2;
-			heightFieldButton.CommitClick += new EventHandler( LabelColorField2Commit );
-			LabelTab.Controls.Add( heightFieldButton );
-			this.LabelTextBox1.TextChanged += new EventHandler( ApplyLabelParams );
-			this.LabelTextBox2.TextChanged += new EventHandler( ApplyLabelParams );
-			this.LabelComboBox1.SelectedIndexChanged += new EventHandler( ApplyLabelParams );
+			heightFieldButton.FieldControl = themeResetButton;
+			heightFieldButton.CommitClick += new EventHandler( ApplyLabelParams );
+			themeGeneralPage.Controls.Add( heightFieldButton );
+			this.themeNameTextBox.TextChanged += new EventHandler( ApplyLabelParams );
+			this.themeFontComboBox.TextChanged += new EventHandler( ApplyLabelParams );
+			this.themeComboBox.SelectedIndexChanged += new EventHandler( ApplyLabelParams );
 			alphaSpinEdit = new TGIS_SpinEdit( );
 			alphaSpinEdit.Increment = 1d;
 			alphaSpinEdit.Location = new Point( 104, 16 );
@@ -692,27 +692,27 @@ namespace LorlaRel.NDK {
 			alphaSpinEdit.TabIndex = 3;
 			alphaSpinEdit.TextChanged += new EventHandler( ApplyLabelParams );
 			themeFontsPage.Controls.Add( alphaSpinEdit );
-			this.LabelUseDefaultOutlineWidthCheckBox.Click += new EventHandler( ApplyLabelParams );
+			this.themeFontDefaultCheckBox.Click += new EventHandler( ApplyLabelParams );
 			alphaFieldButton = new TGIS_FieldButton( );
 			alphaFieldButton.Location = new Point( 187, 16 );
 			alphaFieldButton.Size = new Size( 21, 21 );
 			alphaFieldButton.Text = "...";
 			alphaFieldButton.TabIndex = 5;
 			alphaFieldButton.FieldControl = alphaSpinEdit;
-			alphaFieldButton.CommitClick += new EventHandler( LabelOutlineWidthFieldCommit );
+			alphaFieldButton.CommitClick += new EventHandler( ApplyLabelParams );
 			themeFontsPage.Controls.Add( alphaFieldButton );
-			this.themeFontButton.Click += new EventHandler( LabelOutlineColorButtonClick );
-			this.LabelUseDefaultOutlineColorCheckBox.Click += new EventHandler( ApplyLabelParams );
+			this.themeFontButton.Click += new EventHandler( RecalculateOnSelectionChange );
+			this.LabelsOutlineColorCheck.Click += new EventHandler( ApplyLabelParams );
 			thresholdFieldButton = new TGIS_FieldButton( );
 			thresholdFieldButton.Location = new Point( 307, 16 );
 			thresholdFieldButton.Size = new Size( 21, 21 );
 			thresholdFieldButton.Text = "...";
 			thresholdFieldButton.TabIndex = 9;
 			thresholdFieldButton.FieldControl = themeFontButton;
-			thresholdFieldButton.CommitClick += new EventHandler( LabelOutlineColorFieldCommit );
+			thresholdFieldButton.CommitClick += new EventHandler( ApplyLabelParams );
 			themeFontsPage.Controls.Add( thresholdFieldButton );
-			this.themeFontResetButton.Click += new EventHandler( LabelOutlineBitmapButtonClick );
-			this.LabelOutlinePatternComboBox.SelectedIndexChanged += new EventHandler( ApplyLabelParams );
+			this.themeFontResetButton.Click += new EventHandler( RecalculateOnSecondarySelection );
+			this.themeFontSizeComboBox.SelectedIndexChanged += new EventHandler( ApplyLabelParams );
 			thresholdSpinEdit = new TGIS_SpinEdit( );
 			thresholdSpinEdit.Increment = 1d;
 			thresholdSpinEdit.Location = new Point( 8, 24 );
@@ -725,34 +725,34 @@ namespace LorlaRel.NDK {
 			miscPage.Controls.Add( thresholdSpinEdit );
 			// The eleven label options and the nine position options all call ApplyLabelParams on
 			// Click, so choosing any one of them reapplies every label setting.
-			this.LabelOption1.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption2.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption3.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption4.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption5.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption6.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption7.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption8.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption9.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption10.Click += new EventHandler( ApplyLabelParams );
-			this.LabelOption11.Click += new EventHandler( ApplyLabelParams );
-			// The position field button is bound to LabelPositionControl, which is created by the
+			this.optionsRadioButtonA.Click += new EventHandler( ApplyLabelParams );
+			this.optionsRadioButtonB.Click += new EventHandler( ApplyLabelParams );
+			this.optionsRadioButtonC.Click += new EventHandler( ApplyLabelParams );
+			this.optionsRadioButtonD.Click += new EventHandler( ApplyLabelParams );
+			this.optionsRadioButtonE.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox10.Click += new EventHandler( ApplyLabelParams );
+			this.optionsCheckBox.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox11.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox12.Click += new EventHandler( ApplyLabelParams );
+			this.themeFontFamilyComboBox.Click += new EventHandler( ApplyLabelParams );
+			this.miscComboBox.Click += new EventHandler( ApplyLabelParams );
+			// The position field button is bound to flagsGroupBox, which is created by the
 			// designer, so it has to exist before this line.
 			intervalFieldButton = new TGIS_FieldButton( );
 			intervalFieldButton.Location = new Point( 143, 0 );
 			intervalFieldButton.Size = new Size( 21, 21 );
 			intervalFieldButton.Text = "...";
 			intervalFieldButton.TabIndex = 1;
-			intervalFieldButton.FieldControl = LabelPositionControl;
-			intervalFieldButton.CommitClick += new EventHandler( LabelPositionFieldCommit );
+			intervalFieldButton.FieldControl = flagsGroupBox;
+			intervalFieldButton.CommitClick += new EventHandler( ApplyLabelParams );
 			optionsPage.Controls.Add( intervalFieldButton );
-			this.LabelPositionOption1.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption2.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption3.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption4.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption5.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption6.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption7.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox01.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox02.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox03.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox04.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox05.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox06.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox07.Click += new EventHandler( ApplyLabelParams );
 			// Label rotation uses the same -180 to 360 range and step of 5 as the symbol
 			// rotations.
 			scaleFieldButton = new TGIS_SpinEdit( );
@@ -772,13 +772,13 @@ namespace LorlaRel.NDK {
 			intervalSpinEdit.Text = "...";
 			intervalSpinEdit.TabIndex = 7;
 			intervalSpinEdit.FieldControl = scaleFieldButton;
-			intervalSpinEdit.CommitClick += new EventHandler( LabelRotateFieldCommit );
+			intervalSpinEdit.CommitClick += new EventHandler( ApplyLabelParams );
 			optionsPage.Controls.Add( intervalSpinEdit );
-			this.LabelPositionOption8.Click += new EventHandler( ApplyLabelParams );
-			this.LabelPositionOption9.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox08.Click += new EventHandler( ApplyLabelParams );
+			this.flagCheckBox09.Click += new EventHandler( ApplyLabelParams );
 			// Only the style combo, size spin, check boxes and the two text boxes go through
-			// ApplyChartParams. Each of the eight field and value pairs has its own handler.
-			this.ChartStyleComboBox.SelectedIndexChanged += new EventHandler( ApplyChartParams );
+			// SaveChartParams. Each of the eight field and value pairs has its own handler.
+			this.colorsPatternComboBox.SelectedIndexChanged += new EventHandler( SaveChartParams );
 			countSpinEdit = new TGIS_SpinEdit( );
 			countSpinEdit.Increment = 1d;
 			countSpinEdit.Location = new Point( 112, 16 );
@@ -787,28 +787,28 @@ namespace LorlaRel.NDK {
 			countSpinEdit.Precision = 0;
 			countSpinEdit.Size = new Size( 97, 21 );
 			countSpinEdit.TabIndex = 3;
-			countSpinEdit.TextChanged += new EventHandler( ApplyChartParams );
-			ChartTab.Controls.Add( countSpinEdit );
-			this.ChartCheckBox1.Click += new EventHandler( ApplyChartParams );
-			this.ChartTextBox1.TextChanged += new EventHandler( ApplyChartParams );
-			this.ChartTextBox2.TextChanged += new EventHandler( ApplyChartParams );
-			this.ChartFieldComboBox1.SelectedIndexChanged += new EventHandler( ChartFieldComboBox1Changed );
-			this.ChartValueTextBox1.TextChanged += new EventHandler( ChartValueTextBox1Changed );
-			this.ChartFieldComboBox2.SelectedIndexChanged += new EventHandler( ChartFieldComboBox2Changed );
-			this.ChartValueTextBox2.TextChanged += new EventHandler( ChartValueTextBox2Changed );
-			this.ChartFieldComboBox3.SelectedIndexChanged += new EventHandler( ChartFieldComboBox3Changed );
-			this.ChartValueTextBox3.TextChanged += new EventHandler( ChartValueTextBox3Changed );
-			this.ChartFieldComboBox4.SelectedIndexChanged += new EventHandler( ChartFieldComboBox4Changed );
-			this.ChartValueTextBox4.TextChanged += new EventHandler( ChartValueTextBox4Changed );
-			this.ChartFieldComboBox5.SelectedIndexChanged += new EventHandler( ChartFieldComboBox5Changed );
-			this.ChartValueTextBox5.TextChanged += new EventHandler( ChartValueTextBox5Changed );
-			this.ChartFieldComboBox6.SelectedIndexChanged += new EventHandler( ChartFieldComboBox6Changed );
-			this.ChartValueTextBox6.TextChanged += new EventHandler( ChartValueTextBox6Changed );
-			this.ChartFieldComboBox7.SelectedIndexChanged += new EventHandler( ChartFieldComboBox7Changed );
-			this.ChartValueTextBox7.TextChanged += new EventHandler( ChartValueTextBox7Changed );
-			this.ChartFieldComboBox8.SelectedIndexChanged += new EventHandler( ChartFieldComboBox8Changed );
-			this.ChartValueTextBox8.TextChanged += new EventHandler( ChartValueTextBox8Changed );
-			this.ChartCheckBox2.Click += new EventHandler( ApplyChartParams );
+			countSpinEdit.TextChanged += new EventHandler( SaveChartParams );
+			ChartHostPage.Controls.Add( countSpinEdit );
+			this.colorsTransparentCheckBox.Click += new EventHandler( SaveChartParams );
+			this.colorsHexTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.colorsAlphaTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.strokeStyleComboBox.SelectedIndexChanged += new EventHandler( ApplyFirstColorPair );
+			this.strokeColorTextBox.TextChanged += new EventHandler( ResetFirstColorPair );
+			this.strokeDashComboBox.SelectedIndexChanged += new EventHandler( ApplyThirdColorPair );
+			this.strokeWidthTextBox.TextChanged += new EventHandler( ResetThirdColorPair );
+			this.fillComboBox.SelectedIndexChanged += new EventHandler( ApplyFourthColorPair );
+			this.fillTextBox.TextChanged += new EventHandler( ResetFourthColorPair );
+			this.gradientComboBox.SelectedIndexChanged += new EventHandler( ApplyFifthColorPair );
+			this.gradientTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.shadowColorComboBox.SelectedIndexChanged += new EventHandler( SaveChartParams );
+			this.shadowBlurTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.shadowAngleComboBox.SelectedIndexChanged += new EventHandler( ApplySecondColorPair );
+			this.shadowAngleTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.shadowDistanceComboBox.SelectedIndexChanged += new EventHandler( SaveChartParams );
+			this.shadowDistanceTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.shadowSizeComboBox.SelectedIndexChanged += new EventHandler( SaveChartParams );
+			this.shadowSizeTextBox.TextChanged += new EventHandler( SaveChartParams );
+			this.shadowEnabledCheckBox.Click += new EventHandler( SaveChartParams );
 			// The five pixel spins each run from -100 to 100 in steps of 5, laid out in two rows
 			// at y = 24 and y = 72 with tab indices 1 through 9 in odd steps.
 			startSpinEdit = new TGIS_SpinEdit( );
@@ -820,8 +820,8 @@ namespace LorlaRel.NDK {
 			startSpinEdit.Precision = 0;
 			startSpinEdit.Size = new Size( 97, 21 );
 			startSpinEdit.TabIndex = 1;
-			startSpinEdit.TextChanged += new EventHandler( ApplyPixelParams );
-			PixelTab.Controls.Add( startSpinEdit );
+			startSpinEdit.TextChanged += new EventHandler( SavePixelParams );
+			PixelPage.Controls.Add( startSpinEdit );
 			endSpinEdit = new TGIS_SpinEdit( );
 			endSpinEdit.Increment = 5d;
 			endSpinEdit.Location = new Point( 120, 24 );
@@ -831,8 +831,8 @@ namespace LorlaRel.NDK {
 			endSpinEdit.Precision = 0;
 			endSpinEdit.Size = new Size( 97, 21 );
 			endSpinEdit.TabIndex = 3;
-			endSpinEdit.TextChanged += new EventHandler( ApplyPixelParams );
-			PixelTab.Controls.Add( endSpinEdit );
+			endSpinEdit.TextChanged += new EventHandler( SavePixelParams );
+			PixelPage.Controls.Add( endSpinEdit );
 			radiusSpinEdit = new TGIS_SpinEdit( );
 			radiusSpinEdit.Increment = 5d;
 			radiusSpinEdit.Location = new Point( 232, 24 );
@@ -842,8 +842,8 @@ namespace LorlaRel.NDK {
 			radiusSpinEdit.Precision = 0;
 			radiusSpinEdit.Size = new Size( 97, 21 );
 			radiusSpinEdit.TabIndex = 5;
-			radiusSpinEdit.TextChanged += new EventHandler( ApplyPixelParams );
-			PixelTab.Controls.Add( radiusSpinEdit );
+			radiusSpinEdit.TextChanged += new EventHandler( SavePixelParams );
+			PixelPage.Controls.Add( radiusSpinEdit );
 			spacingSpinEdit = new TGIS_SpinEdit( );
 			spacingSpinEdit.Increment = 5d;
 			spacingSpinEdit.Location = new Point( 8, 72 );
@@ -853,8 +853,8 @@ namespace LorlaRel.NDK {
 			spacingSpinEdit.Precision = 0;
 			spacingSpinEdit.Size = new Size( 97, 21 );
 			spacingSpinEdit.TabIndex = 7;
-			spacingSpinEdit.TextChanged += new EventHandler( ApplyPixelParams );
-			PixelTab.Controls.Add( spacingSpinEdit );
+			spacingSpinEdit.TextChanged += new EventHandler( SavePixelParams );
+			PixelPage.Controls.Add( spacingSpinEdit );
 			hueSpinEdit = new TGIS_SpinEdit( );
 			hueSpinEdit.Increment = 5d;
 			hueSpinEdit.Location = new Point( 120, 72 );
@@ -864,19 +864,19 @@ namespace LorlaRel.NDK {
 			hueSpinEdit.Precision = 0;
 			hueSpinEdit.Size = new Size( 97, 21 );
 			hueSpinEdit.TabIndex = 9;
-			hueSpinEdit.TextChanged += new EventHandler( ApplyPixelParams );
-			PixelTab.Controls.Add( hueSpinEdit );
-			this.PixelComboBox1.SelectedIndexChanged += new EventHandler( ApplyPixelParams );
-			this.PixelComboBox2.SelectedIndexChanged += new EventHandler( ApplyPixelParams );
-			this.PixelComboBox3.SelectedIndexChanged += new EventHandler( ApplyPixelParams );
-			this.PixelCheckBox1.Click += new EventHandler( ApplyPixelParams );
-			this.PixelCheckBox2.Click += new EventHandler( ApplyPixelParams );
-			this.PixelCheckBox3.Click += new EventHandler( ApplyPixelParams );
-			this.PixelButton1.Click += new EventHandler( PixelButton1Click );
-			this.PixelButton2.Click += new EventHandler( PixelButton2Click );
-			this.PixelButton3.Click += new EventHandler( PixelButton3Click );
-			this.PixelButton4.Click += new EventHandler( PixelButton4Click );
-			this.PixelButton5.Click += new EventHandler( PixelButton5Click );
+			hueSpinEdit.TextChanged += new EventHandler( SavePixelParams );
+			PixelPage.Controls.Add( hueSpinEdit );
+			this.summaryUnitsComboBox.SelectedIndexChanged += new EventHandler( SavePixelParams );
+			this.summaryProjectionComboBox.SelectedIndexChanged += new EventHandler( SavePixelParams );
+			this.summaryCaptionComboBox.SelectedIndexChanged += new EventHandler( SavePixelParams );
+			this.summaryVisibleCheckBox.Click += new EventHandler( SavePixelParams );
+			this.summaryEnabledCheckBox.Click += new EventHandler( SavePixelParams );
+			this.summaryLockedCheckBox.Click += new EventHandler( SavePixelParams );
+			this.summaryRefreshButton.Click += new EventHandler( PixelButton1Click );
+			this.resourcesAddButton.Click += new EventHandler( PixelButton2Click );
+			this.DeleteZoneButton.Click += new EventHandler( PixelButton3Click );
+			this.ClearZonesButton.Click += new EventHandler( PixelButton4Click );
+			this.ColorButton.Click += new EventHandler( PixelButton5Click );
 			// The two grid spins take any double with up to 99 decimals. They are 57 pixels wide,
 			// the narrowest spins in this method, and sit side by side at x = 72 and x = 128.
 			MinValueSpin = new TGIS_SpinEdit( );
@@ -887,8 +887,8 @@ namespace LorlaRel.NDK {
 			MinValueSpin.Precision = 99;
 			MinValueSpin.Size = new Size( 57, 21 );
 			MinValueSpin.TabIndex = 5;
-			MinValueSpin.TextChanged += new EventHandler( ApplyGridParams );
-			GridTab.Controls.Add( MinValueSpin );
+			MinValueSpin.TextChanged += new EventHandler( ApplyPixelParams );
+			GridPage.Controls.Add( MinValueSpin );
 			MaxValueSpin = new TGIS_SpinEdit( );
 			MaxValueSpin.Location = new Point( 128, 32 );
 			MaxValueSpin.MinVal = -1.7976931348623157E+308d;
@@ -897,18 +897,18 @@ namespace LorlaRel.NDK {
 			MaxValueSpin.Precision = 99;
 			MaxValueSpin.Size = new Size( 57, 21 );
 			MaxValueSpin.TabIndex = 7;
-			MaxValueSpin.TextChanged += new EventHandler( ApplyGridParams );
-			GridTab.Controls.Add( MaxValueSpin );
-			this.GridTextBox.TextChanged += new EventHandler( ApplyGridParams );
+			MaxValueSpin.TextChanged += new EventHandler( ApplyPixelParams );
+			GridPage.Controls.Add( MaxValueSpin );
+			this.LabelTextBox.TextChanged += new EventHandler( ApplyPixelParams );
 			// The grid combo has a DrawItem handler, so GridComboBoxDrawItem paints its items;
 			// this only takes effect if the combo's DrawMode is set to an owner-draw value.
-			this.GridComboBox.DrawItem += new DrawItemEventHandler( GridComboBoxDrawItem );
+			this.ZonesListBox.DrawItem += new DrawItemEventHandler( GridComboBoxDrawItem );
 
-			this.GridComboBox.SelectedIndexChanged += new System.EventHandler( this.GridComboBoxChanged );
-			// GridCheckBox1 applies on CheckedChanged and GridCheckBox2 on Click, so only the
+			this.ZonesListBox.SelectedIndexChanged += new System.EventHandler( this.ParseZoneText );
+			// ShadowCheck applies on CheckedChanged and BandComboBox on Click, so only the
 			// first reacts when Checked is set from code.
-			this.GridCheckBox1.CheckedChanged += new EventHandler( ApplyGridParams );
-			this.GridCheckBox2.Click += new EventHandler( ApplyGridParams );
+			this.ShadowCheck.CheckedChanged += new EventHandler( ApplyPixelParams );
+			this.BandComboBox.Click += new EventHandler( ApplyPixelParams );
 			// The preview viewer is disabled, so it takes no mouse or keyboard input and only
 			// shows a preview.
 			Viewer = new TGIS_ViewerWnd( );

@@ -26,11 +26,11 @@ namespace LorlaRel.NDK
 			// pages.
 			LayerTabs.SelectedTab = DefaultTab;
 			SectionTabs.SelectedTab = SectionHostPage;
-			LegendTabControl.SelectedTab = LegendPage;
+			LegendTabControl.SelectedTab = PrimaryRangeTabPage;
 			LineTabs.SelectedTab = LineHostPage;
 			LegendTabs.SelectedTab = AreaTab;
-			ParamsTabControl.SelectedTab = ParamsPage;
-			LabelTabs.SelectedTab = LabelHostPage;
+			ParamsTabControl.SelectedTab = MarkerTab;
+			LabelTabs.SelectedTab = themeGeneralPage;
 			ChartTabs.SelectedTab = ChartHostPage;
 			// Fonts are immutable, so a new Font is built when the localized GDI charset differs,
 			// keeping the name, size, style, unit and vertical flag. When the charset already
@@ -197,7 +197,7 @@ namespace LorlaRel.NDK
 					viewer.Add(layer);
 					// A single point at the origin of a -50..50 extent keeps the marker centered
 					// once FullExtent is applied.
-					layer.Extent = GisDefs.GisExtent(-50, -50, 50, 50);
+					layer.SetExtent(GisDefs.GisExtent(-50, -50, 50, 50));
 					TGIS_Shape shp = layer.CreateShape(TGIS_ShapeType.gisShapeTypeMultiPoint);
 					shp.Lock(TGIS_Lock.gisLockExtent);
 					shp.AddPart();
@@ -357,7 +357,7 @@ namespace LorlaRel.NDK
 			// during the wait.
 			do
 				Application.DoEvents();
-			while (UpdateTimer.Enabled);
+			while (refreshTimer.Enabled);
 			do
 				Application.DoEvents();
 			while (PendingOperations != 0);

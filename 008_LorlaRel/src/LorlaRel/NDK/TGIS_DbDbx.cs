@@ -13,13 +13,13 @@ namespace LorlaRel.NDK
                     ///   DBX support layer.
                     /// </summary>
     [Borland.Delphi.TUnitName("LorlaRel.NDK.GisDbDbx")]
-    public class TGIS_DbDbx : TGIS_DbAbstract 
+    public partial class TGIS_DbDbx : TGIS_DbAbstract 
     {
         /// <summary>
         /// The factory lets the base class create this layer by type.
         /// </summary>
         [System.CLSCompliant(false), System.Runtime.InteropServices.ComVisible(false)]
-        public class DbDbxFactory : TGIS_DbAbstract.ClassFactoryBase {
+        public class DbDbxFactory : TGIS_DbAbstract.ClassDescriptor {
             public static new TGIS_DbDbx.DbDbxFactory Instance = new TGIS_DbDbx.DbDbxFactory();
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,7 +27,7 @@ namespace LorlaRel.NDK
             {
                 this.FInstanceTypeHandle = typeof(TGIS_DbDbx).TypeHandle;
                 // Chains to the base factory as the parent.
-                this.FClassParent = TGIS_DbAbstract.ClassFactoryBase.Instance; 
+                this.FClassParent = TGIS_DbAbstract.ClassDescriptor.Instance; 
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1196,7 +1196,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void Dispose()
+        protected internal override void doDestroy()
         {
             if (!Disposed_)
             {
@@ -1237,7 +1237,7 @@ namespace LorlaRel.NDK
 ;
                 // Cursor 0 is closed last, after sqlDisconnect has recreated its query.
                 cursorClose(0);
-                base.Dispose()
+                base.doDestroy()
 ;
                 Disposed_ = true;
             }

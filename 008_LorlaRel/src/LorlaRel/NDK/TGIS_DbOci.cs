@@ -113,7 +113,7 @@ namespace LorlaRel.NDK
 			LoadFunction( this, ref GisDbOci.OciHandle05, Resources2.Messages.HEtZwgKCB(580110) ) ;
 			LoadFunction( this, ref GisDbOci.OciHandle06, Resources2.Messages.HEtZwgKCB(580144) ) ;
 			LoadFunction( this, ref GisDbOci.OciHandle07, Resources2.Messages.HEtZwgKCB(580168) ) ;
-			LoadFunction( this, ref GisDbOci.sVlZ1DUMEG, Resources2.Messages.HEtZwgKCB(580202) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle08, Resources2.Messages.HEtZwgKCB(580202) ) ;
 			LoadFunction( this, ref GisDbOci.OciHandle09, Resources2.Messages.HEtZwgKCB(580232) ) ;
 			LoadFunction( this, ref GisDbOci.OciHandle10, Resources2.Messages.HEtZwgKCB(580266) ) ;
 			LoadFunction( this, ref GisDbOci.OciHandle11, Resources2.Messages.HEtZwgKCB(580302) ) ;
@@ -862,7 +862,7 @@ namespace LorlaRel.NDK
 				if ( GisDefs.GetVariantType( _val ) ==  TGIS_VariantType.gisVarNothing ) 
 					param.SetIndicator( query.RowOffset, true ) ;
 				else 
-					switch( param.gps ) 
+					switch( param.GisDataType ) 
 					{
 					// Parameters of unknown type are left untouched for this row.
 					case TGIS_DataType.gisDataTypeUnknown :
@@ -954,26 +954,26 @@ namespace LorlaRel.NDK
 				column = query.Columns[i] as Native.Oci.ColumnBuffer ;
 				// Only numeric, date and character column types produce fields. Columns of any
 				// other type are skipped.
-				switch( column.HpELbR5UB  )
+				switch( column.ValueKind  )
 				{
 					case OciTypes.OciDataType.SQLT_INTEGER :
 					case OciTypes.OciDataType.SQLT_PDN :
 					case OciTypes.OciDataType.SQLT_NUM :
 					case OciTypes.OciDataType.SQLT_VNU :
-						_OnAddField( _uidName, column.vbQ08ODEn, TGIS_FieldType.gisFieldTypeNumber, column.rQPgWmEP3, column.PxSYKdM53, true, 0 ) ;
+						_OnAddField( _uidName, column.Text, TGIS_FieldType.gisFieldTypeNumber, column.Length, column.Scale, true, 0 ) ;
 						break ;
 					case OciTypes.OciDataType.SQLT_LBI :
-						_OnAddField(_uidName, column.vbQ08ODEn, TGIS_FieldType.gisFieldTypeFloat, column.rQPgWmEP3, column.PxSYKdM53, true, 0 ) ;
+						_OnAddField(_uidName, column.Text, TGIS_FieldType.gisFieldTypeFloat, column.Length, column.Scale, true, 0 ) ;
 						break ;
 					case OciTypes.OciDataType.SQLT_DAT :
 					case OciTypes.OciDataType.SQLT_TIMESTAMP :
-						_OnAddField(_uidName, column.vbQ08ODEn, TGIS_FieldType.gisFieldTypeDate, 0, 0, true, 0 ) ;
+						_OnAddField(_uidName, column.Text, TGIS_FieldType.gisFieldTypeDate, 0, 0, true, 0 ) ;
 						break ;
 					case OciTypes.OciDataType.SQLT_CHR :
 					case OciTypes.OciDataType.SQLT_VST :
 					case OciTypes.OciDataType.SQLT_VCS :
 					case OciTypes.OciDataType.SQLT_RDD :
-						_OnAddField( _uidName, column.vbQ08ODEn, TGIS_FieldType.gisFieldTypeString, column.rQPgWmEP3, column.PxSYKdM53, true, 0 ) ;
+						_OnAddField( _uidName, column.Text, TGIS_FieldType.gisFieldTypeString, column.Length, column.Scale, true, 0 ) ;
 						break ;
 				} //.case
 
@@ -1461,7 +1461,7 @@ namespace LorlaRel.NDK
 				param = query.AddParameter();
 
 				param.ColumnName = _name ;
-				param.gps = _type ;
+				param.GisDataType = _type ;
 				param.MaxLength = _size ;
 				// Each binding gets one slot per batch row, so RowOffset values from 0 to
 				// BatchSize - 1 are valid.

@@ -262,7 +262,7 @@ namespace LorlaRel.NDK {
 					if (c >= a) {
 						c++;
 						do {
-							f.SqlConnection.Params.set_Values(_params[a],_params.get_Values(_params[a]));
+							f.SqlConnection.Params.set_Values(_params.get_Names(a),_params.get_Values(_params.get_Names(a)));
 							a++;
 						}
 						while(a!=c);
@@ -396,7 +396,7 @@ namespace LorlaRel.NDK {
 					if (c >= a) {
 						c++;
 						do {
-							f.AnyConnection.Params.set_Values(_params[a],_params.get_Values(_params[a]));
+							f.AnyConnection.Params.set_Values(_params.get_Names(a),_params.get_Values(_params.get_Names(a)));
 							a++;
 						}
 						while(a!=c);

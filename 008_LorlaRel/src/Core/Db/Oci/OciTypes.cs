@@ -122,7 +122,7 @@ namespace InteropTypes
     [StructLayout(LayoutKind.Sequential, Pack = 8)]
     public struct ExtraInfo
     {
-        public short Point;
+        public short Atomic;
         public short X;
         public short Y;
         public short Z;

@@ -1,0 +1,35 @@
+// Step 3: what the Oracle (OCI) access files use and miss: the date reader of OciQuery and the
+// row slot holder (App.Handles.HandleHolder, also declared in App/Buffering/Records.cs, which is
+// not in the build yet; drop this one when that file comes in).
+namespace OciDataAccess
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using HandleHolder = App.Handles.HandleHolder;
+
+    internal partial class OciQuery
+    {
+        /// <summary>
+        /// Reads the 7 byte Oracle DATE in the row slot: century and year of the century, each
+        /// plus 100, month, day, then hour, minute and second, each plus 1.
+        /// </summary>
+        private static DateTime ReadDateTime(ref HandleHolder value)
+        {
+            byte[] date = new byte[7];
+            Marshal.Copy(value.Handle, date, 0, 7);
+            return new DateTime((date[0] - 100) * 100 + date[1] - 100, date[2], date[3], date[4] - 1, date[5] - 1, date[6] - 1);
+        }
+    }
+}
+
+namespace App.Handles
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [StructLayout(LayoutKind.Auto)]
+    internal struct HandleHolder
+    {
+        public IntPtr Handle;
+    }
+}

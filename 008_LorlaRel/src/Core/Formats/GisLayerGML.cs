@@ -1,0 +1,346 @@
+// The GML layer (missing from the present files; its SAX handler is
+// GmlLayerLoading/GmlSaxHandler.cs): the parse state the handler keeps on the layer, and what the
+// layer does with what it reads: features and their geometries become shapes, feature properties
+// their attributes, srs names and WKT texts the coordinate system.
+//
+// Element names are those the handler compares through the string table (by the same ids):
+// geometries 71964 (point), 71996 (line), 72018 (polygon), 72050 (multi-point), 72076
+// (multi-line), 72118 (multi-polygon), 72154 (collection); 71880 and 71922 the rings of a polygon;
+// 71780 a coordinate of X/Y/Z children; 71802 (tuples "x,y[,z]"), 71836 and 71854 (numbers in
+// srsDimension groups) coordinate texts; 72228 a coordinate system as WKT text.
+namespace LorlaRel.NDK
+{
+    using System;
+    using System.Collections.Generic;
+    using Borland.Vcl;
+    using LorlaRel.NDK.Units;
+
+    /// <summary>
+    ///   Raised after the element of the given name that holds a feature ends; _shape is the
+    ///   shape the feature gave (null when it had no geometry).
+    /// </summary>
+    public delegate void TGIS_GmlMemberEvent(object _sender, string _member, TGIS_Shape _shape);
+
+    public partial class TGIS_LayerGML : TGIS_LayerVector
+    {
+        /// <summary>
+        ///   Class reference of TGIS_LayerGML.
+        /// </summary>
+        public class acl : TGIS_LayerVector.nr
+        {
+            public static acl dmy = new acl();
+
+            public acl()
+            {
+                FInstanceTypeHandle = typeof(TGIS_LayerGML).TypeHandle;
+                FClassParent = TGIS_LayerVector.nr.chj;
+            }
+
+            public override object CreateInstance()
+            {
+                return new TGIS_LayerGML();
+            }
+        }
+
+        private static string N(int _id)
+        {
+            return StringTable.StringLookup.HEtZwgKCB(_id);
+        }
+
+        // parse state, set by the handler and by the methods below
+        internal string dmu;                   // name of the element last started
+        internal bool dmv;                     // the current element is of the GML namespace
+        internal bool ka6qTnriD;               // inside a feature
+        internal bool AVqxDUquU;               // inside a geometry
+        internal bool HNfHB4rRd;               // inside a property element of the feature
+        internal bool lv3B0IPp0;
+        internal bool aNj001dygK;              // inside a multi-line
+        internal bool h6qy0BmJl;               // inside a multi-polygon
+        internal bool WoQPIrj40;               // inside a collection of geometries
+        internal bool x4p0O3OpKt;              // coordinates come as X/Y/Z elements
+        internal bool gckz7P8WF;               // the current element holds coordinates as text
+        internal bool KhlF8j9Rq;               // the current element holds a WKT text
+        internal bool feg0ixPnBt;              // a field is open and has no text yet
+        internal bool nE90Siyn6R;
+        internal bool r1MWCHsQO;               // coordinates come latitude (Y) first
+        internal string UWH0pvgZSp;            // name of the open field
+        internal string vSw0bYBxgv;            // srs name given last
+        internal string XLc05kb4Nr;
+        internal int PvV0nIwULN = 2;           // srsDimension: numbers per coordinate
+        internal uint K1K03oOyFK;              // elements ended
+        internal TGIS_Point3D otr0JvBjro;      // coordinate being read from X/Y/Z elements
+        internal List<TGIS_Point3D> XTL0ADMewt = new List<TGIS_Point3D>();
+        internal TGIS_Shape dmw;               // shape being read
+        internal TGIS_Shape ofG0d0Kjb3;        // shape the current feature gave
+        internal TStringList SsKGAiF8l;        // local names of the elements that hold features
+        internal TGIS_GmlMemberEvent dmr;
+        internal bool busyAborted;
+
+        private string FFeatureName;
+        private string FLastStart;
+        private string FLastStartLocal;
+        private bool FLastStartGml;
+        private readonly List<KeyValuePair<string, string>> FFeatureFields = new List<KeyValuePair<string, string>>();
+        private readonly List<TGIS_Shape> FFeatureShapes = new List<TGIS_Shape>();
+
+        public event TGIS_GmlMemberEvent OnAfterAddingMember
+        {
+            add { dmr += value; }
+            remove { dmr -= value; }
+        }
+
+        public TGIS_GmlMemberEvent get_OnAfterAddingMember()
+        {
+            return dmr;
+        }
+
+        /// <summary>
+        ///   Reads the file at Path.
+        /// </summary>
+        public void Open()
+        {
+            TGIS_XML xml = new TGIS_XML(new GmlLayerLoading.GmlSaxHandler(this));
+            try
+            {
+                xml.SAX.parseURL(Path);
+            }
+            finally
+            {
+                xml.Dispose();
+            }
+        }
+
+        /// <summary>
+        ///   Whether the element starts (or, while a feature is read, ends) a feature: an element
+        ///   outside the GML namespace right inside a GML element that is no geometry (a member).
+        /// </summary>
+        internal bool PIlvR0NS2(string _localName, string _qName)
+        {
+            if (ka6qTnriD)
+                return _qName == FFeatureName;
+            if (_qName != dmu)
+                return false;                  // an end: the handler names the element started last
+            string parent = FLastStart;
+            string parentLocal = FLastStartLocal;
+            bool parentGml = FLastStartGml;
+            FLastStart = _qName;
+            FLastStartLocal = _localName;
+            FLastStartGml = dmv;
+            if (dmv || parent == null || !parentGml || f3XVXiJ1K(parent))
+                return false;
+            FFeatureName = _qName;
+            FFeatureFields.Clear();
+            FFeatureShapes.Clear();
+            if (SsKGAiF8l == null)
+                SsKGAiF8l = new TStringList();
+            if (SsKGAiF8l.IndexOf(parentLocal) < 0)
+                SsKGAiF8l.Add(parentLocal);
+            return true;
+        }
+
+        /// <summary>
+        ///   Whether the element is a geometry.
+        /// </summary>
+        internal bool f3XVXiJ1K(string _qName)
+        {
+            foreach (int id in new[] { 71964, 71996, 72018, 72050, 72076, 72118, 72154 })
+                if (_qName == N(id))
+                    return true;
+            return false;
+        }
+
+        /// <summary>
+        ///   Whether the element is a property of the feature being read (outside the GML
+        ///   namespace).
+        /// </summary>
+        internal bool TliIVEcVJ(string _qName)
+        {
+            return ka6qTnriD && !dmv && _qName != FFeatureName;
+        }
+
+        public void SetCSByWKT(string _wkt)
+        {
+            if (!GisDefs.IsStringEmpty(_wkt))
+                CS = TGIS_CSFactory.ByWKT(_wkt);
+        }
+
+        /// <summary>
+        ///   Keeps a field of the feature; a field without a name is dropped.
+        /// </summary>
+        internal void ctCn5F9my(string _name, string _value)
+        {
+            if (GisDefs.IsStringEmpty(_name) || !ka6qTnriD)
+                return;
+            FFeatureFields.Add(new KeyValuePair<string, string>(_name, _value));
+        }
+
+        /// <summary>
+        ///   Keeps a field that was opened and got no text.
+        /// </summary>
+        internal void PspbTfxXg(string _name, string _value, bool _pending)
+        {
+            if (_pending)
+                ctCn5F9my(_name, _value);
+        }
+
+        /// <summary>
+        ///   Handles an element started inside a feature or a geometry: a geometry makes the shape
+        ///   (the outermost one), a line or ring starts a part, and the coordinate elements set how
+        ///   their content is read.
+        /// </summary>
+        internal void Lo54R12YA(string _qName)
+        {
+            gckz7P8WF = _qName == N(71802) || _qName == N(71836) || _qName == N(71854);
+            KhlF8j9Rq = _qName == N(72228);
+            if (_qName == N(71780))
+            {
+                x4p0O3OpKt = true;
+                otr0JvBjro = new TGIS_Point3D();
+            }
+            else if (_qName == N(71880) || _qName == N(71922))
+                startPart();
+            else if (f3XVXiJ1K(_qName))
+            {
+                if (_qName == N(72076))
+                    aNj001dygK = true;
+                else if (_qName == N(72118))
+                    h6qy0BmJl = true;
+                else if (_qName == N(72154))
+                    WoQPIrj40 = true;
+                if (dmw == null)
+                {
+                    TGIS_ShapeType type;
+                    if (_qName == N(71964))
+                        type = TGIS_ShapeType.gisShapeTypePoint;
+                    else if (_qName == N(72050))
+                        type = TGIS_ShapeType.gisShapeTypeMultiPoint;
+                    else if (_qName == N(71996) || _qName == N(72076))
+                        type = TGIS_ShapeType.gisShapeTypeArc;
+                    else if (_qName == N(72018) || _qName == N(72118))
+                        type = TGIS_ShapeType.gisShapeTypePolygon;
+                    else
+                        return;                // a collection: its first geometry makes the shape
+                    dmw = CreateShape(type, PvV0nIwULN > 2 ? TGIS_DimensionType.gisDimensionTypeZ
+                                                           : TGIS_DimensionType.gisDimensionType2D);
+                    dmw.Lock(TGIS_Lock.gisLockProjection);
+                    if (type != TGIS_ShapeType.gisShapeTypePolygon)
+                        dmw.AddPart();
+                }
+                else if (_qName == N(71996))
+                    startPart();
+            }
+        }
+
+        private void startPart()
+        {
+            if (dmw != null && (dmw.GetNumParts() == 0 || dmw.GetPartSize(dmw.GetNumParts() - 1) > 0))
+                dmw.AddPart();
+        }
+
+        private void addPoint(TGIS_Point3D _ptg)
+        {
+            if (dmw == null)
+                return;
+            if (dmw.GetNumParts() == 0)
+                dmw.AddPart();
+            dmw.AddPoint3D(_ptg);
+        }
+
+        /// <summary>
+        ///   Adds the points of a coordinate text to the shape: tuples "x,y[,z]" parted by blanks
+        ///   (71802), else blank-parted numbers, srsDimension a point.
+        /// </summary>
+        internal void OJl6VXIFO(string _text)
+        {
+            string[] items = _text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            List<double[]> points = new List<double[]>();
+            if (dmu == N(71802))
+                foreach (string item in items)
+                    points.Add(Array.ConvertAll(item.Split(','), GisDefs.DotStrToFloat));
+            else
+            {
+                int dim = Math.Max(PvV0nIwULN, 2);
+                for (int i = 0; i + 1 < items.Length; i += dim)
+                {
+                    double[] values = new double[Math.Min(dim, items.Length - i)];
+                    for (int j = 0; j < values.Length; j++)
+                        values[j] = GisDefs.DotStrToFloat(items[i + j]);
+                    points.Add(values);
+                }
+            }
+            foreach (double[] values in points)
+            {
+                if (values.Length < 2)
+                    continue;
+                TGIS_Point3D ptg = GisDefs.GisPoint3D(r1MWCHsQO ? values[1] : values[0], r1MWCHsQO ? values[0] : values[1],
+                                                      values.Length > 2 ? values[2] : 0);
+                addPoint(ptg);
+            }
+        }
+
+        /// <summary>
+        ///   A coordinate system given as WKT text.
+        /// </summary>
+        internal void sqoKE2SO9(string _text)
+        {
+            SetCSByWKT(_text);
+            KhlF8j9Rq = false;
+        }
+
+        /// <summary>
+        ///   Ends the shape being read (the points still kept from X/Y/Z elements go into it); at
+        ///   the end of a feature its fields go into each shape it gave.
+        /// </summary>
+        internal void hsEo1iHh0()
+        {
+            bool featureEnd = ka6qTnriD && !HNfHB4rRd;
+            foreach (TGIS_Point3D ptg in XTL0ADMewt)
+                addPoint(ptg);
+            XTL0ADMewt.Clear();
+            if (dmw != null)
+            {
+                dmw.Unlock();
+                FFeatureShapes.Add(dmw);
+                ofG0d0Kjb3 = dmw;
+                dmw = null;
+            }
+            AVqxDUquU = false;
+            aNj001dygK = false;
+            h6qy0BmJl = false;
+            WoQPIrj40 = false;
+            x4p0O3OpKt = false;
+            gckz7P8WF = false;
+            if (!featureEnd && ka6qTnriD)
+                return;
+            foreach (TGIS_Shape shp in FFeatureShapes)
+                foreach (KeyValuePair<string, string> field in FFeatureFields)
+                    shp.SetField(field.Key, field.Value);
+            FFeatureShapes.Clear();
+            FFeatureFields.Clear();
+            ka6qTnriD = false;
+            HNfHB4rRd = false;
+        }
+
+        /// <summary>
+        ///   Lets the viewer show progress; a viewer that asks to stop sets busyAborted.
+        /// </summary>
+        internal void hourglassShake()
+        {
+            Viewer.BusyShake(this, (int)K1K03oOyFK, -1, ref busyAborted);
+        }
+    }
+}
+
+namespace LorlaRel.NDK.Units
+{
+    /// <summary>
+    ///   Unit of the GML layer: registers it.
+    /// </summary>
+    public sealed class GisLayerGML
+    {
+        static GisLayerGML()
+        {
+            Unit_GisLayerGML.SelfRegisterLayer(Unit_GisLayerGML.GisLayerGmlMetaclass.SharedInstance);
+        }
+    }
+}
