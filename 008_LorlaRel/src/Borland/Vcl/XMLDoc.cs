@@ -215,10 +215,10 @@ namespace Borland.Vcl
 				if (node != null)
 					return node;
 				XmlDocument doc = FOwner as XmlDocument ?? FOwner.OwnerDocument;
-				return Add(new TXMLNode(FAttributes ? (XmlNode)doc.CreateAttribute((string)IndexOrName)
-				                                    : doc.CreateElement((string)IndexOrName))) >= 0
-					       ? FindNode((string)IndexOrName)
-					       : null;
+				node = new TXMLNode(FAttributes ? (XmlNode)doc.CreateAttribute((string)IndexOrName)
+				                                : doc.CreateElement((string)IndexOrName));
+				Add(node);
+				return node;
 			}
 		}
 
@@ -314,8 +314,8 @@ namespace Borland.Vcl
 
 		public IXMLNode FindSibling(IXMLNode Node, int Delta)
 		{
-			int index = IndexOf(Node) + Delta;
-			return IndexOf(Node) >= 0 && index >= 0 && index < Count ? Get(index) : null;
+			int index = IndexOf(Node);
+			return index >= 0 && index + Delta >= 0 && index + Delta < Count ? Get(index + Delta) : null;
 		}
 
 		public IXMLNode Get(int Index)

@@ -53,7 +53,7 @@ namespace LorlaRel.NDK
         internal bool ka6qTnriD;               // inside a feature
         internal bool AVqxDUquU;               // inside a geometry
         internal bool HNfHB4rRd;               // inside a property element of the feature
-        internal bool lv3B0IPp0;
+        internal bool lv3B0IPp0;               // (read by the handler; this reader sets it not)
         internal bool aNj001dygK;              // inside a multi-line
         internal bool h6qy0BmJl;               // inside a multi-polygon
         internal bool WoQPIrj40;               // inside a collection of geometries
@@ -61,11 +61,11 @@ namespace LorlaRel.NDK
         internal bool gckz7P8WF;               // the current element holds coordinates as text
         internal bool KhlF8j9Rq;               // the current element holds a WKT text
         internal bool feg0ixPnBt;              // a field is open and has no text yet
-        internal bool nE90Siyn6R;
+        internal bool nE90Siyn6R;              // XLc05kb4Nr was found
         internal bool r1MWCHsQO;               // coordinates come latitude (Y) first
         internal string UWH0pvgZSp;            // name of the open field
         internal string vSw0bYBxgv;            // srs name given last
-        internal string XLc05kb4Nr;
+        internal string XLc05kb4Nr;            // value of the first attribute 71736 of the document
         internal int PvV0nIwULN = 2;           // srsDimension: numbers per coordinate
         internal uint K1K03oOyFK;              // elements ended
         internal TGIS_Point3D otr0JvBjro;      // coordinate being read from X/Y/Z elements

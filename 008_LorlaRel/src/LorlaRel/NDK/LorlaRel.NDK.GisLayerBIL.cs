@@ -75,7 +75,7 @@ namespace LorlaRel.NDK
             global::LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(
                 "GIS_BIL_NAME", "GIS_BIL_DESC", global::LorlaRel.NDK.TGIS_LayerBIL.LayerBilClass.Instance,
                 "GIS_BIL_VECTOR_FILTER", global::LorlaRel.NDK.TGIS_RegisteredLayerType.Pixel,
-                global::LorlaRel.NDK.TGIS_RegisteredFormatType.File, global::LorlaRel.NDK.TGIS_RegisteredOperations.Read,
+                global::LorlaRel.NDK.TGIS_RegisteredFormatType.Local, global::LorlaRel.NDK.TGIS_RegisteredOperations.Read,
                 true
             );
         }

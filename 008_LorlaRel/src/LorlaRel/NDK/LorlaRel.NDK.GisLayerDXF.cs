@@ -552,7 +552,7 @@ namespace LorlaRel.NDK
                 var color = (int)CoreSupport.SharedStateInitializer.RGB(r, g, b);
                 if (Viewer != null)
                 {
-                    col = (TColor)Graphics.ColorToRGB((TColor)System.Drawing.ColorTranslator.ToWin32(Viewer.BackColor));
+                    col = (TColor)Borland.Vcl.Units.Graphics.ColorToRGB((TColor)System.Drawing.ColorTranslator.ToWin32(Viewer.BackColor));
                 }
                 else
                 {
