@@ -37,7 +37,7 @@ namespace Bindings2 {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PropertyBinding(){
         }
-        public Accessor Accessor ;
+        public EdgeSide Accessor ;
         /// <summary>
         /// The node this binding belongs to; nothing here keeps it in step with that node's
         /// FirstBinding and LastBinding.

@@ -36,7 +36,7 @@ namespace LorlaRel.NDK
     /// <summary>
     ///   A registered layer kind.
     /// </summary>
-    public class TGIS_RegistredLayer
+    public partial class TGIS_RegistredLayer
     {
         public string Name;
         public string ClassName;
@@ -56,7 +56,7 @@ namespace LorlaRel.NDK.Units
     using LorlaRel.NDK;
 
 
-    public static class GisRegistredLayers
+    public static partial class GisRegistredLayers
     {
         private static readonly List<TGIS_RegistredLayer> FItems = new List<TGIS_RegistredLayer>();
 

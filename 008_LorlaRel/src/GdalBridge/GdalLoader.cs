@@ -104,7 +104,7 @@ namespace GdalBridge
 			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer25, StringTable.StringLookup.HEtZwgKCB(520350));
 			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer26, StringTable.StringLookup.HEtZwgKCB(520396));
 			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer27, StringTable.StringLookup.HEtZwgKCB(520442));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.Q4tLYOBIE, StringTable.StringLookup.HEtZwgKCB(520468));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer28, StringTable.StringLookup.HEtZwgKCB(520468));
 			return result;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -95,7 +95,7 @@ internal class GdalRasterBand
             // on such a band because ColorTableHandle stays empty.
             if (LorlaRel.NDK.Units.GisDefs.AssignedPtr(ColorTableHandle))
             {
-                ColorTableCount = LorlaRel.NDK.Units.GisLayerGDAL.bnccaBnk8(ColorTableHandle);
+                ColorTableCount = LorlaRel.NDK.Units.GisLayerGDAL.GDALGetColorEntryCount(ColorTableHandle);
             } 
             else
             {

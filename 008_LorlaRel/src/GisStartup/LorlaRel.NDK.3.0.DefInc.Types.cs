@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Borland.Vcl;
 using LorlaRel.NDK.Units;
-using LorlaRel.NDK.CSV;
 
 namespace GisStartup
 {

@@ -9,10 +9,10 @@ namespace PointTriple {
     /// <summary>
     /// All three fields share one type and are stored by whatever that type's copy semantics are.
     /// </summary>
-    public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i First;
+    public Topology.TopologyNode First;
 
-    public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Second;
+    public Topology.TopologyNode Second;
 
-    public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Third;
+    public Topology.TopologyNode Third;
   }
 }

@@ -20,12 +20,12 @@ namespace StringTables
             Bootstrap.StartupInitializer.Initialize();
             // Forces the XmlSchema static constructor to run now rather than on its first use.
             RuntimeHelpers.RunClassConstructor(typeof(XmlSchema).TypeHandle);
-            CaptionTexts = new string[] { "", StringTable.StringLookup.GetString(574550L), StringTable.StringLookup.GetString(574582L), StringTable.StringLookup.GetString(574614L), 
-                StringTable.StringLookup.GetString(574644L) };
+            CaptionTexts = new string[] { "", StringTable.StringLookup.GetString(574550), StringTable.StringLookup.GetString(574582), StringTable.StringLookup.GetString(574614), 
+                StringTable.StringLookup.GetString(574644) };
             // Slot 0 is left empty in both tables, so the looked-up texts sit at indexes 1 to 4
             // and callers must never expect a looked-up text at index 0.
-            MessageTexts = new string[] { "", StringTable.StringLookup.GetString(574674L), StringTable.StringLookup.GetString(574696L), StringTable.StringLookup.GetString(574722L), 
-                StringTable.StringLookup.GetString(574744L) };
+            MessageTexts = new string[] { "", StringTable.StringLookup.GetString(574674), StringTable.StringLookup.GetString(574696), StringTable.StringLookup.GetString(574722), 
+                StringTable.StringLookup.GetString(574744) };
         }
     }
 }

@@ -798,7 +798,7 @@ namespace SvgRendering
                 // colour list and the reused record.
                 while (StateStack.Top() != null)
                 {
-                    Borland.Delphi.TObjectHelper.Free(StateStack.Top());
+                    Borland.Delphi.TObjectHelper.Free(StateStack.Pop());
                 }
                 object stackObject = StateStack;
                 GisDefs.FreeObject(ref stackObject);
@@ -931,7 +931,7 @@ namespace SvgRendering
                         else
                         {
                             gdi.Font.Color = GisDefs.ConvertColor(ResolveFillColor(ref colors, style.BrushColor));
-                            gdi.Font.Style = (TFontStyles)0;
+                            gdi.Font.Style = (System.Drawing.FontStyle)0;
                             gdi.Brush.Style = TGIS_BrushStyle.gisBsClear;
                             RecordStream.Read(ref pointX);
                             RecordStream.Read(ref pointY);
@@ -961,7 +961,7 @@ namespace SvgRendering
                                     }
                                     textBytes = newBytes;
                                 }
-                                RecordStream.ReadBuffer(ref textBytes[0], textSize);
+                                RecordStream.ReadBuffer(textBytes, textSize);
                                 // The text rectangle is fixed at 255 × 255. For rotated text, the
                                 // rectangle keeps its size but moves to (0, 0), and the position
                                 // comes only from point.

@@ -400,7 +400,7 @@ namespace WmsLayer
         {
             Viewer = viewer;
             EventSender = sender;
-            XmlDocument = new XmlDocumentWrapper((Component)null);
+            XmlDocument = new XmlDocuments.XmlDocumentLoader((Component)null);
             LayerTitles = new TStringList();
             LayerDisplayNames = new TStringList();
             StyleNames = new TStringList();
@@ -712,7 +712,7 @@ namespace WmsLayer
                     // whichever stream is held at that point.
                     if (stream != null)
                     {
-                        ((XmlDocumentWrapper)XmlDocument).wWB0je0cr = stream;
+                        ((XmlDocuments.XmlDocumentLoader)XmlDocument).documentStream = stream;
                         XmlDocument.LoadFromStream(stream, TXMLEncodingType.xetUnknown);
                     }
                 }
@@ -1248,7 +1248,7 @@ namespace WmsLayer
                         extraParameters = GisDefs.URLGetParameters(StringTable.StringLookup.HEtZwgKCB(526886) + pair.Prefix);
                         for (int index = 0; index < extraParameters.Count; index++)
                         {
-                            int position = urlParameters.IndexOfName(extraParameters[index]);
+                            int position = urlParameters.IndexOfName(extraParameters.get_Names(index));
                             if (position >= 0)
                             {
                                 urlParameters.Delete(position);

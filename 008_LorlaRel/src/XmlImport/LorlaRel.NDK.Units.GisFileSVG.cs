@@ -31,7 +31,7 @@ namespace XmlImport
                 {
                     if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37426)) == 0)
                     {
-                        // Unlike the shape branches, this one does not call shUSukiLD here. The
+                        // Unlike the shape branches, this one does not call PopState here. The
                         // matching call is made in endElement, so the pushed state stays in force
                         // for the element's children.
                         importer.PushState();
@@ -42,11 +42,11 @@ namespace XmlImport
                         if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37432)) == 0)
                         {
                             // Each shape branch pushes a fresh state before reading its attributes
-                            // and calls shUSukiLD straight away, because a shape has no children
+                            // and calls PopState straight away, because a shape has no children
                             // that need the state.
                             importer.PushState();
                             importer.ReadRect(attributes);
-                            importer.shUSukiLD();
+                            importer.PopState();
                         }
                         else
                         {
@@ -54,7 +54,7 @@ namespace XmlImport
                             {
                                 importer.PushState();
                                 importer.ReadCircle(attributes);
-                                importer.shUSukiLD();
+                                importer.PopState();
                             }
                             else
                             {
@@ -62,7 +62,7 @@ namespace XmlImport
                                 {
                                     importer.PushState();
                                     importer.ReadEllipse(attributes);
-                                    importer.shUSukiLD();
+                                    importer.PopState();
                                 }
                                 else
                                 {
@@ -70,7 +70,7 @@ namespace XmlImport
                                     {
                                         importer.PushState();
                                         importer.ReadLine(attributes);
-                                        importer.shUSukiLD();
+                                        importer.PopState();
                                     }
                                     else
                                     {
@@ -78,7 +78,7 @@ namespace XmlImport
                                         {
                                             importer.PushState();
                                             importer.ReadPolyline(attributes);
-                                            importer.shUSukiLD();
+                                            importer.PopState();
                                         }
                                         else
                                         {
@@ -86,7 +86,7 @@ namespace XmlImport
                                             {
                                                 importer.PushState();
                                                 importer.ReadPolygon(attributes);
-                                                importer.shUSukiLD();
+                                                importer.PopState();
                                             }
                                             else
                                             {
@@ -94,7 +94,7 @@ namespace XmlImport
                                                 {
                                                     importer.PushState();
                                                     importer.cmw(attributes);
-                                                    importer.shUSukiLD();
+                                                    importer.PopState();
                                                 }
                                                 else
                                                 {
@@ -102,7 +102,7 @@ namespace XmlImport
                                                     {
                                                         // IsParsing is raised before the state is pushed, so
                                                         // characters starts collecting text for this
-                                                        // element. The shUSukiLD call is deferred until the
+                                                        // element. The PopState call is deferred until the
                                                         // element closes.
                                                         importer.IsParsing = true;
                                                         importer.PushState();
@@ -135,7 +135,7 @@ namespace XmlImport
             base.endElement(ref namespaceUri, ref localName, ref qName);
             if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.HEtZwgKCB(37564)) == 0)
             {
-                importer.shUSukiLD();
+                importer.PopState();
             }
             else
             {
@@ -156,11 +156,11 @@ namespace XmlImport
                         if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.HEtZwgKCB(37592)) == 0
                              && importer.IsParsing)
                         {
-                            // The record is written before shUSukiLD and before IsParsing is
+                            // The record is written before PopState and before IsParsing is
                             // cleared, so it is built from the text gathered in ExtraStream while
                             // the pushed state is still current.
                             importer.WriteRecord(3);
-                            importer.shUSukiLD();
+                            importer.PopState();
                             importer.IsParsing = false;
                         }
                     }

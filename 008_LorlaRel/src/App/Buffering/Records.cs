@@ -750,9 +750,9 @@ namespace App.Triads
     [StructLayout(LayoutKind.Auto)]
     internal struct TriadRefs
     {
-        public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Primary;
-        public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Secondary;
-        public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Tertiary;
+        public Topology.TopologyNode Primary;
+        public Topology.TopologyNode Secondary;
+        public Topology.TopologyNode Tertiary;
     }
 }
 
@@ -929,7 +929,7 @@ namespace App.ShapeCollections
     internal struct ShapeCollection
     {
         public Borland.Vcl.TList Items;
-        public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Root;
+        public Topology.TopologyNode Root;
         public int Count;
         public TGIS_Shape Current;
     }

@@ -264,10 +264,10 @@ namespace App.ShapeGeometry
         public LorlaRel.NDK.TGIS_Point Center;
         public double Height;
         public LorlaRel.NDK.TGIS_Point Pivot;
-        public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Orientation;
+        public Topology.TopologyNode Orientation;
         public LorlaRel.NDK.TGIS_Point3D Center3D;
         public LorlaRel.NDK.TGIS_Point3D Pivot3D;
-        public MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i Alignment;
+        public Topology.TopologyNode Alignment;
     }
 }
 namespace App.IntQuad

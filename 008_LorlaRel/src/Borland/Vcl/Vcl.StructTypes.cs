@@ -53,7 +53,7 @@ namespace Borland.Vcl
     /// LayoutKind.Auto lets the runtime reorder these fields, so this record cannot be passed
     /// directly to native code or relied on for a fixed byte layout.
     /// </summary>
-    public TWndClassInfo WindowClass;
+    public tagWNDCLASS WindowClass;
     public TFNWndProc WndProc;
     public string WinClassName;
   }

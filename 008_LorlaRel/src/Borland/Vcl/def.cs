@@ -5,8 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Reflection.Emit;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime;
-using LorlaRel.FMX;
-using LorlaRel.RTL;
 
 
 #region TImeName
