@@ -405,4 +405,94 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(4326, FLayer.CS.EPSG);
         }
     }
+
+    // The pixel layers: a GIF made by System.Drawing, a BIL written byte by byte with its header,
+    // and a BMP written through the BMP writer and read back by System.Drawing.
+    public class PixelFormatTests : IDisposable
+    {
+        private readonly string FBase = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            foreach (string file in Directory.GetFiles(System.IO.Path.GetDirectoryName(FBase), System.IO.Path.GetFileName(FBase) + "*"))
+                File.Delete(file);
+        }
+
+        private static TGIS_RGBTriple Colour(TGIS_LayerPixel _layer, double _x, double _y)
+        {
+            TGIS_RGBTriple rgb = new TGIS_RGBTriple();
+            double[] elev = null;
+            bool local = false;
+            Assert.True(_layer.Locate(GisDefs.GisPoint(_x, _y), ref rgb, ref elev, ref local));
+            return rgb;
+        }
+
+        [Fact]
+        public void GifLayerGivesThePixelsAtTheirWorldFilePlaces()
+        {
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(4, 2))
+            {
+                for (int x = 0; x < 4; x++)
+                {
+                    bmp.SetPixel(x, 0, x < 2 ? System.Drawing.Color.Black : System.Drawing.Color.White);
+                    bmp.SetPixel(x, 1, x < 2 ? System.Drawing.Color.White : System.Drawing.Color.Black);
+                }
+                bmp.Save(FBase + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
+            }
+            File.WriteAllText(FBase + ".gfw", "10\n0\n0\n-10\n5\n15\n");
+
+            TGIS_LayerGIF layer = new TGIS_LayerGIF();
+            layer.Path = FBase + ".gif";
+            layer.Open();
+
+            Assert.Equal(GisDefs.GisExtent(0, 0, 40, 20), layer.Extent);
+            // The GIF encoder's palette may take a few steps off the colours.
+            Assert.All(Rgb(Colour(layer, 15, 15)), v => Assert.InRange(v, 0, 8));
+            Assert.All(Rgb(Colour(layer, 25, 15)), v => Assert.InRange(v, 247, 255));
+            Assert.All(Rgb(Colour(layer, 35, 5)), v => Assert.InRange(v, 0, 8));
+        }
+
+        private static byte[] Rgb(TGIS_RGBTriple _rgb)
+        {
+            return new[] { _rgb.rgbtRed, _rgb.rgbtGreen, _rgb.rgbtBlue };
+        }
+
+        [Fact]
+        public void BilLayerTakesEachBandOfALineAndItsHeaderPlacement()
+        {
+            // Two lines of three pixels; each line holds its red, then green, then blue samples.
+            File.WriteAllBytes(FBase + ".bil", new byte[] { 9, 9, 9, 10, 20, 30, 40, 50, 60, 70, 80, 90, 1, 2, 3, 4, 5, 6, 7, 8, 9 });
+            File.WriteAllText(FBase + ".hdr", "NROWS 2\nNCOLS 3\nNBANDS 3\nNBITS 8\nLAYOUT BIL\nSKIPBYTES 3\nULXMAP 100.5\nULYMAP 51\nXDIM 1\nYDIM 2\n");
+
+            TGIS_LayerBIL layer = new TGIS_LayerBIL();
+            layer.Path = FBase + ".bil";
+            layer.Open();
+
+            Assert.Equal(GisDefs.GisExtent(100, 48, 103, 52), layer.Extent);
+            Assert.Equal(new byte[] { 20, 50, 80 }, Rgb(Colour(layer, 101.5, 51)));
+            Assert.Equal(new byte[] { 3, 6, 9 }, Rgb(Colour(layer, 102.5, 49)));
+        }
+
+        [Fact]
+        public void BmpWriterWritesLinesFromTheTopAndItsWorldFile()
+        {
+            string path = FBase + ".bmp";
+            TGIS_FileBMP file = new TGIS_FileBMP(path, GisDefs.GisExtent(0, 0, 30, 20), 3, 2, 0, 0, 96, null);
+            MethodInfo writeLine = typeof(TGIS_FileBMP).GetMethod("writeLine", BindingFlags.NonPublic | BindingFlags.Instance);
+            writeLine.Invoke(file, new object[] { new byte[] { 0, 0, 255, 0, 255, 0, 255, 0, 0, 0, 0, 0 }, 0, 0, 12 });
+            writeLine.Invoke(file, new object[] { new byte[] { 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0, 0 }, 1, 0, 12 });
+            file.Dispose();
+
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(path))
+            {
+                Assert.Equal(3, bmp.Width);
+                Assert.Equal(2, bmp.Height);
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), bmp.GetPixel(0, 0).ToArgb());
+                Assert.Equal(System.Drawing.Color.Blue.ToArgb(), bmp.GetPixel(2, 0).ToArgb());
+                Assert.Equal(System.Drawing.Color.White.ToArgb(), bmp.GetPixel(0, 1).ToArgb());
+            }
+            string world = Directory.GetFiles(System.IO.Path.GetDirectoryName(FBase), System.IO.Path.GetFileName(FBase) + "*").Single(f => f != path);
+            Assert.Equal(new[] { 10.0, 0, 0, -10, 5, 15 }, File.ReadAllLines(world).Select(GisDefs.DotStrToFloat));
+        }
+    }
 }

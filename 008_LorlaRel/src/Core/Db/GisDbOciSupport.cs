@@ -1,6 +1,5 @@
 // Step 3: what the Oracle (OCI) access files use and miss: the date reader of OciQuery and the
-// row slot holder (App.Handles.HandleHolder, also declared in App/Buffering/Records.cs, which is
-// not in the build yet; drop this one when that file comes in).
+// row slot holder (App.Handles.HandleHolder, declared in App/Buffering/Records.cs).
 namespace OciDataAccess
 {
     using System;
@@ -19,17 +18,5 @@ namespace OciDataAccess
             Marshal.Copy(value.Handle, date, 0, 7);
             return new DateTime((date[0] - 100) * 100 + date[1] - 100, date[2], date[3], date[4] - 1, date[5] - 1, date[6] - 1);
         }
-    }
-}
-
-namespace App.Handles
-{
-    using System;
-    using System.Runtime.InteropServices;
-
-    [StructLayout(LayoutKind.Auto)]
-    internal struct HandleHolder
-    {
-        public IntPtr Handle;
     }
 }

@@ -101,12 +101,6 @@ namespace Imaging.Jpeg
     }
 }
 
-namespace App.Operations
-{
-    // Also declared in App/Buffering/Records.cs (not in the build): the one that lands second drops its copy.
-    internal delegate int IntBinaryOperation(int left, int right);
-}
-
 namespace LorlaRel.NDK.Units
 {
     /// <summary>

@@ -348,24 +348,6 @@ namespace LorlaRel.NDK
         }
     }
 }
-namespace App.Metadata
-{
-    /// <summary>
-    ///   Header of an LWPOLYLINE entity: flags (Id), handle (Title), layer (Description), colour
-    ///   (Level), elevation (Ratio), line type (Category) and weight (Owner).
-    /// </summary>
-    internal struct MetadataRecord
-    {
-        public int Id;
-        public string Title;
-        public string Description;
-        public int Level;
-        public double Ratio;
-        public string Category;
-        public string Owner;
-    }
-}
-
 namespace Lwpolylines
 {
     /// <summary>

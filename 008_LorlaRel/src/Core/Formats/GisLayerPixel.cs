@@ -22,7 +22,7 @@ namespace LorlaRel.NDK
             }
         }
 
-        private TGIS_Extent FExtent = LorlaRel.NDK.Units.GisDefs.GisNoWorld();
+        protected internal TGIS_Extent FExtent = LorlaRel.NDK.Units.GisDefs.GisNoWorld();
 
         /// <summary>
         ///   Polygon the image is cut to when drawn; null draws all of it.

@@ -61,15 +61,6 @@ namespace Bindings2
         Outgoing
     }
 
-    /// <summary>
-    ///   One side of a vertex at a crossing: its incoming or outgoing edge, with the edge's angle.
-    /// </summary>
-    internal class PropertyBinding
-    {
-        public EdgeSide Accessor;
-        public Topology.TopologyNode Owner;
-        public double Weight;
-    }
 }
 
 namespace TopologyParts

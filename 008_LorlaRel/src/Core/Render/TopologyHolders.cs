@@ -1,49 +1,6 @@
-// Holders the topology files pass between their routines. ShapeNode, ShapeHolder2,
-// ShapeCollection (App/Buffering/Records.cs) and ShapeState2 (App/SymbolDrawing/App.States.cs)
-// are copies of the project's own, whose files are not in the build yet (their other holders
-// name classes of other parts still missing): delete the copies when those files come in.
-namespace App.Graph
-{
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
-    internal struct ShapeNode
-    {
-        public LorlaRel.NDK.TGIS_Shape Shape;
-        public LorlaRel.NDK.TGIS_ShapeArc Arc;
-        public Borland.Vcl.TObjectList Children;
-        public rOXnirpWMiw7YQx2Vre.Extent Link;
-    }
-}
-
-namespace App.ShapeHolders
-{
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
-    internal struct ShapeHolder2
-    {
-        public LorlaRel.NDK.TGIS_Shape Shape;
-    }
-}
-
-namespace App.ShapeCollections
-{
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
-    internal struct ShapeCollection
-    {
-        public Borland.Vcl.TList Items;
-        public Topology.TopologyNode Root;
-        public int Count;
-        public LorlaRel.NDK.TGIS_Shape Current;
-    }
-}
-
+// Holders the topology files pass between their routines.
 namespace App.ShapeState
 {
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
-    internal struct ShapeState2
-    {
-        public bool IsSelected;
-        public LorlaRel.NDK.TGIS_Shape Shape;
-        public LorlaRel.NDK.TGIS_Point AnchorPoint;
-    }
 
     /// <summary>
     ///   Points written one by one into Result, the first of a run opening a part.
