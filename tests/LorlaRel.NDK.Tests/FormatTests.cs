@@ -121,35 +121,15 @@ namespace LorlaRel.NDK.Tests
 
     // The OSM reader's element and attribute names come from the string table as ids, which are
     // no valid XML names: its SAX handler (internal) gets the callbacks a parser would make.
-    public class OsmFormatTests
+    public class OsmFormatTests : SaxHandlerTests
     {
         private readonly TGIS_LayerOSM FLayer = new TGIS_LayerOSM();
-        private readonly object FHandler;
 
         public OsmFormatTests()
         {
             Type type = typeof(TGIS_LayerOSM).Assembly.GetType("OsmImport.OsmSaxHandler");
             FHandler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                                                 null, new object[] { FLayer }, null);
-        }
-
-        private class Attributes : IVBSAXAttributes
-        {
-            public string[] Items;
-            public int length { get { return Items.Length / 2; } }
-            public string getLocalName(int nIndex) { return Items[2 * nIndex]; }
-            public string getValue(int nIndex) { return Items[2 * nIndex + 1]; }
-        }
-
-        private void Start(int _name, params object[] _attributes)
-        {
-            string[] items = _attributes.Select(a => a is int ? StringTable.StringLookup.Get((int)a) : (string)a).ToArray();
-            FHandler.GetType().GetMethod("startElement").Invoke(FHandler, new object[] { "", StringTable.StringLookup.Get(_name), "", new Attributes { Items = items } });
-        }
-
-        private void End(int _name)
-        {
-            FHandler.GetType().GetMethod("endElement").Invoke(FHandler, new object[] { "", StringTable.StringLookup.Get(_name), "" });
         }
 
         private void Node(int _id, string _lat, string _lon, params object[] _tag)
@@ -493,6 +473,124 @@ namespace LorlaRel.NDK.Tests
             }
             string world = Directory.GetFiles(System.IO.Path.GetDirectoryName(FBase), System.IO.Path.GetFileName(FBase) + "*").Single(f => f != path);
             Assert.Equal(new[] { 10.0, 0, 0, -10, 5, 15 }, File.ReadAllLines(world).Select(GisDefs.DotStrToFloat));
+        }
+    }
+
+    // The SVG reader's element, attribute and colour names come from the string table as ids, which
+    // are no valid XML names: its SAX handler (internal) gets the callbacks a parser would make for
+    // a symbol, which then draws what it read.
+    // Start and end callbacks to an internal SAX handler, with names and attributes given by their
+    // string table ids (or as text).
+    public abstract class SaxHandlerTests
+    {
+        protected object FHandler;
+
+        private class Attributes : IVBSAXAttributes
+        {
+            public string[] Items;
+            public int length { get { return Items.Length / 2; } }
+            public string getLocalName(int nIndex) { return Items[2 * nIndex]; }
+            public string getValue(int nIndex) { return Items[2 * nIndex + 1]; }
+        }
+
+        protected void Start(int _name, params object[] _attributes)
+        {
+            string[] items = _attributes.Select(a => a is int ? StringTable.StringLookup.Get((int)a) : (string)a).ToArray();
+            FHandler.GetType().GetMethod("startElement").Invoke(FHandler, new object[] { "", StringTable.StringLookup.Get(_name), "", new Attributes { Items = items } });
+        }
+
+        protected void End(int _name)
+        {
+            FHandler.GetType().GetMethod("endElement").Invoke(FHandler, new object[] { "", StringTable.StringLookup.Get(_name), "" });
+        }
+    }
+
+    public class SvgFormatTests : SaxHandlerTests
+    {
+        private const int Svg = 37416, SvgEnd = 37570, Group = 37426, GroupEnd = 37564, Rect = 37432, Circle = 37444, Path = 37528;
+        private const int ViewBox = 36020, X = 36038, Y = 36044, Width = 36050, Height = 36064;
+        private const int Cx = 36112, Cy = 36120, R = 36128, Fill = 35756, Transform = 35872, Translate = 35910;
+        private const int Blue = 32668, Red = 35174;
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private readonly TGIS_SymbolSVG FSymbol = new TGIS_SymbolSVG();
+
+        public SvgFormatTests()
+        {
+            object file = typeof(TGIS_SymbolSVG).GetField("SvgFile", Any).GetValue(FSymbol);
+            object renderer = typeof(TGIS_FileSVG).GetField("pages", Any).GetValue(file);
+            Type type = typeof(TGIS_FileSVG).Assembly.GetType("XmlImport.SaxImportHandler");
+            FHandler = Activator.CreateInstance(type, Any, null, new[] { renderer }, null);
+            Start(Svg, ViewBox, "0 0 20 20");
+        }
+
+        // Ends the drawing, sizes the symbol by its view box and draws it centred in a 40 pixel
+        // bitmap: twice the size of the 20 unit view box, so pixel (2x, 2y) shows point (x, y).
+        private System.Drawing.Bitmap Draw(Borland.Vcl.TColor _color)
+        {
+            End(SvgEnd);
+            typeof(TGIS_SymbolSVG).GetMethod("Reload", Any).Invoke(FSymbol, null);
+            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(40, 40);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
+                g.Clear(System.Drawing.Color.White);
+            using (TGIS_GDI gdi = new TGIS_GDI(bmp))
+            {
+                FSymbol.Prepare(gdi, 40, _color, _color, 0, true, TGIS_LabelPositions.gisLabelPositionMiddleCenter);
+                FSymbol.Draw(20, 20);
+            }
+            return bmp;
+        }
+
+        private static int Rgb(System.Drawing.Bitmap _bmp, int _x, int _y)
+        {
+            return _bmp.GetPixel(_x, _y).ToArgb() & 0xFFFFFF;
+        }
+
+        [Fact]
+        public void SymbolDrawsItsShapesInTheirColoursAndTheSymbolColourForTheDefaultOne()
+        {
+            Start(Rect, X, "1", Y, "1", Width, "8", Height, "8");
+            Start(Path, "d", "M12 12 h6 v6 h-6 z", Fill, Blue);
+            Start(Circle, Cx, "5", Cy, "15", R, "3", Fill, Red);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0x008000);
+
+            Assert.Equal(0x008000, Rgb(bmp, 10, 10));
+            Assert.Equal(0x0000FF, Rgb(bmp, 30, 30));
+            Assert.Equal(0xFF0000, Rgb(bmp, 10, 30));
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 30, 10));
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 10, 22)); // beyond the circle's radius
+        }
+
+        [Theory]
+        [InlineData("M12 12 H18 V18 H12 Z")]
+        [InlineData("m12,12 6,0 0,6 -6,0z")]
+        [InlineData("M12 12L18 12 18 18 12 18Z")]
+        [InlineData("M12 15 A3 3 0 0 1 18 15 A3 3 0 0 1 12 15 Z")]
+        [InlineData("M12 15 C12 11 18 11 18 15 S12 19 12 15Z")]
+        public void PathCommandsOutlineTheArea(string _data)
+        {
+            Start(Path, "d", _data, Fill, Blue);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
+
+            Assert.Equal(0x0000FF, Rgb(bmp, 30, 30));
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 22, 22));
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 38, 38));
+        }
+
+        [Fact]
+        public void GroupTransformMovesOnlyTheShapesInsideTheGroup()
+        {
+            Start(Group, Transform, StringTable.StringLookup.Get(Translate) + "(10,0)");
+            Start(Rect, X, "0", Y, "0", Width, "4", Height, "4", Fill, Blue);
+            End(GroupEnd);
+            Start(Rect, X, "0", Y, "0", Width, "4", Height, "4", Fill, Red);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
+
+            Assert.Equal(0x0000FF, Rgb(bmp, 24, 4));
+            Assert.Equal(0xFF0000, Rgb(bmp, 4, 4));
         }
     }
 }

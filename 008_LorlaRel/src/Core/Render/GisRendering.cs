@@ -118,7 +118,7 @@ namespace LorlaRel.NDK
     /// <summary>
     ///   Canvas of a viewer, drawing on a bitmap.
     /// </summary>
-    public class TGIS_GDI : IDisposable
+    public partial class TGIS_GDI : IDisposable
     {
         private readonly Graphics FGraphics;
         public readonly TGIS_Font Font = new TGIS_Font();
