@@ -8,120 +8,72 @@ namespace LorlaRel.NDK
     using Borland.Vcl;
     using LorlaRel.NDK.Units;
 
-    public partial class TGIS_ParamsLine
+    /// <summary>
+    ///   What the line, area and marker sections share in the legend dialog: fill and outline
+    ///   bitmaps, symbol, smart size and the legend switch.
+    /// </summary>
+    public abstract class TGIS_ParamsSymbolized
+    {
+        public TGIS_Bitmap Bitmap;
+        public TGIS_Bitmap OutlineBitmap;
+        public TGIS_SymbolAbstract Symbol;
+        public double SymbolRotate;
+        public int SmartSize;
+        public string SmartSizeField = "";
+        public bool ShowLegend = true;
+        public TGIS_ParamsField SymbolRotateEx = new TGIS_ParamsField();
+
+        public void AssignBitmap(TGIS_Bitmap _bitmap)
+        {
+            Bitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
+        }
+
+        public void AssignOutlineBitmap(TGIS_Bitmap _bitmap)
+        {
+            OutlineBitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
+        }
+
+        public TGIS_Bitmap RestoreBitmap()
+        {
+            return Bitmap;
+        }
+
+        public TGIS_Bitmap RestoreOutlineBitmap()
+        {
+            return OutlineBitmap;
+        }
+    }
+
+    public partial class TGIS_ParamsLine : TGIS_ParamsSymbolized
     {
         public TGIS_BrushStyle Pattern = TGIS_BrushStyle.gisBsSolid;
         public TGIS_PenStyle OutlineStyle = TGIS_PenStyle.gisPsSolid;
         public TGIS_BrushStyle OutlinePattern = TGIS_BrushStyle.gisBsSolid;
-        public TGIS_Bitmap Bitmap;
-        public TGIS_Bitmap OutlineBitmap;
-        public TGIS_SymbolAbstract Symbol;
         public int SymbolGap;
-        public double SymbolRotate;
-        public int SmartSize;
-        public string SmartSizeField = "";
-        public bool ShowLegend = true;
         public TGIS_ParamsField ColorEx = new TGIS_ParamsField();
         public TGIS_ParamsField OutlineColorEx = new TGIS_ParamsField();
         public TGIS_ParamsField OutlineWidthEx = new TGIS_ParamsField();
-        public TGIS_ParamsField SymbolRotateEx = new TGIS_ParamsField();
-
-        public void AssignBitmap(TGIS_Bitmap _bitmap)
-        {
-            Bitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
-        }
-
-        public void AssignOutlineBitmap(TGIS_Bitmap _bitmap)
-        {
-            OutlineBitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
-        }
-
-        public TGIS_Bitmap RestoreBitmap()
-        {
-            return Bitmap;
-        }
-
-        public TGIS_Bitmap RestoreOutlineBitmap()
-        {
-            return OutlineBitmap;
-        }
     }
 
-    public partial class TGIS_ParamsArea
+    public partial class TGIS_ParamsArea : TGIS_ParamsSymbolized
     {
         public TGIS_BrushStyle OutlinePattern = TGIS_BrushStyle.gisBsSolid;
-        public TGIS_Bitmap Bitmap;
-        public TGIS_Bitmap OutlineBitmap;
-        public TGIS_SymbolAbstract Symbol;
         public int SymbolGap;
-        public double SymbolRotate;
         public int SymbolSize;
         public TGIS_SymbolAbstract OutlineSymbol;
         public int OutlineSymbolGap;
         public double OutlineSymbolRotate;
-        public int SmartSize;
-        public string SmartSizeField = "";
-        public bool ShowLegend = true;
         public TGIS_ParamsField ColorEx = new TGIS_ParamsField();
         public TGIS_ParamsField OutlineColorEx = new TGIS_ParamsField();
         public TGIS_ParamsField OutlineWidthEx = new TGIS_ParamsField();
-        public TGIS_ParamsField SymbolRotateEx = new TGIS_ParamsField();
-
-        public void AssignBitmap(TGIS_Bitmap _bitmap)
-        {
-            Bitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
-        }
-
-        public void AssignOutlineBitmap(TGIS_Bitmap _bitmap)
-        {
-            OutlineBitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
-        }
-
-        public TGIS_Bitmap RestoreBitmap()
-        {
-            return Bitmap;
-        }
-
-        public TGIS_Bitmap RestoreOutlineBitmap()
-        {
-            return OutlineBitmap;
-        }
     }
 
-    public partial class TGIS_ParamsMarker
+    public partial class TGIS_ParamsMarker : TGIS_ParamsSymbolized
     {
         public TGIS_MarkerStyle Style = TGIS_MarkerStyle.gisMarkerStyleBox;
         public TGIS_BrushStyle Pattern = TGIS_BrushStyle.gisBsSolid;
         public TGIS_PenStyle OutlineStyle = TGIS_PenStyle.gisPsSolid;
         public TGIS_BrushStyle OutlinePattern = TGIS_BrushStyle.gisBsSolid;
-        public TGIS_Bitmap Bitmap;
-        public TGIS_Bitmap OutlineBitmap;
-        public TGIS_SymbolAbstract Symbol;
-        public double SymbolRotate;
-        public int SmartSize;
-        public string SmartSizeField = "";
-        public bool ShowLegend = true;
-        public TGIS_ParamsField SymbolRotateEx = new TGIS_ParamsField();
-
-        public void AssignBitmap(TGIS_Bitmap _bitmap)
-        {
-            Bitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
-        }
-
-        public void AssignOutlineBitmap(TGIS_Bitmap _bitmap)
-        {
-            OutlineBitmap = _bitmap == null ? null : new TGIS_Bitmap(_bitmap);
-        }
-
-        public TGIS_Bitmap RestoreBitmap()
-        {
-            return Bitmap;
-        }
-
-        public TGIS_Bitmap RestoreOutlineBitmap()
-        {
-            return OutlineBitmap;
-        }
     }
 
     public partial class TGIS_ParamsLabel
