@@ -305,8 +305,7 @@ namespace LorlaRel.NDK.Tests
     }
 
     // The GML reader's element names come from the string table as ids (no valid XML names): its
-    // SAX handler (internal) gets the callbacks a parser would make. Names with the id of the GML
-    // prefix in them stand for GML elements.
+    // SAX handler (internal) gets the callbacks a parser would make.
     public class GmlFormatTests
     {
         private readonly TGIS_LayerGML FLayer = new TGIS_LayerGML();
@@ -507,10 +506,6 @@ namespace LorlaRel.NDK.Tests
 
     public class SvgFormatTests : SaxHandlerTests
     {
-        private const int Svg = 37416, SvgEnd = 37570, Group = 37426, GroupEnd = 37564, Rect = 37432, Circle = 37444, Path = 37528;
-        private const int ViewBox = 36020, X = 36038, Y = 36044, Width = 36050, Height = 36064;
-        private const int Cx = 36112, Cy = 36120, R = 36128, Fill = 35756, Transform = 35872, Translate = 35910;
-        private const int Blue = 32668, Red = 35174;
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         private readonly TGIS_SymbolSVG FSymbol = new TGIS_SymbolSVG();
@@ -521,14 +516,14 @@ namespace LorlaRel.NDK.Tests
             object renderer = typeof(TGIS_FileSVG).GetField("pages", Any).GetValue(file);
             Type type = typeof(TGIS_FileSVG).Assembly.GetType("XmlImport.SaxImportHandler");
             FHandler = Activator.CreateInstance(type, Any, null, new[] { renderer }, null);
-            Start(Svg, ViewBox, "0 0 20 20");
+            Start(37416, 36020, "0 0 20 20");
         }
 
-        // Ends the drawing, sizes the symbol by its view box and draws it centred in a 40 pixel
-        // bitmap: twice the size of the 20 unit view box, so pixel (2x, 2y) shows point (x, y).
+        // Ends the drawing, sizes the symbol by the "0 0 20 20" it started with and draws it centred
+        // in a 40 pixel bitmap: twice the size of those 20 units, so pixel (2x, 2y) shows point (x, y).
         private System.Drawing.Bitmap Draw(Borland.Vcl.TColor _color)
         {
-            End(SvgEnd);
+            End(37570);
             typeof(TGIS_SymbolSVG).GetMethod("Reload", Any).Invoke(FSymbol, null);
             System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(40, 40);
             using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
@@ -549,9 +544,9 @@ namespace LorlaRel.NDK.Tests
         [Fact]
         public void SymbolDrawsItsShapesInTheirColoursAndTheSymbolColourForTheDefaultOne()
         {
-            Start(Rect, X, "1", Y, "1", Width, "8", Height, "8");
-            Start(Path, "d", "M12 12 h6 v6 h-6 z", Fill, Blue);
-            Start(Circle, Cx, "5", Cy, "15", R, "3", Fill, Red);
+            Start(37432, 36038, "1", 36044, "1", 36050, "8", 36064, "8");
+            Start(37528, "d", "M12 12 h6 v6 h-6 z", 35756, 32668);
+            Start(37444, 36112, "5", 36120, "15", 36128, "3", 35756, 35174);
 
             System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0x008000);
 
@@ -559,7 +554,7 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(0x0000FF, Rgb(bmp, 30, 30));
             Assert.Equal(0xFF0000, Rgb(bmp, 10, 30));
             Assert.Equal(0xFFFFFF, Rgb(bmp, 30, 10));
-            Assert.Equal(0xFFFFFF, Rgb(bmp, 10, 22)); // beyond the circle's radius
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 10, 22)); // outside the third shape
         }
 
         [Theory]
@@ -570,7 +565,7 @@ namespace LorlaRel.NDK.Tests
         [InlineData("M12 15 C12 11 18 11 18 15 S12 19 12 15Z")]
         public void PathCommandsOutlineTheArea(string _data)
         {
-            Start(Path, "d", _data, Fill, Blue);
+            Start(37528, "d", _data, 35756, 32668);
 
             System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
 
@@ -582,10 +577,10 @@ namespace LorlaRel.NDK.Tests
         [Fact]
         public void GroupTransformMovesOnlyTheShapesInsideTheGroup()
         {
-            Start(Group, Transform, StringTable.StringLookup.Get(Translate) + "(10,0)");
-            Start(Rect, X, "0", Y, "0", Width, "4", Height, "4", Fill, Blue);
-            End(GroupEnd);
-            Start(Rect, X, "0", Y, "0", Width, "4", Height, "4", Fill, Red);
+            Start(37426, 35872, StringTable.StringLookup.Get(35910) + "(10,0)");
+            Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 32668);
+            End(37564);
+            Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 35174);
 
             System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
 

@@ -3,11 +3,7 @@
 // layer does with what it reads: features and their geometries become shapes, feature properties
 // their attributes, srs names and WKT texts the coordinate system.
 //
-// Element names are those the handler compares through the string table (by the same ids):
-// geometries 71964 (point), 71996 (line), 72018 (polygon), 72050 (multi-point), 72076
-// (multi-line), 72118 (multi-polygon), 72154 (collection); 71880 and 71922 the rings of a polygon;
-// 71780 a coordinate of X/Y/Z children; 71802 (tuples "x,y[,z]"), 71836 and 71854 (numbers in
-// srsDimension groups) coordinate texts; 72228 a coordinate system as WKT text.
+// Element names are those the handler compares through the string table, by the same ids.
 namespace LorlaRel.NDK
 {
     using System;
@@ -247,8 +243,8 @@ namespace LorlaRel.NDK
         }
 
         /// <summary>
-        ///   Adds the points of a coordinate text to the shape: tuples "x,y[,z]" parted by blanks
-        ///   (71802), else blank-parted numbers, srsDimension a point.
+        ///   Adds the points of a coordinate text to the shape: comma-parted tuples parted by
+        ///   blanks for one element, else blank-parted numbers, srsDimension a point.
         /// </summary>
         internal void OJl6VXIFO(string _text)
         {
