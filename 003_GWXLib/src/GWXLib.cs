@@ -298,6 +298,7 @@ namespace GWXLib {
     public interface GWRoute : IGWRoute {
     }
     
+    [ComEventInterface(typeof(_IGWControlEvents), typeof(_IGWControlEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IGWControlEvents_Event {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.ComTypes;
+using Interop.Tests;
 using PrideRa;
 using Xunit;
 
@@ -87,28 +87,13 @@ namespace PrideRa.Tests
 		}
 	}
 
-	// The event providers are driven through a managed connection point container: it checks the
-	// interface id the provider asks for, keeps the advised sinks and fires events at them.
+	// The event providers are driven through a managed connection point container.
 	public class EventProviderTests
 	{
-		sealed class Container : IConnectionPointContainer, IConnectionPoint
-		{
-			public Guid Asked;
-			public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
-			public readonly List<int> Unadvised = new List<int>();
-			public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) { Asked = riid; ppCP = this; }
-			public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
-			public void Advise(object pUnkSink, out int pdwCookie) { pdwCookie = Sinks.Count + 1; Sinks[pdwCookie] = pUnkSink; }
-			public void Unadvise(int dwCookie) { Unadvised.Add(dwCookie); Sinks.Remove(dwCookie); }
-			public void GetConnectionInterface(out Guid pIID) { throw new NotSupportedException(); }
-			public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { ppCPC = this; }
-			public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
-		}
-
 		[Fact]
 		public void LayerVectorProviderAdvisesSinksThatReachHandlersAndDisposeUnadvisesThem()
 		{
-			Container container = new Container();
+			ManagedConnectionPoint container = new ManagedConnectionPoint();
 			IXGIS_LayerVectorEvents_EventProvider provider = new IXGIS_LayerVectorEvents_EventProvider(container);
 			IXGIS_LayerVectorEvents_Event events = provider;
 			List<string> seen = new List<string>();
@@ -132,7 +117,7 @@ namespace PrideRa.Tests
 		[Fact]
 		public void ViewerProviderDisposedThroughItsFinalizerUnadvisesItsSinks()
 		{
-			Container container = new Container();
+			ManagedConnectionPoint container = new ManagedConnectionPoint();
 			IXGIS_ViewerEvents_EventProvider provider = new IXGIS_ViewerEvents_EventProvider(container);
 			int zooms = 0;
 			provider.add_OnZoomChange((ref bool a) => zooms++);
