@@ -71,6 +71,61 @@ namespace LorlaRel.NDK.Tests
             }
         }
 
+        // Saves one shape of one part per list of x,y pairs to a new SQLite layer and opens it anew.
+        private TGIS_LayerSqlOgisSqlite savedLayer(TGIS_ShapeType _type, params double[][] _shapes)
+        {
+            string path = Path.Combine(FDir, "shapes.ttkls");
+            using (TGIS_LayerSqlOgisSqlite lyr = new TGIS_LayerSqlOgisSqlite())
+            {
+                lyr.Build(path, GisDefs.GisExtent(0, 0, 100, 100), _type, TGIS_DimensionType.gisDimensionType2D);
+                foreach (double[] xy in _shapes)
+                {
+                    TGIS_Shape shp = lyr.CreateShape(_type, TGIS_DimensionType.gisDimensionType2D);
+                    shp.AddPart();
+                    for (int i = 0; i < xy.Length; i += 2)
+                        shp.AddPoint(GisDefs.GisPoint(xy[i], xy[i + 1]));
+                }
+                lyr.SaveData();
+            }
+            TGIS_LayerSqlOgisSqlite result = new TGIS_LayerSqlOgisSqlite();
+            result.Path = path;
+            result.Open();
+            return result;
+        }
+
+        private static List<string> points(TGIS_LayerSqlAbstract _lyr, TGIS_Extent _extent)
+        {
+            List<string> result = new List<string>();
+            for (TGIS_Shape shp = _lyr.FindFirst(_extent, ""); shp != null; shp = _lyr.FindNext())
+                for (int i = 0; i < shp.GetPartSize(0); i++)
+                    result.Add(shp.GetPoint(0, i).X + "," + shp.GetPoint(0, i).Y);
+            return result;
+        }
+
+        [Fact]
+        public void ExtentQueryFindsThePointsOfAPointLayer()
+        {
+            using (TGIS_LayerSqlOgisSqlite lyr = savedLayer(TGIS_ShapeType.gisShapeTypePoint, new double[] { 5, 5 },
+                                                            new double[] { 12, 20 }, new double[] { 40, 40 }))
+                Assert.Equal(new[] { "5,5", "12,20" }, points(lyr, GisDefs.GisExtent(0, 0, 25, 25)));
+        }
+
+        // WKB rings repeat their first point at the end; the shape read back has it once (found by
+        // an extent that only touches its corner).
+        [Fact]
+        public void PolygonIsStoredWithAClosedRingAndReadBackAsItWas()
+        {
+            double[] square = { 0, 0, 0, 10, 10, 10, 10, 0 };
+            using (TGIS_LayerSqlOgisSqlite lyr = savedLayer(TGIS_ShapeType.gisShapeTypePolygon, square))
+            {
+                TGIS_Shape shp = lyr.FindFirst(GisDefs.GisNoWorld(), "");
+                byte[] wkb = shp.ExportToWKB();
+                Assert.Equal(5, BitConverter.ToInt32(wkb, 9));
+                Assert.Equal(BitConverter.ToString(wkb, 13, 16), BitConverter.ToString(wkb, 13 + 4 * 16, 16));
+                Assert.Equal(new[] { "0,0", "0,10", "10,10", "10,0" }, points(lyr, GisDefs.GisExtent(10, 10, 20, 20)));
+            }
+        }
+
         // The ADO.NET layer over the SQLite provider of Mono: the table and the inserts the layer
         // builds follow the dialect (Oracle names its types and binds by ':'), run on the
         // connection and read back.

@@ -426,7 +426,7 @@ namespace LorlaRel.NDK
                     GisDefs.VarToDouble(oGisDB.sqlQueryGetYMIN(GIS_YMIN, _cursor)),
                     GisDefs.VarToDouble(oGisDB.sqlQueryGetField(GIS_XMAX, _cursor)),
                     GisDefs.VarToDouble(oGisDB.sqlQueryGetField(GIS_YMAX, _cursor)));
-                if (!GisDefs.GisIsNoWorld(c.Extent) && GisDefs.GisIsEmptyExtent(GisDefs.GisCommonExtent(ext, c.Extent)))
+                if (!GisDefs.GisIsNoWorld(c.Extent) && GisDefs.GisIsNoWorld(GisDefs.GisCommonExtent(ext, c.Extent)))
                     continue;
                 int uid = GisDefs.VarToInt32(sqlQueryGetGEOUID(_cursor));
                 TGIS_ShapeType type = (TGIS_ShapeType)GisDefs.VarToInt32(oGisDB.sqlQueryGetSHAPETYPE(GIS_SHAPETYPE, _cursor));

@@ -4,6 +4,7 @@
 namespace LorlaRel.NDK
 {
     using System;
+    using System.Collections.Generic;
     using System.IO;
     using LorlaRel.NDK.Units;
 
@@ -63,14 +64,14 @@ namespace LorlaRel.NDK
                     for (int part = 0; part < GetNumParts(); part++)
                     {
                         writeWkbHeader(w, WKB_LINESTRING, z);
-                        writeWkbPart(w, part, z);
+                        writeWkbPart(w, part, z, false);
                     }
                     break;
                 case TGIS_ShapeType.gisShapeTypePolygon:
                     writeWkbHeader(w, WKB_POLYGON, z);
                     w.Write(GetNumParts());
                     for (int part = 0; part < GetNumParts(); part++)
-                        writeWkbPart(w, part, z);
+                        writeWkbPart(w, part, z, true);
                     break;
                 default:
                     return null;
@@ -93,11 +94,18 @@ namespace LorlaRel.NDK
                 _w.Write(_ptg.Z);
         }
 
-        private void writeWkbPart(BinaryWriter _w, int _part, bool _z)
+        /// <summary>
+        ///   Points of a part; a ring gets its first point again at the end when it is not closed.
+        /// </summary>
+        private void writeWkbPart(BinaryWriter _w, int _part, bool _z, bool _ring)
         {
-            _w.Write(GetPartSize(_part));
-            for (int i = 0; i < GetPartSize(_part); i++)
+            int n = GetPartSize(_part);
+            bool close = _ring && n > 0 && !GisDefs.GisIsSamePoint3D(GetPoint3D(_part, 0), GetPoint3D(_part, n - 1));
+            _w.Write(close ? n + 1 : n);
+            for (int i = 0; i < n; i++)
                 writeWkbPoint(_w, GetPoint3D(_part, i), _z);
+            if (close)
+                writeWkbPoint(_w, GetPoint3D(_part, 0), _z);
         }
 
         /// <summary>
@@ -137,6 +145,9 @@ namespace LorlaRel.NDK
                     {
                         AddPart();
                         readWkbPoints(_r, z);
+                        List<TGIS_Point3D> ring = FParts[FParts.Count - 1];
+                        if (ring.Count > 1 && GisDefs.GisIsSamePoint3D(ring[0], ring[ring.Count - 1]))
+                            ring.RemoveAt(ring.Count - 1);
                     }
                     break;
                 case WKB_MULTIPOINT:
