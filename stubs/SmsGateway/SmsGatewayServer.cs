@@ -1,6 +1,7 @@
 // Stand-in for the SMS gateway provider's HTTP service (a server that can't be had here): listens on
 // 127.0.0.1, answers 101 (login failed) for a wrong user name or password and 1 (success) otherwise,
-// and keeps each accepted message (with the request body as its attachment).
+// and keeps each accepted message (with the request body as its attachment). Started alone it prints
+// each message it keeps.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,15 +26,19 @@ namespace SmsGateway
         readonly string m_password;
         public readonly List<Received> Messages = new List<Received>();
         public readonly string Url;
+        public event Action<Received> Kept;
 
-        public SmsGatewayServer(string username, string password)
+        public SmsGatewayServer(string username, string password, int port = 0)
         {
             m_username = username;
             m_password = password;
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            if (port == 0)
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
             Url = "http://127.0.0.1:" + port + "/";
             m_listener.Prefixes.Add(Url);
             m_listener.Start();
@@ -53,10 +58,12 @@ namespace SmsGateway
                 {
                     MemoryStream body = new MemoryStream();
                     context.Request.InputStream.CopyTo(body);
+                    var received = new Received { Recipient = query["tel"], Subject = query["subject"], Text = query["msg"], Attachment = body.ToArray() };
                     lock (Messages)
                     {
-                        Messages.Add(new Received { Recipient = query["tel"], Subject = query["subject"], Text = query["msg"], Attachment = body.ToArray() });
+                        Messages.Add(received);
                     }
+                    if (Kept != null) Kept(received);
                     answer = "1";
                 }
                 byte[] bytes = System.Text.Encoding.ASCII.GetBytes(answer);
@@ -69,6 +76,16 @@ namespace SmsGateway
         public void Dispose()
         {
             m_listener.Close();
+        }
+
+        static void Main(string[] args)
+        {
+            string username = args.Length > 1 ? args[1] : "fleet";
+            var server = new SmsGatewayServer(username, args.Length > 2 ? args[2] : "secret", args.Length > 0 ? int.Parse(args[0]) : 8080);
+            server.Kept += m => Console.WriteLine("To " + m.Recipient + (m.Subject != null ? " (" + m.Subject + ")" : "") + ": " + m.Text
+                + (m.Attachment.Length > 0 ? ", " + m.Attachment.Length + " bytes attached" : ""));
+            Console.WriteLine("SMS gateway on " + server.Url + " for user " + username);
+            Thread.Sleep(Timeout.Infinite);
         }
     }
 }

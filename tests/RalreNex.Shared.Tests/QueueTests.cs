@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using System.Threading.Tasks;
 using RalreNex.Shared.AsyncQueue;
 using RalreNex.Shared.Common;
 using Xunit;
@@ -63,8 +64,12 @@ namespace RalreNex.Shared.Tests
             var queue = new WQueue<string>(collector);
             queue.EnqueueItem("before start");
             queue.StartQueue();
-            foreach (string item in new[] { "a", "bad", "b" }) queue.EnqueueItem(item);
-            queue.StopQueue();
+            collector.Gate.Reset();
+            queue.EnqueueItem("a");
+            while (queue.Contains("a")) Thread.Sleep(2);
+            foreach (string item in new[] { "bad", "b", null, "y" }) queue.EnqueueItem(item);
+            new Thread(() => { Thread.Sleep(100); collector.Gate.Set(); }).Start();
+            Assert.True(Task.Run(() => queue.StopQueue()).Wait(5000));
             Assert.Equal(new[] { "a", "bad", "b" }, collector.Items);
 
             collector.Items.Clear();

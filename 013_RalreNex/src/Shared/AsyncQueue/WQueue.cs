@@ -58,9 +58,8 @@ namespace RalreNex.Shared.AsyncQueue
                     try
                     {
                         // This waits while m_syncObject is held, so EnqueueItem, Contains and
-                        // ClearPendingData block until processing finishes. Items whose worker
-                        // has not started yet are waited for too.
-                        while (m_procesing || m_innerQueue.Count > 0)
+                        // ClearPendingData block until processing finishes.
+                        while (m_procesing)
                         {
                             Thread.Sleep(10);
                         }
