@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using LorlaRel.NDK;
 using LorlaRel.NDK.Units;
 using Xunit;
@@ -99,6 +101,27 @@ namespace LorlaRel.NDK.Tests
                 var cmd = conn.CreateCommand();
                 cmd.CommandText = "SELECT type FROM pragma_table_info('roads') WHERE name = 'NAME'";
                 Assert.Equal(_nameType, cmd.ExecuteScalar());
+            }
+        }
+
+        // The OGIS layer over ADO.NET as its unit registers it, on the SQLite provider of Mono:
+        // shapes saved as WKB and read back.
+        [Fact]
+        public void OgisAdoNetLayerRegisteredByItsUnitSavesShapesAndReadsThemBack()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(GisLayerSqlOgisAdoNet).TypeHandle);
+            TGIS_RegistredLayer reg = ((List<TGIS_RegistredLayer>)typeof(GisRegistredLayers)
+                .GetField("FItems", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Find(l => l.Name == "SqliteAdoNet");
+            string path = Path.Combine(FDir, "roads.ttkls");
+            File.WriteAllText(path, "[GENERAL]\r\nDRIVER=Mono.Data.Sqlite\r\nPATH=Data Source=" + Path.Combine(FDir, "roads.db") + "\r\n");
+            using (TGIS_LayerSqlAbstract lyr = (TGIS_LayerSqlAbstract)((TGIS_LayerSqlOgisAbstract.AbstractLayerMetaClass)reg.LayerClass).CreateAdoNetLayer())
+                fillRoads(lyr, path);
+
+            using (TGIS_LayerSqlOgisAdoNet lyr = new TGIS_LayerSqlOgisAdoNet())
+            {
+                lyr.Path = path;
+                lyr.Open();
+                Assert.Equal(new[] { "Main@10,10", "Ring@60,70" }, names(lyr, GisDefs.GisNoWorld(), ""));
             }
         }
 

@@ -496,6 +496,14 @@ namespace LorlaRel.NDK
                 FInstanceTypeHandle = typeof(TGIS_LayerSqlOgisAbstract).TypeHandle;
                 FClassParent = TGIS_LayerSqlAbstract.ClassDescriptor.Instance;
             }
+
+            /// <summary>
+            ///   New layer of the described class (the ADO.NET layers' name for CreateInstance).
+            /// </summary>
+            public virtual object CreateAdoNetLayer()
+            {
+                return CreateInstance();
+            }
         }
     }
 }

@@ -8,6 +8,7 @@ using Microsoft.SqlServer.Types;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Reflection;
+using Variant = Elrevia.Vcl.Variant;
 
 namespace LorlaRel.NDK
 {
@@ -158,10 +159,10 @@ namespace LorlaRel.NDK
 					// holds another Uid. Repeated reads of one shape on one cursor therefore call
 					// GetShape only once. locked tells sqlGetBindedField whether the cache was
 					// just replaced.
-					locked = ( this.cursorSql[ _cursor ].j5qNoLRy6 == null || ( this.cursorSql[ _cursor ].j5qNoLRy6.Uid != shp.Uid ) );
+					locked = ( this.cursorSql[ _cursor ].CurrentShape == null || ( this.cursorSql[ _cursor ].CurrentShape.Uid != shp.Uid ) );
 					if ( locked )
 					{
-						this.cursorSql[ _cursor ].j5qNoLRy6 = this.GetShape( shp.Uid , _cursor );
+						this.cursorSql[ _cursor ].CurrentShape = this.GetShape( shp.Uid , _cursor );
 					}
 					Result =
 						 this.oGisDB.sqlGetBindedField( _field , locked , _cursor )
@@ -324,6 +325,7 @@ namespace LorlaRel.NDK
 		#endregion unsafe
 	}
 }
+#if GIS_PIXELSTORE2
 namespace LorlaRel.NDK
 {
 	/// <summary>
@@ -880,3 +882,4 @@ namespace LorlaRel.NDK
 		#endregion unsafe
 	}
 }
+#endif

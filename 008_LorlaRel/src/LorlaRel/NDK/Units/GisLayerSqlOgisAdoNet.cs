@@ -39,7 +39,7 @@ namespace LorlaRel.NDK.Units
         {
           // Passes the shared Instance of the metaclass, so every registration refers to one
           // object rather than a new one per call.
-          Unit_GisLayerSqlOgisAdoNet.SelfRegisterLayer( Unit_GisLayerSqlOgisAdoNet.LayerMetaClass.Instance );
+          Unit_GisLayerSqlOgisAdoNet.SelfRegisterLayer( Unit_GisLayerSqlOgisAdoNet.AdoNetUnitMetaClass.AdoNetUnitInstance );
         }
 
         #endregion public static methods
