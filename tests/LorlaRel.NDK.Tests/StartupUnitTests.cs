@@ -1,6 +1,10 @@
 using LorlaRel.NDK;
 using Xunit;
 
+// The library's static start-up run from parallel test classes at once crashed Mono now and then
+// (a SIGSEGV at the start of the run): the classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LorlaRel.NDK.Tests
 {
     public class StartupUnitTests
