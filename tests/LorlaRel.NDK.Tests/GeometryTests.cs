@@ -56,15 +56,6 @@ namespace LorlaRel.NDK.Tests
             Assert.True(GisDefs.GisIsSameExtent(GisDefs.GisExtent(-1, -2, 5, 6),
                 GisDefs.GisMaxExtent(a, GisDefs.GisExtent(0, 0, 5, 6))));
         }
-
-        [Theory]
-        [InlineData(1, 1, 1, 1, true)]
-        [InlineData(0, 0, 0, 5, false)]
-        [InlineData(2, 2, 1, 1, true)]
-        public void EmptyExtent(double xmin, double ymin, double xmax, double ymax, bool empty)
-        {
-            Assert.Equal(empty, GisDefs.GisIsEmptyExtent(GisDefs.GisExtent(xmin, ymin, xmax, ymax)));
-        }
     }
 
     public class DotFloatTests

@@ -148,14 +148,6 @@ namespace LorlaRel.NDK.Units
             return _extent.XMin > _extent.XMax || _extent.YMin > _extent.YMax;
         }
 
-        /// <summary>
-        ///   True for an extent of no area: a point or nothing.
-        /// </summary>
-        public static bool GisIsEmptyExtent(TGIS_Extent _extent)
-        {
-            return GisIsNoWorld(_extent) || (_extent.XMin == _extent.XMax && _extent.YMin == _extent.YMax);
-        }
-
         public static bool GisIsSameExtent(TGIS_Extent _extent1, TGIS_Extent _extent2)
         {
             return _extent1.XMin == _extent2.XMin && _extent1.YMin == _extent2.YMin &&
