@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading.Tasks;
 using MiroLix.SMSApi;
@@ -101,6 +103,25 @@ public class SmsApiTests
             ConnectedPhone.Connected = true;
             Assert.True(client.SendMessage("4790000001", "second"));
             Assert.Contains(ConnectedPhone.SentMessages, m => m.Key == "4790000001" && m.Value == "second");
+        }
+    }
+
+    [Fact]
+    public void PhoneSendsWhenNewMemoryHoldsOldBytes()
+    {
+        using (var client = new NokiaClient())
+        {
+            Assert.True(client.SendMessage("4790000001", "first"));
+            // AllocHGlobal does not clear memory: the next small blocks are cut from freed bytes 0x41.
+            var held = new List<IntPtr>();
+            for (int i = 0; i < 256; i++) held.Add(Marshal.AllocHGlobal(16));
+            IntPtr old = Marshal.AllocHGlobal(65536);
+            for (int i = 0; i < 65536; i++) Marshal.WriteByte(old, i, 0x41);
+            Marshal.FreeHGlobal(old);
+
+            Assert.True(client.SendMessage("4790000002", "second"));
+            Assert.Contains(ConnectedPhone.SentMessages, m => m.Key == "4790000002" && m.Value == "second");
+            held.ForEach(Marshal.FreeHGlobal);
         }
     }
 }

@@ -309,7 +309,7 @@ namespace MiroLix.SMSApi.Nokia
             phoneNumber.pstrAddress = strNumber;
 
             IntPtr phonenumHandle = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(phoneNumber));
-            System.Runtime.InteropServices.Marshal.StructureToPtr(phoneNumber, phonenumHandle, true);
+            System.Runtime.InteropServices.Marshal.StructureToPtr(phoneNumber, phonenumHandle, false);
             return phonenumHandle;
         }
 
