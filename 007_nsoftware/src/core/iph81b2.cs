@@ -533,8 +533,8 @@ if(iph81d2.a(resp) == FXP_NAME) {
 int count = resp.k();
 for (int index = 0 ;index < count ;++index) {
 string sfilename=resp.a(iph81co.pc);string lfilename=sfilename;if (xp<=3)lfilename=resp.e();
-fileAttributes=new iph81fu(resp,xp);
-iph81f4 entry=new iph81f4(lfilename,sfilename,fileAttributes.yw,fileAttributes.yx,b(fileAttributes.zg));
+iph81fu entryAttributes=new iph81fu(resp,xp);
+iph81f4 entry=new iph81f4(lfilename,sfilename,entryAttributes.yw,entryAttributes.yx,b(entryAttributes.zg));
 if (remoteFile==null||remoteFile.Length==0||iph81gz.a(sfilename,remoteFile,ignoreMaskCase)) this.a(entry);
 }
 } else if(iph81d2.a(resp) == FXP_STATUS) {
@@ -565,8 +565,13 @@ openPacket.f(ACE_READ_DATA|ACE_READ_ATTRIBUTES);}
 if (xp <= 4) {apflags = FXF_READ;} else{
 apflags = FXF_OPEN_EXISTING;}
 break;
-case ACTION_UPLOAD:
 case ACTION_UPDATE_FILE_PROPS:
+if (xp >= 5) {
+openPacket.f(ACE_WRITE_ATTRIBUTES);}
+if (xp <= 4) {apflags = FXF_WRITE;} else{
+apflags = FXF_OPEN_EXISTING;}
+break;
+case ACTION_UPLOAD:
 if (xp >= 5) {
 int mask = ACE_WRITE_DATA|ACE_WRITE_ATTRIBUTES;
 if (startByte > 0) mask |= ACE_APPEND_DATA;
