@@ -1,6 +1,7 @@
 using System;
 using System.Net.Sockets;
 using System.Threading;
+using System.Linq;
 
 namespace nsoftware.core
 {
@@ -302,6 +303,11 @@ namespace nsoftware.core
               keyOk.b(keyAlgorithm);
               keyOk.a(keyBlob);
 
+              string approvedUser = userName;
+              string approvedService = serviceName;
+              string approvedAlgorithm = keyAlgorithm;
+              byte[] approvedBlob = keyBlob;
+
               request = a(keyOk, 50);
               userName = request.e();
               serviceName = request.e();
@@ -310,7 +316,9 @@ namespace nsoftware.core
               keyAlgorithm = request.e();
               keyBlob = request.m();
 
-              if (hasSignature)
+              if (hasSignature && userName == approvedUser && serviceName == approvedService
+                  && iph81co.c(method, "publickey") && keyAlgorithm == approvedAlgorithm
+                  && keyBlob != null && keyBlob.SequenceEqual(approvedBlob))
               {
                 iph81fn key = new iph81fn(10, keyBlob, "", "*");
                 iph81gs signedData = new iph81gs();
