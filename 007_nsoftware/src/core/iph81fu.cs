@@ -14,12 +14,12 @@ namespace nsoftware.core
     {
       yu = reader.k();
 
-      // From version 4 on, a type word follows the flags, and bit 0x2 of that type marks a
+      // From version 4 on, a type word follows the flags, and a type value of 2 marks a
       // directory.
       if (version >= 4)
       {
         yv = reader.h();
-        yw = (yv & 0x2) == 0x2;
+        yw = yv == 2;
       }
 
       if ((yu & 0x1) == 0x1)
@@ -55,10 +55,10 @@ namespace nsoftware.core
       if ((yu & 0x4) == 0x4)
       {
         zb = reader.k();
-        // Before version 4 there is no type word, so the directory flag comes from permission bit
-        // 0x4000.
+        // Before version 4 there is no type word, so the directory flag comes from the type bits
+        // 0xF000 of the permissions, where 0x4000 marks a directory.
         if (version < 4)
-          yw = (zb & 0x4000) == 0x4000;
+          yw = (zb & 0xF000) == 0x4000;
       }
 
       if (version < 4)
@@ -167,9 +167,9 @@ namespace nsoftware.core
     /// </summary>
     public void a(iph81gs writer, int version)
     {
-      // Masking with 0x7FFE clears bit 0x1 and every bit from 0x8000 up, because size, the 0x8000
-      // block and extended attributes are never written.
-      int flags = yu & 0x7FFE;
+      // Masking with 0x7BFE clears bits 0x1 and 0x400 and every bit from 0x8000 up, because size,
+      // allocation size, the 0x8000 block and extended attributes are never written.
+      int flags = yu & 0x7BFE;
       writer.f(flags);
 
       if (version >= 4)
