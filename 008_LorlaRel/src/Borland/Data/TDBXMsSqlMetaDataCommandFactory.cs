@@ -14,7 +14,7 @@ namespace Borland.Data
             {
                 // The layer creates the factory by this type handle at run time.
                 this.FInstanceTypeHandle = typeof(TDBXMsSqlMetaDataCommandFactory).TypeHandle;
-                this.FClassParent = global::Borland.Data.TDBXMetaDataCommandFactory.ClassDescriptor.eek;
+                this.FClassParent = global::Borland.Data.TDBXMetaDataCommandFactory.ClassDescriptor.Instance;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
