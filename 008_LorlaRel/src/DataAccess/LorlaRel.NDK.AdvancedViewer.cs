@@ -71,6 +71,11 @@ namespace DataAccess
         this.AnyConnection = ( v_o as LorlaRel.NDK.TGIS_AnyConnection );
       }
       
+      if ( this.ProviderConnection != null )
+      {
+        this.ProviderConnection.Dispose();
+        this.ProviderConnection = null;
+      }
       // Base teardown runs last, after every connection this holder owns is closed.
       base.doDestroy();
     }
