@@ -117,8 +117,14 @@ namespace GdalBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void OpenLayer([System.Runtime.InteropServices.In] string path, [System.Runtime.InteropServices.In] int access)
 		{
-			// Any previous CurrentLayer is replaced without being freed here; only the last layer
+			// Any previous CurrentLayer is freed here before the new one is opened; the last layer
 			// opened is released by doDestroy.
+			if (CurrentLayer != null)
+			{
+				object layer = CurrentLayer;
+				LorlaRel.NDK.Units.GisDefs.FreeObject(ref layer);
+				CurrentLayer = layer as GdalNative.GdalLayer;
+			}
 			CurrentLayer = new GdalNative.GdalLayer(path, access);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
