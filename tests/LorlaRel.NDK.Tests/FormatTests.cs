@@ -212,6 +212,30 @@ namespace LorlaRel.NDK.Tests
             }
             Assert.False(layer.Locate(GisDefs.GisPoint(99, 192), ref rgb, ref elev, ref local));
         }
+
+        [Fact]
+        public void QuarterScaleTakesTheLowerRightPixelsFromTheLowerRightLumaBlock()
+        {
+            // One 16 x 16 unit of 4:2:0 (four luma blocks): only the lower right block is white.
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(16, 16))
+            {
+                for (int y = 0; y < 16; y++)
+                    for (int x = 0; x < 16; x++)
+                        bmp.SetPixel(x, y, x >= 8 && y >= 8 ? System.Drawing.Color.White : System.Drawing.Color.Black);
+                bmp.Save(FPath, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            TGIS_LayerJPG layer = new TGIS_LayerJPG();
+            layer.Path = FPath;
+            layer.Open();
+            BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(TGIS_LayerJPG).GetMethod("setFileScale", any).Invoke(layer, new object[] { 0.2, 1.0 });
+
+            // Line 2 of the 4 x 4 image at a quarter of the size: two black pixels, two white.
+            object[] args = { new byte[12], 0, 2, 0, 12 };
+            typeof(TGIS_LayerJPG).GetMethod("DecodeScanLine", any).Invoke(layer, args);
+            Assert.All(((byte[])args[0]).Take(6), v => Assert.InRange(v, 0, 40));
+            Assert.All(((byte[])args[0]).Skip(6), v => Assert.InRange(v, 215, 255));
+        }
     }
 
     // TIGER/Line files in their fixed columns: entity names (.RT1), ZIP+4 codes (.RT2), lines

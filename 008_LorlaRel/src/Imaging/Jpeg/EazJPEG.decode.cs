@@ -1854,7 +1854,7 @@ namespace Imaging.Jpeg
         luma3 += 4;
         blueSrc += 2;
         redSrc += 2;
-        OutputBuffer[pos] = (byte)SampleBuffer[luma1];
+        OutputBuffer[pos] = (byte)SampleBuffer[luma3];
         pos++;
         OutputBuffer[pos] = (byte)SampleBuffer[blueSrc];
         pos += 2;
