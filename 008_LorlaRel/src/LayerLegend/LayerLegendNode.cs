@@ -71,13 +71,16 @@ namespace LayerLegend {
 					}
 				}
 
-				if ( Legend.FA1ZLagIN.Items[i] is LorlaRel.NDK.TGIS_LayerProject ) {
+				if ( ( layer == null ) && ( Legend.FA1ZLagIN.Items[i] is LorlaRel.NDK.TGIS_LayerProject ) ) {
 					for ( j = 0; j <= ( Legend.FA1ZLagIN.Items[i] as LorlaRel.NDK.TGIS_LayerProject ).Items.Count - 1; j++ ) {
 						layer = ( Legend.FA1ZLagIN.Items[i] as LorlaRel.NDK.TGIS_LayerProject ).Get( SourceLayer );
 						if ( layer != null )
 							break;
 					}
 				}
+
+				if ( layer != null )
+					break;
 			}
 
 			if ( ( layer == null ) && ( Legend.fri != null ) ) {
