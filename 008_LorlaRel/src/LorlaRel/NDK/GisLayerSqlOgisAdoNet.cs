@@ -788,6 +788,7 @@ namespace LorlaRel.NDK
 			[MethodImpl(MethodImplOptions.NoInlining)]public TGIS_FilePixelStoreSqlite2( [In] string _path, [In] TGIS_Extent _ext, [In] int _width, [In] int _height ) : 
 					base( _path ,  _ext ,  _width ,  _height )
 			{
+				this.oGisDB = new TGIS_DbSqlite() ;
 			}
 
 			/// <summary>
