@@ -383,7 +383,13 @@ public void Serialize()
 		TGIS_NetworkLink link;
 		TGIS_NetworkNode node;
 		object fileObj;
-		// Writes go to a fresh file object opened for writing; the reading storage is replaced
+		// The reading storage is freed before the files are written, so its spatial index,
+		// committed when it is freed, cannot overwrite the one saved here.
+		object storageObj;
+		storageObj = oStorage;
+		LorlaRel.NDK.Units.GisDefs.FreeObject(ref storageObj);
+		oStorage = storageObj as TGIS_NetworkFile;
+		// Writes go to a fresh file object opened for writing; the reading storage is reopened
 		// only after this one has been freed.
 		TGIS_NetworkFile file = new TGIS_NetworkFile(StoragePath, true);
 		try
