@@ -498,7 +498,7 @@ namespace LorlaRel.NDK
               inObj.Root.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
               inObj.Root.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
               edge.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              edge.Head.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              edge.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
             }
           }
         }
