@@ -304,8 +304,9 @@ namespace LorlaRel.NDK
             if (aphi < C)
             {
               if (hemisphere == 0)
-                gamma = -gamma;
-              rho = rho_c * System.Math.Cos(C+gamma);
+                rho = rho_c * System.Math.Cos(C-gamma);
+              else
+                rho = rho_c * System.Math.Cos(C+gamma);
             }
 
             // Stops once the radius changes by less than 1e-7 between passes.
