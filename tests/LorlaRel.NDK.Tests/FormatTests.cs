@@ -77,6 +77,23 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void ArcIsSplitByItsSweepNotByItsEndAngle()
+        {
+            // Start 80, end 170: a quarter of a circle of radius 40.
+            TGIS_ShapeArc arc = (TGIS_ShapeArc)Read("0", "ARC", "10", "0", "20", "0", "30", "0", "40", "40", "50", "80", "51", "170").Shapes().Single();
+
+            Assert.Equal(20 * Math.PI, arc.Length(), 1);
+        }
+
+        [Fact]
+        public void SolidOfColourZeroIsReadWithoutAViewer()
+        {
+            TGIS_Shape solid = Read("0", "SOLID", "10", "0", "20", "0", "10", "4", "20", "0", "10", "4", "20", "3").Shapes().Single();
+
+            Assert.Equal(System.Drawing.Color.Black.ToArgb(), solid.Params.Area.Color.ToArgb());
+        }
+
+        [Fact]
         public void ExtrusionTurnsObjectCoordinatesIntoWorldCoordinates()
         {
             // Extrusion (0,0,-1): the object X axis is the world's -X.

@@ -429,11 +429,11 @@ namespace LorlaRel.NDK
             }
 
             k = System.Math.PI / 2 / x;
-            // The sweep is normalised to a turn: adding 4π keeps the dividend positive for
-            // differences down to −4π. A difference that is a nonzero multiple of 2π would give 0,
+            // The sweep size is normalised to a turn: adding 4π keeps the dividend positive. A
+            // sweep that is a nonzero multiple of 2π would give 0,
             // so it is made a full circle instead of an empty arc.
-            double t = Modulo(_a2 - _a1 + 4 * System.Math.PI, 2 * System.Math.PI);
-            if ((t == 0) && (_a2 != _a1))
+            double t = Modulo(ai + 4 * System.Math.PI, 2 * System.Math.PI);
+            if ((t == 0) && (ai != 0))
             {
                 t = 2 * System.Math.PI;
             }
@@ -589,7 +589,14 @@ namespace LorlaRel.NDK
                     else
                     {
                         CurrentShape.Params.Area.OutlineColor = GisDefs.ConvertColor((TColor)color);
-                        CurrentShape.Params.Area.Color = Viewer.BackColor;
+                        if (Viewer != null)
+                        {
+                            CurrentShape.Params.Area.Color = Viewer.BackColor;
+                        }
+                        else
+                        {
+                            CurrentShape.Params.Area.Color = GisDefs.ConvertColor((TColor)color);
+                        }
                     }
                 }
                 else
