@@ -408,6 +408,12 @@ namespace LorlaRel.NDK
               arc.AddPart() ;
               count = 0 ;
             }
+            else
+            {
+              arc.Reset() ;
+              arc.AddPart() ;
+              count = 0 ;
+            }
           }
 
           object clipObject = (topology.clipGraph) ;
