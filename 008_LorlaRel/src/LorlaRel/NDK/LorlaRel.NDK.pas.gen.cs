@@ -409,10 +409,8 @@ namespace LorlaRel.NDK
                         previous = triple.Third;
                         source.IsEnabled = false;
                         source.Next = null;
-                        continue;
                     }
-
-                    if (source.OnDestroyed == TopologyEnums.EdgeState.Intersection && source.OnChanged != TopologyEnums.EdgeState.Intersection || source.OnDestroyed == TopologyEnums.EdgeState.Entering && source.OnChanged == TopologyEnums.EdgeState.Boundary) {
+                    else if (source.OnDestroyed == TopologyEnums.EdgeState.Intersection && source.OnChanged != TopologyEnums.EdgeState.Intersection || source.OnDestroyed == TopologyEnums.EdgeState.Entering && source.OnChanged == TopologyEnums.EdgeState.Boundary) {
                         // The partner's incoming edge moves to the new vertex and gets it as its
                         // end. Second.Bounds is cleared so that the edge has only one end vertex.
                         TGIS_Topology.CopyNodeForSegment(
