@@ -73,7 +73,7 @@ namespace LorlaRel.NDK
 
 				j--;
 			}
-			while (j != -1);
+			while (j != 0);
 
 			if (j == 0)
 			{
