@@ -59,6 +59,22 @@ namespace LorlaRel.NDK.Tests
                 }
         }
 
+        // Rectangular Polyconic scales longitude by tan(λ·sin φ1 / 2) / sin φ1, which is even in φ1:
+        // a southern standard parallel gives the same coordinates as the northern one.
+        [Fact]
+        public void RectangularPolyconicTakesASouthernStandardParallelLikeTheNorthernOne()
+        {
+            TGIS_CSProjRectangularPolyconic north = new TGIS_CSProjRectangularPolyconic(-1, "");
+            TGIS_CSProjRectangularPolyconic south = new TGIS_CSProjRectangularPolyconic(-1, "");
+            TGIS_CSProjParameters prm = south.Parameters;
+            prm.StandardParallel_1 = -45 * Deg;
+            south.Parameters = prm;
+            TGIS_Point3D pt = GisDefs.GisPoint3D(60 * Deg, 30 * Deg, 0);
+
+            Assert.Equal(north.Project3D(pt).X, south.Project3D(pt).X, 3);
+            Assert.Equal(north.Project3D(pt).Y, south.Project3D(pt).Y, 3);
+        }
+
         // Job 1: reference values the code's own constants give (UTM zone of a longitude, the
         // false origin on the central meridian at the equator).
         [Theory]

@@ -105,9 +105,9 @@ namespace LorlaRel.NDK
 			double lam = 0.0, phi = 0.0;
 			this.projectPre(_coords,ref lam,ref phi);
 			double term;
-			// Only a positive standard parallel uses the tangent scaling. Zero or a negative value
-			// falls back to half of lam.
-			if( StandardParallel1 > 0.0){
+			// Any nonzero standard parallel uses the tangent scaling. Zero falls back to half of
+			// lam.
+			if( Math.Abs(StandardParallel1) > 0.0){
 				term = lam * HalfSinStandardParallel;
 				double tanterm=Math.Tan(term);
 				y = (tanterm  * InverseHalfSin);
