@@ -80,6 +80,24 @@ namespace LorlaRel.NDK.Tests
             }
         }
 
+        [Fact]
+        public void ZoneEditedOnTheGridPageIsWrittenAsMinMaxColourAndLegend()
+        {
+            using (TGIS_ControlLegendForm frm = new TGIS_ControlLegendForm())
+            {
+                frm.Prepare(new TGIS_LayerPixel(), null, null);
+                frm.Show();
+                Application.DoEvents();
+
+                ListBox zones = Field<ListBox>(frm, "ZonesListBox");
+                zones.Items.Add("0,10,#FF0000");
+                zones.SelectedIndex = 0;
+                Field<TextBox>(frm, "LabelTextBox").Text = "Low";
+
+                Assert.Equal("0,10,#FF0000,Low", zones.Items[0]);
+            }
+        }
+
         static object ScaleField()
         {
             return typeof(GisControlScale).GetField("ThreadInstance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);

@@ -123,18 +123,18 @@ namespace LorlaRel.NDK
                         // The field order is min, max, colour and an optional legend. It must
                         // match ParseZoneText, which reads tokens 0 to 3 in that same order. When
                         // no colour has been picked, black is written.
-                        zone = LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MinValueSpin.Value) + ",red:" + LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MaxValueSpin.Value) + ",color:" + LorlaRel.NDK.Units.GisParams.ConstructParamColor(LorlaRel.NDK.Units.GisDefs.ConvertColor((Color)(ColorButton.Tag)));
+                        zone = LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MinValueSpin.Value) + "," + LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MaxValueSpin.Value) + "," + LorlaRel.NDK.Units.GisParams.ConstructParamColor(LorlaRel.NDK.Units.GisDefs.ConvertColor((Color)(ColorButton.Tag)));
                     }
                     else
                     {
-                        zone = LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MinValueSpin.Value) + ",green:" + LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MaxValueSpin.Value) + ",color:" + LorlaRel.NDK.Units.GisParams.ConstructParamColor(LorlaRel.NDK.Units.GisDefs.ConvertColor(Color.Black));
+                        zone = LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MinValueSpin.Value) + "," + LorlaRel.NDK.Units.GisDefs.DotFloatToStr(MaxValueSpin.Value) + "," + LorlaRel.NDK.Units.GisParams.ConstructParamColor(LorlaRel.NDK.Units.GisDefs.ConvertColor(Color.Black));
                     }//* if
 
                     // A legend field is appended only when the trimmed text is not empty. A zone
                     // without one parses back with an empty label.
                     if (Borland.Delphi.Units.System.gxs(Borland.Vcl.Units.SysUtils.Trim(LabelTextBox.Text), "") != 0)
                     {
-                        zone = zone + ",legend:" + Borland.Vcl.Units.SysUtils.Trim(LabelTextBox.Text);
+                        zone = zone + "," + Borland.Vcl.Units.SysUtils.Trim(LabelTextBox.Text);
                     }//* if
 
                     // The selected list item is rewritten first, so that the copy below carries
