@@ -319,8 +319,8 @@ namespace LorlaRel.NDK
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SyncTextFromCombo([System.Runtime.InteropServices.In] ComboBox cb, [System.Runtime.InteropServices.In] TextBox tb)
 		{
-			// The combo text is copied only while the Tag is null or converts to an empty string.
-			if (tb.Tag == null || Borland.Delphi.Units.System._StringCompare(tb.Tag.ToString(), "") == 0)
+			// The combo text is copied only while the Tag is null or converts to an empty string or "0".
+			if (tb.Tag == null || Borland.Delphi.Units.System._StringCompare(tb.Tag.ToString(), "") == 0 || Borland.Delphi.Units.System._StringCompare(tb.Tag.ToString(), "0") == 0)
 				tb.Text = cb.Text;
 
 			// A char '0' is stored here, unlike the byte stored by MarkTextModified.
@@ -381,7 +381,7 @@ namespace LorlaRel.NDK
 				Result = GisResource.GetLocalizedString(ref GisResource.GIS_RS_LEGEND_SEC_HIDDEN);
 
 			if ((Borland.Delphi.Units.System._StringCompare(_scale1, "") != 0) || (Borland.Delphi.Units.System._StringCompare(_scale2, "") != 0))
-				Result += Borland.Vcl.Units.SysUtils.Format(", %s - %s", new Object[] { GisResource.GetLocalizedString(ref GisResource.GIS_RS_LEGEND_SEC_SCALE), _scale1, _scale2 });
+				Result += Borland.Vcl.Units.SysUtils.Format(", %s %s - %s", new Object[] { GisResource.GetLocalizedString(ref GisResource.GIS_RS_LEGEND_SEC_SCALE), _scale1, _scale2 });
 			if (Borland.Delphi.Units.System._StringCompare(_query, "") != 0)
 				Result += Borland.Vcl.Units.SysUtils.Format(", %s '%s'", new Object[] { GisResource.GetLocalizedString(ref GisResource.GIS_RS_LEGEND_SEC_QUERY), _query });
 			if (Borland.Delphi.Units.System._StringCompare(_renderer, "") != 0)
