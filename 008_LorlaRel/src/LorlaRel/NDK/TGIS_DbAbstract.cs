@@ -258,7 +258,7 @@ namespace LorlaRel.NDK
             // Each flag tests one bit of the mask: 1 UpdateTransact, 2 Requery, 4
             // RestructTransact, 8 ServerCursor. For example, option 5 sets UpdateTransact and
             // RestructTransact and clears Requery and ServerCursor.
-            options.GlobalUpdateTransact = (options.Value & 10) != 0;
+            options.GlobalUpdateTransact = (options.Value & 16) != 0;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
