@@ -159,6 +159,39 @@ namespace LorlaRel.NDK.Tests
             }
         }
 
+        // With update transactions on (engine option 1), a query after the commit runs on the
+        // connection without the committed transaction.
+        [Fact]
+        public void AdoNetQueryAfterACommittedUpdateReadsTheRow()
+        {
+            using (TGIS_DbAdoNet db = new TGIS_DbAdoNet())
+            {
+                Borland.Vcl.TStringList prm = new Borland.Vcl.TStringList();
+                prm.set_Values("DRIVER", "Mono.Data.Sqlite");
+                prm.set_Values("PATH", "Data Source=" + Path.Combine(FDir, "roads.db"));
+                db.sqlConnect(prm);
+                db.EngineOptions = 1;
+                db.sqlTransactUpdateStart();
+                db.sqlExec("CREATE TABLE roads (LANES INTEGER)");
+                db.sqlExec("INSERT INTO roads VALUES (4)");
+                db.sqlTransactUpdateCommit();
+                db.sqlQueryOpen("SELECT LANES FROM roads", 0);
+                Assert.Equal(4L, Convert.ToInt64(db.sqlQueryGetField("LANES", 0)));
+            }
+        }
+
+        // Opening a lower cursor number keeps the higher cursors, which can still be closed.
+        [Fact]
+        public void AdoNetCursorOpenedBelowAnOpenOneKeepsIt()
+        {
+            using (TGIS_DbAdoNet db = new TGIS_DbAdoNet())
+            {
+                db.cursorOpen(2);
+                db.cursorOpen(1);
+                db.cursorClose(2);
+            }
+        }
+
         // The OGIS layer over ADO.NET as its unit registers it, on the SQLite provider of Mono:
         // shapes saved as WKB and read back.
         [Fact]

@@ -135,9 +135,10 @@ namespace LorlaRel.NDK
                 {
                     if (Transaction != null)
                     {
-                        // Transaction is not cleared after Commit, so a later Rollback or query
-                        // still sees the committed object.
+                        // Transaction is cleared after Commit, so a later Rollback or query does
+                        // not see the committed object.
                         Transaction.Commit();
+                        Transaction = null;
                     }
                 }
             }
@@ -172,6 +173,7 @@ namespace LorlaRel.NDK
                     if (Transaction != null)
                     {
                         Transaction.Commit();
+                        Transaction = null;
                     }
                 }
             }
@@ -206,6 +208,7 @@ namespace LorlaRel.NDK
                     if (Transaction != null)
                     {
                         Transaction.Commit();
+                        Transaction = null;
                     }
                 }
             }
@@ -221,6 +224,7 @@ namespace LorlaRel.NDK
                 if (Transaction != null)
                 {
                     Transaction.Rollback();
+                    Transaction = null;
                 }
             }
         }
@@ -289,6 +293,7 @@ namespace LorlaRel.NDK
                 if (Commands[_id].Connection.State != System.Data.ConnectionState.Open)
                     Connection.Open() ;
 
+                Commands[_id].Transaction = Transaction ;
                 Commands[_id].ExecuteNonQuery() ;
             }
         }
@@ -427,6 +432,7 @@ namespace LorlaRel.NDK
 
                     SqlCommand = Connection.CreateCommand();
                     SqlCommand.CommandText = _command;
+                    SqlCommand.Transaction = Transaction;
                     // Multiplies the provider's default timeout (often 30 s, giving 300 s) because
                     // exec statements such as DDL or bulk updates can run longer than ordinary
                     // queries.
@@ -1101,15 +1107,22 @@ namespace LorlaRel.NDK
         {
             #region vars
             Exception E;
+            string sparam ;
             #endregion vars
 
             if ( ( GisDefs.IsStringEmpty( _name ) )||( Commands[_id] == null ) )
                return ;
             
+            if (Commands[_id].Parameters.IndexOf(ParameterPrefix + _name) >= 0)
+                sparam = ParameterPrefix + _name ;
+            else
+                sparam = _name ;
+
             try {
-                // Only the prefixed parameter name is used here. On failure, SqlGeometry.Null is
-                // bound, which suits parameters created with the SqlGeometry subtype.
-                Commands[_id].Parameters[ParameterPrefix + _name].Value = _data;                
+                // The prefixed parameter name is tried first, then the plain name. On failure,
+                // SqlGeometry.Null is bound, which suits parameters created with the SqlGeometry
+                // subtype.
+                Commands[_id].Parameters[sparam].Value = _data;
             }
             catch ( Exception ExceptionError )
             {
@@ -1117,7 +1130,7 @@ namespace LorlaRel.NDK
 
                 LastErrorMessage = E.Message;
 
-                Commands[_id].Parameters[ParameterPrefix + _name].Value = Microsoft.SqlServer.Types.SqlGeometry.Null;
+                Commands[_id].Parameters[sparam].Value = Microsoft.SqlServer.Types.SqlGeometry.Null;
             }
         }
 
@@ -1305,11 +1318,12 @@ namespace LorlaRel.NDK
          )
         {
             if ( IsEnabled() ) {
-                // Array.Resize with _cursor + 1 also shrinks the array when a lower cursor number
-                // is opened, dropping any higher cursors. T_CursorDbAdoNet elements are accessed
+                // The array is only grown, so opening a lower cursor number keeps any higher
+                // cursors. T_CursorDbAdoNet elements are accessed
                 // and assigned in place through the array, so new slots start with default field
                 // values (null reader and command, false flags, zero geometry field id).
-                Array.Resize( ref Cursors, _cursor + 1 ) ;
+                if ( Cursors == null || Cursors.Length <= _cursor )
+                    Array.Resize( ref Cursors, _cursor + 1 ) ;
             }
 
             Cursors[_cursor].FCurInUse = true;
