@@ -507,9 +507,9 @@ namespace LorlaRel.NDK
             if (!Result)
             {
                 Result = tableQueries[_id].Eof;
-                // Reaching the end always closes table 0, whatever _id was passed.
+                // Reaching the end closes the table whose _id was passed.
                 if (Result)
-                    sqlTableClose(0);
+                    sqlTableClose(_id);
 ;
             }
 ;
@@ -525,9 +525,8 @@ namespace LorlaRel.NDK
             _count = cursors[_cursor].Query.Fields.Count - 1;
             for (int _i = 0 ; _i <= _count; _i ++ )
             {
-                // This search compares the component Name, not FieldName as sqlBindField does, and
-                // it is case-insensitive.
-                if (Borland.Vcl.Units.SysUtils.CompareText(cursors[_cursor].Query.Fields[_i].Name, _name) == 0)
+                // This search compares FieldName, as sqlBindField does, and it is case-insensitive.
+                if (Borland.Vcl.Units.SysUtils.CompareText(cursors[_cursor].Query.Fields[_i].FieldName, _name) == 0)
                 {
                     Result = _i;
                     break;
@@ -934,11 +933,10 @@ namespace LorlaRel.NDK
         {
             byte[] Result;
             Result = null;
-            sqlQueryGetGeomVAR(_field, "", _cursor, false);
-            // This relies on sqlQueryGetGeomVAR leaving geomVariant set. After an empty blob it
-            // returns whatever geomVariant already held.
-            if (!Borland.Vcl.Units.Variants.VarIsNull(geomVariant))
-                Result = geomVariant as byte[];
+            object _geom = sqlQueryGetGeomVAR(_field, "", _cursor, false);
+            // This uses the value returned by sqlQueryGetGeomVAR, so an empty blob yields null.
+            if (!Borland.Vcl.Units.Variants.VarIsNull(_geom))
+                Result = _geom as byte[];
 ;
             return Result;
         }
@@ -1123,10 +1121,11 @@ namespace LorlaRel.NDK
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void cursorOpen([In]  int _cursor)
         {
-            // Growing the array to exactly _cursor + 1 slots keeps all existing cursor states and
-            // appends default ones. If _cursor is lower than the current top, the array shrinks
-            // and drops the higher cursors.
-            System.Array.Resize<TGIS_DbDbx.CursorState>(ref cursors, _cursor + 1);
+            // Growing the array to _cursor + 1 slots when needed keeps all existing cursor states
+            // and appends default ones. If _cursor is lower than the current top, the array keeps
+            // its size and the higher cursors stay.
+            if ((cursors != null ? cursors.Length : 0) < _cursor + 1)
+                System.Array.Resize<TGIS_DbDbx.CursorState>(ref cursors, _cursor + 1);
             cursors[_cursor].IsOpen = true;
             cursors[_cursor].Query = new TSQLQuery(null);
             if (SharedConnection == null)
