@@ -1002,8 +1002,10 @@ namespace LorlaRel.NDK
 		                                        [System.Runtime.InteropServices.In] int _cursor
 		                                      ) 
 		{
-			// This returns only the cached index. It stays -1 until sqlQueryGetGEOUID has resolved
-			// it by name.
+			// This returns the cached index, resolving it by name first when it is not yet
+			// known.
+			if ( Cursors[_cursor].GeoUidFieldIndex < 0 )
+				Cursors[_cursor].GeoUidFieldIndex = sqlQueryGetFieldIndex( _field, _cursor ) ;
 			int Result = Cursors[_cursor].GeoUidFieldIndex ;
 			return Result ;
 		} //.sqlQueryNameGEOUID
@@ -1536,10 +1538,11 @@ namespace LorlaRel.NDK
 			CursorState[] oldCursors ;
 			int newLength;
 			
-			// The array is resized to exactly _cursor + 1 slots, so it can shrink as well as grow.
-			// With 3 slots, cursorOpen( 1 ) leaves 2 slots: slots 0 and 1 are copied and slot 2 is
-			// dropped.
+			// The array is resized to at least _cursor + 1 slots and never shrinks. With 3 slots,
+			// cursorOpen( 1 ) keeps all 3 slots.
 			newLength = _cursor + 1 ;
+			if ( ( Cursors != null ) && ( Cursors.Length > newLength ) )
+				newLength = Cursors.Length ;
 			oldCursors = Cursors;
 			Cursors = new CursorState[( newLength < 0 ) ? 0 : newLength];
 			// Existing cursor states are copied across. CursorState is a struct, so statements,
