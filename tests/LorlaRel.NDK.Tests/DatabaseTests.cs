@@ -73,6 +73,57 @@ namespace LorlaRel.NDK.Tests
             }
         }
 
+        // A column declared INTEGER, as other tools make it, is a number field of the layer and its
+        // values are read as numbers.
+        [Fact]
+        public void SqliteLayerReadsAnIntegerColumnAsANumberField()
+        {
+            string path = Path.Combine(FDir, "roads.ttkls");
+            using (TGIS_LayerSqlSqlite lyr = new TGIS_LayerSqlSqlite())
+                fillRoads(lyr, path);
+            using (var conn = System.Data.Common.DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                conn.ConnectionString = "Data Source=" + Path.Combine(FDir, "sqlitecontrol");
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = "ALTER TABLE roads ADD FLOORS INTEGER; UPDATE roads SET FLOORS = 12";
+                cmd.ExecuteNonQuery();
+            }
+
+            using (TGIS_LayerSqlSqlite lyr = new TGIS_LayerSqlSqlite())
+            {
+                lyr.Path = path;
+                lyr.Open();
+                Assert.Equal(TGIS_FieldType.gisFieldTypeNumber, lyr.Fields.Find(f => f.Name == "FLOORS").FieldType);
+                Assert.Equal(12L, lyr.FindFirst(GisDefs.GisNoWorld(), "").GetField("FLOORS"));
+            }
+        }
+
+        // A cursor closed below an open one leaves a gap, which closing all cursors at the end
+        // passes over.
+        [Fact]
+        public void SqliteDbWithAClosedCursorBelowAnOpenOneIsFreed()
+        {
+            using (TGIS_DbSqlite db = new TGIS_DbSqlite())
+            {
+                db.cursorOpen(1);
+                db.cursorOpen(2);
+                db.cursorClose(1);
+            }
+        }
+
+        // Opening a lower cursor number keeps the higher cursors, which can still be closed.
+        [Fact]
+        public void SqliteCursorOpenedBelowAnOpenOneKeepsIt()
+        {
+            using (TGIS_DbSqlite db = new TGIS_DbSqlite())
+            {
+                db.cursorOpen(2);
+                db.cursorOpen(1);
+                db.cursorClose(2);
+            }
+        }
+
         // Saves one shape of one part per list of x,y pairs to a new SQLite layer and opens it anew.
         private TGIS_LayerSqlOgisSqlite savedLayer(TGIS_ShapeType _type, params double[][] _shapes)
         {

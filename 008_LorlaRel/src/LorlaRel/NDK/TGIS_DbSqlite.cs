@@ -247,10 +247,9 @@ namespace LorlaRel.NDK {
 						 ( String.CompareOrdinal( s, "INT4" )       == 0 ) ||
 						 ( String.CompareOrdinal( s, "INT8" )       == 0 )
 					   ) {
-					// Plain INTEGER-style columns are reported as strings of size 1, not as
-					// numbers.
-					_type      = 3 ;
-					_size      = 1 ;
+					// Plain INTEGER-style columns are reported as numbers.
+					_type      = 1 ;
+					_size      = 3 ;
 				}
 				else if( ( String.CompareOrdinal( s, "INT16" )      == 0 ) ||
 						 ( String.CompareOrdinal( s, "INT32" )      == 0 ) ||
@@ -1652,7 +1651,8 @@ namespace LorlaRel.NDK {
 			// before the connection closes. sqlite3_close refuses to close while statements
 			// remain.
 			while( i >= 0 ) {
-				cursorClose( i ) ;
+				if( i < this.Cursors.Length )
+					cursorClose( i ) ;
 				--i ;
 			}
 			// Disconnect comes after the cursors and before the library is unloaded, because the
@@ -1669,9 +1669,10 @@ namespace LorlaRel.NDK {
 			[System.Runtime.InteropServices.In]int              _cursor
 		)
 		{
-			// The array length becomes exactly _cursor + 1, so the cursor number must be at least
-			// the current highest index.
-			Array.Resize( ref Cursors, _cursor + 1 ) ;
+			// The array only grows, to _cursor + 1 slots, so opening a lower cursor number keeps
+			// the higher cursors.
+			if( ( Cursors == null ) || ( Cursors.Length < _cursor + 1 ) )
+				Array.Resize( ref Cursors, _cursor + 1 ) ;
 			Cursors[_cursor].IsOpen     = true ;
 			Cursors[_cursor].Statement  = IntPtr.Zero ;
 			Cursors[_cursor].FieldNames = new TStringList() ;
