@@ -834,12 +834,11 @@ namespace LorlaRel.NDK
                             }
                             else
                             {
-                                // ArcTan of the ratio lies between -π/2 and π/2, so (1,1) and
-                                // (-1,-1) both give π/4 (0.7854 rad).
-                                rotation = Borland.Delphi.Units.
-                                    System.ArcTan( alignPoint.Y
-                                                   / alignPoint.X
-                                                 ) ;
+                                // Atan2 keeps the quadrant, so (1,1) gives π/4 (0.7854 rad) and
+                                // (-1,-1) gives -3π/4.
+                                rotation = System.Math.Atan2( alignPoint.Y,
+                                                              alignPoint.X
+                                                            ) ;
                             }
 
                             // The sign is negated in the same way as the code 50 branch.
