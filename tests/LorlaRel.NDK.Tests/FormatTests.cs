@@ -298,6 +298,30 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(new object[] { "Main", "A41", "Newtown", "Riverside", "1234", "5678" },
                          new[] { "FENAME", "CFCC", "PLACEL", "PLACER", "ZIP4L", "ZIP4R" }.Select(line.GetField));
         }
+
+        [Fact]
+        public void LaterPlaceVersionAndFirstZipRecordWinInAnyRecordOrder()
+        {
+            File.WriteAllLines(FBase + ".RT1", new[] {
+                Line(1, "C0000", 11, "2000", 15, "30000", 25, "P", 53, "Oldtown"),
+                Line(1, "C0000", 11, "2000", 15, "20000", 25, "P", 53, "Hill"),
+                Line(1, "C0000", 11, "2000", 15, "10000", 25, "P", 53, "Lake"),
+                Line(1, "C0000", 11, "2002", 15, "30000", 25, "P", 53, "Newtown") });
+            File.WriteAllLines(FBase + ".RT2", new[] {
+                Line(1, "Z0000", 6, "9001", 19, "11112222"),
+                Line(1, "Z0000", 6, "1001", 19, "12345678"),
+                Line(1, "Z0000", 6, "1001", 19, "87654321") });
+            File.WriteAllLines(FBase + ".RT3", new[] { Line(1, "10000", 6, "1001", 161, "3000010000", 191, "-122000000+37000000-121000000+38000000") });
+            File.WriteAllLines(FBase + ".RT5", new string[0]);
+
+            TGIS_LayerTiger layer = new TGIS_LayerTiger();
+            layer.Path = FBase + ".RT1";
+            layer.Open();
+
+            TGIS_Shape line = layer.Shapes().Single();
+            Assert.Equal(new object[] { "Newtown", "Lake", "1234", "5678" },
+                         new[] { "PLACEL", "PLACER", "ZIP4L", "ZIP4R" }.Select(line.GetField));
+        }
     }
 
     // The XML document over System.Xml, as the stream loader (internal) reads it and as the

@@ -189,6 +189,8 @@ namespace LorlaRel.NDK
           lists.Keys   = new Borland.Vcl.TStringList();
           lists.Values = new Borland.Vcl.TStringList();
           lists.Names  = new Borland.Vcl.TStringList();
+          lists.Values.Sorted = true;
+          lists.Names.Sorted  = true;
 
           try {
 
@@ -259,8 +261,8 @@ namespace LorlaRel.NDK
               freeObject( ref type_a ) ;
             }
 
-            // The list is sorted only after loading, so the lookups made while reading RT3 find
-            // entries in order.
+            // The list is kept sorted during loading, so the lookups made while reading RT1 and RT3
+            // find entries in order.
             lists.Values.Sorted = true;
 
             // RT2 file
