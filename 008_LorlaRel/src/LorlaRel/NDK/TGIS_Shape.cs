@@ -55,8 +55,8 @@ namespace LorlaRel.NDK {
 				do {
 					// Each point slot holds X at the slot start and Y 8 bytes after it. That is
 					// why each copy does two ReadDouble/WriteDouble pairs with a +8 step.
-					target = index * sizeof ( TGIS_Point ) ;
-					source =  target - sizeof ( TGIS_Point ) ;
+					source = index * sizeof ( TGIS_Point ) ;
+					target =  source - sizeof ( TGIS_Point ) ;
 					point.X = shape.FPoints.ReadDouble( source ) ;
 					source += 8 ;
 					point.Y = shape.FPoints.ReadDouble( source ) ;
@@ -111,8 +111,8 @@ namespace LorlaRel.NDK {
             if ( lastPoint >= index ) {
                 lastPoint ++ ;
                 do {
-                    target = index * sizeof ( TGIS_Point ) ;
-                    source =  target - sizeof ( TGIS_Point ) ;
+                    source = index * sizeof ( TGIS_Point ) ;
+                    target =  source - sizeof ( TGIS_Point ) ;
                     point.X = shape.FPoints.ReadDouble( source ) ;
                     source += 8;
                     point.Y = shape.FPoints.ReadDouble( source ) ;
