@@ -147,7 +147,7 @@ namespace LorlaRel.NDK
           if (!this.cle)
           {
               b = f.Right - f.Left;
-              c = -f.Bottom - f.Top;
+              c = f.Bottom - f.Top;
               d = System.Math.Max(b, c);
               a = d;
               switch (_position)
