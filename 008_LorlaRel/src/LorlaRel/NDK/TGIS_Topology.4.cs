@@ -410,6 +410,7 @@ namespace LorlaRel.NDK
                 // A multipoint holding exactly one point is returned as a TGIS_ShapePoint.
                 if ((Result.ShapeType == TGIS_ShapeType.gisShapeTypeMultiPoint) && (Result.GetNumPoints() == 1))
                 {
+                    oPnt = Result.GetPoint(0, 0);
                     Object oFreeObject_Result = Result;
                     GisDefs.FreeObject( ref oFreeObject_Result );
                     Result = oFreeObject_Result as TGIS_Shape;
