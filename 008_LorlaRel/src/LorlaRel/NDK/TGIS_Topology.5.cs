@@ -215,7 +215,7 @@ namespace LorlaRel.NDK
             #region code...
             
             evenCount = list.Count - ( list.Count & 1 );
-            for ( index = evenCount - 1 ; index >= 0 ; index-- )
+            for ( index = list.Count - 1 ; index >= 0 ; index-- )
             {
               item = list[ index ];
               // Null entries are skipped.
