@@ -218,6 +218,25 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(_difference, area(TGIS_TopologyCombineType.gisTopologyCombineTypeDifference), 6);
         }
 
+        [Fact]
+        public void VertexAddedToTheClipPolygonAtACrossingKeepsTheClipsZ()
+        {
+            Func<double, double, double, TGIS_ShapePolygon> squareZ = (_xy, _size, _z) =>
+            {
+                TGIS_ShapePolygon flat = Square(_xy, _xy, _size);
+                TGIS_ShapePolygon shp = (TGIS_ShapePolygon)new TGIS_LayerVector().CreateShape(TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionTypeZ);
+                shp.AddPart();
+                for (int i = 0; i < 4; i++)
+                    shp.AddPoint3D(GisDefs.GisPoint3D(flat.GetPoint(0, i).X, flat.GetPoint(0, i).Y, _z));
+                return shp;
+            };
+
+            TGIS_Shape result = new TGIS_Topology().Combine(squareZ(0, 10, 1), squareZ(5, 10, 2), TGIS_TopologyCombineType.gisTopologyCombineTypeDifference);
+
+            // (0,0) (10,0) (10,5) (5,5) (5,10) (0,10): (10,5) and (5,5) start edges of the clip square
+            Assert.Equal(new[] { 1.0, 1, 2, 2, 1, 1 }, Enumerable.Range(0, result.GetPartSize(0)).Select(i => result.GetPoint3D(0, i).Z));
+        }
+
         #endregion
 
         #region rasterizer

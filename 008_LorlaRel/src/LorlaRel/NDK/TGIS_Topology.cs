@@ -893,9 +893,15 @@ namespace LorlaRel.NDK
                                         {
                                             sD = new TopoVertex();
                                             sD.EndPoint = sC.EndPoint;
-                                            sD.EndPoint3D = sC.EndPoint3D;
+                                            ppt = sC.EndPoint3D;
+                                            ppt.Z = inPt3D.Z;
+                                            ppt.M = inPt3D.M;
+                                            sD.EndPoint3D = ppt;
                                             sD.StartPoint = sC.StartPoint;
-                                            sD.StartPoint3D = sC.StartPoint3D;
+                                            ppt = sC.StartPoint3D;
+                                            ppt.Z = inPt3D.Z;
+                                            ppt.M = inPt3D.M;
+                                            sD.StartPoint3D = ppt;
                                             sD.Group = clip;
                                             sD.Container = ePt;
                                             sD.Head = fPt;
