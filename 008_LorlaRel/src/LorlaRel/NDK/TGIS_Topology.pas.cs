@@ -296,12 +296,12 @@ namespace LorlaRel.NDK
                         graph = polygon;
                         Units.GisDefs.FreeObject(ref graph);
                         polygon = graph as TGIS_ShapePolygon;
-                        // The replacement graph takes over the cache slot, so later calls with the
-                        // same CurrentShape reuse it instead of rebuilding.
+                        // The replacement graph depends on a, so it is not cached. The cache slot
+                        // is cleared because the cached graph has been freed.
                         if (cached)
                         {
-                            CachedOverlay = subjectGraph;
-                            (subjectGraph as Relations.PolygonGraph).IsCached = cached;
+                            CurrentShape = null;
+                            CachedOverlay = null;
                         }
                     }
                 }
@@ -540,8 +540,8 @@ namespace LorlaRel.NDK
                         arc = graph as TGIS_ShapeArc;
                         if (cached)
                         {
-                            CachedOverlay = subjectGraph;
-                            (subjectGraph as Relations.PolygonGraph).IsCached = cached;
+                            CurrentShape = null;
+                            CachedOverlay = null;
                         }
                     }
                 }
