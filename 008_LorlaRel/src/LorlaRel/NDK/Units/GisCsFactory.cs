@@ -260,9 +260,9 @@ namespace LorlaRel.NDK.Units
             else
                 return result ;
 
-            last = text.Length - 1 ;
+            last = text.Length ;
             length = 0 ;
-            // The scan stops at the first ':' or one character before the end. The segment becomes
+            // The scan stops at the first ':' or at the last character. The segment becomes
             // the identifier text in front of that colon.
             while ( ( position + length < last ) &&
                     ( text[ position + length - 1 ] != ':' )
