@@ -655,6 +655,7 @@ namespace LorlaRel
                     int[] markers = buffer.Markers;
                     System.Array.Resize(ref markers, System.Math.Max(markers != null ? markers.Length : 0, count));
                     buffer.Markers = markers;
+                    System.Array.Clear(markers, 0, count);
 
                     // A first pass drops every point whose squared distance to the last kept
                     // original point is below SquaredTolerance. Example: squared tolerance 1 with
@@ -720,6 +721,7 @@ namespace LorlaRel
                     int[] markers = buffer.Markers;
                     System.Array.Resize(ref markers, System.Math.Max(markers != null ? markers.Length : 0, count));
                     buffer.Markers = markers;
+                    System.Array.Clear(markers, 0, count);
 
                     buffer.Points3D[0] = shape.GetPoint3D(part, 0);
 
