@@ -84,6 +84,10 @@ namespace OciBuffers
 						ElementSize = 2 ;
 						break;
 
+					case OciTypes.OciDataType.gisFieldTypeSmallInt :
+						ElementSize = 2 ;
+						break;
+
 					case OciTypes.OciDataType.gisFieldTypeNumber :
 						ElementSize = 4 ;
 						break;
