@@ -73,10 +73,10 @@ namespace RalreNex.Audio {
         public InternalAudioPlayerEx() {
             for (int i = 0; i < hdrArr.Length; i++) {
                 hdrArr[i] = new InternalAudioApi.WaveHdr();
-                // The headers stay pinned for the whole lifetime of the object because the device
-                // holds their addresses across calls.
-                hdlArr[i] = GCHandle.Alloc(hdrArr[i], GCHandleType.Pinned);
             }
+            // The header array stays pinned for the whole lifetime of the object because the
+            // device holds the addresses of its elements across calls.
+            hdlArr[0] = GCHandle.Alloc(hdrArr, GCHandleType.Pinned);
             _state = DeviceState.Closed;
         }
 
@@ -207,8 +207,8 @@ namespace RalreNex.Audio {
 
             foreach (var i in hdrArr) {
                 // Playback counts as ended only when the queue is empty and every header is either
-                // unused (flags 0) or marked done.
-                if (!(i.dwFlags == 0 || (i.dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE)) {
+                // unused (flags 0, or 2 when prepared but not written) or marked done.
+                if (!(i.dwFlags == 0 || i.dwFlags == 2 || (i.dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE)) {
                     return false;
                 }
             }
