@@ -60,7 +60,7 @@ namespace RalreNex.Audio
                 {
                     method();
                 }
-                catch { }
+                catch { throw; }
         }
 
 

@@ -162,5 +162,11 @@ namespace RalreNex.Audio.Tests
 			Assert.Equal(-1, AudioDeviceInfo.FindPlayerByName("  ").DeviceId);
 			Assert.Null(AudioDeviceInfo.FindRecorderByName("no such device"));
 		}
+
+		[Fact]
+		public void SyncManager_ExecuteSyncWithoutControlPassesErrorOn()
+		{
+			Assert.Throws<InvalidOperationException>(() => SyncManager.ExecuteSync(delegate { throw new InvalidOperationException(); }));
+		}
 	}
 }
