@@ -435,7 +435,7 @@ namespace RalreNex.Audio.Player
 			{
 				IntPtr destination = MapViewOfFile(hMap, FILE_MAP_READ, 0, 0, size);
 
-				if (destination.ToInt32() != 0)
+				if (destination != IntPtr.Zero)
 				{
 					data = new byte[size];
 					Marshal.Copy(destination, data, 0, size);
@@ -470,7 +470,7 @@ namespace RalreNex.Audio.Player
 			{
 				IntPtr destination = MapViewOfFile(hMap, FILE_MAP_WRITE, 0, 0, data.Length);
 
-				if (destination.ToInt32() != 0)
+				if (destination != IntPtr.Zero)
 				{
 					Marshal.Copy(data, 0, destination, data.Length);
 					UnmapViewOfFile(destination);
