@@ -14,9 +14,11 @@ namespace RalreNex.Shared.Tests
         {
             public List<string> Items = new List<string>();
             public ManualResetEventSlim Gate = new ManualResetEventSlim(true);
+            public Thread Worker;
             public void Enqueue(string item) { }
             public void Process(string item)
             {
+                Worker = Thread.CurrentThread;
                 Gate.Wait();
                 lock (Items) Items.Add(item);
                 if (item == "bad") throw new InvalidOperationException();
@@ -36,6 +38,28 @@ namespace RalreNex.Shared.Tests
             Thread.Sleep(50);
 
             Assert.Equal(new[] { "a", "bad", "b", "c" }, collector.Items);
+        }
+
+        [Fact]
+        public void AQueueWorkerLeftByTimedOutStopEndsAndQueueRestarts()
+        {
+            var collector = new Collector();
+            var queue = new AQueue<string>("test", collector);
+            queue.StartQueue();
+            collector.Gate.Reset();
+            queue.EnqueueItem("a");
+            while (collector.Worker == null) Thread.Sleep(2);
+            TimeSpan saved = Constants.C_WAIT_STOP_QUEUE;
+            Constants.C_WAIT_STOP_QUEUE = TimeSpan.FromMilliseconds(50);
+            queue.StopQueue();
+            Constants.C_WAIT_STOP_QUEUE = saved;
+            collector.Gate.Set();
+            Assert.True(collector.Worker.Join(1000));
+
+            queue.StartQueue();
+            queue.EnqueueItem("b");
+            queue.StopQueue();
+            Assert.Equal(new[] { "a", "b" }, collector.Items);
         }
 
         [Fact]

@@ -91,6 +91,7 @@ namespace RalreNex.Shared.AsyncQueue
 				finally
 				{
 					// Cleanup.
+					m_started = false;
 					m_innerQueue = null;
 					m_workThread = null;
 				}
@@ -206,9 +207,15 @@ namespace RalreNex.Shared.AsyncQueue
 				try
 				{
 					// Polls every 2 ms instead of blocking on the queue.
-					while (m_started && m_innerQueue != null && m_innerQueue.Count == 0)
+					while (m_started && m_workThread == Thread.CurrentThread && m_innerQueue != null && m_innerQueue.Count == 0)
 					{
 						Thread.Sleep(2);
+					}
+
+					// A worker that is no longer the current one exits without touching the queue.
+					if (m_workThread != Thread.CurrentThread)
+					{
+						break;
 					}
 
 					if (!m_started)
