@@ -114,6 +114,11 @@ namespace RalreNex.Shared.Tests
             Assert.Equal("on shift", activityCopy.UserActivityLists[1].Description);
             AssertSame(activity.UserActivityLists[0].Conditions, activityCopy.UserActivityLists[0].Conditions);
             AssertSame(activity.StopCondition, activityCopy.StopCondition);
+
+            // A list made after loading gets an ID that no loaded list has.
+            var list = new PolicyDevicesListUserActivity();
+            list.ID++;
+            Assert.NotEqual(RoundTrip(list, r => new PolicyDevicesListUserActivity(r)).ID, new PolicyDevicesListUserActivity().ID);
         }
 
         [Fact]

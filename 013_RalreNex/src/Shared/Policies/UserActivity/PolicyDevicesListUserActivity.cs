@@ -82,6 +82,8 @@ namespace RalreNex.Shared.Policies.UserActivity
         {
             byte version = reader.ReadByte();
             m_id = reader.ReadInt32();
+            if (m_id > s_nextListId)
+                s_nextListId = m_id;
             m_default = reader.ReadBoolean();
             m_caption = reader.ReadString();
             m_description = reader.ReadString();
