@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.IO;
@@ -120,6 +121,14 @@ namespace RalreNex.Shared.Tests
             Assert.Equal(CommandType.StoredProcedure, m_db.Commands.Single().CommandType);
             Assert.Equal(new Dictionary<string, object> { { "date_beg", T0 }, { "date_end", T0.AddDays(1) }, { "protocol", 2 }, { "filter", "%fire%" } },
                 ParamsOf(m_db.Commands.Single()));
+        }
+
+        [Fact]
+        public void RecordGivesItsColumnsToBindingThatAsksWithAttributes()
+        {
+            var record = new ReportDataRecord(new ReportRecordset("DATA", new[] { new ReportDataColumn("id", ReportColumnTypes.Integer) }), 5);
+            PropertyDescriptor column = TypeDescriptor.GetProperties(record, new Attribute[] { BrowsableAttribute.Yes })["id"];
+            Assert.Equal(5, column.GetValue(record));
         }
 
         [Fact]

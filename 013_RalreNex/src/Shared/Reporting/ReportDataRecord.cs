@@ -211,7 +211,7 @@ namespace RalreNex.Shared.Reporting
         {
             if (attributes == null)
                 return GetProperties();
-            return TypeDescriptor.GetProperties(GetType(), attributes);
+            return GetProperties();
         }
 
         public PropertyDescriptorCollection GetProperties()
