@@ -50,6 +50,9 @@ namespace RalreNex.Shared.Tests
                 StartDate = Tomorrow,
             };
             Assert.Equal(Tomorrow.AddHours(6.5), timeList.CalcNextTime());
+            // Without a stop date, a schedule with no times has no next time.
+            timeList.TimeList.Clear();
+            Assert.Equal(DateTime.MinValue, timeList.CalcNextTime());
         }
 
         static ScheduledTaskInfo Task(ScheduleInfo.SchedulerType type)

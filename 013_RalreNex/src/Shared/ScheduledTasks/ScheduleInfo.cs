@@ -263,8 +263,9 @@ namespace RalreNex.Shared.ScheduledTasks
             // Date start
             DateTime dstart = (m_startDate != DateTime.MinValue) ? ((m_startDate.Date > DateTime.Today) ? m_startDate.Date : DateTime.Today) : DateTime.Today;
 
-            // Date end
-            DateTime dstop = (m_stopDate != DateTime.MinValue) ? m_stopDate.Date : DateTime.MaxValue;
+            // Date end; without a stop date the pattern repeats weekly, so one week past the
+            // start covers every possible time.
+            DateTime dstop = (m_stopDate != DateTime.MinValue) ? m_stopDate.Date : dstart.AddDays(7);
 
             for (DateTime day = dstart; day <= dstop; day = day.AddDays(1))
             {
