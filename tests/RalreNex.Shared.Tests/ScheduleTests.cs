@@ -118,6 +118,20 @@ namespace RalreNex.Shared.Tests
         }
 
         [Fact]
+        public void TaskWithoutCommandIsWrittenToXmlAndDatabase()
+        {
+            var task = new ScheduledTaskInfo();
+            var doc = new XmlDocument();
+            XmlElement node = doc.CreateElement("Task");
+            task.Serialize(node);
+            Assert.Null(new ScheduledTaskInfo(node).Command);
+
+            var db = new SqlServerStandIn();
+            task.Serialize(new DbManager(db, db).CreateCommand());
+            Assert.Equal(0, db.Commands[0].Parameters["@command_type"].Value);
+        }
+
+        [Fact]
         public void CloneAndUpdateCopyTheTask()
         {
             ScheduledTaskInfo task = Task(ScheduleInfo.SchedulerType.TimeList);

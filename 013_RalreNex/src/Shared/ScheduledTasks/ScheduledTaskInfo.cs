@@ -153,11 +153,12 @@ namespace RalreNex.Shared.ScheduledTasks
             command.AddParameter("@active", m_active);
             command.AddParameter("@name", m_name);
             m_scheduler.Serialize(command);
-            command.AddParameter("@command_type", (int)(byte)m_command.CommandType);
+            command.AddParameter("@command_type", m_command == null ? 0 : (int)(byte)m_command.CommandType);
             using (MemoryStream ms = new MemoryStream())
             {
                 BinaryWriter bw = new BinaryWriter(ms);
-                m_command.Serialize(bw);
+                if (m_command != null)
+                    m_command.Serialize(bw);
                 bw.Flush();
                 command.AddParameter("@command_data", ms.ToArray());
             }
@@ -194,11 +195,12 @@ namespace RalreNex.Shared.ScheduledTasks
                 schedulerBinaryWriter.Close();
                 XmlHelper.AppendElement(doc, node, "SchedulerData", BinaryConverter.ArrayToHex(schedulerMemoryStream.ToArray()));
             }
-            XmlHelper.AppendElement(doc, node, "CommandType", (int)(byte)m_command.CommandType);
+            XmlHelper.AppendElement(doc, node, "CommandType", m_command == null ? 0 : (int)(byte)m_command.CommandType);
             using (MemoryStream schedulerMemoryCommand = new MemoryStream())
             {
                 BinaryWriter schedulerBinaryCommand = new BinaryWriter(schedulerMemoryCommand);
-                m_command.Serialize(schedulerBinaryCommand);
+                if (m_command != null)
+                    m_command.Serialize(schedulerBinaryCommand);
                 schedulerBinaryCommand.Close();
                 XmlHelper.AppendElement(doc, node, "CommandData", BinaryConverter.ArrayToHex(schedulerMemoryCommand.ToArray()));
             }
