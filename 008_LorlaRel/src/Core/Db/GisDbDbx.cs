@@ -1,4 +1,4 @@
-// Step 3: the dbExpress layer's unit and the field conversion it reads values through.
+// The dbExpress layer's unit and the field conversion it reads values through.
 namespace LorlaRel.NDK
 {
     public partial class TGIS_DbDbx

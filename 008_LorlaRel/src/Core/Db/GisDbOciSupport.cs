@@ -1,4 +1,4 @@
-// Step 3: what the Oracle (OCI) access files use and miss: the date reader of OciQuery and the
+// What the Oracle (OCI) access files use and miss: the date reader of OciQuery and the
 // row slot holder (App.Handles.HandleHolder, declared in App/Buffering/Records.cs).
 namespace OciDataAccess
 {
