@@ -494,7 +494,6 @@ namespace Borland.Data
 		public class ClassDescriptor : fz
 		{
 			public static ClassDescriptor Instance = new ClassDescriptor();
-			public static ClassDescriptor eek = Instance;
 
 			public ClassDescriptor()
 			{

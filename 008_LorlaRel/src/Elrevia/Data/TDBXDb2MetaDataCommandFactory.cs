@@ -38,7 +38,7 @@ namespace Elrevia.Data
                 FInstanceTypeHandle = typeof(TDBXDb2MetaDataCommandFactory).TypeHandle;
                 // Links this descriptor to its parent's descriptor, so the class lookup can walk
                 // from the DB2 factory up to the base factory.
-                FClassParent = TDBXMetaDataCommandFactory.ClassDescriptor.eek;
+                FClassParent = TDBXMetaDataCommandFactory.ClassDescriptor.Instance;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             static InstanceFactory()
