@@ -23,25 +23,25 @@ namespace ek
         public byte[] nWwZWfVDE = new byte[4];
         public int[][] yp9CVCfgs = new int[4][];
         // Scan: components, their indexes, DC and AC tables, spectral selection, approximation.
-        public int DxKXx9BBm;
+        public int ScanComponentCount;
         public int[] DVnLnHvX9 = new int[4];
         public byte[] erf = new byte[4];
-        public byte[] V17YEIVQR = new byte[4];
-        public byte eEttP7w7q;
-        public byte yapsA4IWc;
+        public byte[] AcTables = new byte[4];
+        public byte SpectralStart;
+        public byte SpectralEnd;
         public byte eDVKfOJDt;
-        public byte EUnPalJ0f;
+        public byte ApproxLow;
         // Huffman tables by class (DC, AC) and id.
         public sTwvGiU3sDfUjdL6Ug1.HuffmanTable[,] OYZgOQgsX = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable[2, 4];
         // Bit reader: bits held, count; DC predictions; end-of-band run.
-        public uint GkWR8JsWl;
+        public uint BitBuffer;
         public int wMwWsrnaq;
         public int[] HcRhtbxf1 = new int[4];
-        public int DN7kCYLT6;
+        public int EobRun;
         // Restart interval, count down and marker number.
-        public int l16cgXFGq;
-        public int ROYV8aoT7;
-        public int PcT4AVkNq;
+        public int RestartCountdown;
+        public int RestartInterval;
+        public int RestartNumber;
         // Block layout: MCU size, blocks across and down, row padding, output position.
         public int KRAHBsQJM;
         public int LTIytuUXr;

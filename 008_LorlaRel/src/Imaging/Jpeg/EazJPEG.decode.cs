@@ -970,7 +970,7 @@ namespace Imaging.Jpeg
         components = State.erc;
         length = (int)ReadUInt16();
         scanComponents = (int)ReadByte();
-        State.DxKXx9BBm = scanComponents;
+        State.ScanComponentCount = scanComponents;
         if (scanComponents != 1 && scanComponents != components)
           result = 16;
         else if (length != (scanComponents << 1) + 6)
@@ -1013,7 +1013,7 @@ namespace Imaging.Jpeg
                 return result;
               }
               acTable = (byte)((uint)tableInfo & 15);
-              State.V17YEIVQR[scanIndex] = acTable;
+              State.AcTables[scanIndex] = acTable;
               if (frameMarker == 192 && (uint)acTable > (uint)1 || (uint)acTable > (uint)3)
               {
                 result = 61;
@@ -1030,13 +1030,13 @@ namespace Imaging.Jpeg
             while (scanIndex != scanEnd);
           }
           spectralStart = ReadByte();
-          State.eEttP7w7q = spectralStart;
+          State.SpectralStart = spectralStart;
           if ((frameMarker != 194 && spectralStart != 0) || (uint)spectralStart > (uint)63)
             result = 18;
           else
           {
             spectralEnd = ReadByte();
-            State.yapsA4IWc = spectralEnd;
+            State.SpectralEnd = spectralEnd;
             if ((frameMarker != 194 && spectralEnd != 63) || (frameMarker == 194 && spectralStart == 0 && spectralEnd != 0) || ((uint)spectralStart > (uint)spectralEnd || (uint)spectralEnd > (uint)63))
               result = 19;
             else
@@ -1049,7 +1049,7 @@ namespace Imaging.Jpeg
               else
               {
                 approxLow = (byte)(tableInfo & 15);
-                State.EUnPalJ0f = approxLow;
+                State.ApproxLow = approxLow;
                 if ((frameMarker != 194 && approxLow != 0) || (uint)approxLow > (uint)13)
                   result = 21;
                 else
@@ -1057,7 +1057,7 @@ namespace Imaging.Jpeg
                   State.HcRhtbxf1[0] = 0;
                   State.HcRhtbxf1[1] = 0;
                   State.HcRhtbxf1[2] = 0;
-                  State.PcT4AVkNq = 0;
+                  State.RestartNumber = 0;
                   if (spectralStart > 0 || scanComponents != components)
                   {
                     status = DecodeScanLayout();
@@ -1157,8 +1157,8 @@ namespace Imaging.Jpeg
         result = 26;
       else
       {
-        State.l16cgXFGq = (int)ReadUInt16();
-        State.ROYV8aoT7 = (int)State.l16cgXFGq;
+        State.RestartCountdown = (int)ReadUInt16();
+        State.RestartInterval = (int)State.RestartCountdown;
         result = 0;
       }
       return result;
@@ -1174,9 +1174,9 @@ namespace Imaging.Jpeg
         result = status;
       else
       {
-        State.PcT4AVkNq = (int)(State.PcT4AVkNq + 1);
-        State.PcT4AVkNq = (int)(State.PcT4AVkNq & 7);
-        State.l16cgXFGq = (int)State.ROYV8aoT7;
+        State.RestartNumber = (int)(State.RestartNumber + 1);
+        State.RestartNumber = (int)(State.RestartNumber & 7);
+        State.RestartCountdown = (int)State.RestartInterval;
         State.HcRhtbxf1[0] = 0;
         State.HcRhtbxf1[1] = 0;
         State.HcRhtbxf1[2] = 0;
@@ -2108,9 +2108,9 @@ namespace Imaging.Jpeg
       byte run;
       byte size;
       byte dcTable = State.erf[component];
-      byte acTable = State.V17YEIVQR[component];
+      byte acTable = State.AcTables[component];
       sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
-      bits = State.GkWR8JsWl;
+      bits = State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       if (bitCount < 16)
       {
@@ -2189,7 +2189,7 @@ namespace Imaging.Jpeg
         k++;
       }
       while (k < 64);
-      State.GkWR8JsWl = bits;
+      State.BitBuffer = bits;
       State.wMwWsrnaq = bitCount;
     }
 
@@ -2206,9 +2206,9 @@ namespace Imaging.Jpeg
       byte run;
       byte size;
       byte dcTable = State.erf[component];
-      byte acTable = State.V17YEIVQR[component];
+      byte acTable = State.AcTables[component];
       sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
-      bits = (uint)State.GkWR8JsWl;
+      bits = (uint)State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       if (bitCount < 16)
       {
@@ -2291,7 +2291,7 @@ namespace Imaging.Jpeg
           k = k + 15;
         }
       }
-      State.GkWR8JsWl = bits;
+      State.BitBuffer = bits;
       State.wMwWsrnaq = bitCount;
       result = 0;
       return result;
@@ -2302,7 +2302,7 @@ namespace Imaging.Jpeg
     {
       int bitCount;
       bitCount = (int)State.wMwWsrnaq;
-      uint bits = State.GkWR8JsWl;
+      uint bits = State.BitBuffer;
       if (bitCount < 16)
       {
         bits |= (uint)ReadStuffedUInt16() << 16 - bitCount;
@@ -2343,10 +2343,10 @@ namespace Imaging.Jpeg
       int predictor = State.HcRhtbxf1[component];
       diff = diff + predictor;
       State.HcRhtbxf1[component] = diff;
-      byte shift = State.EUnPalJ0f;
+      byte shift = State.ApproxLow;
       diff = diff << shift;
       SampleBuffer[offset] = diff;
-      State.GkWR8JsWl = bits;
+      State.BitBuffer = bits;
       State.wMwWsrnaq = bitCount;
       result = 0;
       return result;
@@ -2357,17 +2357,17 @@ namespace Imaging.Jpeg
     {
       int bitCount;
       uint bits;
-      bits = State.GkWR8JsWl;
+      bits = State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       if (bitCount == 0)
       {
         bits = (uint)ReadStuffedUInt16() << 16;
         bitCount = 16;
       }
-      SampleBuffer[offset] |= (int)(bits >> 31 << State.EUnPalJ0f);
+      SampleBuffer[offset] |= (int)(bits >> 31 << State.ApproxLow);
       bits = bits << 1;
       bitCount--;
-      State.GkWR8JsWl = bits;
+      State.BitBuffer = bits;
       State.wMwWsrnaq = bitCount;
       int result = 0;
       return result;
@@ -2391,18 +2391,18 @@ namespace Imaging.Jpeg
       byte spectralStart;
       byte spectralEnd;
       byte shift;
-      int eobRun = (int)State.DN7kCYLT6;
+      int eobRun = (int)State.EobRun;
       if (eobRun > 0)
         eobRun--;
       else
       {
-        acTable = State.V17YEIVQR[0];
+        acTable = State.AcTables[0];
         table = State.OYZgOQgsX[1, (int)acTable];
-        bits = State.GkWR8JsWl;
+        bits = State.BitBuffer;
         bitCount = (int)State.wMwWsrnaq;
-        spectralStart = State.eEttP7w7q;
-        spectralEnd = State.yapsA4IWc;
-        shift = State.EUnPalJ0f;
+        spectralStart = State.SpectralStart;
+        spectralEnd = State.SpectralEnd;
+        shift = State.ApproxLow;
         for (k = (int)spectralStart; k <= (int)spectralEnd; k++)
         {
           if (bitCount < 16)
@@ -2460,10 +2460,10 @@ namespace Imaging.Jpeg
             break;
           }
         }
-        State.GkWR8JsWl = bits;
+        State.BitBuffer = bits;
         State.wMwWsrnaq = bitCount;
       }
-      State.DN7kCYLT6 = eobRun;
+      State.EobRun = eobRun;
       result = 0;
       return result;
     }
@@ -2485,15 +2485,15 @@ namespace Imaging.Jpeg
       byte spectralStart;
       byte spectralEnd;
       int eobRun;
-      int positiveBit = 1 << State.EUnPalJ0f;
-      int negativeBit = -1 << State.EUnPalJ0f;
-      acTable = State.V17YEIVQR[0];
+      int positiveBit = 1 << State.ApproxLow;
+      int negativeBit = -1 << State.ApproxLow;
+      acTable = State.AcTables[0];
       table = State.OYZgOQgsX[1, (int)acTable];
-      spectralStart = State.eEttP7w7q;
-      spectralEnd = State.yapsA4IWc;
-      eobRun = State.DN7kCYLT6;
+      spectralStart = State.SpectralStart;
+      spectralEnd = State.SpectralEnd;
+      eobRun = State.EobRun;
       k = (int)spectralStart;
-      bits = (uint)State.GkWR8JsWl;
+      bits = (uint)State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       if (eobRun == 0)
       {
@@ -2609,9 +2609,9 @@ namespace Imaging.Jpeg
         }
         eobRun = eobRun - 1;
       }
-      State.GkWR8JsWl = bits;
+      State.BitBuffer = bits;
       State.wMwWsrnaq = bitCount;
-      State.DN7kCYLT6 = eobRun;
+      State.EobRun = eobRun;
       result = 0;
       return result;
     }
@@ -3273,7 +3273,7 @@ namespace Imaging.Jpeg
           decodeBlock = new App.Operations.IntBinaryOperation(DecodeAcFirstScan);
         else
           decodeBlock = new App.Operations.IntBinaryOperation(DecodeAcRefineScan);
-        State.DN7kCYLT6 = 0;
+        State.EobRun = 0;
       }
       firstComponent = (int)State.DVnLnHvX9[0];
       blockSize = (int)State.erd;
@@ -3448,7 +3448,7 @@ namespace Imaging.Jpeg
             DcPredictors[0][0] = 0;
             DcPredictors[0][1] = 0;
             DcPredictors[0][2] = 0;
-            RestartBitBuffers[0] = (uint)State.GkWR8JsWl;
+            RestartBitBuffers[0] = (uint)State.BitBuffer;
             RestartBitCounts[0] = (int)State.wMwWsrnaq;
           }
           colEnd = mcusWide;
@@ -3513,11 +3513,11 @@ namespace Imaging.Jpeg
               }
               blockOffset = 0;
               State.ere.Invoke(outputOffset);
-              State.l16cgXFGq = State.l16cgXFGq - 1;
-              restartInterval = (int)State.ROYV8aoT7;
+              State.RestartCountdown = State.RestartCountdown - 1;
+              restartInterval = (int)State.RestartInterval;
               if (!isLastRow || !isLastCol)
               {
-                if (restartInterval > 0 && (int)State.l16cgXFGq == 0)
+                if (restartInterval > 0 && (int)State.RestartCountdown == 0)
                 {
                   status = (int)ConsumeRestartMarker();
                   if (status != 0)
@@ -3613,7 +3613,7 @@ namespace Imaging.Jpeg
           DcPredictors[0][0] = 0;
           DcPredictors[0][1] = 0;
           DcPredictors[0][2] = 0;
-          RestartBitBuffers[0] = (uint)State.GkWR8JsWl;
+          RestartBitBuffers[0] = (uint)State.BitBuffer;
           RestartBitCounts[0] = (int)State.wMwWsrnaq;
           decodedRow = 0;
         }
@@ -3632,12 +3632,12 @@ namespace Imaging.Jpeg
         nextRow = decodedRow + 1;
         chunkStart = (int)RestartOffsets[CurrentRestartIndex];
         SourceStream.Position = (long)chunkStart;
-        State.GkWR8JsWl = (uint)RestartBitBuffers[CurrentRestartIndex];
+        State.BitBuffer = (uint)RestartBitBuffers[CurrentRestartIndex];
         State.wMwWsrnaq = (int)RestartBitCounts[CurrentRestartIndex];
         State.HcRhtbxf1[0] = (int)DcPredictors[CurrentRestartIndex][0];
         State.HcRhtbxf1[1] = (int)DcPredictors[CurrentRestartIndex][1];
         State.HcRhtbxf1[2] = (int)DcPredictors[CurrentRestartIndex][2];
-        State.l16cgXFGq = (int)State.ROYV8aoT7;
+        State.RestartCountdown = (int)State.RestartInterval;
         if (nextRow == mcusHigh)
           chunkSize = streamSize - (int)RestartOffsets[CurrentRestartIndex];
         else if (RestartOffsets[nextRow] != 0U)
@@ -3668,7 +3668,7 @@ namespace Imaging.Jpeg
         holder.Pixels = newPixels;
       }
       SourceStream.Read(ref holder.Pixels, (int)chunkSize);
-      bits = (uint)State.GkWR8JsWl;
+      bits = (uint)State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       firstRow = decodedRow;
       rowEnd = mcusHigh;
@@ -3721,7 +3721,7 @@ namespace Imaging.Jpeg
                   hSampling = (int)State.O7HFwajRX[componentIndex];
                   quantIndex = State.nWwZWfVDE[componentIndex];
                   dcTable = State.erf[componentIndex];
-                  acTable = State.V17YEIVQR[componentIndex];
+                  acTable = State.AcTables[componentIndex];
                   dcHuffman = State.OYZgOQgsX[0, (int)dcTable];
                   acHuffman = State.OYZgOQgsX[1, (int)acTable];
                   blockCount = vSampling * hSampling;
@@ -3831,15 +3831,15 @@ namespace Imaging.Jpeg
                 blockOffset = 0;
                 State.ere.Invoke(outputOffset);
               }
-              State.l16cgXFGq = State.l16cgXFGq - 1;
-              restartInterval = (int)State.ROYV8aoT7;
+              State.RestartCountdown = State.RestartCountdown - 1;
+              restartInterval = (int)State.RestartInterval;
               if (!isLastRow || !isLastCol)
               {
-                if (restartInterval > 0 && (int)State.l16cgXFGq == 0)
+                if (restartInterval > 0 && (int)State.RestartCountdown == 0)
                 {
                   SourceStream.Position = (long)(chunkStart + holder.Stride);
                   ConsumedBytes = 0;
-                  State.GkWR8JsWl = bits;
+                  State.BitBuffer = bits;
                   State.wMwWsrnaq = bitCount;
                   ConsumeRestartMarker();
                   if (ConsumedBytes != 0)
@@ -3874,7 +3874,7 @@ namespace Imaging.Jpeg
         while (mcuRow != rowEnd);
       }
       holder.Pixels = new byte[0];
-      State.GkWR8JsWl = bits;
+      State.BitBuffer = bits;
       State.wMwWsrnaq = bitCount;
       SourceStream.Position = (long)(chunkStart + holder.Stride);
       result = 0;
@@ -3885,7 +3885,7 @@ namespace Imaging.Jpeg
     protected internal void ResetBitReader()
     {
       int bitCount;
-      uint bits = (uint)State.GkWR8JsWl;
+      uint bits = (uint)State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       bits = bits << (bitCount & 7);
       bitCount = bitCount & 248;
@@ -3913,7 +3913,7 @@ namespace Imaging.Jpeg
         }
         while (bitCount > 0);
       }
-      State.GkWR8JsWl = 0U;
+      State.BitBuffer = 0U;
       State.wMwWsrnaq = 0;
     }
 
@@ -4248,9 +4248,9 @@ namespace Imaging.Jpeg
         {
           if (IsProgressive && RestartOffsets[0] == 0U)
             RestartOffsets[0] = (uint)SourceStream.Position;
-          State.ROYV8aoT7 = 0;
-          State.l16cgXFGq = (int)2147483647;
-          State.GkWR8JsWl = (uint)0;
+          State.RestartInterval = 0;
+          State.RestartCountdown = (int)2147483647;
+          State.BitBuffer = (uint)0;
           State.wMwWsrnaq = 0;
           State.LOOQ0HJuv = 0;
         }
@@ -4344,7 +4344,7 @@ namespace Imaging.Jpeg
           State.HcRhtbxf1[0] = 0;
           State.HcRhtbxf1[1] = 0;
           State.HcRhtbxf1[2] = 0;
-          State.PcT4AVkNq = 0;
+          State.RestartNumber = 0;
         }
         if (McuRowCounters != null)
         {
