@@ -18,10 +18,10 @@ namespace ek
         public int hfdAqZvdE;
         // Per component: id, sampling factors, quantization table.
         public byte[] GnAasDdVJ = new byte[4];
-        public int[] O7HFwajRX = new int[4];
-        public int[] vF5BkabDd = new int[4];
+        public int[] HorizontalSampling = new int[4];
+        public int[] VerticalSampling = new int[4];
         public byte[] nWwZWfVDE = new byte[4];
-        public int[][] yp9CVCfgs = new int[4][];
+        public int[][] DefinedQuantTables = new int[4][];
         // Scan: components, their indexes, DC and AC tables, spectral selection, approximation.
         public int ScanComponentCount;
         public int[] DVnLnHvX9 = new int[4];
@@ -45,17 +45,17 @@ namespace ek
         // Block layout: MCU size, blocks across and down, row padding, output position.
         public int KRAHBsQJM;
         public int LTIytuUXr;
-        public int wUeE6LayR;
+        public int McuWidth;
         public int erd;
-        public int j9Yfls40F;
-        public int WjZIm0QFP;
-        public int h1cD32GnW;
+        public int McusAcross;
+        public int McusDown;
+        public int RowPadding;
         public int YcvSa9VEd;
         public int LOOQ0HJuv;
         // Output: colour model, the block writer in use and the ones to choose from.
-        public int PDE8xNAYP;
+        public int SamplingLayout;
         public IndexCallback ere;
-        public IndexCallback[] djcGxB8bh = new IndexCallback[4];
+        public IndexCallback[] BlockWriters = new IndexCallback[4];
     }
 }
 

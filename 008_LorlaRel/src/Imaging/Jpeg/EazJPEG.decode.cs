@@ -52,7 +52,7 @@ namespace Imaging.Jpeg
       {
         ScaleDivisor = 1;
         BlockTransform = new IntCallbackHost.IntCallback(IdctRows);
-        State.ere = State.djcGxB8bh[0];
+        State.ere = State.BlockWriters[0];
       }
       else
       {
@@ -70,38 +70,38 @@ namespace Imaging.Jpeg
           case 4:
             {
               ScaleDivisor = 4;
-              if (State.PDE8xNAYP == 3)
+              if (State.SamplingLayout == 3)
                 BlockTransform = new IntCallbackHost.IntCallback(IdctQuarter);
               else
                 BlockTransform = new IntCallbackHost.IntCallback(IdctColumns);
-              State.ere = State.djcGxB8bh[2];
+              State.ere = State.BlockWriters[2];
               break;
             }
           case 2:
             {
               ScaleDivisor = 2;
-              if (State.PDE8xNAYP == 3)
+              if (State.SamplingLayout == 3)
                 BlockTransform = new IntCallbackHost.IntCallback(IdctColumns);
               else
                 BlockTransform = new IntCallbackHost.IntCallback(IdctRows);
-              State.ere = State.djcGxB8bh[1];
+              State.ere = State.BlockWriters[1];
               break;
             }
           case 8:
             {
               ScaleDivisor = 8;
-              if (State.PDE8xNAYP == 3)
+              if (State.SamplingLayout == 3)
                 BlockTransform = new IntCallbackHost.IntCallback(IdctDc);
               else
                 BlockTransform = new IntCallbackHost.IntCallback(IdctQuarter);
-              State.ere = State.djcGxB8bh[3];
+              State.ere = State.BlockWriters[3];
               break;
             }
           default:
             {
               ScaleDivisor = 1;
               BlockTransform = new IntCallbackHost.IntCallback(IdctRows);
-              State.ere = State.djcGxB8bh[0];
+              State.ere = State.BlockWriters[0];
               break;
             }
         }
@@ -456,14 +456,14 @@ namespace Imaging.Jpeg
                     State.GnAasDdVJ[componentIndex] = ReadByte();
                     samplingByte = ReadByte();
                     hSampling = (int)samplingByte >> 4;
-                    State.O7HFwajRX[componentIndex] = hSampling;
+                    State.HorizontalSampling[componentIndex] = hSampling;
                     if (hSampling == 0 || hSampling > 4)
                     {
                       result = 11;
                       return result;
                     }
                     vSampling = samplingByte & 15;
-                    State.vF5BkabDd[componentIndex] = vSampling;
+                    State.VerticalSampling[componentIndex] = vSampling;
                     if (vSampling == 0 || vSampling > 4)
                     {
                       result = 12;
@@ -483,20 +483,20 @@ namespace Imaging.Jpeg
                 blocksWide = (int)State.erb + 7 >> 3;
                 blocksHigh = height + 7 >> 3;
                 State.LTIytuUXr = 8;
-                State.wUeE6LayR = 8;
+                State.McuWidth = 8;
                 State.KRAHBsQJM = 4;
-                State.h1cD32GnW = 4 * (State.hfdAqZvdE - blocksWide);
+                State.RowPadding = 4 * (State.hfdAqZvdE - blocksWide);
                 if (components == 1)
                 {
-                  if (State.O7HFwajRX[0] == 1 && State.vF5BkabDd[0] == 1)
+                  if (State.HorizontalSampling[0] == 1 && State.VerticalSampling[0] == 1)
                   {
-                    State.PDE8xNAYP = 0;
+                    State.SamplingLayout = 0;
                     State.erd = 64;
                     State.ere = new IndexHandler.IndexCallback(WriteBlockHalf);
-                    State.djcGxB8bh[0] = new IndexHandler.IndexCallback(WriteBlockHalf);
-                    State.djcGxB8bh[1] = new IndexHandler.IndexCallback(WriteBlockQuarter);
-                    State.djcGxB8bh[2] = new IndexHandler.IndexCallback(WriteBlockSparse);
-                    State.djcGxB8bh[3] = new IndexHandler.IndexCallback(WriteBlockSingle);
+                    State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlockHalf);
+                    State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlockQuarter);
+                    State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlockSparse);
+                    State.BlockWriters[3] = new IndexHandler.IndexCallback(WriteBlockSingle);
                     ComponentCount = 2;
                   }
                   else
@@ -505,49 +505,49 @@ namespace Imaging.Jpeg
                     return result;
                   }
                 }
-                else if (State.O7HFwajRX[1] == 1 && State.vF5BkabDd[1] == 1 && State.O7HFwajRX[2] == 1 && State.vF5BkabDd[2] == 1)
+                else if (State.HorizontalSampling[1] == 1 && State.VerticalSampling[1] == 1 && State.HorizontalSampling[2] == 1 && State.VerticalSampling[2] == 1)
                 {
-                  if (State.O7HFwajRX[0] == 1 && State.vF5BkabDd[0] == 1)
+                  if (State.HorizontalSampling[0] == 1 && State.VerticalSampling[0] == 1)
                   {
-                    State.PDE8xNAYP = 3;
+                    State.SamplingLayout = 3;
                     State.erd = 192;
                     State.ere = new IndexHandler.IndexCallback(WriteBlockInterleaved);
-                    State.djcGxB8bh[0] = new IndexHandler.IndexCallback(WriteBlockInterleaved);
-                    State.djcGxB8bh[1] = new IndexHandler.IndexCallback(WriteBlockTwoLevel);
-                    State.djcGxB8bh[2] = new IndexHandler.IndexCallback(WriteBlockColorSparse);
-                    State.djcGxB8bh[3] = new IndexHandler.IndexCallback(WriteBlockTriple);
+                    State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlockInterleaved);
+                    State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlockTwoLevel);
+                    State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlockColorSparse);
+                    State.BlockWriters[3] = new IndexHandler.IndexCallback(WriteBlockTriple);
                     ComponentCount = 3;
                   }
-                  else if (State.O7HFwajRX[0] == 2)
+                  else if (State.HorizontalSampling[0] == 2)
                   {
                     blocksWide = (int)State.erb + 15 >> 4;
                     State.KRAHBsQJM = 8;
-                    State.wUeE6LayR = 16;
+                    State.McuWidth = 16;
                     State.hfdAqZvdE = (int)((State.erb + 15) / 16) << 4;
-                    if (State.vF5BkabDd[0] == 1)
+                    if (State.VerticalSampling[0] == 1)
                     {
-                      State.PDE8xNAYP = 2;
+                      State.SamplingLayout = 2;
                       State.erd = 256;
                       State.ere = new IndexHandler.IndexCallback(WriteBlock440);
-                      State.djcGxB8bh[0] = new IndexHandler.IndexCallback(WriteBlock440);
-                      State.djcGxB8bh[1] = new IndexHandler.IndexCallback(WriteBlock440Alt);
-                      State.djcGxB8bh[2] = new IndexHandler.IndexCallback(WriteBlock422Alt);
-                      State.djcGxB8bh[3] = new IndexHandler.IndexCallback(WriteBlockSimple);
+                      State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlock440);
+                      State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlock440Alt);
+                      State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlock422Alt);
+                      State.BlockWriters[3] = new IndexHandler.IndexCallback(WriteBlockSimple);
                       ComponentCount = 2;
-                      State.h1cD32GnW = 4 * (State.hfdAqZvdE - 2 * blocksWide);
+                      State.RowPadding = 4 * (State.hfdAqZvdE - 2 * blocksWide);
                     }
-                    else if (State.vF5BkabDd[0] == 2)
+                    else if (State.VerticalSampling[0] == 2)
                     {
-                      State.PDE8xNAYP = 1;
+                      State.SamplingLayout = 1;
                       State.erd = 384;
                       State.ere = new IndexHandler.IndexCallback(WriteBlock420);
-                      State.djcGxB8bh[0] = new IndexHandler.IndexCallback(WriteBlock420);
-                      State.djcGxB8bh[1] = new IndexHandler.IndexCallback(WriteBlock422);
-                      State.djcGxB8bh[2] = new IndexHandler.IndexCallback(WriteBlock411);
-                      State.djcGxB8bh[3] = new IndexHandler.IndexCallback(WriteBlockEdge);
+                      State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlock420);
+                      State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlock422);
+                      State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlock411);
+                      State.BlockWriters[3] = new IndexHandler.IndexCallback(WriteBlockEdge);
                       ComponentCount = 2;
                       blocksHigh = height + 15 >> 4;
-                      State.h1cD32GnW = 8 * (State.hfdAqZvdE - blocksWide);
+                      State.RowPadding = 8 * (State.hfdAqZvdE - blocksWide);
                       State.LTIytuUXr = 16;
                     }
                   }
@@ -562,8 +562,8 @@ namespace Imaging.Jpeg
                   result = 14;
                   return result;
                 }
-                State.j9Yfls40F = blocksWide;
-                State.WjZIm0QFP = blocksHigh;
+                State.McusAcross = blocksWide;
+                State.McusDown = blocksHigh;
                 if (!IsProgressive)
                 {
                   BlockWidth = State.LTIytuUXr;
@@ -580,7 +580,7 @@ namespace Imaging.Jpeg
                 else
                   BlockRows = McusPerRow;
                 RowBytes = State.hfdAqZvdE * ComponentCount;
-                BlockStride = (BlockWidth + State.LTIytuUXr - 1) / State.LTIytuUXr * State.LTIytuUXr * ((RowBytes + State.wUeE6LayR - 1) / State.wUeE6LayR * State.wUeE6LayR);
+                BlockStride = (BlockWidth + State.LTIytuUXr - 1) / State.LTIytuUXr * State.LTIytuUXr * ((RowBytes + State.McuWidth - 1) / State.McuWidth * State.McuWidth);
                 OutputBufferSize = BlockRows * BlockStride;
 
                 {
@@ -608,7 +608,7 @@ namespace Imaging.Jpeg
                 if (IsProgressive)
                 {
                   short[] oldStore = CoefficientStore;
-                  int newLength = State.WjZIm0QFP * State.j9Yfls40F * State.erd;
+                  int newLength = State.McusDown * State.McusAcross * State.erd;
                   short[] newStore = new short[newLength < 0 ? 0 : newLength];
                   if (newLength > 0 && oldStore != null)
                   {
@@ -1020,7 +1020,7 @@ namespace Imaging.Jpeg
                 return result;
               }
               quantIndex = State.nWwZWfVDE[componentIndex];
-              if (State.yp9CVCfgs[(int)quantIndex] == null)
+              if (State.DefinedQuantTables[(int)quantIndex] == null)
               {
                 result = 86;
                 return result;
@@ -1118,7 +1118,7 @@ namespace Imaging.Jpeg
             result = 23;
             return result;
           }
-          State.yp9CVCfgs[(int)tableId] = QuantTables[(int)tableId];
+          State.DefinedQuantTables[(int)tableId] = QuantTables[(int)tableId];
           index = 0;
           do
           {
@@ -3287,7 +3287,7 @@ namespace Imaging.Jpeg
       width = (int)State.erb;
       blockRowsTotal = height + 7 >> 3;
       blockColsTotal = width + 7 >> 3;
-      layout = (int)State.PDE8xNAYP;
+      layout = (int)State.SamplingLayout;
       if (firstComponent != 0)
       {
         if (layout == 1)
@@ -3300,7 +3300,7 @@ namespace Imaging.Jpeg
       }
       pendingOffset = 0;
       blockOffset = 0;
-      blocksPerRow = (int)State.j9Yfls40F;
+      blocksPerRow = (int)State.McusAcross;
       int rowEnd = blockRowsTotal - 1;
       row = 0;
       if (rowEnd >= row)
@@ -3399,8 +3399,8 @@ namespace Imaging.Jpeg
         decodeBlock = new App.Operations.IntBinaryOperation(DecodeDcFirst);
       else
         decodeBlock = new App.Operations.IntBinaryOperation(DecodeAcRefine);
-      mcusWide = (int)State.j9Yfls40F;
-      mcusHigh = (int)State.WjZIm0QFP;
+      mcusWide = (int)State.McusAcross;
+      mcusHigh = (int)State.McusDown;
       mcuSize = (int)State.erd;
       components = (int)State.erc;
       storeOffset = 0;
@@ -3416,20 +3416,20 @@ namespace Imaging.Jpeg
       int colEnd;
       int componentEnd;
       int vCount;
-      int layout = (int)State.PDE8xNAYP;
+      int layout = (int)State.SamplingLayout;
       switch (layout)
       {
         case 2:
-          rowStep = State.h1cD32GnW << 1 << 1;
+          rowStep = State.RowPadding << 1 << 1;
           break;
         case 1:
-          rowStep = State.h1cD32GnW << 1;
+          rowStep = State.RowPadding << 1;
           break;
         case 0:
-          rowStep = State.h1cD32GnW << 1 << 1;
+          rowStep = State.RowPadding << 1 << 1;
           break;
         case 3:
-          rowStep = (State.h1cD32GnW << 1) * 3;
+          rowStep = (State.RowPadding << 1) * 3;
           break;
         default:
           rowStep = 0;
@@ -3471,8 +3471,8 @@ namespace Imaging.Jpeg
                 componentEnd++;
                 do
                 {
-                  vSampling = (int)State.vF5BkabDd[componentIndex];
-                  hSampling = (int)State.O7HFwajRX[componentIndex];
+                  vSampling = (int)State.VerticalSampling[componentIndex];
+                  hSampling = (int)State.HorizontalSampling[componentIndex];
                   quantIndex = State.nWwZWfVDE[componentIndex];
                   vCount = vSampling;
                   if (vCount > 0)
@@ -3495,7 +3495,7 @@ namespace Imaging.Jpeg
                             if (frameMarker == 194)
                               CopyCoefficientsToShort(blockOffset, storeOffset, 64);
                           }
-                          DequantizeBlock(blockOffset, State.yp9CVCfgs[(int)quantIndex]);
+                          DequantizeBlock(blockOffset, State.DefinedQuantTables[(int)quantIndex]);
                           BlockTransform.Invoke(blockOffset);
                           blockOffset += 64;
                           storeOffset += 64;
@@ -3565,8 +3565,8 @@ namespace Imaging.Jpeg
       int blockOffset;
       int outputOffset;
       int mcuSize;
-      int mcusWide = (int)State.j9Yfls40F;
-      int mcusHigh = (int)State.WjZIm0QFP;
+      int mcusWide = (int)State.McusAcross;
+      int mcusHigh = (int)State.McusDown;
       mcuSize = (int)State.erd;
       components = (int)State.erc;
       blockOffset = 0;
@@ -3717,8 +3717,8 @@ namespace Imaging.Jpeg
                 componentEnd++;
                 do
                 {
-                  vSampling = (int)State.vF5BkabDd[componentIndex];
-                  hSampling = (int)State.O7HFwajRX[componentIndex];
+                  vSampling = (int)State.VerticalSampling[componentIndex];
+                  hSampling = (int)State.HorizontalSampling[componentIndex];
                   quantIndex = State.nWwZWfVDE[componentIndex];
                   dcTable = State.erf[componentIndex];
                   acTable = State.AcTables[componentIndex];
@@ -3814,7 +3814,7 @@ namespace Imaging.Jpeg
                       }
                       if (decodedRow >= CurrentRestartIndex)
                       {
-                        DequantizeBlock(blockOffset, State.yp9CVCfgs[(int)quantIndex]);
+                        DequantizeBlock(blockOffset, State.DefinedQuantTables[(int)quantIndex]);
                         BlockTransform.Invoke(blockOffset);
                         blockOffset += 64;
                       }
@@ -4376,11 +4376,11 @@ namespace Imaging.Jpeg
     protected internal void BuildScaledTables([System.Runtime.InteropServices.In] double factor)
     {
       HuffmanTablesLoaded = true;
-      State.yp9CVCfgs[0] = QuantTables[0];
+      State.DefinedQuantTables[0] = QuantTables[0];
       ScaleQuantTable(factor, true, u9i1OlU7AeRCJkAAHcx.StandardJpegTables.KUF0FxRqc, ref QuantTables[0]);
-      State.yp9CVCfgs[1] = QuantTables[1];
+      State.DefinedQuantTables[1] = QuantTables[1];
       ScaleQuantTable(factor, true, u9i1OlU7AeRCJkAAHcx.StandardJpegTables.KUF0FxRqc, ref QuantTables[1]);
-      State.yp9CVCfgs[2] = QuantTables[2];
+      State.DefinedQuantTables[2] = QuantTables[2];
       ScaleQuantTable(factor, true, u9i1OlU7AeRCJkAAHcx.StandardJpegTables.KUF0FxRqc, ref QuantTables[2]);
       ushort index;
       int bitLength;
@@ -4737,7 +4737,7 @@ namespace Imaging.Jpeg
         if (IsProgressive && CoefficientStore == null)
         {
           short[] oldStore = CoefficientStore;
-          int newLength = State.WjZIm0QFP * State.j9Yfls40F * State.erd;
+          int newLength = State.McusDown * State.McusAcross * State.erd;
           short[] newStore = new short[newLength < 0 ? 0 : newLength];
           if (newLength > 0 && oldStore != null)
           {
