@@ -21,15 +21,15 @@ namespace LorlaRel.NDK.Units
     }
 }
 
-namespace u9i1OlU7AeRCJkAAHcx
+namespace JpegDefaultTables
 {
     /// <summary>
-    ///   The standard luminance tables: quantization in zig-zag order (KUF0FxRqc), DC code counts
-    ///   per length 1..16 and symbols (JwlOmMG7O[0], [1]), AC code counts (err) and symbols (ers).
+    ///   The standard luminance tables: quantization in zig-zag order (LuminanceQuantTable), DC code counts
+    ///   per length 1..16 and symbols (LuminanceDcTable[0], [1]), AC code counts (err) and symbols (ers).
     /// </summary>
     internal static class StandardJpegTables
     {
-        public static readonly byte[] KUF0FxRqc =
+        public static readonly byte[] LuminanceQuantTable =
         {
             16, 11, 12, 14, 12, 10, 16, 14, 13, 14, 18, 17, 16, 19, 24, 40,
             26, 24, 22, 22, 24, 49, 35, 37, 29, 40, 58, 51, 61, 60, 57, 51,
@@ -37,7 +37,7 @@ namespace u9i1OlU7AeRCJkAAHcx
             95, 98, 103, 104, 103, 62, 77, 113, 121, 112, 100, 120, 92, 101, 103, 99,
         };
 
-        public static readonly byte[][] JwlOmMG7O =
+        public static readonly byte[][] LuminanceDcTable =
         {
             new byte[] { 0, 0, 1, 5, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0 },
             new byte[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 0, 0, 0, 0, 0 },

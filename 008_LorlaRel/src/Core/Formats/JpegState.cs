@@ -32,7 +32,7 @@ namespace ek
         public byte eDVKfOJDt;
         public byte ApproxLow;
         // Huffman tables by class (DC, AC) and id.
-        public sTwvGiU3sDfUjdL6Ug1.HuffmanTable[,] OYZgOQgsX = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable[2, 4];
+        public JpegHuffman.HuffmanTable[,] OYZgOQgsX = new JpegHuffman.HuffmanTable[2, 4];
         // Bit reader: bits held, count; DC predictions; end-of-band run.
         public uint BitBuffer;
         public int wMwWsrnaq;
@@ -59,7 +59,7 @@ namespace ek
     }
 }
 
-namespace sTwvGiU3sDfUjdL6Ug1
+namespace JpegHuffman
 {
     /// <summary>
     ///   A Huffman table: code counts per length (erm), symbols (hfdAqZvdE), and lookup of short

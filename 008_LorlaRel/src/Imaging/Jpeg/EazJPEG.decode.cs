@@ -732,14 +732,14 @@ namespace Imaging.Jpeg
             result = 65;
             return result;
           }
-          sTwvGiU3sDfUjdL6Ug1.HuffmanTable table;
+          JpegHuffman.HuffmanTable table;
           int fillEnd;
           int codesLeft;
           if (State.OYZgOQgsX[(int)tableClass, (int)tableId] != null)
             table = State.OYZgOQgsX[(int)tableClass, (int)tableId];
           else
           {
-            table = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable();
+            table = new JpegHuffman.HuffmanTable();
             State.OYZgOQgsX[(int)tableClass, (int)tableId] = table;
 
             {
@@ -2109,7 +2109,7 @@ namespace Imaging.Jpeg
       byte size;
       byte dcTable = State.erf[component];
       byte acTable = State.AcTables[component];
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
+      JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
       bits = State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       if (bitCount < 16)
@@ -2207,7 +2207,7 @@ namespace Imaging.Jpeg
       byte size;
       byte dcTable = State.erf[component];
       byte acTable = State.AcTables[component];
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
+      JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
       bits = (uint)State.BitBuffer;
       bitCount = (int)State.wMwWsrnaq;
       if (bitCount < 16)
@@ -2314,7 +2314,7 @@ namespace Imaging.Jpeg
       uint lookup;
       byte codeLength;
       byte dcTable = State.erf[component];
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
+      JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
       lookup = bits >> 24;
       codeLength = (byte)table.erk[(int)lookup];
       if ((uint)codeLength > (uint)0)
@@ -2386,7 +2386,7 @@ namespace Imaging.Jpeg
       byte symbol;
       byte run;
       byte acTable;
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable table;
+      JpegHuffman.HuffmanTable table;
       int coef;
       byte spectralStart;
       byte spectralEnd;
@@ -2481,7 +2481,7 @@ namespace Imaging.Jpeg
       byte codeLength;
       int value;
       byte acTable;
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable table;
+      JpegHuffman.HuffmanTable table;
       byte spectralStart;
       byte spectralEnd;
       int eobRun;
@@ -3586,8 +3586,8 @@ namespace Imaging.Jpeg
       byte size;
       byte dcTable;
       byte acTable;
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable dcHuffman;
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable acHuffman;
+      JpegHuffman.HuffmanTable dcHuffman;
+      JpegHuffman.HuffmanTable acHuffman;
       bool positive;
       int diff;
       int coef;
@@ -4377,11 +4377,11 @@ namespace Imaging.Jpeg
     {
       HuffmanTablesLoaded = true;
       State.DefinedQuantTables[0] = QuantTables[0];
-      ScaleQuantTable(factor, true, u9i1OlU7AeRCJkAAHcx.StandardJpegTables.KUF0FxRqc, ref QuantTables[0]);
+      ScaleQuantTable(factor, true, JpegDefaultTables.StandardJpegTables.LuminanceQuantTable, ref QuantTables[0]);
       State.DefinedQuantTables[1] = QuantTables[1];
-      ScaleQuantTable(factor, true, u9i1OlU7AeRCJkAAHcx.StandardJpegTables.KUF0FxRqc, ref QuantTables[1]);
+      ScaleQuantTable(factor, true, JpegDefaultTables.StandardJpegTables.LuminanceQuantTable, ref QuantTables[1]);
       State.DefinedQuantTables[2] = QuantTables[2];
-      ScaleQuantTable(factor, true, u9i1OlU7AeRCJkAAHcx.StandardJpegTables.KUF0FxRqc, ref QuantTables[2]);
+      ScaleQuantTable(factor, true, JpegDefaultTables.StandardJpegTables.LuminanceQuantTable, ref QuantTables[2]);
       ushort index;
       int bitLength;
       int fill;
@@ -4393,7 +4393,7 @@ namespace Imaging.Jpeg
       sbyte lengthCount;
       int codesLeft;
       int fillEnd;
-      sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable();
+      JpegHuffman.HuffmanTable table = new JpegHuffman.HuffmanTable();
       State.OYZgOQgsX[0, 0] = table;
 
       {
@@ -4426,12 +4426,12 @@ namespace Imaging.Jpeg
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)u9i1OlU7AeRCJkAAHcx.StandardJpegTables.JwlOmMG7O[0][i];
-        table.hfdAqZvdE[i] = u9i1OlU7AeRCJkAAHcx.StandardJpegTables.JwlOmMG7O[1][i];
+        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceDcTable[0][i];
+        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.LuminanceDcTable[1][i];
         i++;
       }
       while (i != 17);
-      table = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable();
+      table = new JpegHuffman.HuffmanTable();
       State.OYZgOQgsX[0, 1] = table;
 
       {
@@ -4464,12 +4464,12 @@ namespace Imaging.Jpeg
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)u9i1OlU7AeRCJkAAHcx.StandardJpegTables.JwlOmMG7O[0][i];
-        table.hfdAqZvdE[i] = u9i1OlU7AeRCJkAAHcx.StandardJpegTables.JwlOmMG7O[1][i];
+        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceDcTable[0][i];
+        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.LuminanceDcTable[1][i];
         i++;
       }
       while (i != 17);
-      table = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable();
+      table = new JpegHuffman.HuffmanTable();
       State.OYZgOQgsX[1, 0] = table;
 
       {
@@ -4502,18 +4502,18 @@ namespace Imaging.Jpeg
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)u9i1OlU7AeRCJkAAHcx.StandardJpegTables.err[i];
+        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.err[i];
         i++;
       }
       while (i != 17);
       i = 0;
       do
       {
-        table.hfdAqZvdE[i] = u9i1OlU7AeRCJkAAHcx.StandardJpegTables.ers[i];
+        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.ers[i];
         i++;
       }
       while (i != 256);
-      table = new sTwvGiU3sDfUjdL6Ug1.HuffmanTable();
+      table = new JpegHuffman.HuffmanTable();
       State.OYZgOQgsX[1, 1] = table;
 
       {
@@ -4546,14 +4546,14 @@ namespace Imaging.Jpeg
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)u9i1OlU7AeRCJkAAHcx.StandardJpegTables.err[i];
+        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.err[i];
         i++;
       }
       while (i != 17);
       i = 0;
       do
       {
-        table.hfdAqZvdE[i] = u9i1OlU7AeRCJkAAHcx.StandardJpegTables.ers[i];
+        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.ers[i];
         i++;
       }
       while (i != 256);
@@ -4802,7 +4802,7 @@ namespace Imaging.Jpeg
         {
           if (State.OYZgOQgsX[tableClass, tableId] != null)
           {
-            sTwvGiU3sDfUjdL6Ug1.HuffmanTable table = State.OYZgOQgsX[tableClass, tableId];
+            JpegHuffman.HuffmanTable table = State.OYZgOQgsX[tableClass, tableId];
             table.erm = new sbyte[0];
             table.hfdAqZvdE = new byte[0];
             table.erl = new byte[0];
@@ -4811,7 +4811,7 @@ namespace Imaging.Jpeg
             table.mtUqBUUvM = new sbyte[0];
             tableObject = (object)State.OYZgOQgsX[tableClass, tableId];
             LorlaRel.NDK.Units.GisDefs.FreeObject(ref tableObject);
-            State.OYZgOQgsX[tableClass, tableId] = tableObject as sTwvGiU3sDfUjdL6Ug1.HuffmanTable;
+            State.OYZgOQgsX[tableClass, tableId] = tableObject as JpegHuffman.HuffmanTable;
           }
           tableId--;
         }
