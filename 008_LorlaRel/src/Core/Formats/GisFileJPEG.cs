@@ -91,12 +91,12 @@ namespace Imaging.Jpeg
 
         public int Width()
         {
-            return State.erb;
+            return State.ImageWidth;
         }
 
         public int Height()
         {
-            return State.era;
+            return State.ImageHeight;
         }
     }
 }

@@ -7,29 +7,29 @@ namespace ek
 
     internal class JpegState
     {
-        // Markers: the last one read (mtUqBUUvM), the frame's (eXbmsoqEU); sbgbihKW8: frame read.
-        public int mtUqBUUvM;
-        public int eXbmsoqEU;
-        public bool sbgbihKW8;
-        // Frame: height (era), width (erb), components (erc), padded width (hfdAqZvdE).
-        public int era;
-        public int erb;
-        public int erc;
-        public int hfdAqZvdE;
+        // Markers: the last one read (LastMarker), the frame's (FrameMarker); FrameHeaderRead: frame read.
+        public int LastMarker;
+        public int FrameMarker;
+        public bool FrameHeaderRead;
+        // Frame: height (ImageHeight), width (ImageWidth), components (FrameComponentCount), padded width (PaddedWidth).
+        public int ImageHeight;
+        public int ImageWidth;
+        public int FrameComponentCount;
+        public int PaddedWidth;
         // Per component: id, sampling factors, quantization table.
-        public byte[] GnAasDdVJ = new byte[4];
+        public byte[] ComponentIds = new byte[4];
         public int[] HorizontalSampling = new int[4];
         public int[] VerticalSampling = new int[4];
-        public byte[] nWwZWfVDE = new byte[4];
+        public byte[] ComponentQuantIndexes = new byte[4];
         public int[][] DefinedQuantTables = new int[4][];
         // Scan: components, their indexes, DC and AC tables, spectral selection, approximation.
         public int ScanComponentCount;
-        public int[] DVnLnHvX9 = new int[4];
-        public byte[] erf = new byte[4];
+        public int[] ScanComponentIndexes = new int[4];
+        public byte[] DcTables = new byte[4];
         public byte[] AcTables = new byte[4];
         public byte SpectralStart;
         public byte SpectralEnd;
-        public byte eDVKfOJDt;
+        public byte ApproxHigh;
         public byte ApproxLow;
         // Huffman tables by class (DC, AC) and id.
         public JpegHuffman.HuffmanTable[,] OYZgOQgsX = new JpegHuffman.HuffmanTable[2, 4];

@@ -132,7 +132,7 @@ namespace Imaging.Jpeg
           result = status;
           break;
         }
-        switch (State.mtUqBUUvM)
+        switch (State.LastMarker)
         {
           case 192:
           case 193:
@@ -364,7 +364,7 @@ namespace Imaging.Jpeg
           }
           while (marker == 255);
         }
-        State.mtUqBUUvM = marker;
+        State.LastMarker = marker;
         result = 0;
       }
       return result;
@@ -389,13 +389,13 @@ namespace Imaging.Jpeg
       int vSampling;
       byte samplingByte;
       int result;
-      if (State.sbgbihKW8)
+      if (State.FrameHeaderRead)
         result = 1;
       else
       {
-        State.sbgbihKW8 = true;
-        int marker = State.mtUqBUUvM;
-        State.eXbmsoqEU = marker;
+        State.FrameHeaderRead = true;
+        int marker = State.LastMarker;
+        State.FrameMarker = marker;
         if (marker != 192)
           IsProgressive = true;
         else
@@ -412,19 +412,19 @@ namespace Imaging.Jpeg
         else
         {
           int height = (int)ReadUInt16();
-          State.era = height;
+          State.ImageHeight = height;
           if (height == 0)
             result = 4;
           else
           {
-            State.erb = ReadUInt16();
-            if ((int)State.erb == 0)
+            State.ImageWidth = ReadUInt16();
+            if ((int)State.ImageWidth == 0)
               result = 6;
             else
             {
-              State.hfdAqZvdE = (int)((State.erb + 7) / 8) << 3;
+              State.PaddedWidth = (int)((State.ImageWidth + 7) / 8) << 3;
               int components = ReadByte();
-              State.erc = components;
+              State.FrameComponentCount = components;
               switch (components)
               {
                 case 1:
@@ -453,7 +453,7 @@ namespace Imaging.Jpeg
                   endIndex++;
                   do
                   {
-                    State.GnAasDdVJ[componentIndex] = ReadByte();
+                    State.ComponentIds[componentIndex] = ReadByte();
                     samplingByte = ReadByte();
                     hSampling = (int)samplingByte >> 4;
                     State.HorizontalSampling[componentIndex] = hSampling;
@@ -470,7 +470,7 @@ namespace Imaging.Jpeg
                       return result;
                     }
                     quantIndex = ReadByte();
-                    State.nWwZWfVDE[componentIndex] = quantIndex;
+                    State.ComponentQuantIndexes[componentIndex] = quantIndex;
                     if ((uint)quantIndex > (uint)3)
                     {
                       result = 13;
@@ -480,12 +480,12 @@ namespace Imaging.Jpeg
                   }
                   while (componentIndex != endIndex);
                 }
-                blocksWide = (int)State.erb + 7 >> 3;
+                blocksWide = (int)State.ImageWidth + 7 >> 3;
                 blocksHigh = height + 7 >> 3;
                 State.LTIytuUXr = 8;
                 State.McuWidth = 8;
                 State.KRAHBsQJM = 4;
-                State.RowPadding = 4 * (State.hfdAqZvdE - blocksWide);
+                State.RowPadding = 4 * (State.PaddedWidth - blocksWide);
                 if (components == 1)
                 {
                   if (State.HorizontalSampling[0] == 1 && State.VerticalSampling[0] == 1)
@@ -520,10 +520,10 @@ namespace Imaging.Jpeg
                   }
                   else if (State.HorizontalSampling[0] == 2)
                   {
-                    blocksWide = (int)State.erb + 15 >> 4;
+                    blocksWide = (int)State.ImageWidth + 15 >> 4;
                     State.KRAHBsQJM = 8;
                     State.McuWidth = 16;
-                    State.hfdAqZvdE = (int)((State.erb + 15) / 16) << 4;
+                    State.PaddedWidth = (int)((State.ImageWidth + 15) / 16) << 4;
                     if (State.VerticalSampling[0] == 1)
                     {
                       State.SamplingLayout = 2;
@@ -534,7 +534,7 @@ namespace Imaging.Jpeg
                       State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlock422Alt);
                       State.BlockWriters[3] = new IndexHandler.IndexCallback(WriteBlockSimple);
                       ComponentCount = 2;
-                      State.RowPadding = 4 * (State.hfdAqZvdE - 2 * blocksWide);
+                      State.RowPadding = 4 * (State.PaddedWidth - 2 * blocksWide);
                     }
                     else if (State.VerticalSampling[0] == 2)
                     {
@@ -547,7 +547,7 @@ namespace Imaging.Jpeg
                       State.BlockWriters[3] = new IndexHandler.IndexCallback(WriteBlockEdge);
                       ComponentCount = 2;
                       blocksHigh = height + 15 >> 4;
-                      State.RowPadding = 8 * (State.hfdAqZvdE - blocksWide);
+                      State.RowPadding = 8 * (State.PaddedWidth - blocksWide);
                       State.LTIytuUXr = 16;
                     }
                   }
@@ -575,11 +575,11 @@ namespace Imaging.Jpeg
                   BlockWidth = height;
                 }
                 McuCount = McusPerRow;
-                if (DormantMode == TGIS_LayerDormantMode.gisLayerDormantAgressive || State.erb * State.era > MemoryLimitMb * 1e+06)
+                if (DormantMode == TGIS_LayerDormantMode.gisLayerDormantAgressive || State.ImageWidth * State.ImageHeight > MemoryLimitMb * 1e+06)
                   BlockRows = 1;
                 else
                   BlockRows = McusPerRow;
-                RowBytes = State.hfdAqZvdE * ComponentCount;
+                RowBytes = State.PaddedWidth * ComponentCount;
                 BlockStride = (BlockWidth + State.LTIytuUXr - 1) / State.LTIytuUXr * State.LTIytuUXr * ((RowBytes + State.McuWidth - 1) / State.McuWidth * State.McuWidth);
                 OutputBufferSize = BlockRows * BlockStride;
 
@@ -950,7 +950,7 @@ namespace Imaging.Jpeg
       int components;
       byte componentId;
       int result;
-      if (!State.sbgbihKW8)
+      if (!State.FrameHeaderRead)
         result = 15;
       else
       {
@@ -966,8 +966,8 @@ namespace Imaging.Jpeg
         byte quantIndex;
         byte tableInfo;
         int status;
-        int frameMarker = State.eXbmsoqEU;
-        components = State.erc;
+        int frameMarker = State.FrameMarker;
+        components = State.FrameComponentCount;
         length = (int)ReadUInt16();
         scanComponents = (int)ReadByte();
         State.ScanComponentCount = scanComponents;
@@ -992,7 +992,7 @@ namespace Imaging.Jpeg
                 lastIndex++;
                 do
                 {
-                  if (componentId == State.GnAasDdVJ[componentIndex])
+                  if (componentId == State.ComponentIds[componentIndex])
                     break;
                   if (componentIndex == components - 1)
                   {
@@ -1003,10 +1003,10 @@ namespace Imaging.Jpeg
                 }
                 while (componentIndex != lastIndex);
               }
-              State.DVnLnHvX9[scanIndex] = componentIndex;
+              State.ScanComponentIndexes[scanIndex] = componentIndex;
               tableInfo = ReadByte();
               dcTable = (byte)((uint)tableInfo >> 4);
-              State.erf[scanIndex] = dcTable;
+              State.DcTables[scanIndex] = dcTable;
               if (frameMarker == 192 && (uint)dcTable > (uint)1 || (uint)dcTable > (uint)3)
               {
                 result = 60;
@@ -1019,7 +1019,7 @@ namespace Imaging.Jpeg
                 result = 61;
                 return result;
               }
-              quantIndex = State.nWwZWfVDE[componentIndex];
+              quantIndex = State.ComponentQuantIndexes[componentIndex];
               if (State.DefinedQuantTables[(int)quantIndex] == null)
               {
                 result = 86;
@@ -1043,7 +1043,7 @@ namespace Imaging.Jpeg
             {
               tableInfo = ReadByte();
               approxHigh = (byte)((uint)tableInfo >> 4);
-              State.eDVKfOJDt = approxHigh;
+              State.ApproxHigh = approxHigh;
               if ((frameMarker != 194 && approxHigh != 0) || (uint)approxHigh > (uint)13)
                 result = 20;
               else
@@ -1247,7 +1247,7 @@ namespace Imaging.Jpeg
           cols--;
         }
         while (cols != 0);
-        pos = rowStart + 2 * State.hfdAqZvdE;
+        pos = rowStart + 2 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1290,7 +1290,7 @@ namespace Imaging.Jpeg
         OutputBuffer[pos] = (byte)128;
         pos += 2;
         OutputBuffer[pos] = (byte)128;
-        pos = rowStart + 4 * State.hfdAqZvdE;
+        pos = rowStart + 4 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1316,7 +1316,7 @@ namespace Imaging.Jpeg
       OutputBuffer[pos] = (byte)128;
       pos += 2;
       OutputBuffer[pos] = (byte)128;
-      pos = rowStart + 8 * State.hfdAqZvdE;
+      pos = rowStart + 8 * State.PaddedWidth;
       OutputBuffer[pos] = (byte)SampleBuffer[src];
       src += 4;
       pos++;
@@ -1372,7 +1372,7 @@ namespace Imaging.Jpeg
           cols--;
         }
         while (cols != 0);
-        pos = rowStart + 3 * State.hfdAqZvdE;
+        pos = rowStart + 3 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1425,7 +1425,7 @@ namespace Imaging.Jpeg
         lumaSrc += (short)10;
         blueSrc += (short)10;
         redSrc += (short)10;
-        pos = rowStart + 6 * State.hfdAqZvdE;
+        pos = rowStart + 6 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1456,7 +1456,7 @@ namespace Imaging.Jpeg
       lumaSrc += (short)28;
       blueSrc += (short)28;
       redSrc += (short)28;
-      pos = rowStart + 12 * State.hfdAqZvdE;
+      pos = rowStart + 12 * State.PaddedWidth;
       OutputBuffer[pos] = (byte)SampleBuffer[(int)lumaSrc];
       pos++;
       OutputBuffer[pos] = (byte)SampleBuffer[(int)blueSrc];
@@ -1541,7 +1541,7 @@ namespace Imaging.Jpeg
         while (cols != 0);
         blueSrc -= 8;
         redSrc -= 8;
-        pos = rowStart + 2 * State.hfdAqZvdE;
+        pos = rowStart + 2 * State.PaddedWidth;
         rowStart = pos;
         cols = 4;
         do
@@ -1579,7 +1579,7 @@ namespace Imaging.Jpeg
           cols--;
         }
         while (cols != 0);
-        pos = rowStart + 2 * State.hfdAqZvdE;
+        pos = rowStart + 2 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1625,7 +1625,7 @@ namespace Imaging.Jpeg
         while (cols != 0);
         blueSrc -= 8;
         redSrc -= 8;
-        pos = rowStart + 2 * State.hfdAqZvdE;
+        pos = rowStart + 2 * State.PaddedWidth;
         rowStart = pos;
         cols = 4;
         do
@@ -1663,7 +1663,7 @@ namespace Imaging.Jpeg
           cols--;
         }
         while (cols != 0);
-        pos = rowStart + 2 * State.hfdAqZvdE;
+        pos = rowStart + 2 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1720,7 +1720,7 @@ namespace Imaging.Jpeg
         while (cols != 0);
         luma0 += 8;
         luma1 += 8;
-        pos = rowStart + 4 * State.hfdAqZvdE;
+        pos = rowStart + 4 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1760,7 +1760,7 @@ namespace Imaging.Jpeg
         while (cols != 0);
         luma2 += 8;
         luma3 += 8;
-        pos = rowStart + 4 * State.hfdAqZvdE;
+        pos = rowStart + 4 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1820,7 +1820,7 @@ namespace Imaging.Jpeg
         luma1 += 28;
         blueSrc += 10;
         redSrc += 10;
-        pos = rowStart + 8 * State.hfdAqZvdE;
+        pos = rowStart + 8 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1863,7 +1863,7 @@ namespace Imaging.Jpeg
         luma3 += 28;
         blueSrc += 10;
         redSrc += 10;
-        pos = rowStart + 8 * State.hfdAqZvdE;
+        pos = rowStart + 8 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -1891,7 +1891,7 @@ namespace Imaging.Jpeg
       OutputBuffer[pos] = (byte)SampleBuffer[redSrc];
       blueSrc += 28;
       redSrc += 28;
-      pos = rowStart + 16 * State.hfdAqZvdE;
+      pos = rowStart + 16 * State.PaddedWidth;
       OutputBuffer[pos] = (byte)SampleBuffer[128];
       pos++;
       OutputBuffer[pos] = (byte)SampleBuffer[blueSrc];
@@ -1958,7 +1958,7 @@ namespace Imaging.Jpeg
           cols--;
         }
         while (cols != 0);
-        pos = rowStart + 2 * State.hfdAqZvdE;
+        pos = rowStart + 2 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -2012,7 +2012,7 @@ namespace Imaging.Jpeg
         while (cols != 0);
         luma0 += 8;
         luma1 += 8;
-        pos = rowStart + 4 * State.hfdAqZvdE;
+        pos = rowStart + 4 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -2068,7 +2068,7 @@ namespace Imaging.Jpeg
         luma1 += 28;
         blueSrc += 10;
         redSrc += 10;
-        pos = rowStart + 8 * State.hfdAqZvdE;
+        pos = rowStart + 8 * State.PaddedWidth;
         rows--;
       }
       while (rows != 0);
@@ -2107,7 +2107,7 @@ namespace Imaging.Jpeg
       sbyte symbol;
       byte run;
       byte size;
-      byte dcTable = State.erf[component];
+      byte dcTable = State.DcTables[component];
       byte acTable = State.AcTables[component];
       JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
       bits = State.BitBuffer;
@@ -2205,7 +2205,7 @@ namespace Imaging.Jpeg
       byte symbol;
       byte run;
       byte size;
-      byte dcTable = State.erf[component];
+      byte dcTable = State.DcTables[component];
       byte acTable = State.AcTables[component];
       JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
       bits = (uint)State.BitBuffer;
@@ -2313,7 +2313,7 @@ namespace Imaging.Jpeg
       int result;
       uint lookup;
       byte codeLength;
-      byte dcTable = State.erf[component];
+      byte dcTable = State.DcTables[component];
       JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
       lookup = bits >> 24;
       codeLength = (byte)table.erk[(int)lookup];
@@ -3255,8 +3255,8 @@ namespace Imaging.Jpeg
       int col;
       int firstComponent;
       byte approxHigh;
-      int frameMarker = (int)State.eXbmsoqEU;
-      approxHigh = State.eDVKfOJDt;
+      int frameMarker = (int)State.FrameMarker;
+      approxHigh = State.ApproxHigh;
       int blockSize;
       int height;
       int width;
@@ -3275,7 +3275,7 @@ namespace Imaging.Jpeg
           decodeBlock = new App.Operations.IntBinaryOperation(DecodeAcRefineScan);
         State.EobRun = 0;
       }
-      firstComponent = (int)State.DVnLnHvX9[0];
+      firstComponent = (int)State.ScanComponentIndexes[0];
       blockSize = (int)State.erd;
       if (firstComponent == 0)
         storeOffset = 0;
@@ -3283,8 +3283,8 @@ namespace Imaging.Jpeg
         storeOffset = blockSize - 128;
       else
         storeOffset = blockSize - 64;
-      height = (int)State.era;
-      width = (int)State.erb;
+      height = (int)State.ImageHeight;
+      width = (int)State.ImageWidth;
       blockRowsTotal = height + 7 >> 3;
       blockColsTotal = width + 7 >> 3;
       layout = (int)State.SamplingLayout;
@@ -3384,8 +3384,8 @@ namespace Imaging.Jpeg
       int componentIndex;
       int components;
       byte approxHigh;
-      int frameMarker = (int)State.eXbmsoqEU;
-      approxHigh = (byte)State.eDVKfOJDt;
+      int frameMarker = (int)State.FrameMarker;
+      approxHigh = (byte)State.ApproxHigh;
       int outputOffset;
       int mcuSize;
       int mcusWide;
@@ -3402,7 +3402,7 @@ namespace Imaging.Jpeg
       mcusWide = (int)State.McusAcross;
       mcusHigh = (int)State.McusDown;
       mcuSize = (int)State.erd;
-      components = (int)State.erc;
+      components = (int)State.FrameComponentCount;
       storeOffset = 0;
       blockOffset = 0;
       State.YcvSa9VEd = 0;
@@ -3473,7 +3473,7 @@ namespace Imaging.Jpeg
                 {
                   vSampling = (int)State.VerticalSampling[componentIndex];
                   hSampling = (int)State.HorizontalSampling[componentIndex];
-                  quantIndex = State.nWwZWfVDE[componentIndex];
+                  quantIndex = State.ComponentQuantIndexes[componentIndex];
                   vCount = vSampling;
                   if (vCount > 0)
                   {
@@ -3568,7 +3568,7 @@ namespace Imaging.Jpeg
       int mcusWide = (int)State.McusAcross;
       int mcusHigh = (int)State.McusDown;
       mcuSize = (int)State.erd;
-      components = (int)State.erc;
+      components = (int)State.FrameComponentCount;
       blockOffset = 0;
       State.YcvSa9VEd = 0;
       outputOffset = 0;
@@ -3645,7 +3645,7 @@ namespace Imaging.Jpeg
       }
       if (chunkSize == 0)
       {
-        chunkSize = components * State.hfdAqZvdE << 4;
+        chunkSize = components * State.PaddedWidth << 4;
         if (chunkSize > streamSize - chunkStart)
         {
           chunkSize = streamSize - chunkStart;
@@ -3719,8 +3719,8 @@ namespace Imaging.Jpeg
                 {
                   vSampling = (int)State.VerticalSampling[componentIndex];
                   hSampling = (int)State.HorizontalSampling[componentIndex];
-                  quantIndex = State.nWwZWfVDE[componentIndex];
-                  dcTable = State.erf[componentIndex];
+                  quantIndex = State.ComponentQuantIndexes[componentIndex];
+                  dcTable = State.DcTables[componentIndex];
                   acTable = State.AcTables[componentIndex];
                   dcHuffman = State.OYZgOQgsX[0, (int)dcTable];
                   acHuffman = State.OYZgOQgsX[1, (int)acTable];
@@ -4038,7 +4038,7 @@ namespace Imaging.Jpeg
       if (ComponentCount == 3)
       {
         columnOffset = ScaleDivisor * column;
-        pos = 3 * (rowInMcu * State.hfdAqZvdE + columnOffset) + OutputOffset;
+        pos = 3 * (rowInMcu * State.PaddedWidth + columnOffset) + OutputOffset;
         outIndex = 0;
         if (ChannelOrder == 0)
         {
@@ -4054,7 +4054,7 @@ namespace Imaging.Jpeg
               red = (luma + 1436 * redDiff) / 1024;
               green = (luma - 352 * blueDiff - 731 * redDiff) / 1024;
               blue = (luma + 1815 * blueDiff) / 1024;
-              if ((int)State.erc == 4)
+              if ((int)State.FrameComponentCount == 4)
               {
                 minValue = System.Math.Min(red, green);
                 minValue = System.Math.Min(minValue, blue);
@@ -4129,7 +4129,7 @@ namespace Imaging.Jpeg
         }
         else
           skipFirst = false;
-        pos = 2 * (rowInMcu * State.hfdAqZvdE + startColumn) + OutputOffset;
+        pos = 2 * (rowInMcu * State.PaddedWidth + startColumn) + OutputOffset;
         outIndex = 0;
         written = 0;
         do
@@ -4199,7 +4199,7 @@ namespace Imaging.Jpeg
       else
       {
         startColumn = ScaleDivisor * column;
-        pos = 2 * (rowInMcu * State.hfdAqZvdE + startColumn) + OutputOffset;
+        pos = 2 * (rowInMcu * State.PaddedWidth + startColumn) + OutputOffset;
         outIndex = 0;
         written = 0;
         step = 2 * ScaleDivisor;
@@ -4271,7 +4271,7 @@ namespace Imaging.Jpeg
       if (State != null)
       {
         DormantMode = mode;
-        State.sbgbihKW8 = false;
+        State.FrameHeaderRead = false;
         SourceStream.Position = (long)0;
         CurrentRow = -1;
         if (RestartOffsets != null)
@@ -4312,7 +4312,7 @@ namespace Imaging.Jpeg
       if (State != null)
       {
         readHeaders = true;
-        State.sbgbihKW8 = false;
+        State.FrameHeaderRead = false;
         SourceStream.Position = (long)0;
         CurrentRow = -1;
         if (RestartOffsets != null && RestartOffsets[0] != 0U)
@@ -4327,7 +4327,7 @@ namespace Imaging.Jpeg
             }
             SourceStream.Position = (long)RestartOffsets[0];
           }
-          State.sbgbihKW8 = true;
+          State.FrameHeaderRead = true;
           uint[] offsets = RestartOffsets;
           offsetsEnd = (offsets != null ? offsets.Length : 0) - 1;
           index = 1;
