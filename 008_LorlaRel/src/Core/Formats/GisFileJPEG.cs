@@ -11,12 +11,12 @@ namespace LorlaRel.NDK.Units
         /// <summary>
         ///   Added to a value of s bits whose first bit is 0: such a value stands for v - 2^s + 1.
         /// </summary>
-        internal static readonly int[] YiWZURseT = new int[17];
+        internal static readonly int[] SignExtendOffsets = new int[17];
 
         static GisFileJPEG()
         {
-            for (int s = 1; s < YiWZURseT.Length; s++)
-                YiWZURseT[s] = 1 - (1 << s);
+            for (int s = 1; s < SignExtendOffsets.Length; s++)
+                SignExtendOffsets[s] = 1 - (1 << s);
         }
     }
 }
@@ -25,7 +25,7 @@ namespace JpegDefaultTables
 {
     /// <summary>
     ///   The standard luminance tables: quantization in zig-zag order (LuminanceQuantTable), DC code counts
-    ///   per length 1..16 and symbols (LuminanceDcTable[0], [1]), AC code counts (err) and symbols (ers).
+    ///   per length 1..16 and symbols (LuminanceDcTable[0], [1]), AC code counts (LuminanceAcCounts) and symbols (LuminanceAcSymbols).
     /// </summary>
     internal static class StandardJpegTables
     {
@@ -43,9 +43,9 @@ namespace JpegDefaultTables
             new byte[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 0, 0, 0, 0, 0 },
         };
 
-        public static readonly byte[] err = { 0, 0, 2, 1, 3, 3, 2, 4, 3, 5, 5, 4, 4, 0, 0, 1, 0x7d };
+        public static readonly byte[] LuminanceAcCounts = { 0, 0, 2, 1, 3, 3, 2, 4, 3, 5, 5, 4, 4, 0, 0, 1, 0x7d };
 
-        public static readonly byte[] ers = new byte[256];
+        public static readonly byte[] LuminanceAcSymbols = new byte[256];
 
         static StandardJpegTables()
         {
@@ -63,7 +63,7 @@ namespace JpegDefaultTables
                 0xe3, 0xe4, 0xe5, 0xe6, 0xe7, 0xe8, 0xe9, 0xea, 0xf1, 0xf2, 0xf3, 0xf4, 0xf5, 0xf6, 0xf7, 0xf8,
                 0xf9, 0xfa,
             };
-            values.CopyTo(ers, 0);
+            values.CopyTo(LuminanceAcSymbols, 0);
         }
     }
 }

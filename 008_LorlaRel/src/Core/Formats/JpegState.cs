@@ -32,11 +32,11 @@ namespace ek
         public byte ApproxHigh;
         public byte ApproxLow;
         // Huffman tables by class (DC, AC) and id.
-        public JpegHuffman.HuffmanTable[,] OYZgOQgsX = new JpegHuffman.HuffmanTable[2, 4];
+        public JpegHuffman.HuffmanTable[,] HuffmanTables = new JpegHuffman.HuffmanTable[2, 4];
         // Bit reader: bits held, count; DC predictions; end-of-band run.
         public uint BitBuffer;
-        public int wMwWsrnaq;
-        public int[] HcRhtbxf1 = new int[4];
+        public int BitCount;
+        public int[] DcPredictions = new int[4];
         public int EobRun;
         // Restart interval, count down and marker number.
         public int RestartCountdown;
@@ -62,16 +62,16 @@ namespace ek
 namespace JpegHuffman
 {
     /// <summary>
-    ///   A Huffman table: code counts per length (erm), symbols (hfdAqZvdE), and lookup of short
-    ///   codes (erk lengths, erl symbols) and long ones (mtUqBUUvM, eXbmsoqEU).
+    ///   A Huffman table: code counts per length (CodeCounts), symbols (Symbols), and lookup of short
+    ///   codes (ShortCodeLengths lengths, ShortCodeSymbols symbols) and long ones (LongCodeLengths, LongCodeSymbols).
     /// </summary>
     internal class HuffmanTable
     {
-        public sbyte[] erm;
-        public byte[] hfdAqZvdE;
-        public sbyte[] erk;
-        public byte[] erl;
-        public sbyte[] mtUqBUUvM;
-        public byte[] eXbmsoqEU;
+        public sbyte[] CodeCounts;
+        public byte[] Symbols;
+        public sbyte[] ShortCodeLengths;
+        public byte[] ShortCodeSymbols;
+        public sbyte[] LongCodeLengths;
+        public byte[] LongCodeSymbols;
     }
 }

@@ -735,15 +735,15 @@ namespace Imaging.Jpeg
           JpegHuffman.HuffmanTable table;
           int fillEnd;
           int codesLeft;
-          if (State.OYZgOQgsX[(int)tableClass, (int)tableId] != null)
-            table = State.OYZgOQgsX[(int)tableClass, (int)tableId];
+          if (State.HuffmanTables[(int)tableClass, (int)tableId] != null)
+            table = State.HuffmanTables[(int)tableClass, (int)tableId];
           else
           {
             table = new JpegHuffman.HuffmanTable();
-            State.OYZgOQgsX[(int)tableClass, (int)tableId] = table;
+            State.HuffmanTables[(int)tableClass, (int)tableId] = table;
 
             {
-              sbyte[] oldLengths = table.mtUqBUUvM;
+              sbyte[] oldLengths = table.LongCodeLengths;
               sbyte[] newLengths = new sbyte[4096];
               if (oldLengths != null)
               {
@@ -753,11 +753,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldLengths, newLengths, copyLength);
               }
-              table.mtUqBUUvM = newLengths;
+              table.LongCodeLengths = newLengths;
             }
 
             {
-              byte[] oldValues = table.eXbmsoqEU;
+              byte[] oldValues = table.LongCodeSymbols;
               byte[] newValues = new byte[4096];
               if (oldValues != null)
               {
@@ -767,11 +767,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldValues, newValues, copyLength);
               }
-              table.eXbmsoqEU = newValues;
+              table.LongCodeSymbols = newValues;
             }
 
             {
-              sbyte[] oldLengths = table.erk;
+              sbyte[] oldLengths = table.ShortCodeLengths;
               sbyte[] newLengths = new sbyte[4096];
               if (oldLengths != null)
               {
@@ -781,11 +781,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldLengths, newLengths, copyLength);
               }
-              table.erk = newLengths;
+              table.ShortCodeLengths = newLengths;
             }
 
             {
-              byte[] oldValues = table.erl;
+              byte[] oldValues = table.ShortCodeSymbols;
               byte[] newValues = new byte[4096];
               if (oldValues != null)
               {
@@ -795,11 +795,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldValues, newValues, copyLength);
               }
-              table.erl = newValues;
+              table.ShortCodeSymbols = newValues;
             }
 
             {
-              byte[] oldSymbols = table.hfdAqZvdE;
+              byte[] oldSymbols = table.Symbols;
               byte[] newSymbols = new byte[500];
               if (oldSymbols != null)
               {
@@ -809,11 +809,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldSymbols, newSymbols, copyLength);
               }
-              table.hfdAqZvdE = newSymbols;
+              table.Symbols = newSymbols;
             }
 
             {
-              sbyte[] oldCounts = table.erm;
+              sbyte[] oldCounts = table.CodeCounts;
               sbyte[] newCounts = new sbyte[17];
               if (oldCounts != null)
               {
@@ -823,7 +823,7 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldCounts, newCounts, copyLength);
               }
-              table.erm = newCounts;
+              table.CodeCounts = newCounts;
             }
           }
           symbol = 0;
@@ -831,7 +831,7 @@ namespace Imaging.Jpeg
           do
           {
             lengthCount = (sbyte)ReadByte();
-            table.erm[bitLength] = lengthCount;
+            table.CodeCounts[bitLength] = lengthCount;
             symbol += lengthCount;
             bitLength++;
           }
@@ -849,7 +849,7 @@ namespace Imaging.Jpeg
             fillEnd++;
             do
             {
-              table.hfdAqZvdE[bitLength] = ReadByte();
+              table.Symbols[bitLength] = ReadByte();
               bitLength++;
             }
             while (bitLength != fillEnd);
@@ -860,7 +860,7 @@ namespace Imaging.Jpeg
           bitLength = 1;
           do
           {
-            lengthCount = table.erm[bitLength];
+            lengthCount = table.CodeCounts[bitLength];
             codesLeft = lengthCount;
             if (codesLeft >= 1)
             {
@@ -874,8 +874,8 @@ namespace Imaging.Jpeg
                   do
                   {
                     index = (ushort)(code << 8 - bitLength | fill);
-                    table.erk[(int)index] = (sbyte)(ushort)bitLength;
-                    table.erl[(int)index] = table.hfdAqZvdE[symbol];
+                    table.ShortCodeLengths[(int)index] = (sbyte)(ushort)bitLength;
+                    table.ShortCodeSymbols[(int)index] = table.Symbols[symbol];
                     fill++;
                   }
                   while (fill != fillEnd);
@@ -895,7 +895,7 @@ namespace Imaging.Jpeg
           {
             do
             {
-              table.erk[fill] = 0;
+              table.ShortCodeLengths[fill] = 0;
               fill++;
             }
             while (fill != 256);
@@ -903,7 +903,7 @@ namespace Imaging.Jpeg
           bitLength = 9;
           do
           {
-            lengthCount = table.erm[bitLength];
+            lengthCount = table.CodeCounts[bitLength];
             codesLeft = lengthCount;
             if (codesLeft >= 1)
             {
@@ -917,8 +917,8 @@ namespace Imaging.Jpeg
                   do
                   {
                     index = (ushort)((code << 16 - bitLength | fill) & 4095);
-                    table.mtUqBUUvM[(int)index] = (sbyte)(ushort)bitLength;
-                    table.eXbmsoqEU[(int)index] = table.hfdAqZvdE[symbol];
+                    table.LongCodeLengths[(int)index] = (sbyte)(ushort)bitLength;
+                    table.LongCodeSymbols[(int)index] = table.Symbols[symbol];
                     fill++;
                   }
                   while (fill != fillEnd);
@@ -1054,9 +1054,9 @@ namespace Imaging.Jpeg
                   result = 21;
                 else
                 {
-                  State.HcRhtbxf1[0] = 0;
-                  State.HcRhtbxf1[1] = 0;
-                  State.HcRhtbxf1[2] = 0;
+                  State.DcPredictions[0] = 0;
+                  State.DcPredictions[1] = 0;
+                  State.DcPredictions[2] = 0;
                   State.RestartNumber = 0;
                   if (spectralStart > 0 || scanComponents != components)
                   {
@@ -1177,9 +1177,9 @@ namespace Imaging.Jpeg
         State.RestartNumber = (int)(State.RestartNumber + 1);
         State.RestartNumber = (int)(State.RestartNumber & 7);
         State.RestartCountdown = (int)State.RestartInterval;
-        State.HcRhtbxf1[0] = 0;
-        State.HcRhtbxf1[1] = 0;
-        State.HcRhtbxf1[2] = 0;
+        State.DcPredictions[0] = 0;
+        State.DcPredictions[1] = 0;
+        State.DcPredictions[2] = 0;
         result = 0;
       }
       return result;
@@ -2109,23 +2109,23 @@ namespace Imaging.Jpeg
       byte size;
       byte dcTable = State.DcTables[component];
       byte acTable = State.AcTables[component];
-      JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
+      JpegHuffman.HuffmanTable table = State.HuffmanTables[0, (int)dcTable];
       bits = State.BitBuffer;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       if (bitCount < 16)
       {
         bits |= (uint)ReadStuffedUInt16() << 16 - bitCount;
         bitCount += 16;
       }
       lookup = bits >> 24;
-      codeLength = table.erk[(int)lookup];
+      codeLength = table.ShortCodeLengths[(int)lookup];
       if ((int)codeLength > 0)
-        symbol = (sbyte)table.erl[(int)lookup];
+        symbol = (sbyte)table.ShortCodeSymbols[(int)lookup];
       else
       {
         lookup = bits >> 16 & 4095U;
-        codeLength = table.mtUqBUUvM[(int)lookup];
-        symbol = (sbyte)table.eXbmsoqEU[(int)lookup];
+        codeLength = table.LongCodeLengths[(int)lookup];
+        symbol = (sbyte)table.LongCodeSymbols[(int)lookup];
       }
       bits = bits << codeLength;
       bitCount -= codeLength;
@@ -2143,9 +2143,9 @@ namespace Imaging.Jpeg
       bits = bits << symbol;
       bitCount -= symbol;
       if (positive)
-        diff += (int)LorlaRel.NDK.Units.GisFileJPEG.YiWZURseT[(int)symbol];
-      State.HcRhtbxf1[component] = (int)(State.HcRhtbxf1[component] + diff);
-      table = State.OYZgOQgsX[1, (int)acTable];
+        diff += (int)LorlaRel.NDK.Units.GisFileJPEG.SignExtendOffsets[(int)symbol];
+      State.DcPredictions[component] = (int)(State.DcPredictions[component] + diff);
+      table = State.HuffmanTables[1, (int)acTable];
       k = 1;
       do
       {
@@ -2155,14 +2155,14 @@ namespace Imaging.Jpeg
           bitCount += 16;
         }
         lookup = bits >> 24;
-        codeLength = table.erk[(int)lookup];
+        codeLength = table.ShortCodeLengths[(int)lookup];
         if ((int)codeLength > 0)
-          symbol = (sbyte)table.erl[(int)lookup];
+          symbol = (sbyte)table.ShortCodeSymbols[(int)lookup];
         else
         {
           lookup = bits >> 16 & 4095U;
-          codeLength = table.mtUqBUUvM[(int)lookup];
-          symbol = (sbyte)table.eXbmsoqEU[(int)lookup];
+          codeLength = table.LongCodeLengths[(int)lookup];
+          symbol = (sbyte)table.LongCodeSymbols[(int)lookup];
         }
         bits = bits << codeLength;
         bitCount -= codeLength;
@@ -2190,7 +2190,7 @@ namespace Imaging.Jpeg
       }
       while (k < 64);
       State.BitBuffer = bits;
-      State.wMwWsrnaq = bitCount;
+      State.BitCount = bitCount;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -2207,23 +2207,23 @@ namespace Imaging.Jpeg
       byte size;
       byte dcTable = State.DcTables[component];
       byte acTable = State.AcTables[component];
-      JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
+      JpegHuffman.HuffmanTable table = State.HuffmanTables[0, (int)dcTable];
       bits = (uint)State.BitBuffer;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       if (bitCount < 16)
       {
         bits |= (uint)ReadStuffedUInt16() << 16 - bitCount;
         bitCount += 16;
       }
       lookup = bits >> 24;
-      codeLength = (byte)table.erk[(int)lookup];
+      codeLength = (byte)table.ShortCodeLengths[(int)lookup];
       if ((uint)codeLength > (uint)0)
-        symbol = (byte)table.erl[(int)lookup];
+        symbol = (byte)table.ShortCodeSymbols[(int)lookup];
       else
       {
         lookup = bits >> 16 & 4095U;
-        codeLength = (byte)table.mtUqBUUvM[(int)lookup];
-        symbol = (byte)table.eXbmsoqEU[(int)lookup];
+        codeLength = (byte)table.LongCodeLengths[(int)lookup];
+        symbol = (byte)table.LongCodeSymbols[(int)lookup];
       }
       bits = bits << codeLength;
       bitCount -= codeLength;
@@ -2241,10 +2241,10 @@ namespace Imaging.Jpeg
       bits = bits << symbol;
       bitCount -= symbol;
       if (positive)
-        diff += (int)LorlaRel.NDK.Units.GisFileJPEG.YiWZURseT[(int)symbol];
-      SampleBuffer[offset] = (int)(diff + State.HcRhtbxf1[component]);
-      State.HcRhtbxf1[component] = (int)SampleBuffer[offset];
-      table = State.OYZgOQgsX[1, (int)acTable];
+        diff += (int)LorlaRel.NDK.Units.GisFileJPEG.SignExtendOffsets[(int)symbol];
+      SampleBuffer[offset] = (int)(diff + State.DcPredictions[component]);
+      State.DcPredictions[component] = (int)SampleBuffer[offset];
+      table = State.HuffmanTables[1, (int)acTable];
       for (k = offset + 1; k < offset + 64; k++)
       {
         if (bitCount < 16)
@@ -2253,14 +2253,14 @@ namespace Imaging.Jpeg
           bitCount += 16;
         }
         lookup = bits >> 24;
-        codeLength = (byte)table.erk[(int)lookup];
+        codeLength = (byte)table.ShortCodeLengths[(int)lookup];
         if ((uint)codeLength > (uint)0)
-          symbol = (byte)table.erl[(int)lookup];
+          symbol = (byte)table.ShortCodeSymbols[(int)lookup];
         else
         {
           lookup = bits >> 16 & 4095U;
-          codeLength = (byte)table.mtUqBUUvM[(int)lookup];
-          symbol = (byte)table.eXbmsoqEU[(int)lookup];
+          codeLength = (byte)table.LongCodeLengths[(int)lookup];
+          symbol = (byte)table.LongCodeSymbols[(int)lookup];
         }
         bits = bits << codeLength;
         bitCount -= codeLength;
@@ -2280,7 +2280,7 @@ namespace Imaging.Jpeg
           bits = bits << size;
           bitCount -= size;
           if (positive)
-            coef += (int)LorlaRel.NDK.Units.GisFileJPEG.YiWZURseT[(int)size];
+            coef += (int)LorlaRel.NDK.Units.GisFileJPEG.SignExtendOffsets[(int)size];
           if (k < offset + 64)
             SampleBuffer[k] = coef;
         }
@@ -2292,7 +2292,7 @@ namespace Imaging.Jpeg
         }
       }
       State.BitBuffer = bits;
-      State.wMwWsrnaq = bitCount;
+      State.BitCount = bitCount;
       result = 0;
       return result;
     }
@@ -2301,7 +2301,7 @@ namespace Imaging.Jpeg
     protected internal int DecodeDcFirst([System.Runtime.InteropServices.In] int offset, [System.Runtime.InteropServices.In] int component)
     {
       int bitCount;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       uint bits = State.BitBuffer;
       if (bitCount < 16)
       {
@@ -2314,16 +2314,16 @@ namespace Imaging.Jpeg
       uint lookup;
       byte codeLength;
       byte dcTable = State.DcTables[component];
-      JpegHuffman.HuffmanTable table = State.OYZgOQgsX[0, (int)dcTable];
+      JpegHuffman.HuffmanTable table = State.HuffmanTables[0, (int)dcTable];
       lookup = bits >> 24;
-      codeLength = (byte)table.erk[(int)lookup];
+      codeLength = (byte)table.ShortCodeLengths[(int)lookup];
       if ((uint)codeLength > (uint)0)
-        size = table.erl[(int)lookup];
+        size = table.ShortCodeSymbols[(int)lookup];
       else
       {
         lookup = bits >> 16 & 4095U;
-        codeLength = (byte)table.mtUqBUUvM[(int)lookup];
-        size = table.eXbmsoqEU[(int)lookup];
+        codeLength = (byte)table.LongCodeLengths[(int)lookup];
+        size = table.LongCodeSymbols[(int)lookup];
       }
       bits = bits << codeLength;
       bitCount -= codeLength;
@@ -2340,14 +2340,14 @@ namespace Imaging.Jpeg
       bitCount -= size;
       if (diff < 1 << size - 1)
         diff = diff + ((-1 << size) + 1);
-      int predictor = State.HcRhtbxf1[component];
+      int predictor = State.DcPredictions[component];
       diff = diff + predictor;
-      State.HcRhtbxf1[component] = diff;
+      State.DcPredictions[component] = diff;
       byte shift = State.ApproxLow;
       diff = diff << shift;
       SampleBuffer[offset] = diff;
       State.BitBuffer = bits;
-      State.wMwWsrnaq = bitCount;
+      State.BitCount = bitCount;
       result = 0;
       return result;
     }
@@ -2358,7 +2358,7 @@ namespace Imaging.Jpeg
       int bitCount;
       uint bits;
       bits = State.BitBuffer;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       if (bitCount == 0)
       {
         bits = (uint)ReadStuffedUInt16() << 16;
@@ -2368,7 +2368,7 @@ namespace Imaging.Jpeg
       bits = bits << 1;
       bitCount--;
       State.BitBuffer = bits;
-      State.wMwWsrnaq = bitCount;
+      State.BitCount = bitCount;
       int result = 0;
       return result;
     }
@@ -2397,9 +2397,9 @@ namespace Imaging.Jpeg
       else
       {
         acTable = State.AcTables[0];
-        table = State.OYZgOQgsX[1, (int)acTable];
+        table = State.HuffmanTables[1, (int)acTable];
         bits = State.BitBuffer;
-        bitCount = (int)State.wMwWsrnaq;
+        bitCount = (int)State.BitCount;
         spectralStart = State.SpectralStart;
         spectralEnd = State.SpectralEnd;
         shift = State.ApproxLow;
@@ -2411,14 +2411,14 @@ namespace Imaging.Jpeg
             bitCount += 16;
           }
           lookup = bits >> 24;
-          codeLength = (byte)table.erk[(int)lookup];
+          codeLength = (byte)table.ShortCodeLengths[(int)lookup];
           if ((uint)codeLength > (uint)0)
-            symbol = table.erl[(int)lookup];
+            symbol = table.ShortCodeSymbols[(int)lookup];
           else
           {
             lookup = bits >> 16 & 4095U;
-            codeLength = (byte)table.mtUqBUUvM[(int)lookup];
-            symbol = table.eXbmsoqEU[(int)lookup];
+            codeLength = (byte)table.LongCodeLengths[(int)lookup];
+            symbol = table.LongCodeSymbols[(int)lookup];
           }
           bits = bits << codeLength;
           bitCount -= codeLength;
@@ -2461,7 +2461,7 @@ namespace Imaging.Jpeg
           }
         }
         State.BitBuffer = bits;
-        State.wMwWsrnaq = bitCount;
+        State.BitCount = bitCount;
       }
       State.EobRun = eobRun;
       result = 0;
@@ -2488,13 +2488,13 @@ namespace Imaging.Jpeg
       int positiveBit = 1 << State.ApproxLow;
       int negativeBit = -1 << State.ApproxLow;
       acTable = State.AcTables[0];
-      table = State.OYZgOQgsX[1, (int)acTable];
+      table = State.HuffmanTables[1, (int)acTable];
       spectralStart = State.SpectralStart;
       spectralEnd = State.SpectralEnd;
       eobRun = State.EobRun;
       k = (int)spectralStart;
       bits = (uint)State.BitBuffer;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       if (eobRun == 0)
       {
         for (; k <= (int)spectralEnd; k++)
@@ -2505,14 +2505,14 @@ namespace Imaging.Jpeg
             bitCount += 16;
           }
           lookup = bits >> 24;
-          codeLength = (byte)table.erk[(int)lookup];
+          codeLength = (byte)table.ShortCodeLengths[(int)lookup];
           if ((uint)codeLength > (uint)0)
-            symbol = table.erl[(int)lookup];
+            symbol = table.ShortCodeSymbols[(int)lookup];
           else
           {
             lookup = bits >> 16 & 4095U;
-            codeLength = (byte)table.mtUqBUUvM[(int)lookup];
-            symbol = table.eXbmsoqEU[(int)lookup];
+            codeLength = (byte)table.LongCodeLengths[(int)lookup];
+            symbol = table.LongCodeSymbols[(int)lookup];
           }
           bits = bits << codeLength;
           bitCount -= codeLength;
@@ -2610,7 +2610,7 @@ namespace Imaging.Jpeg
         eobRun = eobRun - 1;
       }
       State.BitBuffer = bits;
-      State.wMwWsrnaq = bitCount;
+      State.BitCount = bitCount;
       State.EobRun = eobRun;
       result = 0;
       return result;
@@ -3449,7 +3449,7 @@ namespace Imaging.Jpeg
             DcPredictors[0][1] = 0;
             DcPredictors[0][2] = 0;
             RestartBitBuffers[0] = (uint)State.BitBuffer;
-            RestartBitCounts[0] = (int)State.wMwWsrnaq;
+            RestartBitCounts[0] = (int)State.BitCount;
           }
           colEnd = mcusWide;
           mcuCol = 1;
@@ -3614,7 +3614,7 @@ namespace Imaging.Jpeg
           DcPredictors[0][1] = 0;
           DcPredictors[0][2] = 0;
           RestartBitBuffers[0] = (uint)State.BitBuffer;
-          RestartBitCounts[0] = (int)State.wMwWsrnaq;
+          RestartBitCounts[0] = (int)State.BitCount;
           decodedRow = 0;
         }
         else
@@ -3633,10 +3633,10 @@ namespace Imaging.Jpeg
         chunkStart = (int)RestartOffsets[CurrentRestartIndex];
         SourceStream.Position = (long)chunkStart;
         State.BitBuffer = (uint)RestartBitBuffers[CurrentRestartIndex];
-        State.wMwWsrnaq = (int)RestartBitCounts[CurrentRestartIndex];
-        State.HcRhtbxf1[0] = (int)DcPredictors[CurrentRestartIndex][0];
-        State.HcRhtbxf1[1] = (int)DcPredictors[CurrentRestartIndex][1];
-        State.HcRhtbxf1[2] = (int)DcPredictors[CurrentRestartIndex][2];
+        State.BitCount = (int)RestartBitCounts[CurrentRestartIndex];
+        State.DcPredictions[0] = (int)DcPredictors[CurrentRestartIndex][0];
+        State.DcPredictions[1] = (int)DcPredictors[CurrentRestartIndex][1];
+        State.DcPredictions[2] = (int)DcPredictors[CurrentRestartIndex][2];
         State.RestartCountdown = (int)State.RestartInterval;
         if (nextRow == mcusHigh)
           chunkSize = streamSize - (int)RestartOffsets[CurrentRestartIndex];
@@ -3669,7 +3669,7 @@ namespace Imaging.Jpeg
       }
       SourceStream.Read(ref holder.Pixels, (int)chunkSize);
       bits = (uint)State.BitBuffer;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       firstRow = decodedRow;
       rowEnd = mcusHigh;
       mcuRow = firstRow;
@@ -3694,9 +3694,9 @@ namespace Imaging.Jpeg
           {
             decodedRow = decodedRow + 1;
             RestartOffsets[mcuRow] = (uint)(chunkStart + holder.Stride);
-            DcPredictors[mcuRow][0] = (int)State.HcRhtbxf1[0];
-            DcPredictors[mcuRow][1] = (int)State.HcRhtbxf1[1];
-            DcPredictors[mcuRow][2] = (int)State.HcRhtbxf1[2];
+            DcPredictors[mcuRow][0] = (int)State.DcPredictions[0];
+            DcPredictors[mcuRow][1] = (int)State.DcPredictions[1];
+            DcPredictors[mcuRow][2] = (int)State.DcPredictions[2];
             RestartBitBuffers[mcuRow] = bits;
             RestartBitCounts[mcuRow] = bitCount;
           }
@@ -3722,8 +3722,8 @@ namespace Imaging.Jpeg
                   quantIndex = State.ComponentQuantIndexes[componentIndex];
                   dcTable = State.DcTables[componentIndex];
                   acTable = State.AcTables[componentIndex];
-                  dcHuffman = State.OYZgOQgsX[0, (int)dcTable];
-                  acHuffman = State.OYZgOQgsX[1, (int)acTable];
+                  dcHuffman = State.HuffmanTables[0, (int)dcTable];
+                  acHuffman = State.HuffmanTables[1, (int)acTable];
                   blockCount = vSampling * hSampling;
                   if (blockCount > 0)
                   {
@@ -3736,14 +3736,14 @@ namespace Imaging.Jpeg
                         bitCount += 16;
                       }
                       lookup = bits >> 24;
-                      codeLength = (byte)dcHuffman.erk[(int)lookup];
+                      codeLength = (byte)dcHuffman.ShortCodeLengths[(int)lookup];
                       if ((uint)codeLength > (uint)0)
-                        symbol = dcHuffman.erl[(int)lookup];
+                        symbol = dcHuffman.ShortCodeSymbols[(int)lookup];
                       else
                       {
                         lookup = bits >> 16 & 4095U;
-                        codeLength = (byte)dcHuffman.mtUqBUUvM[(int)lookup];
-                        symbol = dcHuffman.eXbmsoqEU[(int)lookup];
+                        codeLength = (byte)dcHuffman.LongCodeLengths[(int)lookup];
+                        symbol = dcHuffman.LongCodeSymbols[(int)lookup];
                       }
                       bits = bits << codeLength;
                       bitCount -= codeLength;
@@ -3761,9 +3761,9 @@ namespace Imaging.Jpeg
                       bits = bits << symbol;
                       bitCount -= symbol;
                       if (positive)
-                        diff += (int)LorlaRel.NDK.Units.GisFileJPEG.YiWZURseT[(int)symbol];
-                      SampleBuffer[blockOffset] = diff + State.HcRhtbxf1[componentIndex];
-                      State.HcRhtbxf1[componentIndex] = (int)SampleBuffer[blockOffset];
+                        diff += (int)LorlaRel.NDK.Units.GisFileJPEG.SignExtendOffsets[(int)symbol];
+                      SampleBuffer[blockOffset] = diff + State.DcPredictions[componentIndex];
+                      State.DcPredictions[componentIndex] = (int)SampleBuffer[blockOffset];
                       for (k = blockOffset + 1; k < blockOffset + 64; k++)
                       {
                         if (bitCount < 16)
@@ -3773,14 +3773,14 @@ namespace Imaging.Jpeg
                           bitCount += 16;
                         }
                         lookup = bits >> 24;
-                        codeLength = (byte)acHuffman.erk[(int)lookup];
+                        codeLength = (byte)acHuffman.ShortCodeLengths[(int)lookup];
                         if ((uint)codeLength > (uint)0)
-                          symbol = acHuffman.erl[(int)lookup];
+                          symbol = acHuffman.ShortCodeSymbols[(int)lookup];
                         else
                         {
                           lookup = bits >> 16 & 4095U;
-                          codeLength = (byte)acHuffman.mtUqBUUvM[(int)lookup];
-                          symbol = acHuffman.eXbmsoqEU[(int)lookup];
+                          codeLength = (byte)acHuffman.LongCodeLengths[(int)lookup];
+                          symbol = acHuffman.LongCodeSymbols[(int)lookup];
                         }
                         bits = bits << codeLength;
                         bitCount -= codeLength;
@@ -3801,7 +3801,7 @@ namespace Imaging.Jpeg
                           bits = bits << size;
                           bitCount -= size;
                           if (positive)
-                            coef += (int)LorlaRel.NDK.Units.GisFileJPEG.YiWZURseT[(int)size];
+                            coef += (int)LorlaRel.NDK.Units.GisFileJPEG.SignExtendOffsets[(int)size];
                           if (k < blockOffset + 64)
                             SampleBuffer[k] = coef;
                         }
@@ -3840,7 +3840,7 @@ namespace Imaging.Jpeg
                   SourceStream.Position = (long)(chunkStart + holder.Stride);
                   ConsumedBytes = 0;
                   State.BitBuffer = bits;
-                  State.wMwWsrnaq = bitCount;
+                  State.BitCount = bitCount;
                   ConsumeRestartMarker();
                   if (ConsumedBytes != 0)
                     holder.Stride = holder.Stride + ConsumedBytes;
@@ -3861,9 +3861,9 @@ namespace Imaging.Jpeg
             if (decodedRow < McusPerRow && RestartOffsets[decodedRow] == 0U)
             {
               RestartOffsets[decodedRow] = (uint)(chunkStart + holder.Stride);
-              DcPredictors[decodedRow][0] = (int)State.HcRhtbxf1[0];
-              DcPredictors[decodedRow][1] = (int)State.HcRhtbxf1[1];
-              DcPredictors[decodedRow][2] = (int)State.HcRhtbxf1[2];
+              DcPredictors[decodedRow][0] = (int)State.DcPredictions[0];
+              DcPredictors[decodedRow][1] = (int)State.DcPredictions[1];
+              DcPredictors[decodedRow][2] = (int)State.DcPredictions[2];
               RestartBitBuffers[decodedRow] = bits;
               RestartBitCounts[decodedRow] = bitCount;
             }
@@ -3875,7 +3875,7 @@ namespace Imaging.Jpeg
       }
       holder.Pixels = new byte[0];
       State.BitBuffer = bits;
-      State.wMwWsrnaq = bitCount;
+      State.BitCount = bitCount;
       SourceStream.Position = (long)(chunkStart + holder.Stride);
       result = 0;
       return result;
@@ -3886,7 +3886,7 @@ namespace Imaging.Jpeg
     {
       int bitCount;
       uint bits = (uint)State.BitBuffer;
-      bitCount = (int)State.wMwWsrnaq;
+      bitCount = (int)State.BitCount;
       bits = bits << (bitCount & 7);
       bitCount = bitCount & 248;
       if (bitCount != 0)
@@ -3914,7 +3914,7 @@ namespace Imaging.Jpeg
         while (bitCount > 0);
       }
       State.BitBuffer = 0U;
-      State.wMwWsrnaq = 0;
+      State.BitCount = 0;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -4251,7 +4251,7 @@ namespace Imaging.Jpeg
           State.RestartInterval = 0;
           State.RestartCountdown = (int)2147483647;
           State.BitBuffer = (uint)0;
-          State.wMwWsrnaq = 0;
+          State.BitCount = 0;
           State.LOOQ0HJuv = 0;
         }
         status = (ushort)ProcessMarkers(false);
@@ -4341,9 +4341,9 @@ namespace Imaging.Jpeg
             }
             while (index != offsetsEnd);
           }
-          State.HcRhtbxf1[0] = 0;
-          State.HcRhtbxf1[1] = 0;
-          State.HcRhtbxf1[2] = 0;
+          State.DcPredictions[0] = 0;
+          State.DcPredictions[1] = 0;
+          State.DcPredictions[2] = 0;
           State.RestartNumber = 0;
         }
         if (McuRowCounters != null)
@@ -4394,10 +4394,10 @@ namespace Imaging.Jpeg
       int codesLeft;
       int fillEnd;
       JpegHuffman.HuffmanTable table = new JpegHuffman.HuffmanTable();
-      State.OYZgOQgsX[0, 0] = table;
+      State.HuffmanTables[0, 0] = table;
 
       {
-        byte[] oldSymbols = table.hfdAqZvdE;
+        byte[] oldSymbols = table.Symbols;
         byte[] newSymbols = new byte[500];
         if (oldSymbols != null)
         {
@@ -4407,11 +4407,11 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldSymbols, newSymbols, copyLength);
         }
-        table.hfdAqZvdE = newSymbols;
+        table.Symbols = newSymbols;
       }
 
       {
-        sbyte[] oldCounts = table.erm;
+        sbyte[] oldCounts = table.CodeCounts;
         sbyte[] newCounts = new sbyte[17];
         if (oldCounts != null)
         {
@@ -4421,21 +4421,21 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldCounts, newCounts, copyLength);
         }
-        table.erm = newCounts;
+        table.CodeCounts = newCounts;
       }
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceDcTable[0][i];
-        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.LuminanceDcTable[1][i];
+        table.CodeCounts[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceDcTable[0][i];
+        table.Symbols[i] = JpegDefaultTables.StandardJpegTables.LuminanceDcTable[1][i];
         i++;
       }
       while (i != 17);
       table = new JpegHuffman.HuffmanTable();
-      State.OYZgOQgsX[0, 1] = table;
+      State.HuffmanTables[0, 1] = table;
 
       {
-        byte[] oldSymbols = table.hfdAqZvdE;
+        byte[] oldSymbols = table.Symbols;
         byte[] newSymbols = new byte[500];
         if (oldSymbols != null)
         {
@@ -4445,11 +4445,11 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldSymbols, newSymbols, copyLength);
         }
-        table.hfdAqZvdE = newSymbols;
+        table.Symbols = newSymbols;
       }
 
       {
-        sbyte[] oldCounts = table.erm;
+        sbyte[] oldCounts = table.CodeCounts;
         sbyte[] newCounts = new sbyte[17];
         if (oldCounts != null)
         {
@@ -4459,21 +4459,21 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldCounts, newCounts, copyLength);
         }
-        table.erm = newCounts;
+        table.CodeCounts = newCounts;
       }
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceDcTable[0][i];
-        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.LuminanceDcTable[1][i];
+        table.CodeCounts[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceDcTable[0][i];
+        table.Symbols[i] = JpegDefaultTables.StandardJpegTables.LuminanceDcTable[1][i];
         i++;
       }
       while (i != 17);
       table = new JpegHuffman.HuffmanTable();
-      State.OYZgOQgsX[1, 0] = table;
+      State.HuffmanTables[1, 0] = table;
 
       {
-        byte[] oldSymbols = table.hfdAqZvdE;
+        byte[] oldSymbols = table.Symbols;
         byte[] newSymbols = new byte[500];
         if (oldSymbols != null)
         {
@@ -4483,11 +4483,11 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldSymbols, newSymbols, copyLength);
         }
-        table.hfdAqZvdE = newSymbols;
+        table.Symbols = newSymbols;
       }
 
       {
-        sbyte[] oldCounts = table.erm;
+        sbyte[] oldCounts = table.CodeCounts;
         sbyte[] newCounts = new sbyte[17];
         if (oldCounts != null)
         {
@@ -4497,27 +4497,27 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldCounts, newCounts, copyLength);
         }
-        table.erm = newCounts;
+        table.CodeCounts = newCounts;
       }
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.err[i];
+        table.CodeCounts[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceAcCounts[i];
         i++;
       }
       while (i != 17);
       i = 0;
       do
       {
-        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.ers[i];
+        table.Symbols[i] = JpegDefaultTables.StandardJpegTables.LuminanceAcSymbols[i];
         i++;
       }
       while (i != 256);
       table = new JpegHuffman.HuffmanTable();
-      State.OYZgOQgsX[1, 1] = table;
+      State.HuffmanTables[1, 1] = table;
 
       {
-        byte[] oldSymbols = table.hfdAqZvdE;
+        byte[] oldSymbols = table.Symbols;
         byte[] newSymbols = new byte[500];
         if (oldSymbols != null)
         {
@@ -4527,11 +4527,11 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldSymbols, newSymbols, copyLength);
         }
-        table.hfdAqZvdE = newSymbols;
+        table.Symbols = newSymbols;
       }
 
       {
-        sbyte[] oldCounts = table.erm;
+        sbyte[] oldCounts = table.CodeCounts;
         sbyte[] newCounts = new sbyte[17];
         if (oldCounts != null)
         {
@@ -4541,19 +4541,19 @@ namespace Imaging.Jpeg
           if (copyLength > 0)
             System.Array.Copy(oldCounts, newCounts, copyLength);
         }
-        table.erm = newCounts;
+        table.CodeCounts = newCounts;
       }
       i = 0;
       do
       {
-        table.erm[i] = (sbyte)JpegDefaultTables.StandardJpegTables.err[i];
+        table.CodeCounts[i] = (sbyte)JpegDefaultTables.StandardJpegTables.LuminanceAcCounts[i];
         i++;
       }
       while (i != 17);
       i = 0;
       do
       {
-        table.hfdAqZvdE[i] = JpegDefaultTables.StandardJpegTables.ers[i];
+        table.Symbols[i] = JpegDefaultTables.StandardJpegTables.LuminanceAcSymbols[i];
         i++;
       }
       while (i != 256);
@@ -4563,12 +4563,12 @@ namespace Imaging.Jpeg
         tableId = 0;
         do
         {
-          if (State.OYZgOQgsX[tableClass, tableId] != null)
+          if (State.HuffmanTables[tableClass, tableId] != null)
           {
-            table = State.OYZgOQgsX[tableClass, tableId];
+            table = State.HuffmanTables[tableClass, tableId];
 
             {
-              sbyte[] oldLengths = table.mtUqBUUvM;
+              sbyte[] oldLengths = table.LongCodeLengths;
               sbyte[] newLengths = new sbyte[4096];
               if (oldLengths != null)
               {
@@ -4578,11 +4578,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldLengths, newLengths, copyLength);
               }
-              table.mtUqBUUvM = newLengths;
+              table.LongCodeLengths = newLengths;
             }
 
             {
-              byte[] oldValues = table.eXbmsoqEU;
+              byte[] oldValues = table.LongCodeSymbols;
               byte[] newValues = new byte[4096];
               if (oldValues != null)
               {
@@ -4592,11 +4592,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldValues, newValues, copyLength);
               }
-              table.eXbmsoqEU = newValues;
+              table.LongCodeSymbols = newValues;
             }
 
             {
-              sbyte[] oldLengths = table.erk;
+              sbyte[] oldLengths = table.ShortCodeLengths;
               sbyte[] newLengths = new sbyte[4096];
               if (oldLengths != null)
               {
@@ -4606,11 +4606,11 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldLengths, newLengths, copyLength);
               }
-              table.erk = newLengths;
+              table.ShortCodeLengths = newLengths;
             }
 
             {
-              byte[] oldValues = table.erl;
+              byte[] oldValues = table.ShortCodeSymbols;
               byte[] newValues = new byte[4096];
               if (oldValues != null)
               {
@@ -4620,7 +4620,7 @@ namespace Imaging.Jpeg
                 if (copyLength > 0)
                   System.Array.Copy(oldValues, newValues, copyLength);
               }
-              table.erl = newValues;
+              table.ShortCodeSymbols = newValues;
             }
             code = (ushort)0;
             symbol = 0;
@@ -4628,7 +4628,7 @@ namespace Imaging.Jpeg
             bitLength = 1;
             do
             {
-              lengthCount = table.erm[bitLength];
+              lengthCount = table.CodeCounts[bitLength];
               codesLeft = lengthCount;
               if (codesLeft >= 1)
               {
@@ -4642,8 +4642,8 @@ namespace Imaging.Jpeg
                     do
                     {
                       index = (ushort)(code << 8 - bitLength | fill);
-                      table.erk[(int)index] = (sbyte)(ushort)bitLength;
-                      table.erl[(int)index] = table.hfdAqZvdE[symbol];
+                      table.ShortCodeLengths[(int)index] = (sbyte)(ushort)bitLength;
+                      table.ShortCodeSymbols[(int)index] = table.Symbols[symbol];
                       fill++;
                     }
                     while (fill != fillEnd);
@@ -4663,7 +4663,7 @@ namespace Imaging.Jpeg
             {
               do
               {
-                table.erk[fill] = (sbyte)0;
+                table.ShortCodeLengths[fill] = (sbyte)0;
                 fill++;
               }
               while (fill != 256);
@@ -4671,7 +4671,7 @@ namespace Imaging.Jpeg
             bitLength = 9;
             do
             {
-              lengthCount = table.erm[bitLength];
+              lengthCount = table.CodeCounts[bitLength];
               codesLeft = lengthCount;
               if (codesLeft >= 1)
               {
@@ -4685,8 +4685,8 @@ namespace Imaging.Jpeg
                     do
                     {
                       index = (ushort)((code << 16 - bitLength | fill) & 4095);
-                      table.mtUqBUUvM[(int)index] = (sbyte)(ushort)bitLength;
-                      table.eXbmsoqEU[(int)index] = table.hfdAqZvdE[symbol];
+                      table.LongCodeLengths[(int)index] = (sbyte)(ushort)bitLength;
+                      table.LongCodeSymbols[(int)index] = table.Symbols[symbol];
                       fill++;
                     }
                     while (fill != fillEnd);
@@ -4800,18 +4800,18 @@ namespace Imaging.Jpeg
         tableId = 3;
         do
         {
-          if (State.OYZgOQgsX[tableClass, tableId] != null)
+          if (State.HuffmanTables[tableClass, tableId] != null)
           {
-            JpegHuffman.HuffmanTable table = State.OYZgOQgsX[tableClass, tableId];
-            table.erm = new sbyte[0];
-            table.hfdAqZvdE = new byte[0];
-            table.erl = new byte[0];
-            table.erk = new sbyte[0];
-            table.eXbmsoqEU = new byte[0];
-            table.mtUqBUUvM = new sbyte[0];
-            tableObject = (object)State.OYZgOQgsX[tableClass, tableId];
+            JpegHuffman.HuffmanTable table = State.HuffmanTables[tableClass, tableId];
+            table.CodeCounts = new sbyte[0];
+            table.Symbols = new byte[0];
+            table.ShortCodeSymbols = new byte[0];
+            table.ShortCodeLengths = new sbyte[0];
+            table.LongCodeSymbols = new byte[0];
+            table.LongCodeLengths = new sbyte[0];
+            tableObject = (object)State.HuffmanTables[tableClass, tableId];
             LorlaRel.NDK.Units.GisDefs.FreeObject(ref tableObject);
-            State.OYZgOQgsX[tableClass, tableId] = tableObject as JpegHuffman.HuffmanTable;
+            State.HuffmanTables[tableClass, tableId] = tableObject as JpegHuffman.HuffmanTable;
           }
           tableId--;
         }
