@@ -1,7 +1,7 @@
 // The JPEG decoder's state (missing from the present files; the decoder is
 // Imaging/Jpeg/EazJPEG.decode.cs): the frame and scan headers, the Huffman and quantization tables,
 // the bit reader and the progressive-scan state.
-namespace ek
+namespace JpegDecoderState
 {
     using IndexHandler;
 
@@ -43,18 +43,18 @@ namespace ek
         public int RestartInterval;
         public int RestartNumber;
         // Block layout: MCU size, blocks across and down, row padding, output position.
-        public int KRAHBsQJM;
-        public int LTIytuUXr;
+        public int HalfMcuWidth;
+        public int McuHeight;
         public int McuWidth;
-        public int erd;
+        public int McuCoefficientCount;
         public int McusAcross;
         public int McusDown;
         public int RowPadding;
-        public int YcvSa9VEd;
+        public int OutputPosition;
         public int LOOQ0HJuv;
         // Output: colour model, the block writer in use and the ones to choose from.
         public int SamplingLayout;
-        public IndexCallback ere;
+        public IndexCallback CurrentBlockWriter;
         public IndexCallback[] BlockWriters = new IndexCallback[4];
     }
 }

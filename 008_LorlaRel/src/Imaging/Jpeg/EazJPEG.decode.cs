@@ -13,7 +13,7 @@ namespace Imaging.Jpeg
   {
     protected internal int ScaleDivisor;
     protected internal int MemoryLimitMb;
-    protected internal ek.JpegState State;
+    protected internal JpegDecoderState.JpegState State;
     protected internal int ChannelOrder;
     protected internal int[] CoefficientBuffer;
     protected internal int[] SampleBuffer;
@@ -52,7 +52,7 @@ namespace Imaging.Jpeg
       {
         ScaleDivisor = 1;
         BlockTransform = new IntCallbackHost.IntCallback(IdctRows);
-        State.ere = State.BlockWriters[0];
+        State.CurrentBlockWriter = State.BlockWriters[0];
       }
       else
       {
@@ -74,7 +74,7 @@ namespace Imaging.Jpeg
                 BlockTransform = new IntCallbackHost.IntCallback(IdctQuarter);
               else
                 BlockTransform = new IntCallbackHost.IntCallback(IdctColumns);
-              State.ere = State.BlockWriters[2];
+              State.CurrentBlockWriter = State.BlockWriters[2];
               break;
             }
           case 2:
@@ -84,7 +84,7 @@ namespace Imaging.Jpeg
                 BlockTransform = new IntCallbackHost.IntCallback(IdctColumns);
               else
                 BlockTransform = new IntCallbackHost.IntCallback(IdctRows);
-              State.ere = State.BlockWriters[1];
+              State.CurrentBlockWriter = State.BlockWriters[1];
               break;
             }
           case 8:
@@ -94,14 +94,14 @@ namespace Imaging.Jpeg
                 BlockTransform = new IntCallbackHost.IntCallback(IdctDc);
               else
                 BlockTransform = new IntCallbackHost.IntCallback(IdctQuarter);
-              State.ere = State.BlockWriters[3];
+              State.CurrentBlockWriter = State.BlockWriters[3];
               break;
             }
           default:
             {
               ScaleDivisor = 1;
               BlockTransform = new IntCallbackHost.IntCallback(IdctRows);
-              State.ere = State.BlockWriters[0];
+              State.CurrentBlockWriter = State.BlockWriters[0];
               break;
             }
         }
@@ -482,17 +482,17 @@ namespace Imaging.Jpeg
                 }
                 blocksWide = (int)State.ImageWidth + 7 >> 3;
                 blocksHigh = height + 7 >> 3;
-                State.LTIytuUXr = 8;
+                State.McuHeight = 8;
                 State.McuWidth = 8;
-                State.KRAHBsQJM = 4;
+                State.HalfMcuWidth = 4;
                 State.RowPadding = 4 * (State.PaddedWidth - blocksWide);
                 if (components == 1)
                 {
                   if (State.HorizontalSampling[0] == 1 && State.VerticalSampling[0] == 1)
                   {
                     State.SamplingLayout = 0;
-                    State.erd = 64;
-                    State.ere = new IndexHandler.IndexCallback(WriteBlockHalf);
+                    State.McuCoefficientCount = 64;
+                    State.CurrentBlockWriter = new IndexHandler.IndexCallback(WriteBlockHalf);
                     State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlockHalf);
                     State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlockQuarter);
                     State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlockSparse);
@@ -510,8 +510,8 @@ namespace Imaging.Jpeg
                   if (State.HorizontalSampling[0] == 1 && State.VerticalSampling[0] == 1)
                   {
                     State.SamplingLayout = 3;
-                    State.erd = 192;
-                    State.ere = new IndexHandler.IndexCallback(WriteBlockInterleaved);
+                    State.McuCoefficientCount = 192;
+                    State.CurrentBlockWriter = new IndexHandler.IndexCallback(WriteBlockInterleaved);
                     State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlockInterleaved);
                     State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlockTwoLevel);
                     State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlockColorSparse);
@@ -521,14 +521,14 @@ namespace Imaging.Jpeg
                   else if (State.HorizontalSampling[0] == 2)
                   {
                     blocksWide = (int)State.ImageWidth + 15 >> 4;
-                    State.KRAHBsQJM = 8;
+                    State.HalfMcuWidth = 8;
                     State.McuWidth = 16;
                     State.PaddedWidth = (int)((State.ImageWidth + 15) / 16) << 4;
                     if (State.VerticalSampling[0] == 1)
                     {
                       State.SamplingLayout = 2;
-                      State.erd = 256;
-                      State.ere = new IndexHandler.IndexCallback(WriteBlock440);
+                      State.McuCoefficientCount = 256;
+                      State.CurrentBlockWriter = new IndexHandler.IndexCallback(WriteBlock440);
                       State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlock440);
                       State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlock440Alt);
                       State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlock422Alt);
@@ -539,8 +539,8 @@ namespace Imaging.Jpeg
                     else if (State.VerticalSampling[0] == 2)
                     {
                       State.SamplingLayout = 1;
-                      State.erd = 384;
-                      State.ere = new IndexHandler.IndexCallback(WriteBlock420);
+                      State.McuCoefficientCount = 384;
+                      State.CurrentBlockWriter = new IndexHandler.IndexCallback(WriteBlock420);
                       State.BlockWriters[0] = new IndexHandler.IndexCallback(WriteBlock420);
                       State.BlockWriters[1] = new IndexHandler.IndexCallback(WriteBlock422);
                       State.BlockWriters[2] = new IndexHandler.IndexCallback(WriteBlock411);
@@ -548,7 +548,7 @@ namespace Imaging.Jpeg
                       ComponentCount = 2;
                       blocksHigh = height + 15 >> 4;
                       State.RowPadding = 8 * (State.PaddedWidth - blocksWide);
-                      State.LTIytuUXr = 16;
+                      State.McuHeight = 16;
                     }
                   }
                   else
@@ -566,7 +566,7 @@ namespace Imaging.Jpeg
                 State.McusDown = blocksHigh;
                 if (!IsProgressive)
                 {
-                  BlockWidth = State.LTIytuUXr;
+                  BlockWidth = State.McuHeight;
                   McusPerRow = (BlockWidth + height - 1) / BlockWidth;
                 }
                 else
@@ -580,7 +580,7 @@ namespace Imaging.Jpeg
                 else
                   BlockRows = McusPerRow;
                 RowBytes = State.PaddedWidth * ComponentCount;
-                BlockStride = (BlockWidth + State.LTIytuUXr - 1) / State.LTIytuUXr * State.LTIytuUXr * ((RowBytes + State.McuWidth - 1) / State.McuWidth * State.McuWidth);
+                BlockStride = (BlockWidth + State.McuHeight - 1) / State.McuHeight * State.McuHeight * ((RowBytes + State.McuWidth - 1) / State.McuWidth * State.McuWidth);
                 OutputBufferSize = BlockRows * BlockStride;
 
                 {
@@ -604,11 +604,11 @@ namespace Imaging.Jpeg
                 }
                 else
                   OutputBuffer = null;
-                State.YcvSa9VEd = 0;
+                State.OutputPosition = 0;
                 if (IsProgressive)
                 {
                   short[] oldStore = CoefficientStore;
-                  int newLength = State.McusDown * State.McusAcross * State.erd;
+                  int newLength = State.McusDown * State.McusAcross * State.McuCoefficientCount;
                   short[] newStore = new short[newLength < 0 ? 0 : newLength];
                   if (newLength > 0 && oldStore != null)
                   {
@@ -3276,7 +3276,7 @@ namespace Imaging.Jpeg
         State.EobRun = 0;
       }
       firstComponent = (int)State.ScanComponentIndexes[0];
-      blockSize = (int)State.erd;
+      blockSize = (int)State.McuCoefficientCount;
       if (firstComponent == 0)
         storeOffset = 0;
       else if (firstComponent == 1)
@@ -3401,12 +3401,12 @@ namespace Imaging.Jpeg
         decodeBlock = new App.Operations.IntBinaryOperation(DecodeAcRefine);
       mcusWide = (int)State.McusAcross;
       mcusHigh = (int)State.McusDown;
-      mcuSize = (int)State.erd;
+      mcuSize = (int)State.McuCoefficientCount;
       components = (int)State.FrameComponentCount;
       storeOffset = 0;
       blockOffset = 0;
-      State.YcvSa9VEd = 0;
-      outputOffset = (int)State.YcvSa9VEd;
+      State.OutputPosition = 0;
+      outputOffset = (int)State.OutputPosition;
       int hSampling;
       int vSampling;
       byte quantIndex;
@@ -3512,7 +3512,7 @@ namespace Imaging.Jpeg
                 while (componentIndex != componentEnd);
               }
               blockOffset = 0;
-              State.ere.Invoke(outputOffset);
+              State.CurrentBlockWriter.Invoke(outputOffset);
               State.RestartCountdown = State.RestartCountdown - 1;
               restartInterval = (int)State.RestartInterval;
               if (!isLastRow || !isLastCol)
@@ -3567,10 +3567,10 @@ namespace Imaging.Jpeg
       int mcuSize;
       int mcusWide = (int)State.McusAcross;
       int mcusHigh = (int)State.McusDown;
-      mcuSize = (int)State.erd;
+      mcuSize = (int)State.McuCoefficientCount;
       components = (int)State.FrameComponentCount;
       blockOffset = 0;
-      State.YcvSa9VEd = 0;
+      State.OutputPosition = 0;
       outputOffset = 0;
       bool isLastRow;
       bool isLastCol;
@@ -3829,7 +3829,7 @@ namespace Imaging.Jpeg
               if (decodedRow >= CurrentRestartIndex)
               {
                 blockOffset = 0;
-                State.ere.Invoke(outputOffset);
+                State.CurrentBlockWriter.Invoke(outputOffset);
               }
               State.RestartCountdown = State.RestartCountdown - 1;
               restartInterval = (int)State.RestartInterval;
@@ -4737,7 +4737,7 @@ namespace Imaging.Jpeg
         if (IsProgressive && CoefficientStore == null)
         {
           short[] oldStore = CoefficientStore;
-          int newLength = State.McusDown * State.McusAcross * State.erd;
+          int newLength = State.McusDown * State.McusAcross * State.McuCoefficientCount;
           short[] newStore = new short[newLength < 0 ? 0 : newLength];
           if (newLength > 0 && oldStore != null)
           {
@@ -4821,7 +4821,7 @@ namespace Imaging.Jpeg
       while (tableClass != -1);
       stateObject = (object)State;
       LorlaRel.NDK.Units.GisDefs.FreeObject(ref stateObject);
-      State = stateObject as ek.JpegState;
+      State = stateObject as JpegDecoderState.JpegState;
       base.doDestroy();
     }
 
@@ -4831,7 +4831,7 @@ namespace Imaging.Jpeg
       Bootstrap.StartupInitializer.OmaeFrBzwppCs();
       CoefficientBuffer = new int[64];
       QuantTables = new int[4][];
-      State = new ek.JpegState();
+      State = new JpegDecoderState.JpegState();
       SampleBuffer = new int[600];
       QuantTables[0] = new int[64];
       QuantTables[1] = new int[64];
