@@ -6,8 +6,8 @@ using TGIS_Point = LorlaRel.NDK.TGIS_Point;
 using TGIS_Point3D = LorlaRel.NDK.TGIS_Point3D;
 using System.Reflection;
 using ArcFlag = MsEDpSgJtAIrWtGrWtT.EdgeState;
-using Layer = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
-using Extent = rOXnirpWMiw7YQx2Vre.Extent;
+using Layer = TopologyGraphs.PolygonGraph;
+using Extent = TopologyEdges.Extent;
 namespace Topology {
     internal partial class TopologyNode {
         [CLSCompliant(false)]

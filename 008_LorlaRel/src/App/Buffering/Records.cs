@@ -516,7 +516,7 @@ namespace App.Graph
         public TGIS_Shape Shape;
         public TGIS_ShapeArc Arc;
         public Borland.Vcl.TObjectList Children;
-        public rOXnirpWMiw7YQx2Vre.Extent Link;
+        public TopologyEdges.Extent Link;
     }
 }
 

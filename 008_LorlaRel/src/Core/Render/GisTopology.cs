@@ -1,6 +1,6 @@
 // The state and entry points of TGIS_Topology that its partial files use and that are missing
 // from the present files: the two graphs being combined, tolerances, progress reporting, the
-// preparation of the graphs (urp305BUr) and the search of the points they share (RIOB8WSbX,
+// preparation of the graphs (urp305BUr) and the search of the points they share (FindSharedPoints,
 // which snaps and inserts crossing vertices through _removeTooClose).
 namespace LorlaRel.NDK
 {
@@ -8,7 +8,7 @@ namespace LorlaRel.NDK
     using Borland.Vcl;
     using LorlaRel.NDK.Units;
     using Topology;
-    using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+    using PolygonGraph = TopologyGraphs.PolygonGraph;
 
     public partial class TGIS_Topology
     {
@@ -26,7 +26,7 @@ namespace LorlaRel.NDK
         internal bool SimplifyResult;
         internal bool shapeFixingForced;
         // number of two-vertex rings of shared points made by JoinRings
-        internal int B7l0xgKERW;
+        internal int SharedPointCount;
         internal double Tolerance3;
         internal double Tolerance2;
         // search window and snapping distance of _removeTooClose, and a distance beyond any
@@ -91,7 +91,7 @@ namespace LorlaRel.NDK
             busyStep = 0;
             busyEnabled = FOnBusy != null;
             SimplifyResult = false;
-            B7l0xgKERW = 0;
+            SharedPointCount = 0;
         }
 
         internal void PrepareShapes()
@@ -108,7 +108,7 @@ namespace LorlaRel.NDK
         ///   Finds the points the two graphs share: vertices closer than the tolerance are merged
         ///   and crossings get a vertex in each graph, the coincident vertices linked through Next.
         /// </summary>
-        internal void RIOB8WSbX()
+        internal void FindSharedPoints()
         {
             PolygonGraph subject = subjectGraph as PolygonGraph;
             PolygonGraph clip = clipGraph as PolygonGraph;
@@ -119,7 +119,7 @@ namespace LorlaRel.NDK
 
         internal void InitEdges()
         {
-            RIOB8WSbX();
+            FindSharedPoints();
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace LorlaRel.NDK
                 for (int i = 0; i < graph.ivo; i++)
                 {
                     graph.Fe5Xnfspl = i;
-                    TList items = graph.aeT5W5AJi.qO8G26mDo;
+                    TList items = graph.ActiveRing.VertexList;
                     TGIS_Point first = ((TopologyNode)items[0]).StartPoint;
                     TGIS_Point last = ((TopologyNode)items[items.Count - 1]).StartPoint;
                     if (GisDefs.GisIsSamePoint(first, last))

@@ -25,31 +25,31 @@ namespace MsEDpSgJtAIrWtGrWtT
     }
 }
 
-namespace rOXnirpWMiw7YQx2Vre
+namespace TopologyEdges
 {
     using Topology;
 
     /// <summary>
-    ///   Edge from Vr9kjmMqM to its Head WI5jioIGh.
+    ///   Edge from FromVertex to its Head ToVertex.
     /// </summary>
     internal class Extent
     {
-        public TopologyNode Vr9kjmMqM;
-        public TopologyNode WI5jioIGh;
+        public TopologyNode FromVertex;
+        public TopologyNode ToVertex;
         public MsEDpSgJtAIrWtGrWtT.EdgeState dbt;
         // the coincident edge of the other graph
-        public Extent rOCZu4f6B;
-        public bool aI1uPQuPm;
+        public Extent PartnerEdge;
+        public bool WasVisited;
 
-        public TopologyNode StartVertex { get { return Vr9kjmMqM; } set { Vr9kjmMqM = value; } }
-        public TopologyNode FromNode { get { return Vr9kjmMqM; } set { Vr9kjmMqM = value; } }
-        public TopologyNode EndVertex { get { return WI5jioIGh; } set { WI5jioIGh = value; } }
-        public TopologyNode ToNode { get { return WI5jioIGh; } set { WI5jioIGh = value; } }
+        public TopologyNode StartVertex { get { return FromVertex; } set { FromVertex = value; } }
+        public TopologyNode FromNode { get { return FromVertex; } set { FromVertex = value; } }
+        public TopologyNode EndVertex { get { return ToVertex; } set { ToVertex = value; } }
+        public TopologyNode ToNode { get { return ToVertex; } set { ToVertex = value; } }
         public MsEDpSgJtAIrWtGrWtT.EdgeState State { get { return dbt; } set { dbt = value; } }
-        public Extent Twin { get { return rOCZu4f6B; } set { rOCZu4f6B = value; } }
-        public Extent Container { get { return rOCZu4f6B; } set { rOCZu4f6B = value; } }
-        public bool Visited { get { return aI1uPQuPm; } set { aI1uPQuPm = value; } }
-        public bool IsVisited { get { return aI1uPQuPm; } set { aI1uPQuPm = value; } }
+        public Extent Twin { get { return PartnerEdge; } set { PartnerEdge = value; } }
+        public Extent Container { get { return PartnerEdge; } set { PartnerEdge = value; } }
+        public bool Visited { get { return WasVisited; } set { WasVisited = value; } }
+        public bool IsVisited { get { return WasVisited; } set { WasVisited = value; } }
     }
 }
 
@@ -83,37 +83,37 @@ namespace TopologyParts
     /// </summary>
     internal class Ring
     {
-        public TList qO8G26mDo = new TList();
+        public TList VertexList = new TList();
         public TGIS_Extent Extent;
         // twice the signed area, added up while a ring is traced
         public double Area;
         // CachedExtents[i]: extent of the segments from item i to the end, widened by d
         public TGIS_Extent[] CachedExtents;
-        public YmGJUYp0v1IpIpQepyZ.PolygonGraph Owner;
+        public TopologyGraphs.PolygonGraph Owner;
 
-        public TList Vertices { get { return qO8G26mDo; } }
-        public TList Items { get { return qO8G26mDo; } }
+        public TList Vertices { get { return VertexList; } }
+        public TList Items { get { return VertexList; } }
 
-        public void SetOwner(YmGJUYp0v1IpIpQepyZ.PolygonGraph _owner)
+        public void SetOwner(TopologyGraphs.PolygonGraph _owner)
         {
             Owner = _owner;
         }
 
         public void Clear()
         {
-            qO8G26mDo.Clear();
+            VertexList.Clear();
             Area = 0;
             CachedExtents = null;
         }
 
         public void AddCache(double _d)
         {
-            int count = qO8G26mDo.Count;
+            int count = VertexList.Count;
             CachedExtents = new TGIS_Extent[count];
             TGIS_Extent ext = new TGIS_Extent();
             for (int i = count - 1; i >= 0; i--)
             {
-                TopologyNode a = (TopologyNode)qO8G26mDo[i];
+                TopologyNode a = (TopologyNode)VertexList[i];
                 TopologyNode b = a.Head;
                 TGIS_Extent seg = new TGIS_Extent();
                 seg.XMin = Math.Min(a.StartPoint.X, b.StartPoint.X) - _d;
@@ -153,9 +153,9 @@ namespace TopologyParts
 
         public void RecalcExtent()
         {
-            for (int i = 0; i < qO8G26mDo.Count; i++)
+            for (int i = 0; i < VertexList.Count; i++)
             {
-                TGIS_Point p = ((TopologyNode)qO8G26mDo[i]).StartPoint;
+                TGIS_Point p = ((TopologyNode)VertexList[i]).StartPoint;
                 if (i == 0)
                 {
                     Extent.XMin = Extent.XMax = p.X;
@@ -171,7 +171,7 @@ namespace TopologyParts
     }
 }
 
-namespace YmGJUYp0v1IpIpQepyZ
+namespace TopologyGraphs
 {
     using System;
     using System.Collections.Generic;
@@ -195,7 +195,7 @@ namespace YmGJUYp0v1IpIpQepyZ
         public bool Closed;
         public TGIS_LayerVector Layer;
         public TGIS_DimensionType Dimension;
-        public Ring aeT5W5AJi;
+        public Ring ActiveRing;
 
         public PolygonGraph()
         {
@@ -255,10 +255,10 @@ namespace YmGJUYp0v1IpIpQepyZ
                         prev.Head = v;
                         v.Container = prev;
                     }
-                    ring.qO8G26mDo.Add(v);
+                    ring.VertexList.Add(v);
                     prev = v;
                 }
-                TopologyNode first = (TopologyNode)ring.qO8G26mDo[0];
+                TopologyNode first = (TopologyNode)ring.VertexList[0];
                 if (Closed)
                 {
                     prev.Head = first;
@@ -311,7 +311,7 @@ namespace YmGJUYp0v1IpIpQepyZ
         public int Shapes { get { return ivo; } }
         public TList Parts { get { return Rings; } }
         public bool LockStore { get { return IsCached; } set { IsCached = value; } }
-        public Ring CurrentRing { get { return aeT5W5AJi; } }
+        public Ring CurrentRing { get { return ActiveRing; } }
 
         /// <summary>
         ///   Index of the current ring; setting it makes that ring current.
@@ -322,7 +322,7 @@ namespace YmGJUYp0v1IpIpQepyZ
             set
             {
                 FCurrent = value;
-                aeT5W5AJi = (Ring)Rings[value];
+                ActiveRing = (Ring)Rings[value];
             }
         }
 
@@ -332,23 +332,23 @@ namespace YmGJUYp0v1IpIpQepyZ
         /// <summary>
         ///   Number of vertices in all rings.
         /// </summary>
-        public int Tij2clmTU
+        public int TotalVertexCount
         {
             get
             {
                 int count = 0;
                 for (int i = 0; i < Rings.Count; i++)
-                    count += ((Ring)Rings[i]).qO8G26mDo.Count;
+                    count += ((Ring)Rings[i]).VertexList.Count;
                 return count;
             }
         }
 
-        public int VertexCount { get { return Tij2clmTU; } }
-        public int ItemCount { get { return Tij2clmTU; } }
+        public int VertexCount { get { return TotalVertexCount; } }
+        public int ItemCount { get { return TotalVertexCount; } }
 
         public int CountVertices()
         {
-            return Tij2clmTU;
+            return TotalVertexCount;
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace YmGJUYp0v1IpIpQepyZ
             int count = 0;
             for (int i = 0; i < Rings.Count; i++)
             {
-                int n = ((Ring)Rings[i]).qO8G26mDo.Count;
+                int n = ((Ring)Rings[i]).VertexList.Count;
                 count += Closed ? n : Math.Max(n - 1, 0);
             }
             return count;
@@ -388,7 +388,7 @@ namespace YmGJUYp0v1IpIpQepyZ
         {
             for (int i = 0; i < Rings.Count; i++)
             {
-                TList items = ((Ring)Rings[i]).qO8G26mDo;
+                TList items = ((Ring)Rings[i]).VertexList;
                 if (items.Count == 0)
                     continue;
                 TopologyNode v = (TopologyNode)items[0];
@@ -470,7 +470,7 @@ namespace YmGJUYp0v1IpIpQepyZ
         {
             for (int i = 0; i < Rings.Count; i++)
             {
-                TList items = ((Ring)Rings[i]).qO8G26mDo;
+                TList items = ((Ring)Rings[i]).VertexList;
                 for (int k = items.Count - 1; k > 0 && items.Count > 1; k--)
                     if (GisDefs.GisIsSamePoint(((TopologyNode)items[k]).EndPoint, ((TopologyNode)items[k - 1]).EndPoint))
                         items.Delete(k);
@@ -484,7 +484,7 @@ namespace YmGJUYp0v1IpIpQepyZ
         {
             for (int i = 0; i < Rings.Count; i++)
             {
-                TList items = ((Ring)Rings[i]).qO8G26mDo;
+                TList items = ((Ring)Rings[i]).VertexList;
                 _shape.AddPart();
                 for (int k = 0; k < items.Count; k++)
                 {

@@ -30,19 +30,19 @@ namespace App.ShapeState
     }
 }
 
-namespace x2eBWXpsMs2kWmTD4hc
+namespace TopologyCombineStates
 {
     /// <summary>
-    ///   Edges of the two arc graphs being combined (v0aifjfGo), the ring being read (FGO0sicwu)
-    ///   and the vertex at hand (cTjOm7sKV).
+    ///   Edges of the two arc graphs being combined (v0aifjfGo), the ring being read (RingVertices)
+    ///   and the vertex at hand (CurrentVertex).
     /// </summary>
     internal struct CombineState
     {
         public Borland.Vcl.TList v0aifjfGo;
-        public Borland.Vcl.TList FGO0sicwu;
-        public Topology.TopologyNode cTjOm7sKV;
+        public Borland.Vcl.TList RingVertices;
+        public Topology.TopologyNode CurrentVertex;
 
         public Borland.Vcl.TList Edges { get { return v0aifjfGo; } set { v0aifjfGo = value; } }
-        public Topology.TopologyNode Current { get { return cTjOm7sKV; } set { cTjOm7sKV = value; } }
+        public Topology.TopologyNode Current { get { return CurrentVertex; } set { CurrentVertex = value; } }
     }
 }

@@ -81,15 +81,15 @@ namespace LorlaRel.NDK
       {
         if ((shpC.ShapeType == TGIS_ShapeType.gisShapeTypePolygon))
         {
-          this.subjectGraph = (object)new YmGJUYp0v1IpIpQepyZ.PolygonGraph(false, shpC, this);
+          this.subjectGraph = (object)new TopologyGraphs.PolygonGraph(false, shpC, this);
         }
         else
         {
-          this.subjectGraph = (object)new YmGJUYp0v1IpIpQepyZ.PolygonGraph(true, shpC, this);
+          this.subjectGraph = (object)new TopologyGraphs.PolygonGraph(true, shpC, this);
         }
-        // If a graph has a zero Tij2clmTU, everything built so far is freed before returning, so
+        // If a graph has a zero TotalVertexCount, everything built so far is freed before returning, so
         // no graph stays attached to this object.
-        if (((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).Tij2clmTU == 0)
+        if (((TopologyGraphs.PolygonGraph)this.subjectGraph).TotalVertexCount == 0)
         {
           LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.subjectGraph);
           tmp = Result;
@@ -98,13 +98,13 @@ namespace LorlaRel.NDK
         }
         if ((shpD.ShapeType == TGIS_ShapeType.gisShapeTypePolygon))
         {
-          this.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph(false, shpD, this);
+          this.clipGraph = new TopologyGraphs.PolygonGraph(false, shpD, this);
         }
         else
         {
-          this.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph(true, shpD, this);
+          this.clipGraph = new TopologyGraphs.PolygonGraph(true, shpD, this);
         }
-        if (((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.clipGraph).Tij2clmTU == 0)
+        if (((TopologyGraphs.PolygonGraph)this.clipGraph).TotalVertexCount == 0)
         {
           LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.subjectGraph);
           LorlaRel.NDK.Units.GisDefs.FreeObject(ref this.clipGraph);
@@ -112,16 +112,16 @@ namespace LorlaRel.NDK
           LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
           return tmp as TGIS_PointList;
         }
-        this.RIOB8WSbX();
-        // Fe5Xnfspl is set to each cycle before aeT5W5AJi.qO8G26mDo is read. The walk follows Head
+        this.FindSharedPoints();
+        // Fe5Xnfspl is set to each cycle before ActiveRing.VertexList is read. The walk follows Head
         // from item 0 and stops when an edge's Head is itself, with Count as the upper bound. The
         // first edge is always visited, even if it is its own Head.
-        for (int cyc = 0; cyc <= ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).ivo - 1; cyc++)
+        for (int cyc = 0; cyc <= ((TopologyGraphs.PolygonGraph)this.subjectGraph).ivo - 1; cyc++)
         {
-          ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).Fe5Xnfspl = cyc;
-          edge = (Topology.TopologyNode)((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo[0];
+          ((TopologyGraphs.PolygonGraph)this.subjectGraph).Fe5Xnfspl = cyc;
+          edge = (Topology.TopologyNode)((TopologyGraphs.PolygonGraph)this.subjectGraph).ActiveRing.VertexList[0];
           nextEdge = edge.Head;
-          int lastIndex = ((YmGJUYp0v1IpIpQepyZ.PolygonGraph)this.subjectGraph).aeT5W5AJi.qO8G26mDo.Count - 1;
+          int lastIndex = ((TopologyGraphs.PolygonGraph)this.subjectGraph).ActiveRing.VertexList.Count - 1;
           for (int i2 = 0; i2 <= lastIndex; i2++)
           {
             if (i2 > 0)
@@ -273,7 +273,7 @@ namespace LorlaRel.NDK
     }
 
     /// <summary>
-    /// Two free edges form a new two-edge ring, and only that case increments B7l0xgKERW. If
+    /// Two free edges form a new two-edge ring, and only that case increments SharedPointCount. If
     /// _edgeA.Next is already edgeB, nothing changes.
     /// </summary>
     private static void JoinRings([In] TGIS_Topology obj, [In] Topology.TopologyNode _edgeA, [In] Topology.TopologyNode edgeB)
@@ -284,7 +284,7 @@ namespace LorlaRel.NDK
         _edgeA.Next = edgeB;
         edgeB.IsEnabled = true;
         edgeB.Next = _edgeA;
-        obj.B7l0xgKERW += 1;
+        obj.SharedPointCount += 1;
       }
       else if (!(object.Equals(_edgeA.Next, edgeB)))
       {
@@ -427,11 +427,11 @@ namespace LorlaRel.NDK
 
     private static void ReleaseLinkList([In] TGIS_Topology obj)
     {
-      rOXnirpWMiw7YQx2Vre.Extent rr;
+      TopologyEdges.Extent rr;
       object tmp;
       for (int i = obj.resultEdges.Count - 1; i >= 0; i--)
       {
-        rr = ((rOXnirpWMiw7YQx2Vre.Extent)obj.resultEdges[i]);
+        rr = ((TopologyEdges.Extent)obj.resultEdges[i]);
         tmp = rr;
         LorlaRel.NDK.Units.GisDefs.FreeObject(ref tmp);
       }
@@ -458,13 +458,13 @@ namespace LorlaRel.NDK
       }
     }
 
-    private static void MarkOverlapTypes([In] ref ShapeCollection inObj, YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static void MarkOverlapTypes([In] ref ShapeCollection inObj, TopologyGraphs.PolygonGraph shp)
     {
       Topology.TopologyNode edge;
       for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
       {
         shp.Fe5Xnfspl = cyc;
-        inObj.Items = shp.aeT5W5AJi.qO8G26mDo;
+        inObj.Items = shp.ActiveRing.VertexList;
         inObj.Root = (Topology.TopologyNode)inObj.Items[0];
         // Count is reset for each cycle but is not otherwise used here.
         inObj.Count = 0;
@@ -519,32 +519,32 @@ namespace LorlaRel.NDK
       }
     }
 
-    private static void MarkEdgeTypes([In] ref x2eBWXpsMs2kWmTD4hc.CombineState inObj, YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static void MarkEdgeTypes([In] ref TopologyCombineStates.CombineState inObj, TopologyGraphs.PolygonGraph shp)
     {
       Topology.TopologyNode edge;
       for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
       {
         shp.Fe5Xnfspl = cyc;
-        inObj.FGO0sicwu = shp.aeT5W5AJi.qO8G26mDo;
+        inObj.RingVertices = shp.ActiveRing.VertexList;
         // Items are read by index, not through Head, and the last item is never examined.
-        for (int i = 0; i <= inObj.FGO0sicwu.Count - 2; i++)
+        for (int i = 0; i <= inObj.RingVertices.Count - 2; i++)
         {
-          inObj.cTjOm7sKV = (Topology.TopologyNode)inObj.FGO0sicwu[i];
-          if ((inObj.cTjOm7sKV.Next != null))
+          inObj.CurrentVertex = (Topology.TopologyNode)inObj.RingVertices[i];
+          if ((inObj.CurrentVertex.Next != null))
           {
             // A foreign neighbour is checked first, so Same wins when both kinds exist.
-            if (((edge = inObj.cTjOm7sKV.FindForeignNeighbor()) != null))
+            if (((edge = inObj.CurrentVertex.FindForeignNeighbor()) != null))
             {
-              inObj.cTjOm7sKV.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              inObj.CurrentVertex.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
               edge.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-              inObj.cTjOm7sKV.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              inObj.CurrentVertex.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
               edge.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
             }
-            else if (((edge = inObj.cTjOm7sKV.FindForeignOwnerNeighbor()) != null))
+            else if (((edge = inObj.CurrentVertex.FindForeignOwnerNeighbor()) != null))
             {
-              inObj.cTjOm7sKV.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              inObj.CurrentVertex.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
               edge.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              inObj.cTjOm7sKV.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              inObj.CurrentVertex.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
               edge.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
             }
           }
@@ -552,16 +552,16 @@ namespace LorlaRel.NDK
       }
     }
 
-    private static void BuildLinks([In] ref x2eBWXpsMs2kWmTD4hc.CombineState inObj, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static void BuildLinks([In] ref TopologyCombineStates.CombineState inObj, [In] TopologyGraphs.PolygonGraph shp)
     {
       Topology.TopologyNode first, last, edge;
-      rOXnirpWMiw7YQx2Vre.Extent newObj, pedge;
+      TopologyEdges.Extent newObj, pedge;
       for (int cyc = 0; cyc <= shp.ivo - 1; cyc++)
       {
         shp.Fe5Xnfspl = cyc;
-        first = (Topology.TopologyNode)shp.aeT5W5AJi.qO8G26mDo[0];
+        first = (Topology.TopologyNode)shp.ActiveRing.VertexList[0];
         last = first.Head;
-        for (int i = 0; i <= shp.aeT5W5AJi.qO8G26mDo.Count - 1; i++)
+        for (int i = 0; i <= shp.ActiveRing.VertexList.Count - 1; i++)
         {
           if (i > 0)
           {
@@ -575,9 +575,9 @@ namespace LorlaRel.NDK
           // Each GraphEdge joins first to its Head. Span marks it as first's outgoing edge and
           // Bounds as last's incoming edge. The chain-end check comes after the first item, so a
           // first edge that is its own Head still gets a GraphEdge.
-          newObj = new rOXnirpWMiw7YQx2Vre.Extent();
-          newObj.Vr9kjmMqM = first;
-          newObj.WI5jioIGh = last;
+          newObj = new TopologyEdges.Extent();
+          newObj.FromVertex = first;
+          newObj.ToVertex = last;
           first.Span = newObj;
           last.Bounds = newObj;
           if ((first.OnDestroyed != default(MsEDpSgJtAIrWtGrWtT.EdgeState)))
@@ -612,8 +612,8 @@ namespace LorlaRel.NDK
             {
               // The link goes both ways, so one side finding the other is enough for each to reach
               // its partner.
-              pedge.rOCZu4f6B = newObj;
-              newObj.rOCZu4f6B = pedge;
+              pedge.PartnerEdge = newObj;
+              newObj.PartnerEdge = pedge;
             }
           }
           inObj.v0aifjfGo.Add(newObj);
@@ -623,10 +623,10 @@ namespace LorlaRel.NDK
 
     /// <summary>
     /// Follows Head from _edge, not testing _edge itself. It stops at the chain end, at a Span
-    /// marked aI1uPQuPm, or at an enabled edge whose Next belongs to shp. Every edge it passes must
+    /// marked WasVisited, or at an enabled edge whose Next belongs to shp. Every edge it passes must
     /// have a Span.
     /// </summary>
-    private static Topology.TopologyNode FindNextInSweep([In] Topology.TopologyNode _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static Topology.TopologyNode FindNextInSweep([In] Topology.TopologyNode _edge, [In] TopologyGraphs.PolygonGraph shp)
     {
       Topology.TopologyNode pedge = _edge, cedge;
       for (;;)
@@ -635,7 +635,7 @@ namespace LorlaRel.NDK
         {
           break;
         }
-        if (pedge.Span.aI1uPQuPm)
+        if (pedge.Span.WasVisited)
         {
           break;
         }
@@ -655,7 +655,7 @@ namespace LorlaRel.NDK
     /// <summary>
     /// Mirror of FindNextInSweep that follows Container and checks Bounds.
     /// </summary>
-    private static Topology.TopologyNode FindPrevInSweep([In] Topology.TopologyNode _edge, [In] YmGJUYp0v1IpIpQepyZ.PolygonGraph shp)
+    private static Topology.TopologyNode FindPrevInSweep([In] Topology.TopologyNode _edge, [In] TopologyGraphs.PolygonGraph shp)
     {
       Topology.TopologyNode pedge = _edge, cedge;
       for (;;)
@@ -664,7 +664,7 @@ namespace LorlaRel.NDK
         {
           break;
         }
-        if (pedge.Bounds.aI1uPQuPm)
+        if (pedge.Bounds.WasVisited)
         {
           break;
         }

@@ -10,10 +10,10 @@ using PointF  = System.Drawing.PointF ;
 using RectangleF  = System.Drawing.RectangleF ;
 
 using GraphVertex = Topology.TopologyNode;
-using GraphEdge = rOXnirpWMiw7YQx2Vre.Extent;
+using GraphEdge = TopologyEdges.Extent;
 using Side = TopologyParts.Side;
 using Ring = TopologyParts.Ring;
-using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using PolygonGraph = TopologyGraphs.PolygonGraph;
 using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
 namespace LorlaRel.NDK
 {
@@ -367,7 +367,7 @@ namespace LorlaRel.NDK
         {
           // The list owns its arcs, so they are released with it.
           node.Children = new Borland.Vcl.TObjectList( true ) ;
-          topology.RIOB8WSbX() ;
+          topology.FindSharedPoints() ;
           count = 0 ;
           arc = node.Shape.CreateCopy() as LorlaRel.NDK.TGIS_ShapeArc ;
           arc.Reset() ;
@@ -641,7 +641,7 @@ namespace LorlaRel.NDK
         first.Next = second ;
         (second).IsEnabled = true ;
         second.Next = first ;
-        topology.B7l0xgKERW = (topology.B7l0xgKERW) + 1 ;
+        topology.SharedPointCount = (topology.SharedPointCount) + 1 ;
       }
       else if (    first.Next==null || !(object.Equals( first.Next , second ))    )
       {

@@ -62,8 +62,8 @@ namespace LorlaRel.NDK
                 {
                   index = lastIndex ;
                   do {
-                    node.Link = ( topology.resultEdges[ index ] ) as rOXnirpWMiw7YQx2Vre.GraphEdge;
-                    freed = node.Link;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; node.Link = freed as rOXnirpWMiw7YQx2Vre.GraphEdge;
+                    node.Link = ( topology.resultEdges[ index ] ) as TopologyEdges.GraphEdge;
+                    freed = node.Link;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; node.Link = freed as TopologyEdges.GraphEdge;
                     index-- ;
                   } while ( index != -1 ) ;				// for
                 }
@@ -662,7 +662,7 @@ namespace LorlaRel.NDK
         }
 
 	    /// <summary>
-	    /// Builds the subject graph for FGO0sicwu and the clip graph for cTjOm7sKV, then links each
+	    /// Builds the subject graph for SubjectShape and the clip graph for ClipShape, then links each
 	    /// to the other. A graph for topology.CurrentShape is taken from or stored in CachedOverlay
 	    /// and flagged with bYDdtDViQ. Graphs so flagged belong to the cache and are never freed
 	    /// here. Returns false when a fallback call fails or any step throws.
@@ -679,19 +679,19 @@ namespace LorlaRel.NDK
             Result = true;
             try
             {
-              // Reuse of the cached graph. A cached graph whose Tij2clmTU is zero raises Abort,
+              // Reuse of the cached graph. A cached graph whose TotalVertexCount is zero raises Abort,
               // and the catch below turns that into a false result.
-              if ( object.Equals( state.FGO0sicwu , topology.CurrentShape ) &&
+              if ( object.Equals( state.SubjectShape , topology.CurrentShape ) &&
                 (
                   topology.CachedOverlay != null
                 ) )
               {
                 (
-                  topology.CachedOverlay as YmGJUYp0v1IpIpQepyZ.PolygonGraph
+                  topology.CachedOverlay as TopologyGraphs.PolygonGraph
                 ).MncS9qOdQ();
                 topology.subjectGraph = topology.CachedOverlay ;
                 if ( (
-                  ( topology.CachedOverlay as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).Tij2clmTU
+                  ( topology.CachedOverlay as TopologyGraphs.PolygonGraph ).TotalVertexCount
                 ) == 0 )
                   Borland.Vcl.Units.SysUtils.Abort();
               }
@@ -699,28 +699,28 @@ namespace LorlaRel.NDK
               {
                 // urp305BUr runs before the subject graph is built, except when the clip shape is
                 // the current shape and a cached graph exists.
-                if ( !object.Equals( state.cTjOm7sKV , topology.CurrentShape ) ||
+                if ( !object.Equals( state.ClipShape , topology.CurrentShape ) ||
                   (
                     topology.CachedOverlay == null
                   ) )
                   topology.urp305BUr() ;
-                if ( object.Equals( state.FGO0sicwu , topology.CurrentShape ) )
+                if ( object.Equals( state.SubjectShape , topology.CurrentShape ) )
                 {
-                  topology.subjectGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph( false , ( TGIS_Shape )(state.FGO0sicwu) , topology , true );
-                  ( topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).bYDdtDViQ = true ;
+                  topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , ( TGIS_Shape )(state.SubjectShape) , topology , true );
+                  ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ = true ;
                   topology.CachedOverlay = topology.subjectGraph ;
                 }
                 else
                 {
-                  topology.subjectGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph( false , (TGIS_Shape)state.FGO0sicwu , topology , false );
+                  topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.SubjectShape , topology , false );
                 }
-                // A graph whose Tij2clmTU is zero is freed. Once csf succeeds, it is rebuilt from
+                // A graph whose TotalVertexCount is zero is freed. Once csf succeeds, it is rebuilt from
                 // the shape that AvuiO2L0f returns. v0aifjfGo records whether the freed graph was
                 // the cached one, so the cache can be cleared on failure or refilled with the
                 // rebuilt graph.
-                if ( ( topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).Tij2clmTU == 0 )
+                if ( ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).TotalVertexCount == 0 )
                 {
-                  state.v0aifjfGo = ( topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).bYDdtDViQ;
+                  state.v0aifjfGo = ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ;
                   {object freed = topology.subjectGraph;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; topology.subjectGraph = freed;};
                   Result = topology.csf( ref state.Aseo9s5WG ) ;
                   if ( !Result )
@@ -735,47 +735,47 @@ namespace LorlaRel.NDK
                     Borland.Delphi.Units.System.guy = null;
                     return Result;
                   }
-                  state.YnvpT0UZe = topology.AvuiO2L0f( state.FGO0sicwu );
+                  state.YnvpT0UZe = topology.AvuiO2L0f( state.SubjectShape );
                   // The graph is built before the temporary polygon is freed. Swapping these two
                   // steps would hand a freed shape to the constructor.
-                  topology.subjectGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph( false , (TGIS_Shape)state.YnvpT0UZe , topology , false );
+                  topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.YnvpT0UZe , topology , false );
                   {object freed = state.YnvpT0UZe;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.YnvpT0UZe = freed as TGIS_ShapePolygon;};
                   if ( state.v0aifjfGo )
                   {
                     topology.CachedOverlay = topology.subjectGraph;
-                    ( topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph).bYDdtDViQ = state.v0aifjfGo;
+                    ( topology.subjectGraph as TopologyGraphs.PolygonGraph).bYDdtDViQ = state.v0aifjfGo;
                   }
                 }
               }
-              // These are the same steps as for the subject, now for cTjOm7sKV, with MOTGYn9jx as
+              // These are the same steps as for the subject, now for ClipShape, with MOTGYn9jx as
               // the fallback.
-              if ( object.Equals( state.cTjOm7sKV , topology.CurrentShape ) &&
+              if ( object.Equals( state.ClipShape , topology.CurrentShape ) &&
               (
                 topology.CachedOverlay != null
               ) )
               {
-                ( topology.CachedOverlay as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).MncS9qOdQ();
+                ( topology.CachedOverlay as TopologyGraphs.PolygonGraph ).MncS9qOdQ();
                 topology.clipGraph = topology.CachedOverlay ;
                 if ( (
-                  ( topology.CachedOverlay as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).Tij2clmTU
+                  ( topology.CachedOverlay as TopologyGraphs.PolygonGraph ).TotalVertexCount
                 ) == 0 )
                   Borland.Vcl.Units.SysUtils.Abort();
               }
               else
               {
-                if ( object.Equals( state.cTjOm7sKV , topology.CurrentShape ) )
+                if ( object.Equals( state.ClipShape , topology.CurrentShape ) )
                 {
-                  topology.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph( false , ( TGIS_Shape )(state.cTjOm7sKV) , topology , true );
-                  ( topology.clipGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).bYDdtDViQ = true ;
+                  topology.clipGraph = new TopologyGraphs.PolygonGraph( false , ( TGIS_Shape )(state.ClipShape) , topology , true );
+                  ( topology.clipGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ = true ;
                   topology.CachedOverlay = topology.clipGraph ;
                 }
                 else
                 {
-                  topology.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph( false , (TGIS_Shape)state.cTjOm7sKV , topology , false );
+                  topology.clipGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.ClipShape , topology , false );
                 }
-                if ( ( topology.clipGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).Tij2clmTU == 0 )
+                if ( ( topology.clipGraph as TopologyGraphs.PolygonGraph ).TotalVertexCount == 0 )
                 {
-                  state.v0aifjfGo = ( topology.clipGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).bYDdtDViQ;
+                  state.v0aifjfGo = ( topology.clipGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ;
                   {object freed = topology.clipGraph;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; topology.clipGraph = freed;};
                   Result = topology.MOTGYn9jx( ref state.Aseo9s5WG ) ;
                   if ( !Result )
@@ -788,20 +788,20 @@ namespace LorlaRel.NDK
                     Borland.Delphi.Units.System.guy = null;
                     return Result;
                   }
-                  state.YnvpT0UZe = topology.AvuiO2L0f( state.cTjOm7sKV );
-                  topology.clipGraph = new YmGJUYp0v1IpIpQepyZ.PolygonGraph( false , (TGIS_Shape)state.YnvpT0UZe , topology , false );
+                  state.YnvpT0UZe = topology.AvuiO2L0f( state.ClipShape );
+                  topology.clipGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.YnvpT0UZe , topology , false );
                   {object freed = state.YnvpT0UZe;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.YnvpT0UZe = freed as TGIS_ShapePolygon;};
                   if ( state.v0aifjfGo )
                   {
                     topology.CachedOverlay = topology.clipGraph;
-                    ( topology.clipGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph).bYDdtDViQ = state.v0aifjfGo;
+                    ( topology.clipGraph as TopologyGraphs.PolygonGraph).bYDdtDViQ = state.v0aifjfGo;
                   }
                 }
               }
               // Both graphs are set by this point, and each is given the other.
-              topology.RIOB8WSbX();
-              ( topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).DTWUNGswU( topology.clipGraph );
-              ( topology.clipGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).DTWUNGswU( topology.subjectGraph );
+              topology.FindSharedPoints();
+              ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).DTWUNGswU( topology.clipGraph );
+              ( topology.clipGraph as TopologyGraphs.PolygonGraph ).DTWUNGswU( topology.subjectGraph );
             }
             catch ( System.Exception ex )
             {
@@ -814,7 +814,7 @@ namespace LorlaRel.NDK
                 ) &&
                 (
                   !(
-                  ( topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).bYDdtDViQ
+                  ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ
                   )
                 )
               ) )
@@ -825,7 +825,7 @@ namespace LorlaRel.NDK
                 ) &&
                 (
                   !(
-                  ( topology.clipGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph ).bYDdtDViQ
+                  ( topology.clipGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ
                   )
                 )
               ) )
@@ -855,9 +855,9 @@ namespace LorlaRel.NDK
              
             #region code...
             
-            ring = (topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph).xKy0ZXPE8b[ ringIndex ] as bs5GCyp72UgGQwSyYtH.Ring;
-            first = ring.qO8G26mDo[ 0 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
-            last = ring.qO8G26mDo[ ring.qO8G26mDo.Count - 1 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+            ring = (topology.subjectGraph as TopologyGraphs.PolygonGraph).xKy0ZXPE8b[ ringIndex ] as bs5GCyp72UgGQwSyYtH.Ring;
+            first = ring.VertexList[ 0 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+            last = ring.VertexList[ ring.VertexList.Count - 1 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
             if ( ( LorlaRel.NDK.Units.GisDefs.GisPoint2Point( (first.StartPoint), (last.StartPoint) ) <= topology.Tolerance2 ) )
               Result = true ;
             else
@@ -888,17 +888,17 @@ namespace LorlaRel.NDK
             cache.Index = 0 ;
             cache.IsDirty = false ;
             firstIndex = 0 ;
-            lastIndex = (topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph).ivo - 1 ;
+            lastIndex = (topology.subjectGraph as TopologyGraphs.PolygonGraph).ivo - 1 ;
             index = firstIndex ;
             if ( index <= lastIndex  )
             {
               lastIndex = lastIndex + 1 ;
               do {
-                ring = (topology.subjectGraph as YmGJUYp0v1IpIpQepyZ.PolygonGraph).xKy0ZXPE8b[ index ] as bs5GCyp72UgGQwSyYtH.Ring;
-                node = ring.qO8G26mDo[ 0 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+                ring = (topology.subjectGraph as TopologyGraphs.PolygonGraph).xKy0ZXPE8b[ index ] as bs5GCyp72UgGQwSyYtH.Ring;
+                node = ring.VertexList[ 0 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
                 if ( node.IsEnabled )
                   cache.IsDirty = true ;
-                node = ring.qO8G26mDo[ ring.qO8G26mDo.Count - 1 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+                node = ring.VertexList[ ring.VertexList.Count - 1 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
                 if ( node.IsEnabled )
                 {
                   // A ring with both ends enabled cancels here and adds nothing.

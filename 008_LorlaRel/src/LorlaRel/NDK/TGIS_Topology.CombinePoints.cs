@@ -668,9 +668,9 @@ namespace LorlaRel.NDK
                                     ok = !subject.HasInside;
                                     break;
                                 case 5:
-                                    // Cell 5 is non-empty when B7l0xgKERW is positive or the
+                                    // Cell 5 is non-empty when SharedPointCount is positive or the
                                     // subject reports boundary contact.
-                                    ok = !( ( B7l0xgKERW > 0 ) || subject.HasBoundaryContact );
+                                    ok = !( ( SharedPointCount > 0 ) || subject.HasBoundaryContact );
                                     break;
                                 case 7:
                                 case 8:
@@ -707,7 +707,7 @@ namespace LorlaRel.NDK
                                     break;
                                 case 5:
                                     ok = ( code != '2' ) &&
-                                         ( ( B7l0xgKERW > 0 ) || subject.HasBoundaryContact );
+                                         ( ( SharedPointCount > 0 ) || subject.HasBoundaryContact );
                                     break;
                                 case 6:
                                     ok = subject.HasOutside && ( code != '2' );
@@ -726,7 +726,7 @@ namespace LorlaRel.NDK
                             // dimension given explicitly
                             if ( pos == 5 )
                             {
-                                ok = ( B7l0xgKERW > 0 ) &&
+                                ok = ( SharedPointCount > 0 ) &&
                                      !( ( code == '0' ) &&  subject.HasBoundaryContact ) &&
                                      !( ( code == '1' ) && !subject.HasBoundaryContact );
                             }

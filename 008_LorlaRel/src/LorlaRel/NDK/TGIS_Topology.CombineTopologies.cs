@@ -7,14 +7,14 @@ using Borland.Vcl;
 using App.ShapeHolders;
 using App.ShapeCollections;
 
-using GraphEdge = rOXnirpWMiw7YQx2Vre.Extent;
+using GraphEdge = TopologyEdges.Extent;
 using GraphNode = Topology.TopologyNode;
 using Ring = TopologyParts.Ring;
 using Side = TopologyParts.Side;
 using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
-using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using PolygonGraph = TopologyGraphs.PolygonGraph;
 using PointState2 = App.ShapeState.PointState2;
-using CombineState = x2eBWXpsMs2kWmTD4hc.CombineState;
+using CombineState = TopologyCombineStates.CombineState;
 namespace LorlaRel.NDK
 {
 #pragma warning disable 1591

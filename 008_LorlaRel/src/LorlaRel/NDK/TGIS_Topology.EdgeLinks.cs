@@ -2,12 +2,12 @@ using System;
 using Borland.Vcl;
 using System.Runtime.CompilerServices;
 
-using GraphEdge = rOXnirpWMiw7YQx2Vre.Extent;
+using GraphEdge = TopologyEdges.Extent;
 using GraphVertex = Topology.TopologyNode;
 using VertexSide = Bindings2.PropertyBinding;
 using EdgeSide = Bindings2.EdgeSide;
 using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
-using PolygonGraph = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using PolygonGraph = TopologyGraphs.PolygonGraph;
 using Ring = TopologyParts.Ring;
 namespace LorlaRel.NDK
 {

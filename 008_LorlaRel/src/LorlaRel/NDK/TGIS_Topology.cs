@@ -1,7 +1,7 @@
 using System;
 using LorlaRel.NDK.Units;
 
-using Layer = YmGJUYp0v1IpIpQepyZ.PolygonGraph;
+using Layer = TopologyGraphs.PolygonGraph;
 using TopoPart = TopologyParts.Ring;
 using TopoVertex = Topology.TopologyNode;
 using ArcFlag = MsEDpSgJtAIrWtGrWtT.EdgeState;
