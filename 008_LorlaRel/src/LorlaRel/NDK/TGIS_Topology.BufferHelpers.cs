@@ -80,7 +80,7 @@ namespace LorlaRel.NDK
 	    /// dcq, entries 4..7 = old 6..9, and count 8.
 	    /// </summary>
 	    private static void CopyPointRange(
-	          [In] ref pUkcGOPiK8ox98W5JGm.PointBuffer buffer ,
+	          [In] ref TopologyPointBuffers.PointBuffer buffer ,
 	          System.Int32 startIndex ,
 	          System.Int32 fromIndex ,
                 [DefaultParameterValue(false)] bool insertFirst
@@ -95,7 +95,7 @@ namespace LorlaRel.NDK
             target = startIndex + 1 ;
             if ( insertFirst  )
             {
-              buffer.ApS0jlt6l[ target ] = buffer.dcq ;
+              buffer.Points[ target ] = buffer.dcq ;
               target++;
             }
             
@@ -105,7 +105,7 @@ namespace LorlaRel.NDK
             if ( source <= lastIndex  )
             {
               do {
-                buffer.ApS0jlt6l[ target ] = buffer.ApS0jlt6l[ source ] ;
+                buffer.Points[ target ] = buffer.Points[ source ] ;
                 target++;
                 source++ ;
               } while ( source != lastIndex + 1 ) ;				// for
@@ -139,8 +139,8 @@ namespace LorlaRel.NDK
                 if ( pair.SecondShape.Layer != null )
                 {
                   pair.SecondShape.Unlock() ;
-                  if ( (byte)(pair.Aseo9s5WG) != (byte)(0) )
-                    pair.SecondShape.Lock( pair.Aseo9s5WG ) ;
+                  if ( (byte)(pair.SecondLock) != (byte)(0) )
+                    pair.SecondShape.Lock( pair.SecondLock ) ;
                 }
                 
                 topology.AreLayersLocked = false ;
@@ -362,9 +362,9 @@ namespace LorlaRel.NDK
               do {
                 state.MinX = ( double )(state.Perimeter * index ) / state.PartCount;
                 state.MinY = Borland.Delphi.Units.System.Sin( state.MinX );
-                state.MuD3ostfX = Borland.Delphi.Units.System.Cos( state.MinX );
-                state.Vertices[ index ].X = start.X * state.MuD3ostfX - start.Y * state.MinY;
-                state.Vertices[ index ].Y = start.X * state.MinY + start.Y * state.MuD3ostfX;
+                state.Cosine = Borland.Delphi.Units.System.Cos( state.MinX );
+                state.Vertices[ index ].X = start.X * state.Cosine - start.Y * state.MinY;
+                state.Vertices[ index ].Y = start.X * state.MinY + start.Y * state.Cosine;
                 index++;
               } while ( index != lastIndex ) ;				// for
             }
@@ -476,7 +476,7 @@ namespace LorlaRel.NDK
               state.MinX = state.MinX + 2 * System.Math.PI;
             
             state.MinY = Borland.Delphi.Units.System.Sin( state.MinX ) ;
-            state.MuD3ostfX = Borland.Delphi.Units.System.Cos( state.MinX ) ;
+            state.Cosine = Borland.Delphi.Units.System.Cos( state.MinX ) ;
             // count is RingCount + 1 when the angle does not fall exactly on a vertex step of π /
             // RingCount, so one more circle vertex is taken.
             vertex = ( int )Borland.Delphi.Units.System.gvc( state.MinX * ( state.RingCount / System.Math.PI ) ) ;
@@ -516,9 +516,9 @@ namespace LorlaRel.NDK
             // opposite sides. Example: Min (0,0), fZZRppeLa (10,0) and Area 1 give angle 0, sin 0
             // and cos 1. So Holes[0] = (0,-1) and Holes[count] = (0,1).
             state.Holes[ 0 ].X = state.Area * state.MinY;
-            state.Holes[ 0 ].Y = - ( state.Area * state.MuD3ostfX );
+            state.Holes[ 0 ].Y = - ( state.Area * state.Cosine );
             state.Holes[ count ].X = - ( state.Area * state.MinY );
-            state.Holes[ count ].Y = state.Area * state.MuD3ostfX;
+            state.Holes[ count ].Y = state.Area * state.Cosine;
             // The copies at Min are taken before Holes[0] and Holes[count] are shifted to
             // fZZRppeLa. In the reverse order they would land at Min plus fZZRppeLa. In the
             // example, Holes[count+1] = (0,1) and Holes[count+4] = (0,-1), then Holes[0] = (10,-1)
@@ -586,12 +586,12 @@ namespace LorlaRel.NDK
               state.MinX = state.MinX + 2 * System.Math.PI;
             
             state.MinY = Borland.Delphi.Units.System.Sin( state.MinX ) ;
-            state.MuD3ostfX = Borland.Delphi.Units.System.Cos( state.MinX ) ;
+            state.Cosine = Borland.Delphi.Units.System.Cos( state.MinX ) ;
             
             state.Holes[ 0 ].X = state.Area * state.MinY;
-            state.Holes[ 0 ].Y = - ( state.Area * state.MuD3ostfX );
+            state.Holes[ 0 ].Y = - ( state.Area * state.Cosine );
             state.Holes[ 1 ].X = - ( state.Area * state.MinY );
-            state.Holes[ 1 ].Y = state.Area * state.MuD3ostfX;
+            state.Holes[ 1 ].Y = state.Area * state.Cosine;
             // The corners at Min come from the unshifted offsets, computed before Holes[0] and
             // Holes[1] move to fZZRppeLa. Example: Min (0,0), fZZRppeLa (10,0) and Area 1 give
             // (10,-1), (10,1), (0,1) and (0,-1), added last to first.
@@ -615,11 +615,11 @@ namespace LorlaRel.NDK
         }
 
 	    /// <summary>
-	    /// Rebuilds an arc from the nodes in dcl, starting from a copy of ApS0jlt6l. dcl needs at
+	    /// Rebuilds an arc from the nodes in dcl, starting from a copy of SourceArc. dcl needs at
 	    /// least one node; a single node gives the same point twice.
 	    /// </summary>
 	    private static TGIS_ShapeArc BuildArcShape(
-	          [In] ref wTECYypE6VJhAMJQqFt.ArcState state
+	          [In] ref TopologyArcStates.ArcState state
 	    )
         {
             System.Int32		index;
@@ -630,10 +630,10 @@ namespace LorlaRel.NDK
              
             #region code...
             
-            arc = ( (state.ApS0jlt6l)).CreateCopy() as TGIS_ShapeArc;
+            arc = ( (state.SourceArc)).CreateCopy() as TGIS_ShapeArc;
             arc.Reset();
             arc.AddPart() ;
-            arc.AddPoint( (state.dcl[ 0 ] as Topology.TopologyNode).RmrkeoY7B ) ;
+            arc.AddPoint( (state.dcl[ 0 ] as Topology.TopologyNode).ArcPoint ) ;
             firstIndex = 1 ;
             lastIndex = state.dcl.Count - 2 ;
             index = firstIndex ;
@@ -642,20 +642,20 @@ namespace LorlaRel.NDK
               lastIndex = lastIndex + 1 ;
               do {
                 node = (state.dcl[ index ] as Topology.TopologyNode);
-                // mn9eoO84G starts a new part before the point. GZXEua7IU starts one after it and
+                // BreakBefore starts a new part before the point. BreakAfter starts one after it and
                 // repeats the point, so the next part begins at this node. The flags on the first
                 // and last node are never read.
-                if ( node.mn9eoO84G ) arc.AddPart() ;
-                arc.AddPoint( node.RmrkeoY7B ) ;
-                if ( node.GZXEua7IU )
+                if ( node.BreakBefore ) arc.AddPart() ;
+                arc.AddPoint( node.ArcPoint ) ;
+                if ( node.BreakAfter )
                 {
                   arc.AddPart() ;
-                  arc.AddPoint( node.RmrkeoY7B ) ;
+                  arc.AddPoint( node.ArcPoint ) ;
                 }
                 index++;
               } while ( index != lastIndex ) ;				// for
             }
-            arc.AddPoint( (state.dcl[ state.dcl.Count - 1 ] as Topology.TopologyNode).RmrkeoY7B ) ;
+            arc.AddPoint( (state.dcl[ state.dcl.Count - 1 ] as Topology.TopologyNode).ArcPoint ) ;
             return arc;
 
             #endregion code...
@@ -669,7 +669,7 @@ namespace LorlaRel.NDK
 	    /// </summary>
 	    private static bool ProcessIntersection(
 	          [In] TGIS_Topology topology ,
-	          [In] ref q1vZ5FpHdBUfyrbT7ql.OverlayState state
+	          [In] ref TopologyOverlayStates.OverlayState state
 	    )
         {
             bool		Result;
@@ -735,11 +735,11 @@ namespace LorlaRel.NDK
                     Borland.Delphi.Units.System.guy = null;
                     return Result;
                   }
-                  state.YnvpT0UZe = topology.AvuiO2L0f( state.SubjectShape );
+                  state.TempPolygon = topology.AvuiO2L0f( state.SubjectShape );
                   // The graph is built before the temporary polygon is freed. Swapping these two
                   // steps would hand a freed shape to the constructor.
-                  topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.YnvpT0UZe , topology , false );
-                  {object freed = state.YnvpT0UZe;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.YnvpT0UZe = freed as TGIS_ShapePolygon;};
+                  topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.TempPolygon , topology , false );
+                  {object freed = state.TempPolygon;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.TempPolygon = freed as TGIS_ShapePolygon;};
                   if ( state.v0aifjfGo )
                   {
                     topology.CachedOverlay = topology.subjectGraph;
@@ -788,9 +788,9 @@ namespace LorlaRel.NDK
                     Borland.Delphi.Units.System.guy = null;
                     return Result;
                   }
-                  state.YnvpT0UZe = topology.AvuiO2L0f( state.ClipShape );
-                  topology.clipGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.YnvpT0UZe , topology , false );
-                  {object freed = state.YnvpT0UZe;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.YnvpT0UZe = freed as TGIS_ShapePolygon;};
+                  state.TempPolygon = topology.AvuiO2L0f( state.ClipShape );
+                  topology.clipGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.TempPolygon , topology , false );
+                  {object freed = state.TempPolygon;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.TempPolygon = freed as TGIS_ShapePolygon;};
                   if ( state.v0aifjfGo )
                   {
                     topology.CachedOverlay = topology.clipGraph;
@@ -849,15 +849,15 @@ namespace LorlaRel.NDK
 	    )
         {
             bool		Result;
-            bs5GCyp72UgGQwSyYtH.Ring		ring;
-            MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i		first;
-            MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i		last;
+            TopologyRings.Ring		ring;
+            GraphVertices.RingVertex		first;
+            GraphVertices.RingVertex		last;
              
             #region code...
             
-            ring = (topology.subjectGraph as TopologyGraphs.PolygonGraph).xKy0ZXPE8b[ ringIndex ] as bs5GCyp72UgGQwSyYtH.Ring;
-            first = ring.VertexList[ 0 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
-            last = ring.VertexList[ ring.VertexList.Count - 1 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+            ring = (topology.subjectGraph as TopologyGraphs.PolygonGraph).RingList[ ringIndex ] as TopologyRings.Ring;
+            first = ring.VertexList[ 0 ] as GraphVertices.RingVertex;
+            last = ring.VertexList[ ring.VertexList.Count - 1 ] as GraphVertices.RingVertex;
             if ( ( LorlaRel.NDK.Units.GisDefs.GisPoint2Point( (first.StartPoint), (last.StartPoint) ) <= topology.Tolerance2 ) )
               Result = true ;
             else
@@ -878,8 +878,8 @@ namespace LorlaRel.NDK
         )
         {
             System.Int32		firstIndex;
-            MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i		node;
-            bs5GCyp72UgGQwSyYtH.Ring		ring;
+            GraphVertices.RingVertex		node;
+            TopologyRings.Ring		ring;
             int		lastIndex;
             int		index;
              
@@ -894,11 +894,11 @@ namespace LorlaRel.NDK
             {
               lastIndex = lastIndex + 1 ;
               do {
-                ring = (topology.subjectGraph as TopologyGraphs.PolygonGraph).xKy0ZXPE8b[ index ] as bs5GCyp72UgGQwSyYtH.Ring;
-                node = ring.VertexList[ 0 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+                ring = (topology.subjectGraph as TopologyGraphs.PolygonGraph).RingList[ index ] as TopologyRings.Ring;
+                node = ring.VertexList[ 0 ] as GraphVertices.RingVertex;
                 if ( node.IsEnabled )
                   cache.IsDirty = true ;
-                node = ring.VertexList[ ring.VertexList.Count - 1 ] as MO28BappccUKtHHHAUx.kkhob3pnicRNbmKiC2i;
+                node = ring.VertexList[ ring.VertexList.Count - 1 ] as GraphVertices.RingVertex;
                 if ( node.IsEnabled )
                 {
                   // A ring with both ends enabled cancels here and adds nothing.

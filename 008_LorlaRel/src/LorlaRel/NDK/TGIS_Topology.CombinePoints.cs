@@ -46,7 +46,7 @@ namespace LorlaRel.NDK
             // This replaces the subjectGraph field, and it is freed again after the loop. Any
             // graph held there before is overwritten.
             subjectGraph = new Relations.PolygonGraph( true, ovr, this );
-            state.AnchorPoint = new MO28BappccUKtHHHAUx.GraphVertex();
+            state.AnchorPoint = new GraphVertices.GraphVertex();
 
             for ( ir = 0 ; ir < src.GetNumParts() ; ir++ )
             {
@@ -85,7 +85,7 @@ namespace LorlaRel.NDK
             }
             Object oFreeObject_AnchorPoint = state.AnchorPoint;
             GisDefs.FreeObject( ref oFreeObject_AnchorPoint );
-            state.AnchorPoint = oFreeObject_AnchorPoint as MO28BappccUKtHHHAUx.GraphVertex;
+            state.AnchorPoint = oFreeObject_AnchorPoint as GraphVertices.GraphVertex;
 
             Object oFreeObject_subjectGraph = subjectGraph;
             GisDefs.FreeObject( ref oFreeObject_subjectGraph );
@@ -611,7 +611,7 @@ namespace LorlaRel.NDK
                                               String result
                                             )
         {
-            q1vZ5FpHdBUfyrbT7ql.OverlayState TStack = default(q1vZ5FpHdBUfyrbT7ql.OverlayState);
+            TopologyOverlayStates.OverlayState TStack = default(TopologyOverlayStates.OverlayState);
             Boolean Result;
             int i, ei, pos;
             Boolean ok;
