@@ -23,7 +23,7 @@ namespace CsFactoryInternals
     [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
     static CsFactoryRecord()
     {
-      MPGPPpjycMP0hKuUOf3.vHUJpMje1bHMUxqJsTH.lcg();
+      ObfuscatorSupport.StartupHook.lcg();
       // Runs the GisCsFactory static constructor after the lcg call, so the factory is initialized
       // first.
       System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof( LorlaRel.NDK.Units.GisCsFactory ).TypeHandle );

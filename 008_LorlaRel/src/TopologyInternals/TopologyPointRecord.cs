@@ -25,7 +25,7 @@ namespace TopologyInternals
     [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]
     static TopologyPointRecord()
     {
-      MPGPPpjycMP0hKuUOf3.vHUJpMje1bHMUxqJsTH.lcg();
+      ObfuscatorSupport.StartupHook.lcg();
       // Forces the GisTopology static constructor to run when this type initializes.
       System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof( LorlaRel.NDK.Units.GisTopology ).TypeHandle );
     }

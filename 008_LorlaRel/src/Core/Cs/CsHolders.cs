@@ -49,12 +49,12 @@ namespace ZG9g4YUrOhkBwhN64Qg
     }
 }
 
-namespace MPGPPpjycMP0hKuUOf3
+namespace ObfuscatorSupport
 {
     /// <summary>
     ///   Start-up hook of the obfuscator that record types call first: there is nothing to set up.
     /// </summary>
-    public static class vHUJpMje1bHMUxqJsTH
+    public static class StartupHook
     {
         public static void lcg()
         {
