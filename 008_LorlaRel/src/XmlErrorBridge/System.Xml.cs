@@ -45,51 +45,51 @@ namespace XmlErrorBridge
 		{
 			// The message and line number go to shared static fields, so a later error or fatal
 			// error overwrites an earlier one and only the latest report is kept.
-			GisXML.hVDZ1tGDi = message;
+			GisXML.LastErrorMessage = message;
 			GisXML.hxs = locator.lineNumber;
-			if (!GisDefs.IsStringEmpty(GisXML.hVDZ1tGDi))
+			if (!GisDefs.IsStringEmpty(GisXML.LastErrorMessage))
 			{
 				// The message is non-empty here, so indexing its last character is in range. Only
 				// one trailing '\n' is removed, then one '\r', so "bad tag\r\n" becomes "bad tag"
 				// but "bad tag\n\n" keeps one '\n'.
-				bool flag = GisXML.hVDZ1tGDi[(GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1] == '\n';
+				bool flag = GisXML.LastErrorMessage[(GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1] == '\n';
 				if (flag)
 				{
-					int num = (GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1;
-					if (GisXML.hVDZ1tGDi == null)
+					int num = (GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1;
+					if (GisXML.LastErrorMessage == null)
 					{
-						GisXML.hVDZ1tGDi = string.Empty;
+						GisXML.LastErrorMessage = string.Empty;
 					}
 					// num is the length minus one, so it is never above the length and the
 					// Substring branch is the one taken.
-					bool flag2 = num > GisXML.hVDZ1tGDi.Length;
+					bool flag2 = num > GisXML.LastErrorMessage.Length;
 					if (flag2)
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.PadRight(num);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.PadRight(num);
 					}
 					else
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.Substring(0, num);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.Substring(0, num);
 					}
 				}
 				// The emptiness check is repeated because a message that was only "\n" is empty
 				// after the first cut, and indexing it would throw.
-				bool flag3 = !GisDefs.IsStringEmpty(GisXML.hVDZ1tGDi) && GisXML.hVDZ1tGDi[(GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1] == '\r';
+				bool flag3 = !GisDefs.IsStringEmpty(GisXML.LastErrorMessage) && GisXML.LastErrorMessage[(GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1] == '\r';
 				if (flag3)
 				{
-					int num2 = (GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1;
-					if (GisXML.hVDZ1tGDi == null)
+					int num2 = (GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1;
+					if (GisXML.LastErrorMessage == null)
 					{
-						GisXML.hVDZ1tGDi = string.Empty;
+						GisXML.LastErrorMessage = string.Empty;
 					}
-					bool flag4 = num2 > GisXML.hVDZ1tGDi.Length;
+					bool flag4 = num2 > GisXML.LastErrorMessage.Length;
 					if (flag4)
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.PadRight(num2);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.PadRight(num2);
 					}
 					else
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.Substring(0, num2);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.Substring(0, num2);
 					}
 				}
 			}
@@ -100,45 +100,45 @@ namespace XmlErrorBridge
 		{
 			// Same trimming as in error: at most one trailing '\n', then at most one trailing
 			// '\r', with the line number stored beside the message.
-			GisXML.hVDZ1tGDi = message;
+			GisXML.LastErrorMessage = message;
 			GisXML.hxs = locator.lineNumber;
-			bool flag = !GisDefs.IsStringEmpty(GisXML.hVDZ1tGDi);
+			bool flag = !GisDefs.IsStringEmpty(GisXML.LastErrorMessage);
 			if (flag)
 			{
-				bool flag2 = GisXML.hVDZ1tGDi[(GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1] == '\n';
+				bool flag2 = GisXML.LastErrorMessage[(GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1] == '\n';
 				if (flag2)
 				{
-					int num = (GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1;
-					if (GisXML.hVDZ1tGDi == null)
+					int num = (GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1;
+					if (GisXML.LastErrorMessage == null)
 					{
-						GisXML.hVDZ1tGDi = string.Empty;
+						GisXML.LastErrorMessage = string.Empty;
 					}
-					bool flag3 = num > GisXML.hVDZ1tGDi.Length;
+					bool flag3 = num > GisXML.LastErrorMessage.Length;
 					if (flag3)
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.PadRight(num);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.PadRight(num);
 					}
 					else
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.Substring(0, num);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.Substring(0, num);
 					}
 				}
-				bool flag4 = !GisDefs.IsStringEmpty(GisXML.hVDZ1tGDi) && GisXML.hVDZ1tGDi[(GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1] == '\r';
+				bool flag4 = !GisDefs.IsStringEmpty(GisXML.LastErrorMessage) && GisXML.LastErrorMessage[(GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1] == '\r';
 				if (flag4)
 				{
-					int num2 = (GisXML.hVDZ1tGDi != null ? GisXML.hVDZ1tGDi.Length : 0) - 1;
-					if (GisXML.hVDZ1tGDi == null)
+					int num2 = (GisXML.LastErrorMessage != null ? GisXML.LastErrorMessage.Length : 0) - 1;
+					if (GisXML.LastErrorMessage == null)
 					{
-						GisXML.hVDZ1tGDi = string.Empty;
+						GisXML.LastErrorMessage = string.Empty;
 					}
-					bool flag5 = num2 > GisXML.hVDZ1tGDi.Length;
+					bool flag5 = num2 > GisXML.LastErrorMessage.Length;
 					if (flag5)
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.PadRight(num2);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.PadRight(num2);
 					}
 					else
 					{
-						GisXML.hVDZ1tGDi = GisXML.hVDZ1tGDi.Substring(0, num2);
+						GisXML.LastErrorMessage = GisXML.LastErrorMessage.Substring(0, num2);
 					}
 				}
 			}

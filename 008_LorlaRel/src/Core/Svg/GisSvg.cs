@@ -327,7 +327,7 @@ namespace LorlaRel.NDK.Units
     /// </summary>
     public sealed class GisXML
     {
-        internal static string hVDZ1tGDi = "";
+        internal static string LastErrorMessage = "";
         internal static int hxs;
 
         static GisXML()
