@@ -109,7 +109,7 @@ namespace LorlaRel.NDK.Tests
             TGIS_LayerVector layer = RoadsLayer();
             layer.SupportedShapes = TGIS_ShapeSet.gisShapeTypePolygon;
             TGIS_ViewerWnd viewer = new TGIS_ViewerWnd();
-            TGIS_ControlLegend legend = new TGIS_ControlLegend { Width = 200, Height = 200, FA1ZLagIN = viewer };
+            TGIS_ControlLegend legend = new TGIS_ControlLegend { Width = 200, Height = 200, GIS_Viewer = viewer };
             viewer.Add(layer);
             using (Form host = new Form())
             {

@@ -244,7 +244,7 @@ namespace LayerLegend {
 		{
 			// Adds nothing when the stored section's Render.Chart is empty. Unlike the other
 			// kinds, no zone-0 item is added when zones do not apply.
-			if ( !GisDefs.IsStringEmpty( aState.CmF0tXNSe.Render.Chart ) ) {
+			if ( !GisDefs.IsStringEmpty( aState.Section.Render.Chart ) ) {
 				int i, j;
 				TGIS_ParamsChart paraC = aParams.Chart;
 
@@ -318,15 +318,15 @@ namespace LayerLegend {
 
 			var res = false;
 
-			if ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) ) {
-				// The rectangle is one slot wide and cl.wWW6RBZ9C high, offset one pixel right and
+			if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) ) {
+				// The rectangle is one slot wide and cl.BoxImageHeight high, offset one pixel right and
 				// down from the row origin.
 				aRpk.fsl =
 							   GisDefs.MakeRectEx(
 								 aRpk.fsm + 1,
 								 aRpk.byGRbnBbm + 1,
 								 aRpk.fsm + 1 + cl.rQZlCkCov,
-								 aRpk.byGRbnBbm + 1 + cl.wWW6RBZ9C
+								 aRpk.byGRbnBbm + 1 + cl.BoxImageHeight
 							   );
 
 				res = IsInsideRect( ref aRpk );
@@ -365,7 +365,7 @@ namespace LayerLegend {
 
 			var res = false;
 
-			if ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) ) {
+			if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) ) {
 				// The rectangle starts one pixel right of fsl, so TestExpandHit must run first,
 				// and it is centred vertically in the row. When active toggling is off, fsl is
 				// left as it was.
@@ -373,11 +373,11 @@ namespace LayerLegend {
 												  GisDefs.MakeRectEx(
 													aRpk.fsl.Right + 1,
 													aRpk.byGRbnBbm +
-													( aLink.RowHeight - cl.wWW6RBZ9C ) / 2,
+													( aLink.RowHeight - cl.BoxImageHeight ) / 2,
 													aRpk.fsl.Right + 1 + cl.rQZlCkCov,
 													aRpk.byGRbnBbm +
-													( aLink.RowHeight - cl.wWW6RBZ9C ) / 2 +
-													cl.wWW6RBZ9C
+													( aLink.RowHeight - cl.BoxImageHeight ) / 2 +
+													cl.BoxImageHeight
 												  );
 
 				res = IsInsideRect( ref aRpk );

@@ -50,18 +50,18 @@ namespace LayerLegend {
 
 			layer = null;
 
-			if ( ( SourceLayer == null ) || ( Legend == null ) || ( Legend.FA1ZLagIN == null ) )
+			if ( ( SourceLayer == null ) || ( Legend == null ) || ( Legend.GIS_Viewer == null ) )
 				return layer;
 
 			// Checks each top-level item, its sublayers and, for project layers, the project's own
 			// lookup. The name lookup below runs only when no reference matched.
-			for ( i = 0; i <= Legend.FA1ZLagIN.Items.Count - 1; i++ ) {
-				if ( object.Equals( Legend.FA1ZLagIN.Items[i], SourceLayer ) ) {
+			for ( i = 0; i <= Legend.GIS_Viewer.Items.Count - 1; i++ ) {
+				if ( object.Equals( Legend.GIS_Viewer.Items[i], SourceLayer ) ) {
 					layer = SourceLayer;
 					break;
 				}
 
-				var lst = ( Legend.FA1ZLagIN.Items[i] as LorlaRel.NDK.TGIS_LayerAbstract ).SubLayers;
+				var lst = ( Legend.GIS_Viewer.Items[i] as LorlaRel.NDK.TGIS_LayerAbstract ).SubLayers;
 				if ( lst != null ) {
 					for ( j = 0; j <= lst.Count - 1; j++ ) {
 						if ( object.Equals( lst[j], SourceLayer ) ) {
@@ -71,9 +71,9 @@ namespace LayerLegend {
 					}
 				}
 
-				if ( ( layer == null ) && ( Legend.FA1ZLagIN.Items[i] is LorlaRel.NDK.TGIS_LayerProject ) ) {
-					for ( j = 0; j <= ( Legend.FA1ZLagIN.Items[i] as LorlaRel.NDK.TGIS_LayerProject ).Items.Count - 1; j++ ) {
-						layer = ( Legend.FA1ZLagIN.Items[i] as LorlaRel.NDK.TGIS_LayerProject ).Get( SourceLayer );
+				if ( ( layer == null ) && ( Legend.GIS_Viewer.Items[i] is LorlaRel.NDK.TGIS_LayerProject ) ) {
+					for ( j = 0; j <= ( Legend.GIS_Viewer.Items[i] as LorlaRel.NDK.TGIS_LayerProject ).Items.Count - 1; j++ ) {
+						layer = ( Legend.GIS_Viewer.Items[i] as LorlaRel.NDK.TGIS_LayerProject ).Get( SourceLayer );
 						if ( layer != null )
 							break;
 					}
@@ -84,7 +84,7 @@ namespace LayerLegend {
 			}
 
 			if ( ( layer == null ) && ( Legend.fri != null ) ) {
-				layer = ( Legend.fri as LayerProjectLookup ).CmF0tXNSe( SourceLayer.Name );
+				layer = ( Legend.fri as LayerProjectLookup ).LayerByName( SourceLayer.Name );
 			}
 
 			return layer;
@@ -159,7 +159,7 @@ namespace LayerLegend {
 			var res = false;
 
 			if ( aExpand ) {
-				if ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) &&
+				if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) &&
 					 ( aLink.Layer != null )
 				   ) {
 					aLink.Layer.Collapsed = !aLink.Layer.Collapsed;
@@ -178,7 +178,7 @@ namespace LayerLegend {
 			}
 			else if ( aActive ) {
 				if (
-					 cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) &&
+					 cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) &&
 					 ( aLink.Layer != null )
 				   ) {
 					aLink.Layer.Active = !aLink.Layer.Active;
@@ -220,11 +220,11 @@ namespace LayerLegend {
 			}
 
 			// Runs whichever branch ran, even when no action was applied. With moving allowed, frf
-			// is set and PGbFNrZ6O records whether the link has a parent layer.
-			if ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowMove ) )
+			// is set and MovingSublayer records whether the link has a parent layer.
+			if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowMove ) )
 			{
 				cl.frf = true;
-				cl.PGbFNrZ6O = aLink.ParentLayer != null;
+				cl.MovingSublayer = aLink.ParentLayer != null;
 			}
 
 			return res;
@@ -328,7 +328,7 @@ namespace LayerLegend {
 							prmvect = ( LorlaRel.NDK.TGIS_ParamsSectionVector )prmall;
 							// AddChartItems reads Render.Chart from this stored section, which is
 							// always the section being processed in this iteration.
-							state.CmF0tXNSe = prmvect;
+							state.Section = prmvect;
 
 							if ( prmvect.Visible ) {
 								shpall = ( SourceLayer as LorlaRel.NDK.TGIS_LayerVector ).SupportedShapes;
@@ -406,23 +406,23 @@ namespace LayerLegend {
 
 			LorlaRel.NDK.TGIS_ControlLegend cl = Legend;
 
-			cl.eOTc64t9P.Font.Assign( cl.FontTitle );
-			cl.eOTc64t9P.Font.Color = cl.FontTitleColor;
+			cl.LegendCanvas.Font.Assign( cl.FontTitle );
+			cl.LegendCanvas.Font.Color = cl.FontTitleColor;
 			if ( Layer != null )
-				cl.eOTc64t9P.Font.GdiCharset = Layer.GdiCharset;
+				cl.LegendCanvas.Font.GdiCharset = Layer.GdiCharset;
 
 			var lacp = false;
 			// A canvas is created from the control only when none is assigned. lacp records this
 			// and is handed to ReleaseCanvas.
-			if ( !cl.eOTc64t9P.AssignedCanvasEx )
-				lacp       = cl.eOTc64t9P.AssignCanvas( cl.CreateGraphics(), cl.ClientRectangle );
+			if ( !cl.LegendCanvas.AssignedCanvasEx )
+				lacp       = cl.LegendCanvas.AssignCanvas( cl.CreateGraphics(), cl.ClientRectangle );
 
 			try {
-				System.Drawing.Size imageSize = cl.qs1sQ1ERL.ImageSize;
+				System.Drawing.Size imageSize = cl.BoxImages.ImageSize;
 
 				var h1 = imageSize.Height;
 
-				var baa = cl.eOTc64t9P.TextHeight( Caption );
+				var baa = cl.LegendCanvas.TextHeight( Caption );
 
 				// RowHeight is the larger of the image height and the caption height, plus 1. For
 				// example, 16-pixel images and 13-pixel text give 17.
@@ -431,7 +431,7 @@ namespace LayerLegend {
 				RowHeight = imgage + 1;
 			}
 			finally {
-				cl.eOTc64t9P.ReleaseCanvas( lacp );
+				cl.LegendCanvas.ReleaseCanvas( lacp );
 			}
 
 			// HeightWithChildren = RowHeight + item heights (kept as ItemsHeight) + child
@@ -442,7 +442,7 @@ namespace LayerLegend {
 
 			i = 0;
 			for ( j = 0; j <= LegendItems.Count - 1; j++ ) {
-				HeightWithChildren += ( LegendItems[j] as LegendItem ).UU7h6OO0t;
+				HeightWithChildren += ( LegendItems[j] as LegendItem ).LineHeight;
 			}
 			ItemsHeight = HeightWithChildren;
 
@@ -478,7 +478,7 @@ namespace LayerLegend {
 			System.Drawing.Rectangle lboundrec = default( System.Drawing.Rectangle );
 			Borland.Vcl.TRect oldclip = default( Borland.Vcl.TRect );
 
-			Legend.eOTc64t9P.GetClipBoxEx( ref oldclip );
+			Legend.LegendCanvas.GetClipBoxEx( ref oldclip );
 
 			int i, j, l, maxx, maxy;
 
@@ -487,18 +487,18 @@ namespace LayerLegend {
 				LayerLegendNode lnk;
 
 				cl = Legend;
-				cl.eOTc64t9P.SetClip( aClip );
+				cl.LegendCanvas.SetClip( aClip );
 
 				if ( cl.GIS_Layer != null ) {
 					if ( cl.GIS_Layer.Equals( SourceLayer ) || ContainsLayerOf( Legend.PArrVjwRP ) ) {
-						cl.eOTc64t9P.Brush.Color = cl.ColorSelected;
+						cl.LegendCanvas.Brush.Color = cl.ColorSelected;
 					}
 					else {
-						cl.eOTc64t9P.Brush.Color = cl.BackColor;
+						cl.LegendCanvas.Brush.Color = cl.BackColor;
 					}
 				}
 				else {
-					cl.eOTc64t9P.Brush.Color = cl.BackColor;
+					cl.LegendCanvas.Brush.Color = cl.BackColor;
 				}
 
 				// This overwrites the value Rebuild stored. CalculateHeight counts items and
@@ -526,30 +526,30 @@ namespace LayerLegend {
 				// While dragging or with frd set, the background is not filled. Text then uses GDI
 				// background mode 1 (transparent) instead of 2 (opaque).
 				if ( ( !aDragging ) && ( !cl.frd ) ) {
-					cl.eOTc64t9P.FillRect( lboundrec );
+					cl.LegendCanvas.FillRect( lboundrec );
 					// The frame is drawn only on the selected layer's own row, not on rows
 					// highlighted through PArrVjwRP. The brush colour is restored afterwards.
-					if ( object.Equals( cl.GIS_Layer, SourceLayer ) && ( cl.eOTc64t9P.Brush.Color.Equals( cl.ColorSelected ) ) ) {
-						var oldcolor = cl.eOTc64t9P.Brush.Color;
+					if ( object.Equals( cl.GIS_Layer, SourceLayer ) && ( cl.LegendCanvas.Brush.Color.Equals( cl.ColorSelected ) ) ) {
+						var oldcolor = cl.LegendCanvas.Brush.Color;
 
 						try
 						{
 
-							cl.eOTc64t9P.Brush.Color = cl.ColorSelectedFrame;
-							cl.eOTc64t9P.FrameRect( lboundrec );
+							cl.LegendCanvas.Brush.Color = cl.ColorSelectedFrame;
+							cl.LegendCanvas.FrameRect( lboundrec );
 						}
 						finally
 						{
-							cl.eOTc64t9P.Brush.Color = oldcolor;
+							cl.LegendCanvas.Brush.Color = oldcolor;
 						}
 					}
 				}
 
-				cl.eOTc64t9P.SetTextAlign( 0 );
+				cl.LegendCanvas.SetTextAlign( 0 );
 				if ( aDragging || cl.frd )
-					cl.eOTc64t9P.SetBkMode( 1 );
+					cl.LegendCanvas.SetBkMode( 1 );
 				else
-					cl.eOTc64t9P.SetBkMode( 2 );
+					cl.LegendCanvas.SetBkMode( 2 );
 
 				var risingX = lboundrec.Left;
 				var risingY = lboundrec.Top + 1;
@@ -560,23 +560,23 @@ namespace LayerLegend {
 				LeftPosition  = risingX;
 
 				if ( !cl.frd ) {
-					if ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) ) {
-						cl.eOTc64t9P.Lock();
+					if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) ) {
+						cl.LegendCanvas.Lock();
 						try {
 							// The expand icon is drawn only when there are items or children, but
 							// its slot of cl.rQZlCkCov is reserved either way, so captions stay
 							// aligned.
 							if ( !( ( LegendItems.Count <= 0 ) && ( ChildNodes.Count <= 0 ) ) ) {
 								if ( ( Layer != null ) && ( !Layer.Collapsed ) ) {
-									cl.eOTc64t9P.Draw( risingX, j, cl.qs1sQ1ERL, 3 );
+									cl.LegendCanvas.Draw( risingX, j, cl.BoxImages, 3 );
 								}
 								else {
-									cl.eOTc64t9P.Draw( risingX, j, cl.qs1sQ1ERL, 2 );
+									cl.LegendCanvas.Draw( risingX, j, cl.BoxImages, 2 );
 								}
 							}
 						}
 						finally {
-							cl.eOTc64t9P.Unlock();
+							cl.LegendCanvas.Unlock();
 						}
 
 						risingX += cl.rQZlCkCov;
@@ -585,37 +585,37 @@ namespace LayerLegend {
 
 					risingX++;
 
-					// Centring uses integer division: RowHeight 17 and cl.wWW6RBZ9C 13 give an
+					// Centring uses integer division: RowHeight 17 and cl.BoxImageHeight 13 give an
 					// offset of 2.
-					j = risingY + ( RowHeight - cl.wWW6RBZ9C ) / 2;
-					if ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) ) {
-						cl.eOTc64t9P.Lock();
+					j = risingY + ( RowHeight - cl.BoxImageHeight ) / 2;
+					if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) ) {
+						cl.LegendCanvas.Lock();
 						try {
 							if ( ( Layer != null ) && ( Layer.Active ) ) {
-								cl.eOTc64t9P.Draw( risingX, j, cl.qs1sQ1ERL, 0 );
+								cl.LegendCanvas.Draw( risingX, j, cl.BoxImages, 0 );
 							}
 							else {
-								cl.eOTc64t9P.Draw( risingX, j, cl.qs1sQ1ERL, 1 );
+								cl.LegendCanvas.Draw( risingX, j, cl.BoxImages, 1 );
 							}
 						}
 						finally {
-							cl.eOTc64t9P.Unlock();
+							cl.LegendCanvas.Unlock();
 						}
 						risingX    += cl.rQZlCkCov;
 						l++;
 					}
 
-					risingX    += cl.hbRo1C1yd();
+					risingX    += cl.BoxCaptionGap();
 				}
 
-				cl.eOTc64t9P.Font.Assign( Legend.FontTitle );
-				cl.eOTc64t9P.Font.Color = Legend.FontTitleColor;
-				cl.eOTc64t9P.Font.GdiCharset = SourceLayer.GdiCharset;
+				cl.LegendCanvas.Font.Assign( Legend.FontTitle );
+				cl.LegendCanvas.Font.Color = Legend.FontTitleColor;
+				cl.LegendCanvas.Font.GdiCharset = SourceLayer.GdiCharset;
 
-				j = lboundrec.Top + 1 + ( RowHeight - cl.eOTc64t9P.TextHeight( Caption ) ) / 2;
-				cl.eOTc64t9P.Brush.Style = LorlaRel.NDK.TGIS_BrushStyle.gisBsClear;
-				cl.eOTc64t9P.TextOut( risingX, j, Caption );
-				cl.eOTc64t9P.Brush.Style = LorlaRel.NDK.TGIS_BrushStyle.gisBsSolid;
+				j = lboundrec.Top + 1 + ( RowHeight - cl.LegendCanvas.TextHeight( Caption ) ) / 2;
+				cl.LegendCanvas.Brush.Style = LorlaRel.NDK.TGIS_BrushStyle.gisBsClear;
+				cl.LegendCanvas.TextOut( risingX, j, Caption );
+				cl.LegendCanvas.Brush.Style = LorlaRel.NDK.TGIS_BrushStyle.gisBsSolid;
 
 				if ( !cl.frd ) {
 					// When any icon slot was used, items start one slot width plus one pixel left
@@ -624,7 +624,7 @@ namespace LayerLegend {
 						risingX    = risingX - cl.rQZlCkCov - 1;
 				}
 				else {
-					risingX    = lboundrec.Left + cl.eOTc64t9P.TextWidth( StringTable.StringLookup.HEtZwgKCB( 556278 ) );
+					risingX    = lboundrec.Left + cl.LegendCanvas.TextWidth( StringTable.StringLookup.HEtZwgKCB( 556278 ) );
 				}
 
 				// A collapsed row stops here, after its caption. The finally block still runs.
@@ -640,7 +640,7 @@ namespace LayerLegend {
 
 				for ( i = 0; i <= LegendItems.Count - 1; i++ ) {
 					( LegendItems[i] as LegendItem ).fsc( risingX, j, aClip );
-					j      += ( LegendItems[i] as LegendItem ).UU7h6OO0t;
+					j      += ( LegendItems[i] as LegendItem ).LineHeight;
 				}
 
 				int x, y, r, b;
@@ -689,38 +689,38 @@ namespace LayerLegend {
 				// Repaints the top and bottom right-hand corner cells where they overlap this row,
 				// in the row's background colour. The cells are two slots wide when a layer is
 				// selected and moving is allowed, and one slot otherwise.
-				if ( cl.pgG9PQBEZ != null ) {
-					if ( ( cl.GIS_Layer != null ) && ( cl.GZRicK92I( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowMove ) ) ) {
+				if ( cl.DragImage != null ) {
+					if ( ( cl.GIS_Layer != null ) && ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowMove ) ) ) {
 						maxx = cl.Width - cl.rQZlCkCov - cl.rQZlCkCov;
 					}
 					else {
 						maxx = cl.Width - cl.rQZlCkCov;
 					}
 
-					maxy = cl.Height - cl.wWW6RBZ9C;
+					maxy = cl.Height - cl.BoxImageHeight;
 
 					if ( cl.GIS_Layer != null ) {
 						if ( cl.GIS_Layer.Equals( SourceLayer ) || ContainsLayerOf( Legend.PArrVjwRP ) ) {
-							cl.eOTc64t9P.Brush.Color = cl.ColorSelected;
+							cl.LegendCanvas.Brush.Color = cl.ColorSelected;
 						}
 						else {
-							cl.eOTc64t9P.Brush.Color = cl.BackColor;
+							cl.LegendCanvas.Brush.Color = cl.BackColor;
 						}
 					}
 					else {
-						cl.eOTc64t9P.Brush.Color = cl.BackColor;
+						cl.LegendCanvas.Brush.Color = cl.BackColor;
 					}
 
-					if ( ( maxx <= lboundrec.Right ) && ( cl.Width >= lboundrec.Left ) && ( 0 <= lboundrec.Bottom ) && ( cl.wWW6RBZ9C >= lboundrec.Top ) ) {
-						cl.eOTc64t9P.FillRect( LorlaRel.NDK.Units.GisDefs.MakeRect(
+					if ( ( maxx <= lboundrec.Right ) && ( cl.Width >= lboundrec.Left ) && ( 0 <= lboundrec.Bottom ) && ( cl.BoxImageHeight >= lboundrec.Top ) ) {
+						cl.LegendCanvas.FillRect( LorlaRel.NDK.Units.GisDefs.MakeRect(
 												Math.Max( maxx, lboundrec.Left ), Math.Max( 0, lboundrec.Top ),
-												Math.Min( cl.Width, lboundrec.Right ), Math.Min( cl.wWW6RBZ9C, lboundrec.Bottom )
+												Math.Min( cl.Width, lboundrec.Right ), Math.Min( cl.BoxImageHeight, lboundrec.Bottom )
 											)
 										);
 					}
 
 					if ( ( maxx <= lboundrec.Right ) && ( cl.Width >= lboundrec.Left ) && ( maxy <= lboundrec.Bottom ) && ( cl.Height >= lboundrec.Top ) ) {
-						cl.eOTc64t9P.FillRect( LorlaRel.NDK.Units.GisDefs.MakeRect(
+						cl.LegendCanvas.FillRect( LorlaRel.NDK.Units.GisDefs.MakeRect(
 												Math.Max( maxx, lboundrec.Left ), Math.Max( maxy, lboundrec.Top ),
 												Math.Min( cl.Width, lboundrec.Right ), Math.Min( cl.Height, lboundrec.Bottom )
 											 )
@@ -728,8 +728,8 @@ namespace LayerLegend {
 					}
 				}
 
-				cl.eOTc64t9P.ResetClip();
-				cl.eOTc64t9P.SetClip( LorlaRel.NDK.Units.GisDefs.ConvertRect( oldclip ) );
+				cl.LegendCanvas.ResetClip();
+				cl.LegendCanvas.SetClip( LorlaRel.NDK.Units.GisDefs.ConvertRect( oldclip ) );
 			}
 		}
 
@@ -808,7 +808,7 @@ namespace LayerLegend {
 			if ( res ) {
 				Legend.frh  = false;
 
-				Legend.P1CufGOop = rpk.fsm;
+				Legend.ActionRowLeft = rpk.fsm;
 				Legend.KJgNrYEC6 = rpk.byGRbnBbm - rpk.fsk.Y;
 			}
 			else {
@@ -831,7 +831,7 @@ namespace LayerLegend {
 								res = HandleMouseAction( lnk, aUIActionActive, aUIActionExpand, aUIActionMove );
 								Legend.frh = false;
 
-								Legend.P1CufGOop = loutLnkT;
+								Legend.ActionRowLeft = loutLnkT;
 								Legend.KJgNrYEC6 = rlX - rpk.fsk.Y;
 							}
 						}
@@ -950,7 +950,7 @@ namespace LayerLegend {
 				}
 
 				for ( i = 0; i <= LegendItems.Count - 1; i++ ) {
-					result    += ( LegendItems[i] as LegendItem ).UU7h6OO0t;
+					result    += ( LegendItems[i] as LegendItem ).LineHeight;
 				}
 			}
 

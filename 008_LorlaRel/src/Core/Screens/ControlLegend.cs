@@ -199,7 +199,7 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Viewer whose layers are listed.
         /// </summary>
-        public TGIS_ViewerWnd FA1ZLagIN;
+        public TGIS_ViewerWnd GIS_Viewer;
 
         /// <summary>
         ///   Selected layer.
@@ -219,8 +219,8 @@ namespace LorlaRel.NDK
         public TGIS_LayerEvent pOnLayerParamsChange;
         public TGIS_HelpEvent pOnHelp;
 
-        internal readonly TGIS_ControlLegendCanvas eOTc64t9P = new TGIS_ControlLegendCanvas();
-        internal readonly ImageList qs1sQ1ERL = new ImageList();
+        internal readonly TGIS_ControlLegendCanvas LegendCanvas = new TGIS_ControlLegendCanvas();
+        internal readonly ImageList BoxImages = new ImageList();
 
         // node selected, node the mouse is over, node whose layer and ancestors are highlighted
         internal LayerLegendNode frg;
@@ -229,7 +229,7 @@ namespace LorlaRel.NDK
         // project lookup of layers by name (null: none)
         internal object fri;
         // drag image while a layer is moved (null: no drag)
-        internal object pgG9PQBEZ;
+        internal object DragImage;
         // draws the list for printing (no boxes, only active layers)
         internal bool frd;
         // a move may start / the hit test is still looking / the active state changed /
@@ -237,18 +237,18 @@ namespace LorlaRel.NDK
         internal bool frf;
         internal bool frh;
         internal bool rJREojEja;
-        internal bool PGbFNrZ6O;
+        internal bool MovingSublayer;
         // where the last handled mouse action was, relative to its row
-        internal int P1CufGOop;
+        internal int ActionRowLeft;
         internal int KJgNrYEC6;
 
         public TGIS_ControlLegend()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
             BackColor = SystemColors.Window;
-            qs1sQ1ERL.ImageSize = new Size(13, 13);
+            BoxImages.ImageSize = new Size(13, 13);
             for (int i = 0; i < 4; i++)
-                qs1sQ1ERL.Images.Add(Glyph(i));
+                BoxImages.Images.Add(Glyph(i));
         }
 
         /// <summary>
@@ -282,15 +282,15 @@ namespace LorlaRel.NDK
         /// </summary>
         internal int rQZlCkCov
         {
-            get { return qs1sQ1ERL.ImageSize.Width; }
+            get { return BoxImages.ImageSize.Width; }
         }
 
-        internal int wWW6RBZ9C
+        internal int BoxImageHeight
         {
-            get { return qs1sQ1ERL.ImageSize.Height; }
+            get { return BoxImages.ImageSize.Height; }
         }
 
-        internal bool GZRicK92I(TGIS_ControlLegendOptions _option)
+        internal bool HasOption(TGIS_ControlLegendOptions _option)
         {
             return (FOptions & _option) != 0;
         }
@@ -306,7 +306,7 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Gap between the boxes and the caption.
         /// </summary>
-        internal int hbRo1C1yd()
+        internal int BoxCaptionGap()
         {
             return 2;
         }
@@ -326,9 +326,9 @@ namespace LorlaRel.NDK
             foreach (LayerLegendNode node in FNodes)
                 node.Dispose();
             FNodes.Clear();
-            if (FA1ZLagIN != null)
-                for (int i = FA1ZLagIN.Items.Count - 1; i >= 0; i--)
-                    FNodes.Add(new LayerLegendNode(this, null, FA1ZLagIN.Items[i]));
+            if (GIS_Viewer != null)
+                for (int i = GIS_Viewer.Items.Count - 1; i >= 0; i--)
+                    FNodes.Add(new LayerLegendNode(this, null, GIS_Viewer.Items[i]));
             Invalidate();
         }
 
@@ -337,8 +337,8 @@ namespace LorlaRel.NDK
         /// </summary>
         internal void gisUpdate()
         {
-            if (FA1ZLagIN != null)
-                FA1ZLagIN.Invalidate();
+            if (GIS_Viewer != null)
+                GIS_Viewer.Invalidate();
             Invalidate();
         }
 
@@ -359,7 +359,7 @@ namespace LorlaRel.NDK
         protected override void OnPaint(PaintEventArgs _e)
         {
             _e.Graphics.Clear(BackColor);
-            eOTc64t9P.AssignCanvas(_e.Graphics, ClientRectangle);
+            LegendCanvas.AssignCanvas(_e.Graphics, ClientRectangle);
             try
             {
                 int top = 0;
@@ -373,7 +373,7 @@ namespace LorlaRel.NDK
             }
             finally
             {
-                eOTc64t9P.DetachCanvas();
+                LegendCanvas.DetachCanvas();
             }
         }
 
@@ -402,7 +402,7 @@ namespace LorlaRel.NDK
         protected override void OnDoubleClick(EventArgs _e)
         {
             base.OnDoubleClick(_e);
-            if (GIS_Layer == null || !GZRicK92I(TGIS_ControlLegendOptions.gisControlLegendAllowParams))
+            if (GIS_Layer == null || !HasOption(TGIS_ControlLegendOptions.gisControlLegendAllowParams))
                 return;
             using (TGIS_ControlLegendForm frm = new TGIS_ControlLegendForm())
             {

@@ -25,7 +25,7 @@ namespace LayerLegend
     /// </summary>
     internal struct LegendRenderState
     {
-        internal TGIS_ParamsSectionVector CmF0tXNSe;
+        internal TGIS_ParamsSectionVector Section;
     }
 
     /// <summary>
@@ -40,7 +40,7 @@ namespace LayerLegend
             FProject = _project;
         }
 
-        internal TGIS_LayerAbstract CmF0tXNSe(string _name)
+        internal TGIS_LayerAbstract LayerByName(string _name)
         {
             foreach (TGIS_LayerAbstract layer in FProject.Items)
                 if (string.Equals(layer.Name, _name, StringComparison.OrdinalIgnoreCase))
@@ -67,7 +67,7 @@ namespace LayerLegend
         /// <summary>
         ///   Height of the line in pixels.
         /// </summary>
-        internal int UU7h6OO0t;
+        internal int LineHeight;
 
         internal LegendItem(LayerLegendNode _node, int _index, int _zone, int _sub, int _kind)
         {
@@ -132,7 +132,7 @@ namespace LayerLegend
                     }
                 }
             }
-            UU7h6OO0t = SAMPLE + 2;
+            LineHeight = SAMPLE + 2;
         }
 
         private static Color ChartColor(int _index)
@@ -161,7 +161,7 @@ namespace LayerLegend
         /// </summary>
         internal void fsc(int _x, int _y, Rectangle _clip)
         {
-            TGIS_ControlLegendCanvas canvas = FNode.Legend.eOTc64t9P;
+            TGIS_ControlLegendCanvas canvas = FNode.Legend.LegendCanvas;
             Color old = canvas.Brush.Color;
             Rectangle sample = new Rectangle(_x + 2, _y + 1, SAMPLE, SAMPLE - 2);
             if (FKind == 2)
@@ -174,7 +174,7 @@ namespace LayerLegend
             canvas.FrameRect(sample);
             canvas.Brush.Color = old;
             canvas.Brush.Style = TGIS_BrushStyle.gisBsClear;
-            canvas.TextOut(_x + SAMPLE + 6, _y + (UU7h6OO0t - canvas.TextHeight(FText)) / 2, FText);
+            canvas.TextOut(_x + SAMPLE + 6, _y + (LineHeight - canvas.TextHeight(FText)) / 2, FText);
             canvas.Brush.Style = TGIS_BrushStyle.gisBsSolid;
         }
     }
