@@ -38,28 +38,28 @@ namespace GmlLayerLoading
 			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71570), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
 			// Entering a feature takes priority; the member reference is cleared so data from the
 			// previous feature is not reused.
-			if (!layer.ka6qTnriD && layer.PIlvR0NS2(localName, qName))
+			if (!layer.InFeature && layer.IsFeatureElement(localName, qName))
 			{
-				layer.ka6qTnriD = true;
-				layer.ofG0d0Kjb3 = null;
+				layer.InFeature = true;
+				layer.FeatureShape = null;
 			}
 			else
 			{
-				if (!layer.AVqxDUquU && layer.f3XVXiJ1K(qName))
+				if (!layer.AVqxDUquU && layer.IsGeometry(qName))
 				{
 					layer.AVqxDUquU = true;
 					// Inside a feature the member reference is kept, so the nested geometry still
 					// belongs to it.
-					if (!layer.ka6qTnriD)
+					if (!layer.InFeature)
 					{
-						layer.ofG0d0Kjb3 = null;
+						layer.FeatureShape = null;
 					}
 				}
 				else
 				{
 					if (layer.TliIVEcVJ(qName))
 					{
-						layer.HNfHB4rRd = true;
+						layer.InFeatureProperty = true;
 					}
 					else
 					{
@@ -69,16 +69,16 @@ namespace GmlLayerLoading
 							{
 								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71628)) == 0)
 								{
-									layer.vSw0bYBxgv = attributes.getValue(index);
+									layer.LastSrsName = attributes.getValue(index);
 								}
 							}
 							// The coordinate system is set from the last matching attribute value;
 							// if none matches, the previously stored value is passed again.
-							layer.SetCSByWKT(layer.vSw0bYBxgv);
+							layer.SetCSByWKT(layer.LastSrsName);
 						}
 					}
 				}
-				if (layer.ka6qTnriD || layer.AVqxDUquU)
+				if (layer.InFeature || layer.AVqxDUquU)
 				{
 					if (attributes.length > 0)
 					{
@@ -89,20 +89,20 @@ namespace GmlLayerLoading
 								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71674)) == 0)
 								{
 									// A non-numeric value falls back to 2.
-									layer.PvV0nIwULN = Borland.Vcl.Units.SysUtils.StrToIntDef(attributes.getValue(index), 2);
+									layer.SrsDimension = Borland.Vcl.Units.SysUtils.StrToIntDef(attributes.getValue(index), 2);
 								}
 								else
 								{
 									if (!layer.dmv)
 									{
-										layer.ctCn5F9my(localName + StringTable.StringLookup.HEtZwgKCB(71702) + attributes.getLocalName(index), attributes.getValue(index));
+										layer.AddFeatureField(localName + StringTable.StringLookup.HEtZwgKCB(71702) + attributes.getLocalName(index), attributes.getValue(index));
 									}
 									else
 									{
 										if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71708)) == 0)
 										{
-											layer.UWH0pvgZSp = attributes.getValue(index);
-											layer.feg0ixPnBt = true;
+											layer.OpenFieldName = attributes.getValue(index);
+											layer.FieldPending = true;
 										}
 									}
 								}
@@ -116,15 +116,15 @@ namespace GmlLayerLoading
 							// An attribute-less element outside the flagged region becomes the
 							// pending field name, to be completed by its text or, if empty, by the
 							// empty-text branch in characters.
-							layer.UWH0pvgZSp = localName;
-							layer.feg0ixPnBt = true;
+							layer.OpenFieldName = localName;
+							layer.FieldPending = true;
 						}
 						else
 						{
-							layer.UWH0pvgZSp = "";
+							layer.OpenFieldName = "";
 						}
 					}
-					layer.Lo54R12YA(qName);
+					layer.HandleElementStart(qName);
 				}
 				if (!layer.nE90Siyn6R)
 				{
@@ -146,22 +146,22 @@ namespace GmlLayerLoading
 		{
 			base.endElement(ref uri, ref localName, ref qName);
 			LorlaRel.NDK.TGIS_LayerGML layer = this.targetLayer;
-			layer.K1K03oOyFK++;
+			layer.EndedElementCount++;
 			// The element counter is bumped on every closing tag, so every 200th element closed
 			// gives the viewer's hourglass a chance to animate; with no viewer attached nothing is
 			// shown.
-			if (layer.K1K03oOyFK % 200u == 0u && layer.Viewer != null)
+			if (layer.EndedElementCount % 200u == 0u && layer.Viewer != null)
 			{
 				layer.hourglassShake();
 			}
 			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71768), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
 			if (layer.dmv)
 			{
-				if (layer.ka6qTnriD || layer.AVqxDUquU)
+				if (layer.InFeature || layer.AVqxDUquU)
 				{
 					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71780)) == 0)
 					{
-						if (layer.r1MWCHsQO)
+						if (layer.SwapAxes)
 						{
 							// When the swap flag is set, X and Y are exchanged before the point is
 							// stored, so the buffered coordinate always lands in the layer's
@@ -173,14 +173,14 @@ namespace GmlLayerLoading
 						// The point is added only when both the element match and the
 						// feature/geometry state hold; otherwise its parsed values are left in
 						// place and overwritten by the next coordinate.
-						layer.XTL0ADMewt.Add(layer.otr0JvBjro);
-						layer.gckz7P8WF = false;
+						layer.BufferedPoints.Add(layer.otr0JvBjro);
+						layer.CoordsAsText = false;
 					}
 				}
 			}
 			if (layer.TliIVEcVJ(qName))
 			{
-				layer.HNfHB4rRd = false;
+				layer.InFeatureProperty = false;
 			}
 			else
 			{
@@ -188,7 +188,7 @@ namespace GmlLayerLoading
 				{
 					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71802)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71836)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71854)) == 0)
 					{
-						layer.gckz7P8WF = false;
+						layer.CoordsAsText = false;
 						return;
 					}
 				}
@@ -196,18 +196,18 @@ namespace GmlLayerLoading
 				{
 					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71880)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71922)) == 0)
 					{
-						if (layer.x4p0O3OpKt)
+						if (layer.CoordsByElements)
 						{
 							// Buffered points are copied into the shape only while the flag is
 							// set; either way the flag is reset and the buffer emptied, so points
 							// never carry over into the next ring or part.
-							for (int index = 0; index < layer.XTL0ADMewt.Count; index++)
+							for (int index = 0; index < layer.BufferedPoints.Count; index++)
 							{
-								layer.dmw.AddPoint3D(layer.XTL0ADMewt[index]);
+								layer.dmw.AddPoint3D(layer.BufferedPoints[index]);
 							}
 						}
-						layer.x4p0O3OpKt = false;
-						layer.XTL0ADMewt.Clear();
+						layer.CoordsByElements = false;
+						layer.BufferedPoints.Clear();
 						// Returning here skips the feature-end checks below for this closing tag.
 						return;
 					}
@@ -215,23 +215,23 @@ namespace GmlLayerLoading
 				// The layer's finishing call runs on a feature end or one of the listed geometry
 				// ends, unless a feature or the other state flag is still open outside the flagged
 				// region.
-				if (layer.PIlvR0NS2(localName, qName) || layer.dmv && (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71964)) == 0 || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71996)) == 0 && !layer.aNj001dygK || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72018)) == 0 && !layer.h6qy0BmJl || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72050)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72076)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72118)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72154)) == 0 && layer.WoQPIrj40)))) && !((layer.ka6qTnriD || layer.lv3B0IPp0) && !layer.HNfHB4rRd))
+				if (layer.IsFeatureElement(localName, qName) || layer.dmv && (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71964)) == 0 || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71996)) == 0 && !layer.InMultiLine || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72018)) == 0 && !layer.InMultiPolygon || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72050)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72076)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72118)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72154)) == 0 && layer.InGeometryCollection)))) && !((layer.InFeature || layer.lv3B0IPp0) && !layer.InFeatureProperty))
 				{
-					layer.hsEo1iHh0();
+					layer.FinishShape();
 				}
 				else
 				{
 					if (layer.dmr != null)
 					{
-						if (layer.SsKGAiF8l != null)
+						if (layer.MemberElementNames != null)
 						{
-							for (int index = 0; index < layer.SsKGAiF8l.Count; index++)
+							for (int index = 0; index < layer.MemberElementNames.Count; index++)
 							{
 								// The callback fires once per matching entry, so a name listed
 								// twice in the list raises it twice.
-								if (Borland.Delphi.Units.System.gxs(localName, layer.SsKGAiF8l.get_Strings(index)) == 0)
+								if (Borland.Delphi.Units.System.gxs(localName, layer.MemberElementNames.get_Strings(index)) == 0)
 								{
-									layer.get_OnAfterAddingMember().Invoke(this, localName, layer.ofG0d0Kjb3);
+									layer.get_OnAfterAddingMember().Invoke(this, localName, layer.FeatureShape);
 								}
 							}
 						}
@@ -249,9 +249,9 @@ namespace GmlLayerLoading
 			string trimmed = Borland.Vcl.Units.SysUtils.Trim(value);
 			if (!LorlaRel.NDK.Units.GisDefs.IsStringEmpty(trimmed))
 			{
-				if (layer.x4p0O3OpKt)
+				if (layer.CoordsByElements)
 				{
-					if (layer.ka6qTnriD || layer.AVqxDUquU)
+					if (layer.InFeature || layer.AVqxDUquU)
 					{
 						if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72186)) == 0)
 						{
@@ -273,36 +273,36 @@ namespace GmlLayerLoading
 						}
 					}
 				}
-				if (layer.gckz7P8WF && !layer.x4p0O3OpKt)
+				if (layer.CoordsAsText && !layer.CoordsByElements)
 				{
-					layer.OJl6VXIFO(trimmed);
+					layer.AddCoordinates(trimmed);
 				}
 				else
 				{
-					if (layer.KhlF8j9Rq && Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72228)) == 0)
+					if (layer.InWktElement && Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72228)) == 0)
 					{
-						layer.sqoKE2SO9(trimmed);
+						layer.ApplyWkt(trimmed);
 					}
 					else
 					{
-						if (layer.ka6qTnriD)
+						if (layer.InFeature)
 						{
 							// The untrimmed value is stored here, unlike the other branches, which
 							// use the trimmed text.
-							layer.ctCn5F9my(layer.UWH0pvgZSp, value);
-							layer.feg0ixPnBt = false;
+							layer.AddFeatureField(layer.OpenFieldName, value);
+							layer.FieldPending = false;
 						}
 					}
 				}
 			}
 			else
 			{
-				if (layer.feg0ixPnBt && layer.ka6qTnriD)
+				if (layer.FieldPending && layer.InFeature)
 				{
 					// A field opened without text is still recorded once, then the pending flag is
 					// cleared so it is not added again.
-					layer.PspbTfxXg(layer.UWH0pvgZSp, value, layer.feg0ixPnBt);
-					layer.feg0ixPnBt = false;
+					layer.PspbTfxXg(layer.OpenFieldName, value, layer.FieldPending);
+					layer.FieldPending = false;
 				}
 			}
 		}

@@ -46,29 +46,29 @@ namespace LorlaRel.NDK
         // parse state, set by the handler and by the methods below
         internal string dmu;                   // name of the element last started
         internal bool dmv;                     // the current element is of the GML namespace
-        internal bool ka6qTnriD;               // inside a feature
+        internal bool InFeature;               // inside a feature
         internal bool AVqxDUquU;               // inside a geometry
-        internal bool HNfHB4rRd;               // inside a property element of the feature
+        internal bool InFeatureProperty;       // inside a property element of the feature
         internal bool lv3B0IPp0;               // (read by the handler; this reader sets it not)
-        internal bool aNj001dygK;              // inside a multi-line
-        internal bool h6qy0BmJl;               // inside a multi-polygon
-        internal bool WoQPIrj40;               // inside a collection of geometries
-        internal bool x4p0O3OpKt;              // coordinates come as X/Y/Z elements
-        internal bool gckz7P8WF;               // the current element holds coordinates as text
-        internal bool KhlF8j9Rq;               // the current element holds a WKT text
-        internal bool feg0ixPnBt;              // a field is open and has no text yet
+        internal bool InMultiLine;             // inside a multi-line
+        internal bool InMultiPolygon;          // inside a multi-polygon
+        internal bool InGeometryCollection;    // inside a collection of geometries
+        internal bool CoordsByElements;        // coordinates come as X/Y/Z elements
+        internal bool CoordsAsText;            // the current element holds coordinates as text
+        internal bool InWktElement;            // the current element holds a WKT text
+        internal bool FieldPending;            // a field is open and has no text yet
         internal bool nE90Siyn6R;              // XLc05kb4Nr was found
-        internal bool r1MWCHsQO;               // coordinates come latitude (Y) first
-        internal string UWH0pvgZSp;            // name of the open field
-        internal string vSw0bYBxgv;            // srs name given last
+        internal bool SwapAxes;                // coordinates come latitude (Y) first
+        internal string OpenFieldName;         // name of the open field
+        internal string LastSrsName;           // srs name given last
         internal string XLc05kb4Nr;            // value of the first attribute 71736 of the document
-        internal int PvV0nIwULN = 2;           // srsDimension: numbers per coordinate
-        internal uint K1K03oOyFK;              // elements ended
+        internal int SrsDimension = 2;         // srsDimension: numbers per coordinate
+        internal uint EndedElementCount;       // elements ended
         internal TGIS_Point3D otr0JvBjro;      // coordinate being read from X/Y/Z elements
-        internal List<TGIS_Point3D> XTL0ADMewt = new List<TGIS_Point3D>();
+        internal List<TGIS_Point3D> BufferedPoints = new List<TGIS_Point3D>();
         internal TGIS_Shape dmw;               // shape being read
-        internal TGIS_Shape ofG0d0Kjb3;        // shape the current feature gave
-        internal TStringList SsKGAiF8l;        // local names of the elements that hold features
+        internal TGIS_Shape FeatureShape;      // shape the current feature gave
+        internal TStringList MemberElementNames; // local names of the elements that hold features
         internal TGIS_GmlMemberEvent dmr;
         internal bool busyAborted;
 
@@ -110,9 +110,9 @@ namespace LorlaRel.NDK
         ///   Whether the element starts (or, while a feature is read, ends) a feature: an element
         ///   outside the GML namespace right inside a GML element that is no geometry (a member).
         /// </summary>
-        internal bool PIlvR0NS2(string _localName, string _qName)
+        internal bool IsFeatureElement(string _localName, string _qName)
         {
-            if (ka6qTnriD)
+            if (InFeature)
                 return _qName == FFeatureName;
             if (_qName != dmu)
                 return false;                  // an end: the handler names the element started last
@@ -122,22 +122,22 @@ namespace LorlaRel.NDK
             FLastStart = _qName;
             FLastStartLocal = _localName;
             FLastStartGml = dmv;
-            if (dmv || parent == null || !parentGml || f3XVXiJ1K(parent))
+            if (dmv || parent == null || !parentGml || IsGeometry(parent))
                 return false;
             FFeatureName = _qName;
             FFeatureFields.Clear();
             FFeatureShapes.Clear();
-            if (SsKGAiF8l == null)
-                SsKGAiF8l = new TStringList();
-            if (SsKGAiF8l.IndexOf(parentLocal) < 0)
-                SsKGAiF8l.Add(parentLocal);
+            if (MemberElementNames == null)
+                MemberElementNames = new TStringList();
+            if (MemberElementNames.IndexOf(parentLocal) < 0)
+                MemberElementNames.Add(parentLocal);
             return true;
         }
 
         /// <summary>
         ///   Whether the element is a geometry.
         /// </summary>
-        internal bool f3XVXiJ1K(string _qName)
+        internal bool IsGeometry(string _qName)
         {
             foreach (int id in new[] { 71964, 71996, 72018, 72050, 72076, 72118, 72154 })
                 if (_qName == N(id))
@@ -151,7 +151,7 @@ namespace LorlaRel.NDK
         /// </summary>
         internal bool TliIVEcVJ(string _qName)
         {
-            return ka6qTnriD && !dmv && _qName != FFeatureName;
+            return InFeature && !dmv && _qName != FFeatureName;
         }
 
         public void SetCSByWKT(string _wkt)
@@ -163,9 +163,9 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Keeps a field of the feature; a field without a name is dropped.
         /// </summary>
-        internal void ctCn5F9my(string _name, string _value)
+        internal void AddFeatureField(string _name, string _value)
         {
-            if (GisDefs.IsStringEmpty(_name) || !ka6qTnriD)
+            if (GisDefs.IsStringEmpty(_name) || !InFeature)
                 return;
             FFeatureFields.Add(new KeyValuePair<string, string>(_name, _value));
         }
@@ -176,7 +176,7 @@ namespace LorlaRel.NDK
         internal void PspbTfxXg(string _name, string _value, bool _pending)
         {
             if (_pending)
-                ctCn5F9my(_name, _value);
+                AddFeatureField(_name, _value);
         }
 
         /// <summary>
@@ -184,25 +184,25 @@ namespace LorlaRel.NDK
         ///   (the outermost one), a line or ring starts a part, and the coordinate elements set how
         ///   their content is read.
         /// </summary>
-        internal void Lo54R12YA(string _qName)
+        internal void HandleElementStart(string _qName)
         {
-            gckz7P8WF = _qName == N(71802) || _qName == N(71836) || _qName == N(71854);
-            KhlF8j9Rq = _qName == N(72228);
+            CoordsAsText = _qName == N(71802) || _qName == N(71836) || _qName == N(71854);
+            InWktElement = _qName == N(72228);
             if (_qName == N(71780))
             {
-                x4p0O3OpKt = true;
+                CoordsByElements = true;
                 otr0JvBjro = new TGIS_Point3D();
             }
             else if (_qName == N(71880) || _qName == N(71922))
                 startPart();
-            else if (f3XVXiJ1K(_qName))
+            else if (IsGeometry(_qName))
             {
                 if (_qName == N(72076))
-                    aNj001dygK = true;
+                    InMultiLine = true;
                 else if (_qName == N(72118))
-                    h6qy0BmJl = true;
+                    InMultiPolygon = true;
                 else if (_qName == N(72154))
-                    WoQPIrj40 = true;
+                    InGeometryCollection = true;
                 if (dmw == null)
                 {
                     TGIS_ShapeType type;
@@ -216,7 +216,7 @@ namespace LorlaRel.NDK
                         type = TGIS_ShapeType.gisShapeTypePolygon;
                     else
                         return;                // a collection: its first geometry makes the shape
-                    dmw = CreateShape(type, PvV0nIwULN > 2 ? TGIS_DimensionType.gisDimensionTypeZ
+                    dmw = CreateShape(type, SrsDimension > 2 ? TGIS_DimensionType.gisDimensionTypeZ
                                                            : TGIS_DimensionType.gisDimensionType2D);
                     dmw.Lock(TGIS_Lock.gisLockProjection);
                     if (type != TGIS_ShapeType.gisShapeTypePolygon)
@@ -246,7 +246,7 @@ namespace LorlaRel.NDK
         ///   Adds the points of a coordinate text to the shape: comma-parted tuples parted by
         ///   blanks for one element, else blank-parted numbers, srsDimension a point.
         /// </summary>
-        internal void OJl6VXIFO(string _text)
+        internal void AddCoordinates(string _text)
         {
             string[] items = _text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             List<double[]> points = new List<double[]>();
@@ -255,7 +255,7 @@ namespace LorlaRel.NDK
                     points.Add(Array.ConvertAll(item.Split(','), GisDefs.DotStrToFloat));
             else
             {
-                int dim = Math.Max(PvV0nIwULN, 2);
+                int dim = Math.Max(SrsDimension, 2);
                 for (int i = 0; i + 1 < items.Length; i += dim)
                 {
                     double[] values = new double[Math.Min(dim, items.Length - i)];
@@ -268,7 +268,7 @@ namespace LorlaRel.NDK
             {
                 if (values.Length < 2)
                     continue;
-                TGIS_Point3D ptg = GisDefs.GisPoint3D(r1MWCHsQO ? values[1] : values[0], r1MWCHsQO ? values[0] : values[1],
+                TGIS_Point3D ptg = GisDefs.GisPoint3D(SwapAxes ? values[1] : values[0], SwapAxes ? values[0] : values[1],
                                                       values.Length > 2 ? values[2] : 0);
                 addPoint(ptg);
             }
@@ -277,44 +277,44 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   A coordinate system given as WKT text.
         /// </summary>
-        internal void sqoKE2SO9(string _text)
+        internal void ApplyWkt(string _text)
         {
             SetCSByWKT(_text);
-            KhlF8j9Rq = false;
+            InWktElement = false;
         }
 
         /// <summary>
         ///   Ends the shape being read (the points still kept from X/Y/Z elements go into it); at
         ///   the end of a feature its fields go into each shape it gave.
         /// </summary>
-        internal void hsEo1iHh0()
+        internal void FinishShape()
         {
-            bool featureEnd = ka6qTnriD && !HNfHB4rRd;
-            foreach (TGIS_Point3D ptg in XTL0ADMewt)
+            bool featureEnd = InFeature && !InFeatureProperty;
+            foreach (TGIS_Point3D ptg in BufferedPoints)
                 addPoint(ptg);
-            XTL0ADMewt.Clear();
+            BufferedPoints.Clear();
             if (dmw != null)
             {
                 dmw.Unlock();
                 FFeatureShapes.Add(dmw);
-                ofG0d0Kjb3 = dmw;
+                FeatureShape = dmw;
                 dmw = null;
             }
             AVqxDUquU = false;
-            aNj001dygK = false;
-            h6qy0BmJl = false;
-            WoQPIrj40 = false;
-            x4p0O3OpKt = false;
-            gckz7P8WF = false;
-            if (!featureEnd && ka6qTnriD)
+            InMultiLine = false;
+            InMultiPolygon = false;
+            InGeometryCollection = false;
+            CoordsByElements = false;
+            CoordsAsText = false;
+            if (!featureEnd && InFeature)
                 return;
             foreach (TGIS_Shape shp in FFeatureShapes)
                 foreach (KeyValuePair<string, string> field in FFeatureFields)
                     shp.SetField(field.Key, field.Value);
             FFeatureShapes.Clear();
             FFeatureFields.Clear();
-            ka6qTnriD = false;
-            HNfHB4rRd = false;
+            InFeature = false;
+            InFeatureProperty = false;
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace LorlaRel.NDK
         /// </summary>
         internal void hourglassShake()
         {
-            Viewer.BusyShake(this, (int)K1K03oOyFK, -1, ref busyAborted);
+            Viewer.BusyShake(this, (int)EndedElementCount, -1, ref busyAborted);
         }
     }
 }
