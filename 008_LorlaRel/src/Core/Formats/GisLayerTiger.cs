@@ -114,17 +114,17 @@ namespace LorlaRel.NDK
         /// </summary>
         internal class TextRecord : TigerRecord
         {
-            public string jlWpu7lKp;
-            public string qIK93j3lP;
-            public char dEk6F2HEj;
+            public string DataYear;
+            public string EntityCode;
+            public char EntityKind;
             public string drr;
 
             protected override void Parse()
             {
-                jlWpu7lKp = Column(11, 14);
-                qIK93j3lP = Column(15, 19);
+                DataYear = Column(11, 14);
+                EntityCode = Column(15, 19);
                 string kind = Column(25, 25);
-                dEk6F2HEj = kind.Length > 0 ? kind[0] : ' ';
+                EntityKind = kind.Length > 0 ? kind[0] : ' ';
                 drr = Column(53, 112);
             }
         }
@@ -134,15 +134,15 @@ namespace LorlaRel.NDK
         /// </summary>
         internal class AttributeRecord : TigerRecord
         {
-            public string kCMiXFDq9;
-            public int jlWpu7lKp;
-            public int qIK93j3lP;
+            public string LineId;
+            public int Zip4Left;
+            public int Zip4Right;
 
             protected override void Parse()
             {
-                kCMiXFDq9 = Column(6, 15);
-                jlWpu7lKp = Number(19, 22);
-                qIK93j3lP = Number(23, 26);
+                LineId = Column(6, 15);
+                Zip4Left = Number(19, 22);
+                Zip4Right = Number(23, 26);
             }
         }
 
@@ -157,11 +157,11 @@ namespace LorlaRel.NDK
 
             public string hkEGtYwOc;
             public string dre;
-            public string ndYkTPhg7;
-            public string Cq0ZKUJmG;
+            public string PlaceRightCode;
+            public string PlaceLeftName;
             public string drf;
             public string CuqVksnxg;
-            public string xhKfLm7eh;
+            public string Zip4Right;
             private string FName;
             private string FClass;
             private TGIS_Point FStart;
@@ -183,9 +183,9 @@ namespace LorlaRel.NDK
                 FName = Column(20, 49);
                 FClass = Column(56, 58);
                 dre = Column(161, 165);
-                ndYkTPhg7 = Column(166, 170);
+                PlaceRightCode = Column(166, 170);
                 CuqVksnxg = "";
-                xhKfLm7eh = "";
+                Zip4Right = "";
                 FStart = GisDefs.GisPoint(Degrees(191, 200), Degrees(201, 209));
                 FEnd = GisDefs.GisPoint(Degrees(210, 219), Degrees(220, 228));
             }
@@ -197,7 +197,7 @@ namespace LorlaRel.NDK
             {
                 _shp.AddPoint(FStart);
                 _shp.AddPoint(FEnd);
-                string[] values = { hkEGtYwOc, FName, FClass, Cq0ZKUJmG, drf, CuqVksnxg, xhKfLm7eh };
+                string[] values = { hkEGtYwOc, FName, FClass, PlaceLeftName, drf, CuqVksnxg, Zip4Right };
                 for (int i = 0; i < FFields.Length; i++)
                     _shp.SetField(FFields[i], values[i]);
             }
@@ -209,12 +209,12 @@ namespace LorlaRel.NDK
         /// </summary>
         internal class PartRecord : TigerRecord
         {
-            public string kCMiXFDq9;
+            public string LineId;
             public int hkEGtYwOc;
 
             protected override void Parse()
             {
-                kCMiXFDq9 = Column(6, 15);
+                LineId = Column(6, 15);
                 hkEGtYwOc = Number(16, 18);
             }
 

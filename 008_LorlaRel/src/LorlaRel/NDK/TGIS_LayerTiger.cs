@@ -212,25 +212,25 @@ namespace LorlaRel.NDK
                 type_a.__n2a77d91a582b618a7d9bddbf( stt_file );
                 ++shp_no ;
 
-                if( ( !GisDefs.IsStringEmpty( type_a.qIK93j3lP ) ) &&
-                    ( type_a.dEk6F2HEj == 'P' )
+                if( ( !GisDefs.IsStringEmpty( type_a.EntityCode ) ) &&
+                    ( type_a.EntityKind == 'P' )
                    )
                 {
                   // type_a is reused for every record, so the kept values are copied into a new
                   // object the list can own.
                   type_p = new TextRecord() ;
-                  type_p.jlWpu7lKp  = type_a.jlWpu7lKp ;
-                  type_p.qIK93j3lP  = type_a.qIK93j3lP ;
+                  type_p.DataYear  = type_a.DataYear ;
+                  type_p.EntityCode  = type_a.EntityCode ;
                   type_p.drr = type_a.drr ;
-                  if( !lists.Values.Find( type_a.qIK93j3lP, ref idx ) ) {
-                    lists.Values.AddObject( type_a.qIK93j3lP, type_p );
+                  if( !lists.Values.Find( type_a.EntityCode, ref idx ) ) {
+                    lists.Values.AddObject( type_a.EntityCode, type_p );
                   }
                   else {
-                    val = ( ( lists.Values.get_Objects( idx ) as TextRecord ).jlWpu7lKp ) ;
-                    // An existing entry is replaced when the new record's jlWpu7lKp is empty or
+                    val = ( ( lists.Values.get_Objects( idx ) as TextRecord ).DataYear ) ;
+                    // An existing entry is replaced when the new record's DataYear is empty or
                     // compares ordinally greater. Otherwise the new copy is freed.
-                    if( ( GisDefs.IsStringEmpty( type_p.jlWpu7lKp ) ||
-                          ( String.CompareOrdinal( val, type_p.jlWpu7lKp ) < 0 )
+                    if( ( GisDefs.IsStringEmpty( type_p.DataYear ) ||
+                          ( String.CompareOrdinal( val, type_p.DataYear ) < 0 )
                         )
                       ) {
                       GisDefs.FreeObjectNotNil( lists.Values.get_Objects( idx ) as TextRecord ) ;
@@ -284,13 +284,13 @@ namespace LorlaRel.NDK
                 ++shp_no ;
 
                 // aux is reused for every record, so a separate copy is stored. Only the first
-                // record for each kCMiXFDq9 is kept, and later duplicates are freed.
+                // record for each LineId is kept, and later duplicates are freed.
                 aux1 = new AttributeRecord() ;
-                aux1.kCMiXFDq9 = aux.kCMiXFDq9 ;
-                aux1.jlWpu7lKp  = aux.jlWpu7lKp ;
-                aux1.qIK93j3lP  = aux.qIK93j3lP ;
-                if( !lists.Names.Find( aux.kCMiXFDq9, ref idx ) ) {
-                  lists.Names.AddObject( aux.kCMiXFDq9, aux1 ) ;
+                aux1.LineId = aux.LineId ;
+                aux1.Zip4Left  = aux.Zip4Left ;
+                aux1.Zip4Right  = aux.Zip4Right ;
+                if( !lists.Names.Find( aux.LineId, ref idx ) ) {
+                  lists.Names.AddObject( aux.LineId, aux1 ) ;
                 }
                 else {
                   freeObject( ref aux1 ) ;
@@ -332,10 +332,10 @@ namespace LorlaRel.NDK
                 rtti.__n2a77d91a582b618a7d9bddbf( stt_file );
                 ++shp_no ;
 
-                rtti.Cq0ZKUJmG   = getTextValue ( ref lists, rtti.dre  )  ;
-                rtti.drf   = getTextValue ( ref lists, rtti.ndYkTPhg7  )  ;
+                rtti.PlaceLeftName   = getTextValue ( ref lists, rtti.dre  )  ;
+                rtti.drf   = getTextValue ( ref lists, rtti.PlaceRightCode  )  ;
 
-                getNameCodes ( ref lists, rtti.hkEGtYwOc , ref rtti.CuqVksnxg , ref rtti.xhKfLm7eh ) ;
+                getNameCodes ( ref lists, rtti.hkEGtYwOc , ref rtti.CuqVksnxg , ref rtti.Zip4Right ) ;
 
                 // Each record reader fills the shape with one part through aIMjLemKWf. RT5 later
                 // rebuilds that part with its intermediate points.
@@ -349,7 +349,7 @@ namespace LorlaRel.NDK
 
                 shp.Unlock();
 
-                // The shape is stored under hkEGtYwOc so RT5 records can find it by kCMiXFDq9.
+                // The shape is stored under hkEGtYwOc so RT5 records can find it by LineId.
                 lists.Keys.AddObject( rtti.hkEGtYwOc, shp );
                 if( ( shp_no % 1000 == 1 ) && ( Viewer != null ) ) {
                   Viewer.BusyShake( this, (int)(stt_file.Position + read_len), total_len, ref abort ) ;
@@ -397,7 +397,7 @@ namespace LorlaRel.NDK
                     shp.AddPoint( ptn );
                     shp.Unlock() ;
                   }
-                  shp = findShape ( ref lists, rti_p_shp.kCMiXFDq9 )  ;
+                  shp = findShape ( ref lists, rti_p_shp.LineId )  ;
                   // The existing two points are kept before Reset clears the shape. Point 0 is
                   // added back at once, and ptn is held until the chain is closed.
                   pt = shp.GetPoint( 0, 0 ) ;
@@ -521,12 +521,12 @@ namespace LorlaRel.NDK
         type_t = _lists.Names.get_Objects( i ) as AttributeRecord ;
         // A zero number leaves the code unchanged, and a missing key leaves both codes unchanged.
         // For example, 1234 becomes "1234" and 0 leaves the old value.
-        if( type_t.jlWpu7lKp != 0 ) {
-          tln = type_t.jlWpu7lKp;
+        if( type_t.Zip4Left != 0 ) {
+          tln = type_t.Zip4Left;
           _code1 = System.Convert.ToString(tln);
         }
-        if( type_t.qIK93j3lP != 0 ) {
-          rln = type_t.qIK93j3lP;
+        if( type_t.Zip4Right != 0 ) {
+          rln = type_t.Zip4Right;
           _code2 = System.Convert.ToString(rln);
         }
       }
