@@ -234,7 +234,7 @@ namespace LorlaRel.NDK
         ///   Reads the extended data after a 1001 group: each 1000 group names an attribute and the
         ///   1000 group after it holds its value. Stops before the first other group.
         /// </summary>
-        internal void Nin4tpYUX()
+        internal void ReadExtendedData()
         {
             while (!IsAborted)
             {
@@ -263,7 +263,7 @@ namespace LorlaRel.NDK
         ///   Adds a uniform cubic B-spline through the control points to the current shape, in
         ///   _segments steps.
         /// </summary>
-        private static void rU5hhERbc(TGIS_LayerDXF _layer, TGIS_Point3D[] _points, int _segments)
+        private static void AddBSpline(TGIS_LayerDXF _layer, TGIS_Point3D[] _points, int _segments)
         {
             PointSequence seq = new PointSequence();
             seq.Count = _points != null ? _points.Length : 0;
@@ -329,7 +329,7 @@ namespace LorlaRel.NDK
 
         /// <summary>
         ///   The shape's attributes as extended data (1001 application, then a 1000 name and a 1000
-        ///   value per attribute), as Nin4tpYUX reads them.
+        ///   value per attribute), as ReadExtendedData reads them.
         /// </summary>
         private static void WriteExtendedData(TGIS_LayerDXF _layer, ref Rendering.ShapeStreams.ShapeStream _n)
         {

@@ -71,7 +71,7 @@ namespace LorlaRel.NDK {
               ref entity,
               this
             );
-            Nin4tpYUX();
+            ReadExtendedData();
           }
           ReadNextCode();
         }
@@ -301,7 +301,7 @@ namespace LorlaRel.NDK {
               ref polyline,
               this
             );
-            Nin4tpYUX();
+            ReadExtendedData();
           }
           ReadNextCode();
         }

@@ -30,7 +30,7 @@ namespace LorlaRel.NDK
             ReadNextCode(
             ) ;
             String layerName = default( String ) ;
-            // The entity is read only when the first code is not 8, or when kCMiXFDq9 accepts the
+            // The entity is read only when the first code is not 8, or when IsLayerSelected accepts the
             // current token. Otherwise nothing is consumed here and no shape is created.
             if( ( MatchesCode(
                  8, ""
@@ -473,10 +473,10 @@ namespace LorlaRel.NDK
                          )
                     )
                     {
-                        // The continue skips AUssdbnlv, so Nin4tpYUX must leave CurrentToken on
+                        // The continue skips AUssdbnlv, so ReadExtendedData must leave CurrentToken on
                         // the next code to test. Otherwise the loop would match the same 1001
                         // again.
-                        Nin4tpYUX(
+                        ReadExtendedData(
                         ) ;
                         continue ;
                     }
@@ -529,7 +529,7 @@ namespace LorlaRel.NDK
             // arrive, and the placement tests below depend on that.
             alignPoint = LorlaRel.NDK.Units.GisDefs.GisPoint3D( 0, 0, 1 ) ;
 
-            // Justification starts at row 0, column 0. If codes 72/73/74 are absent, xhKfLm7eh
+            // Justification starts at row 0, column 0. If codes 72/73/74 are absent, GetLabelPosition
             // receives this pair.
             justification.Column = 0 ;
             justification.Row = 0 ;
@@ -778,9 +778,9 @@ namespace LorlaRel.NDK
                          )
                     )
                     {
-                        // As in ReadPoint, the continue bypasses AUssdbnlv, so Nin4tpYUX must
+                        // As in ReadPoint, the continue bypasses AUssdbnlv, so ReadExtendedData must
                         // itself advance past what it consumes.
-                        Nin4tpYUX(
+                        ReadExtendedData(
                         ) ;
                         continue ;
                     }
@@ -1194,7 +1194,7 @@ namespace LorlaRel.NDK
                     ) ;
                 } ;
 
-                // The count is clamped so that rU5hhERbc never gets more points than were actually
+                // The count is clamped so that AddBSpline never gets more points than were actually
                 // read. If code 74 is missing, pointCount stays 0.
                 if( pointCount > pointIndex )
                 {
@@ -1203,7 +1203,7 @@ namespace LorlaRel.NDK
 
                 // The count is shifted left by 2, which multiplies it by four. For example, 5
                 // points pass 20.
-                rU5hhERbc(
+                AddBSpline(
                     this, points, pointCount << 2
                 ) ;
 
