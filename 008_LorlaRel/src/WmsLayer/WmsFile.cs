@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 using Borland.Vcl;
 using Borland.Vcl.Units;
 using ce;
-using c73CbWGoHVx4Vbi7UW4;
-using krmihJG7RlQutOua6vb;
+using WmsBoundingBoxes;
+using WmsLegends;
 using LorlaRel.NDK;
 using LorlaRel.NDK.Units;
 using TextPair;
@@ -172,17 +172,17 @@ namespace WmsLayer
             }
             else
             {
-                parent.uM3hXpBAm.Add(layer);
+                parent.ChildLayers.Add(layer);
             }
-            layer.J6EOOGavW = parent;
+            layer.ParentLayer = parent;
             // Depth counts from 0 at the root and increases by one per level.
             if (parent == null)
             {
-                layer.wWB0je0cr = 0;
+                layer.Depth = 0;
             }
             else
             {
-                layer.wWB0je0cr = parent.wWB0je0cr + 1;
+                layer.Depth = parent.Depth + 1;
             }
             layer.vQZKoWhxM = false;
             // The flag is read as a variant. When the attribute is missing, GetAttributeValue
@@ -226,25 +226,25 @@ namespace WmsLayer
                     if (Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.HEtZwgKCB(524384)) == 0)
                     {
                         LayerInfo box = new LayerInfo();
-                        box.WiUf8oD7C.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524410)))));
-                        box.WiUf8oD7C.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524422)))));
-                        box.WiUf8oD7C.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524434)))));
-                        box.WiUf8oD7C.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524446)))));
+                        box.Extent.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524410)))));
+                        box.Extent.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524422)))));
+                        box.Extent.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524434)))));
+                        box.Extent.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524446)))));
                         // The CRS label falls back to a second attribute when the first is empty.
                         // One specific label is then rewritten to another, so later exact-string
                         // lookups in GetLayerExtent match it.
-                        box.UTfGdQZr4 = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524458))));
-                        if (GisDefs.IsStringEmpty(box.UTfGdQZr4))
+                        box.Crs = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524458))));
+                        if (GisDefs.IsStringEmpty(box.Crs))
                         {
-                            box.UTfGdQZr4 = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524468))));
+                            box.Crs = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524468))));
                         }
-                        if (Borland.Delphi.Units.System.gxs(box.UTfGdQZr4, StringTable.StringLookup.HEtZwgKCB(524478)) == 0)
+                        if (Borland.Delphi.Units.System.gxs(box.Crs, StringTable.StringLookup.HEtZwgKCB(524478)) == 0)
                         {
-                            box.UTfGdQZr4 = StringTable.StringLookup.HEtZwgKCB(524510);
+                            box.Crs = StringTable.StringLookup.HEtZwgKCB(524510);
                         }
                         // Boxes equal to no-world are freed instead of added, so a layer's box
                         // list holds only usable extents.
-                        if (GisDefs.GisIsNoWorld(box.WiUf8oD7C))
+                        if (GisDefs.GisIsNoWorld(box.Extent))
                         {
                             object boxObject = box;
                             GisDefs.FreeObject(ref boxObject);
@@ -269,7 +269,7 @@ namespace WmsLayer
                                 {
                                     token = StringTable.StringLookup.HEtZwgKCB(524584);
                                 }
-                                layer.nZw3rTLUM.Add(token);
+                                layer.CrsNames.Add(token);
                                 // Every token also goes into the file-wide list as well as the
                                 // layer's own list, so that list spans all layers.
                                 UniqueLayerNames.Add(token);
@@ -283,11 +283,11 @@ namespace WmsLayer
                     }
                 }
             }
-            layer.yO55JFIRh.WiUf8oD7C = GetChildText(node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524606))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524620))], StringTable.StringLookup.HEtZwgKCB(524642));
+            layer.Legend.Url = GetChildText(node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524606))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524620))], StringTable.StringLookup.HEtZwgKCB(524642));
             boxNode = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524658))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524672))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524694))];
             if (boxNode != null)
             {
-                layer.yO55JFIRh.UTfGdQZr4 = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524726))));
+                layer.Legend.Format = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524726))));
             }
             // Only layers with a non-empty name are listed. LayerTitles and LayerDisplayNames get
             // exactly one entry each here, so their indexes stay aligned. The title falls back to
@@ -296,7 +296,7 @@ namespace WmsLayer
             {
                 // The object slot holds the layer's depth (0 for the root), not a reference to the
                 // layer.
-                LayerTitles.AddObject(layer.EXJcyDPfk, RuntimeHelpers.GetObjectValue(layer.wWB0je0cr));
+                LayerTitles.AddObject(layer.EXJcyDPfk, RuntimeHelpers.GetObjectValue(layer.Depth));
                 if (!GisDefs.IsStringEmpty(layer.jjQpiJeZB))
                 {
                     LayerDisplayNames.Add(layer.jjQpiJeZB);
@@ -675,14 +675,14 @@ namespace WmsLayer
                 object[] args = new object[2];
                 args[0] = QueryString;
                 args[1] = resource;
-                requestText = gLVi9LW35(SysUtils.Format(template, args), RequestUrl);
+                requestText = BuildRequestUrl(SysUtils.Format(template, args), RequestUrl);
             }
             else
             {
                 string template = StringTable.StringLookup.HEtZwgKCB(526022);
                 object[] args = new object[1];
                 args[0] = QueryString;
-                requestText = gLVi9LW35(SysUtils.Format(template, args), RequestUrl);
+                requestText = BuildRequestUrl(SysUtils.Format(template, args), RequestUrl);
             }
             TStream stream = new TMemoryStream();
             try
@@ -758,8 +758,8 @@ namespace WmsLayer
             args[10] = styles;
             args[11] = QueryString;
             args[12] = options;
-            string requestText = gLVi9LW35(SysUtils.Format(template, args), url);
-            Kk6pQc9wh(ref requestText);
+            string requestText = BuildRequestUrl(SysUtils.Format(template, args), url);
+            EscapeSpaces(ref requestText);
             TStream result;
             // A null result means the built request equals the last one fetched, so nothing was
             // downloaded and the caller should keep its previous image. A non-null stream belongs
@@ -810,8 +810,8 @@ namespace WmsLayer
             // queryLayers is passed twice because the template uses it in two places.
             args[14] = queryLayers;
             args[15] = queryLayers;
-            string requestText = gLVi9LW35(SysUtils.Format(template, args), serviceUrl);
-            Kk6pQc9wh(ref requestText);
+            string requestText = BuildRequestUrl(SysUtils.Format(template, args), serviceUrl);
+            EscapeSpaces(ref requestText);
             TStream stream = new TMemoryStream();
             FetchHttp(requestText, MapTemplate, FeatureTemplate, ref stream);
             return stream;
@@ -863,7 +863,7 @@ namespace WmsLayer
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CollectLayerNames([In] LayerNode layer, [In] TStrings titles, [In] TStrings paths, [In] TStrings names)
         {
-            if (layer.uM3hXpBAm.Count == 0)
+            if (layer.ChildLayers.Count == 0)
             {
                 string path = BuildLayerPath(layer, layer.EXJcyDPfk, layer.jjQpiJeZB);
                 paths.set_Values(path, layer.EXJcyDPfk + StringTable.StringLookup.HEtZwgKCB(526868) + paths.get_Values(path));
@@ -873,9 +873,9 @@ namespace WmsLayer
                     names.Add(layer.EXJcyDPfk);
                 }
             }
-            for (int index = 0; index < layer.uM3hXpBAm.Count; index++)
+            for (int index = 0; index < layer.ChildLayers.Count; index++)
             {
-                LayerNode child = layer.uM3hXpBAm[index] as LayerNode;
+                LayerNode child = layer.ChildLayers[index] as LayerNode;
                 CollectLayerNames(child, titles, paths, names);
             }
         }
@@ -887,7 +887,7 @@ namespace WmsLayer
             bool result = false;
             if (layer != null)
             {
-                if (layer.J6EOOGavW == null && layer.cpTiElA73)
+                if (layer.ParentLayer == null && layer.cpTiElA73)
                 {
                     result = true;
                 }
@@ -900,7 +900,7 @@ namespace WmsLayer
                             result = layer.cpTiElA73;
                             break;
                         }
-                        layer = layer.J6EOOGavW;
+                        layer = layer.ParentLayer;
                     }
                 }
             }
@@ -918,7 +918,7 @@ namespace WmsLayer
             {
                 do
                 {
-                    layer = layer.J6EOOGavW;
+                    layer = layer.ParentLayer;
                     if (layer != null)
                     {
                         text = layer.jjQpiJeZB + StringTable.StringLookup.HEtZwgKCB(526874) + text;
@@ -955,9 +955,9 @@ namespace WmsLayer
             }
             else
             {
-                for (int index = 0; index < root.uM3hXpBAm.Count; index++)
+                for (int index = 0; index < root.ChildLayers.Count; index++)
                 {
-                    result = FindLayer(root.uM3hXpBAm[index] as LayerNode, name);
+                    result = FindLayer(root.ChildLayers[index] as LayerNode, name);
                     if (result != null)
                     {
                         break;
@@ -974,9 +974,9 @@ namespace WmsLayer
             if (layer != null)
             {
                 result = GisDefs.GisMaxExtent(result, layer.ZFEmiWSWL);
-                for (int index = 0; index < layer.uM3hXpBAm.Count; index++)
+                for (int index = 0; index < layer.ChildLayers.Count; index++)
                 {
-                    LayerNode child = layer.uM3hXpBAm[index] as LayerNode;
+                    LayerNode child = layer.ChildLayers[index] as LayerNode;
                     result = GisDefs.GisMaxExtent(result, GetLayersExtent(child));
                 }
             }
@@ -992,18 +992,18 @@ namespace WmsLayer
             {
                 for (int index = 0; index < layer.fkt.Count; index++)
                 {
-                    if (Borland.Delphi.Units.System.gxs(crs, (layer.fkt[index] as LayerInfo).UTfGdQZr4) == 0)
+                    if (Borland.Delphi.Units.System.gxs(crs, (layer.fkt[index] as LayerInfo).Crs) == 0)
                     {
-                        result = (layer.fkt[index] as LayerInfo).WiUf8oD7C;
+                        result = (layer.fkt[index] as LayerInfo).Extent;
                         found = true;
                         break;
                     }
                 }
                 if (!found)
                 {
-                    for (int index = 0; index < layer.uM3hXpBAm.Count; index++)
+                    for (int index = 0; index < layer.ChildLayers.Count; index++)
                     {
-                        LayerNode child = layer.uM3hXpBAm[index] as LayerNode;
+                        LayerNode child = layer.ChildLayers[index] as LayerNode;
                         result = GisDefs.GisMaxExtent(result, GetLayerExtent(child, crs));
                     }
                 }

@@ -6,57 +6,57 @@ namespace ce
     using LorlaRel.NDK;
 
     /// <summary>
-    ///   A layer of the service's capabilities: children (uM3hXpBAm), parent (J6EOOGavW), depth
-    ///   (wWB0je0cr), queryable flag (cpTiElA73), title (jjQpiJeZB), name (EXJcyDPfk), extent
-    ///   (ZFEmiWSWL), bounding boxes per CRS (fkt), CRS names (nZw3rTLUM) and legend (yO55JFIRh).
+    ///   A layer of the service's capabilities: children (ChildLayers), parent (ParentLayer), depth
+    ///   (Depth), queryable flag (cpTiElA73), title (jjQpiJeZB), name (EXJcyDPfk), extent
+    ///   (ZFEmiWSWL), bounding boxes per CRS (fkt), CRS names (CrsNames) and legend (Legend).
     /// </summary>
     internal class LayerNode : TGIS_BaseObjectDisposable
     {
-        public TObjectList uM3hXpBAm = new TObjectList();
-        public LayerNode J6EOOGavW;
-        public int wWB0je0cr;
+        public TObjectList ChildLayers = new TObjectList();
+        public LayerNode ParentLayer;
+        public int Depth;
         public bool vQZKoWhxM;
         public bool cpTiElA73;
         public string jjQpiJeZB;
         public string EXJcyDPfk;
         public TGIS_Extent ZFEmiWSWL;
         public TObjectList fkt = new TObjectList();
-        public TStringList nZw3rTLUM = new TStringList();
-        public krmihJG7RlQutOua6vb.LegendInfo yO55JFIRh = new krmihJG7RlQutOua6vb.LegendInfo();
+        public TStringList CrsNames = new TStringList();
+        public WmsLegends.LegendInfo Legend = new WmsLegends.LegendInfo();
 
         protected internal override void doDestroy()
         {
-            uM3hXpBAm.Free();
+            ChildLayers.Free();
             fkt.Free();
-            nZw3rTLUM.Free();
+            CrsNames.Free();
             base.doDestroy();
         }
     }
 }
 
-namespace c73CbWGoHVx4Vbi7UW4
+namespace WmsBoundingBoxes
 {
     using LorlaRel.NDK;
 
     /// <summary>
-    ///   A layer's bounding box (WiUf8oD7C) in one CRS (UTfGdQZr4).
+    ///   A layer's bounding box (Extent) in one CRS (Crs).
     /// </summary>
     internal class LayerInfo
     {
-        public TGIS_Extent WiUf8oD7C;
-        public string UTfGdQZr4;
+        public TGIS_Extent Extent;
+        public string Crs;
     }
 }
 
-namespace krmihJG7RlQutOua6vb
+namespace WmsLegends
 {
     /// <summary>
-    ///   A layer's legend: its URL (WiUf8oD7C) and format (UTfGdQZr4).
+    ///   A layer's legend: its URL (Url) and format (Format).
     /// </summary>
     internal class LegendInfo
     {
-        public string WiUf8oD7C;
-        public string UTfGdQZr4;
+        public string Url;
+        public string Format;
     }
 }
 
@@ -126,7 +126,7 @@ namespace WmsLayer
         ///   The request: the service URL (its own parameters kept unless the request gives them)
         ///   followed by the request's parameters.
         /// </summary>
-        private static string gLVi9LW35(string _params, string _url)
+        private static string BuildRequestUrl(string _params, string _url)
         {
             TextPairHolder pair = new TextPairHolder();
             pair.Prefix = _params;
@@ -143,7 +143,7 @@ namespace WmsLayer
         /// <summary>
         ///   Escapes the spaces the request's values may carry (titles, styles).
         /// </summary>
-        private static void Kk6pQc9wh(ref string _url)
+        private static void EscapeSpaces(ref string _url)
         {
             _url = _url.Replace(" ", "%20");
         }
