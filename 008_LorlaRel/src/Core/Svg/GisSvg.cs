@@ -58,21 +58,21 @@ namespace LorlaRel.NDK
         // size stands for, sine, cosine and scale of the drawing, the two colours, whether the
         // symbol is centred on its point, the offset (pixels) and its shift (percent of the size).
         internal TGIS_GDI asxxwPOJ8;
-        internal int sWtq1pv0H;
-        internal double jk7dILOU7 = 1;
+        internal int PixelSize;
+        internal double NativeSize = 1;
         internal double clg;
-        internal double p1G5tOiVj = 1;
+        internal double AngleCos = 1;
         internal double wFmePZuqp = 1;
         internal TColor vDstDkLaO;
-        internal TColor EeXZ7K9L0;
+        internal TColor OutlineColor;
         internal bool cle;
         internal TPoint qBRYAWCZo;
-        internal TPoint k5Kp8uCsF;
+        internal TPoint PositionShift;
 
         /// <summary>
         ///   File the symbol is read from: its name.
         /// </summary>
-        protected internal string b8E025vaS
+        protected internal string FileName
         {
             get { return Name; }
         }
@@ -87,12 +87,12 @@ namespace LorlaRel.NDK
 
         protected internal virtual int getWidth()
         {
-            return sWtq1pv0H;
+            return PixelSize;
         }
 
         protected internal virtual int getHeight()
         {
-            return sWtq1pv0H;
+            return PixelSize;
         }
 
         protected internal virtual int getRealWidth()
@@ -118,12 +118,12 @@ namespace LorlaRel.NDK
                             bool _centered, TGIS_LabelPositions _position)
         {
             asxxwPOJ8 = _canvas;
-            sWtq1pv0H = _size;
+            PixelSize = _size;
             vDstDkLaO = _color;
-            EeXZ7K9L0 = _outlineColor;
+            OutlineColor = _outlineColor;
             clg = Math.Sin(_angle);
-            p1G5tOiVj = Math.Cos(_angle);
-            wFmePZuqp = _size / jk7dILOU7;
+            AngleCos = Math.Cos(_angle);
+            wFmePZuqp = _size / NativeSize;
             cle = _centered;
             setPosition(_position);
         }

@@ -74,7 +74,7 @@ namespace LorlaRel.NDK
       }
       
       /// <summary>
-      /// A null stream makes LoadSvg load by b8E025vaS again.
+      /// A null stream makes LoadSvg load by FileName again.
       /// </summary>
       [MethodImpl(MethodImplOptions.NoInlining)]
       internal void Reload()
@@ -83,7 +83,7 @@ namespace LorlaRel.NDK
       }
       
       /// <summary>
-      /// A null stream loads by b8E025vaS, and a non-null stream loads from the stream with no
+      /// A null stream loads by FileName, and a non-null stream loads from the stream with no
       /// name. After loading, the box sizes are read again from Count.
       /// </summary>
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -99,7 +99,7 @@ namespace LorlaRel.NDK
           TRect heightBox = default;
           if (a == null)
           {
-              ((TGIS_FileSVG)(this.SvgFile)).Load(this.b8E025vaS, a);
+              ((TGIS_FileSVG)(this.SvgFile)).Load(this.FileName, a);
           }
           else
           {
@@ -118,15 +118,15 @@ namespace LorlaRel.NDK
           // For example, 5000 by 20 gives about 5000.04, while 200 by 100 gives 100.
           if (((c / b) > 100) || ((b / c) > 100))
           {
-              this.jk7dILOU7 = Borland.Delphi.Units.System.Sqrt(((c * c)) + ((b * b)));
+              this.NativeSize = Borland.Delphi.Units.System.Sqrt(((c * c)) + ((b * b)));
           }
           else
           {
-              this.jk7dILOU7 = b;
+              this.NativeSize = b;
           }
-          if (this.jk7dILOU7 == 0)
+          if (this.NativeSize == 0)
           {
-              this.jk7dILOU7 = 1;
+              this.NativeSize = 1;
           }
       }
       
@@ -180,15 +180,15 @@ namespace LorlaRel.NDK
                       this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, -f.Top);
                       break;
               }
-              // Shifts the offset by k5Kp8uCsF given as percentages of a. With a 200 and X 10 the
+              // Shifts the offset by PositionShift given as percentages of a. With a 200 and X 10 the
               // shift is 20. The shift is skipped when a is 0.
               if (a != 0)
               {
-                  this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx((int)(this.qBRYAWCZo.X + (long)System.Math.Round(this.k5Kp8uCsF.X * a / 100d)), this.qBRYAWCZo.Y);
+                  this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx((int)(this.qBRYAWCZo.X + (long)System.Math.Round(this.PositionShift.X * a / 100d)), this.qBRYAWCZo.Y);
               }
               if (a != 0)
               {
-                  this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(this.qBRYAWCZo.X, (int)(this.qBRYAWCZo.Y + (long)System.Math.Round(this.k5Kp8uCsF.Y * a / 100d)));
+                  this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(this.qBRYAWCZo.X, (int)(this.qBRYAWCZo.Y + (long)System.Math.Round(this.PositionShift.Y * a / 100d)));
               }
           }
           else
@@ -221,15 +221,15 @@ namespace LorlaRel.NDK
       }
       
       /// <summary>
-      /// Nothing is drawn while sWtq1pv0H is below 1. Otherwise the file is drawn with the offset
+      /// Nothing is drawn while PixelSize is below 1. Otherwise the file is drawn with the offset
       /// set by setPosition.
       /// </summary>
       [MethodImpl(MethodImplOptions.NoInlining)]
       public override void Draw([In] int _x, [In] int _y)
       {
-          if (!(this.sWtq1pv0H < 1))
+          if (!(this.PixelSize < 1))
           {
-              ((TGIS_FileSVG)(this.SvgFile)).Draw(this.asxxwPOJ8, Borland.Vcl.Units.Types.Point(_x, _y), this.qBRYAWCZo, this.clg, this.p1G5tOiVj, this.wFmePZuqp, (int)(this.vDstDkLaO), (int)(this.EeXZ7K9L0));
+              ((TGIS_FileSVG)(this.SvgFile)).Draw(this.asxxwPOJ8, Borland.Vcl.Units.Types.Point(_x, _y), this.qBRYAWCZo, this.clg, this.AngleCos, this.wFmePZuqp, (int)(this.vDstDkLaO), (int)(this.OutlineColor));
           }
       }
       
