@@ -11,56 +11,56 @@ namespace LorlaRel.NDK
     public class TGIS_CSTransformAbstract : TGIS_CSAbstract
     {
         // method, ellipsoid, number, area
-        internal int IDN0wVcdQ;
+        internal int FMethodCode;
         internal int cvd;
         internal int FNumber;
         internal int FArea;
         // parameters A..J
-        internal double ZlYpPZK5t;
+        internal double FParameterA;
         internal double snOFXXHbI;
-        internal double ASb3SYRoa;
+        internal double FParameterC;
         internal double cvf;
-        internal double xjAC5MoS9;
+        internal double FParameterE;
         internal double v4aA4aki1;
         internal double q8k7fJ52t;
         internal double tdeNupg3H;
-        internal double BOhK3sY8L;
-        internal double Fradh7uUR;
+        internal double FParameterI;
+        internal double FParameterJ;
 
         public TGIS_CSTransformAbstract(int _epsg, string _wkt, int _method, int _ellipsoid, int _number, int _area,
             double _a, double _b, double _c, double _d, double _e, double _f, double _g, double _h, double _i, double _j)
             : base(_epsg, _wkt)
         {
-            IDN0wVcdQ = _method;
+            FMethodCode = _method;
             cvd = _ellipsoid;
             FNumber = _number;
             FArea = _area;
-            ZlYpPZK5t = _a;
+            FParameterA = _a;
             snOFXXHbI = _b;
-            ASb3SYRoa = _c;
+            FParameterC = _c;
             cvf = _d;
-            xjAC5MoS9 = _e;
+            FParameterE = _e;
             v4aA4aki1 = _f;
             q8k7fJ52t = _g;
             tdeNupg3H = _h;
-            BOhK3sY8L = _i;
-            Fradh7uUR = _j;
+            FParameterI = _i;
+            FParameterJ = _j;
         }
 
-        public int MethodCode { get { return IDN0wVcdQ; } }
+        public int MethodCode { get { return FMethodCode; } }
         public int EllipsoidCode { get { return cvd; } }
         public int Number { get { return FNumber; } }
         public int AreaCode { get { return FArea; } }
-        public double ParameterA { get { return ZlYpPZK5t; } }
+        public double ParameterA { get { return FParameterA; } }
         public double ParameterB { get { return snOFXXHbI; } }
-        public double ParameterC { get { return ASb3SYRoa; } }
+        public double ParameterC { get { return FParameterC; } }
         public double ParameterD { get { return cvf; } }
-        public double ParameterE { get { return xjAC5MoS9; } }
+        public double ParameterE { get { return FParameterE; } }
         public double ParameterF { get { return v4aA4aki1; } }
         public double ParameterG { get { return q8k7fJ52t; } }
         public double ParameterH { get { return tdeNupg3H; } }
-        public double ParameterI { get { return BOhK3sY8L; } }
-        public double ParameterJ { get { return Fradh7uUR; } }
+        public double ParameterI { get { return FParameterI; } }
+        public double ParameterJ { get { return FParameterJ; } }
 
         /// <summary>
         ///   Geodetic coordinates on the ellipsoid of the source datum to WGS84.
@@ -98,7 +98,7 @@ namespace LorlaRel.NDK
             double _px, double _py, double _pz)
         {
             double sgn = _reverse ? -1.0 : 1.0;
-            double tx = sgn * ZlYpPZK5t, ty = sgn * snOFXXHbI, tz = sgn * ASb3SYRoa;
+            double tx = sgn * FParameterA, ty = sgn * snOFXXHbI, tz = sgn * FParameterC;
             double rx = sgn * _rx, ry = sgn * _ry, rz = sgn * _rz;
             double m = 1.0 + sgn * q8k7fJ52t;
             double x = _g.X - _px, y = _g.Y - _py, z = _g.Z - _pz;
@@ -130,9 +130,9 @@ namespace LorlaRel.NDK
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
             double sgn = _reverse ? -1.0 : 1.0;
-            _g.X += sgn * ZlYpPZK5t;
+            _g.X += sgn * FParameterA;
             _g.Y += sgn * snOFXXHbI;
-            _g.Z += sgn * ASb3SYRoa;
+            _g.Z += sgn * FParameterC;
             return _g;
         }
     }
@@ -151,7 +151,7 @@ namespace LorlaRel.NDK
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
             // position vector rotations are the coordinate frame ones with the opposite sign
-            return Helmert(_g, _reverse, -cvf, -xjAC5MoS9, -v4aA4aki1, 0, 0, 0);
+            return Helmert(_g, _reverse, -cvf, -FParameterE, -v4aA4aki1, 0, 0, 0);
         }
     }
 
@@ -168,7 +168,7 @@ namespace LorlaRel.NDK
 
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
-            return Helmert(_g, _reverse, cvf, xjAC5MoS9, v4aA4aki1, 0, 0, 0);
+            return Helmert(_g, _reverse, cvf, FParameterE, v4aA4aki1, 0, 0, 0);
         }
     }
 
@@ -185,7 +185,7 @@ namespace LorlaRel.NDK
 
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
-            return Helmert(_g, _reverse, cvf, xjAC5MoS9, v4aA4aki1, tdeNupg3H, BOhK3sY8L, Fradh7uUR);
+            return Helmert(_g, _reverse, cvf, FParameterE, v4aA4aki1, tdeNupg3H, FParameterI, FParameterJ);
         }
     }
 
@@ -209,14 +209,14 @@ namespace LorlaRel.NDK
 
         public override void ToWGS3D_Ref(ref TGIS_Point3D _coords, TGIS_CSEllipsoid _ellipsoid)
         {
-            _coords.Y += ZlYpPZK5t;
+            _coords.Y += FParameterA;
             _coords.X += snOFXXHbI;
             _coords.Z += heightOffset();
         }
 
         public override void FromWGS3D_Ref(ref TGIS_Point3D _coords, TGIS_CSEllipsoid _ellipsoid)
         {
-            _coords.Y -= ZlYpPZK5t;
+            _coords.Y -= FParameterA;
             _coords.X -= snOFXXHbI;
             _coords.Z -= heightOffset();
         }
@@ -241,7 +241,7 @@ namespace LorlaRel.NDK
 
         protected override double heightOffset()
         {
-            return ASb3SYRoa;
+            return FParameterC;
         }
     }
 }

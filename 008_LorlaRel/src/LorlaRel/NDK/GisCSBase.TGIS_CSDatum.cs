@@ -605,27 +605,27 @@ namespace LorlaRel.NDK
             else {
                 // With the same method, every slot is compared against the transformation and the
                 // ellipsoid code must be equal.
-                if ( transform.IDN0wVcdQ == prm.ZoneNumber ) {
+                if ( transform.FMethodCode == prm.ZoneNumber ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( transform.cvf - prm.FalseNorthing ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.xjAC5MoS9 - prm.ScaleFactor ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterE - prm.ScaleFactor ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.v4aA4aki1 - prm.StandardParallel1 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.q8k7fJ52t - prm.StandardParallel2 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.tdeNupg3H - prm.Azimuth ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.BOhK3sY8L - prm.RectifiedAngle ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.Fradh7uUR - prm.Offset ) < 0.0000000001 ) ) {
+                         ( Math.Abs( transform.FParameterI - prm.RectifiedAngle ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterJ - prm.Offset ) < 0.0000000001 ) ) {
                         result = true ;
                     }
                 }
                 else
-                if ( ( transform.IDN0wVcdQ == 9603 ) && ( prm.ZoneNumber == 9606 ) ) {
+                if ( ( transform.FMethodCode == 9603 ) && ( prm.ZoneNumber == 9606 ) ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( 0.0 - prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( 0.0 - prm.ScaleFactor ) < 0.0000000001 ) &&
                          ( Math.Abs( 0.0 - prm.StandardParallel1 ) < 0.0000000001 ) &&
@@ -637,27 +637,27 @@ namespace LorlaRel.NDK
                     }
                 }
                 else
-                if ( ( transform.IDN0wVcdQ == 9606 ) && ( prm.ZoneNumber == 9603 ) ) {
+                if ( ( transform.FMethodCode == 9606 ) && ( prm.ZoneNumber == 9603 ) ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( transform.cvf - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.xjAC5MoS9 - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterE - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.v4aA4aki1 - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.q8k7fJ52t - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.tdeNupg3H - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.BOhK3sY8L - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.Fradh7uUR - 0.0 ) < 0.0000000001 ) ) {
+                         ( Math.Abs( transform.FParameterI - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterJ - 0.0 ) < 0.0000000001 ) ) {
                         result = true ;
                     }
                 }
                 else
-                if ( ( transform.IDN0wVcdQ == 9603 ) && ( prm.ZoneNumber == 9607 ) ) {
+                if ( ( transform.FMethodCode == 9603 ) && ( prm.ZoneNumber == 9607 ) ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( 0.0 - prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( 0.0 - prm.ScaleFactor ) < 0.0000000001 ) &&
                          ( Math.Abs( 0.0 - prm.StandardParallel1 ) < 0.0000000001 ) &&
@@ -669,50 +669,50 @@ namespace LorlaRel.NDK
                     }
                 }
                 else
-                if ( ( transform.IDN0wVcdQ == 9607 ) && ( prm.ZoneNumber == 9603 ) ) {
+                if ( ( transform.FMethodCode == 9607 ) && ( prm.ZoneNumber == 9603 ) ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( transform.cvf - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.xjAC5MoS9 - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterE - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.v4aA4aki1 - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.q8k7fJ52t - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.tdeNupg3H - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.BOhK3sY8L - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.Fradh7uUR - 0.0 ) < 0.0000000001 ) ) {
+                         ( Math.Abs( transform.FParameterI - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterJ - 0.0 ) < 0.0000000001 ) ) {
                         result = true ;
                     }
                 }
                 else
-                if ( ( transform.IDN0wVcdQ == 9607 ) && ( prm.ZoneNumber == 9606 ) ) {
+                if ( ( transform.FMethodCode == 9607 ) && ( prm.ZoneNumber == 9606 ) ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( transform.cvf + prm.FalseNorthing ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.xjAC5MoS9 + prm.ScaleFactor ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterE + prm.ScaleFactor ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.v4aA4aki1 + prm.StandardParallel1 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.q8k7fJ52t - prm.StandardParallel2 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.tdeNupg3H - prm.Azimuth ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.BOhK3sY8L - prm.RectifiedAngle ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.Fradh7uUR - prm.Offset ) < 0.0000000001 ) ) {
+                         ( Math.Abs( transform.FParameterI - prm.RectifiedAngle ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterJ - prm.Offset ) < 0.0000000001 ) ) {
                         result = true ;
                     }
                 }
                 else
-                if ( ( transform.IDN0wVcdQ == 9606 ) && ( prm.ZoneNumber == 9607 ) ) {
+                if ( ( transform.FMethodCode == 9606 ) && ( prm.ZoneNumber == 9607 ) ) {
                     if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
-                         ( Math.Abs( transform.ZlYpPZK5t - prm.LatitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.ASb3SYRoa - prm.FalseEasting ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( -transform.cvf - prm.FalseNorthing ) < 0.0000000001 ) &&
-                         ( Math.Abs( -transform.xjAC5MoS9 - prm.ScaleFactor ) < 0.0000000001 ) &&
+                         ( Math.Abs( -transform.FParameterE - prm.ScaleFactor ) < 0.0000000001 ) &&
                          ( Math.Abs( -transform.v4aA4aki1 - prm.StandardParallel1 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.q8k7fJ52t - prm.StandardParallel2 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.tdeNupg3H - prm.Azimuth ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.BOhK3sY8L - prm.RectifiedAngle ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.Fradh7uUR - prm.Offset ) < 0.0000000001 ) ) {
+                         ( Math.Abs( transform.FParameterI - prm.RectifiedAngle ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterJ - prm.Offset ) < 0.0000000001 ) ) {
                         result = true ;
                     }
                 }
