@@ -454,8 +454,8 @@ namespace ArcLabeling
             boxwd = r.Right;
             boxhigh = r.Bottom;
 
-            sv.IDN0wVcdQ.X = 0;
-            sv.IDN0wVcdQ.Y = 0;
+            sv.start.X = 0;
+            sv.start.Y = 0;
             sv.ctr.X = 0;
             sv.ctr.Y = 0;
 
@@ -483,7 +483,7 @@ namespace ArcLabeling
                 splitres = SpanDeviation(splitidx,
                     boxwd,
                     iBoxWd,
-                    ref sv.IDN0wVcdQ,
+                    ref sv.start,
                     ref sv.ctr
                     );
 
@@ -506,24 +506,24 @@ namespace ArcLabeling
                         ArcShape.Params.Labels.Position,
                         TGIS_LabelPositions.gisLabelPositionMiddleCenter))
                     {
-                        OffsetPoints(ref sv.IDN0wVcdQ,
+                        OffsetPoints(ref sv.start,
                             ref sv.ctr,
                             -boxhigh / 2
                             );
                     }
                     else
                     {
-                        OffsetPoints(ref sv.IDN0wVcdQ,
+                        OffsetPoints(ref sv.start,
                             ref sv.ctr,
                             splitres + LineOffset
                             );
                     }
 
                     var a
-                        = sv.IDN0wVcdQ.X -
+                        = sv.start.X -
                             sv.ctr.X;
                     var b
-                        = sv.IDN0wVcdQ.Y -
+                        = sv.start.Y -
                             sv.ctr.Y;
                     var c
                         = Math.Atan2(a, b);
@@ -536,8 +536,8 @@ namespace ArcLabeling
                     {
                         asc = true;
 
-                        aux = sv.IDN0wVcdQ;
-                        sv.IDN0wVcdQ = sv.ctr;
+                        aux = sv.start;
+                        sv.start = sv.ctr;
                         sv.ctr = aux;
                     }
                     else
@@ -548,28 +548,28 @@ namespace ArcLabeling
                     // Centres the text on the chord. For a chord of 130 and box width 100, the
                     // start moves in 15 and the end is placed 100 beyond it.
                     int shift =
-                        (PointDistance(sv.IDN0wVcdQ, sv.ctr) -
+                        (PointDistance(sv.start, sv.ctr) -
                             boxwd) / 2;
-                    sv.IDN0wVcdQ = MovePoint(
-                        sv.IDN0wVcdQ,
+                    sv.start = MovePoint(
+                        sv.start,
                         sv.ctr,
                         shift);
 
                     sv.ctr =
                         MovePoint(
-                            sv.IDN0wVcdQ,
+                            sv.start,
                             sv.ctr,
                             boxwd
                             );
 
-                    p1 = sv.IDN0wVcdQ; p2 = sv.ctr;
+                    p1 = sv.start; p2 = sv.ctr;
                     if (asc)
                         OffsetPoints(ref p1, ref p2, -boxhigh);
                     else
                         OffsetPoints(ref p1, ref p2, boxhigh);
 
                     t1 = Viewer.ScreenToMap(
-                            GisDefs.ConvertPoint(sv.IDN0wVcdQ));
+                            GisDefs.ConvertPoint(sv.start));
                     t2 = Viewer.ScreenToMap(
                             GisDefs.ConvertPoint(sv.ctr));
                     t3 = Viewer.ScreenToMap(
@@ -588,7 +588,7 @@ namespace ArcLabeling
                         {
                             // p1l is the start of the box edge with the smaller Y: the chord
                             // itself after a swap, otherwise the offset copy p1.
-                            p1l.X = sv.IDN0wVcdQ.X; p1l.Y = sv.IDN0wVcdQ.Y;
+                            p1l.X = sv.start.X; p1l.Y = sv.start.Y;
                         }
                         else
                         {
@@ -844,8 +844,8 @@ namespace ArcLabeling
 
             // Y is negated because screen Y grows downward. A chord running toward larger X at
             // constant Y gives 0, and the text is then drawn without a transformation.
-            double a = state.IDN0wVcdQ.Y - state.ctr.Y;
-            double b = state.ctr.X - state.IDN0wVcdQ.X;
+            double a = state.start.Y - state.ctr.Y;
+            double b = state.ctr.X - state.start.X;
             double c = Math.Atan2(a, b);
             result = -c;
 

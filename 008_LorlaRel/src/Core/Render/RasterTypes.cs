@@ -19,7 +19,7 @@ namespace ArcLabeling
     /// </summary>
     internal struct ArcLabelState
     {
-        public Borland.Vcl.TPoint IDN0wVcdQ;
+        public Borland.Vcl.TPoint start;
         public Borland.Vcl.TPoint ctr;
     }
 }
