@@ -17,7 +17,7 @@ namespace CsFactoryInternals
   [StructLayout( LayoutKind.Sequential, Pack = 8 )] // Packing Size: 8 Bytes
   internal struct CsFactoryRecord
   {
-    public ZG9g4YUrOhkBwhN64Qg.bxi Key;
+    public CsFactoryKeys.bxi Key;
     public object Value;
 
     [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining )]

@@ -25,7 +25,7 @@ namespace al
     }
 }
 
-namespace y0PKUb79LXwc6DiQlDa
+namespace ControlPoints
 {
     /// <summary>
     ///   Ground control point of TGIS_ComputeGCP: the source point, the destination point and the
@@ -33,13 +33,13 @@ namespace y0PKUb79LXwc6DiQlDa
     /// </summary>
     internal class PointPair
     {
-        public LorlaRel.NDK.TGIS_Point JyM22r2bO;
-        public LorlaRel.NDK.TGIS_Point j5uJ46UQ2;
-        public int ZnO6DFcKt;
+        public LorlaRel.NDK.TGIS_Point Source;
+        public LorlaRel.NDK.TGIS_Point Destination;
+        public int Uid;
     }
 }
 
-namespace ZG9g4YUrOhkBwhN64Qg
+namespace CsFactoryKeys
 {
     /// <summary>
     ///   Key of CsFactoryInternals.CsFactoryRecord; nothing in the sources reads it.

@@ -78,9 +78,9 @@ namespace LorlaRel.NDK
       }
       
       [MethodImpl(MethodImplOptions.NoInlining)]
-      private static y0PKUb79LXwc6DiQlDa.PointPair GetPointPair([In] LorlaRel.NDK.TGIS_ComputeGCP gcp, [In] int index)
+      private static ControlPoints.PointPair GetPointPair([In] LorlaRel.NDK.TGIS_ComputeGCP gcp, [In] int index)
       {
-         y0PKUb79LXwc6DiQlDa.PointPair result = gcp.PointPairs[index] as y0PKUb79LXwc6DiQlDa.PointPair;
+         ControlPoints.PointPair result = gcp.PointPairs[index] as ControlPoints.PointPair;
          return result;
       }
       
@@ -97,8 +97,8 @@ namespace LorlaRel.NDK
          for (int index = 0; index < gcp.PointPairs.Count; index++)
          {
             count++;
-            TGIS_Point computed = gcp.ComputeFwd(TGIS_ComputeGCP.GetPointPair(gcp, index).JyM22r2bO);
-            TGIS_Point expected = TGIS_ComputeGCP.GetPointPair(gcp, index).j5uJ46UQ2;
+            TGIS_Point computed = gcp.ComputeFwd(TGIS_ComputeGCP.GetPointPair(gcp, index).Source);
+            TGIS_Point expected = TGIS_ComputeGCP.GetPointPair(gcp, index).Destination;
             double dx = computed.X - expected.X;
             double dy = computed.Y - expected.Y;
             sum += dx * dx + dy * dy;
@@ -286,8 +286,8 @@ namespace LorlaRel.NDK
          for (int index = 0; index < gcp.PointPairs.Count; index++)
          {
             count++;
-            TGIS_Point source = TGIS_ComputeGCP.GetPointPair(gcp, index).JyM22r2bO;
-            TGIS_Point target = TGIS_ComputeGCP.GetPointPair(gcp, index).j5uJ46UQ2;
+            TGIS_Point source = TGIS_ComputeGCP.GetPointPair(gcp, index).Source;
+            TGIS_Point target = TGIS_ComputeGCP.GetPointPair(gcp, index).Destination;
             for (int row = 0; row < size; row++)
             {
                for (int col = row; col < size; col++)
@@ -341,8 +341,8 @@ namespace LorlaRel.NDK
          int row = 0;
          for (int index = 0; index < gcp.PointPairs.Count; index++)
          {
-            TGIS_Point source = TGIS_ComputeGCP.GetPointPair(gcp, index).JyM22r2bO;
-            TGIS_Point target = TGIS_ComputeGCP.GetPointPair(gcp, index).j5uJ46UQ2;
+            TGIS_Point source = TGIS_ComputeGCP.GetPointPair(gcp, index).Source;
+            TGIS_Point target = TGIS_ComputeGCP.GetPointPair(gcp, index).Destination;
             for (int col = 0; col < matrix.Rows; col++)
             {
                if (!matrix.IsValid)
@@ -487,10 +487,10 @@ namespace LorlaRel.NDK
       [MethodImpl(MethodImplOptions.NoInlining)]
       public void AddPoint([In] TGIS_Point _src, [In] TGIS_Point _dst, [In] int _uid)
       {
-         y0PKUb79LXwc6DiQlDa.PointPair pair = new y0PKUb79LXwc6DiQlDa.PointPair();
-         pair.JyM22r2bO = _src;
-         pair.j5uJ46UQ2 = _dst;
-         pair.ZnO6DFcKt = _uid;
+         ControlPoints.PointPair pair = new ControlPoints.PointPair();
+         pair.Source = _src;
+         pair.Destination = _dst;
+         pair.Uid = _uid;
          this.PointPairs.Add(pair);
          // Any new point invalidates earlier coefficients, so Prepare must run again before
          // conversions.
