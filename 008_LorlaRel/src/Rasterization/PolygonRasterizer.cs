@@ -920,10 +920,10 @@ namespace Rasterization
         {
             Borland.Vcl.TPoint[] points;
             int[] partSizes;
-            tWQVcp7J4QDEwIoV1LE.nbjm1J7Xfhw33Koqodv transform = new tWQVcp7J4QDEwIoV1LE.nbjm1J7Xfhw33Koqodv();
+            DeviceTransforms.MapToDeviceTransform transform = new DeviceTransforms.MapToDeviceTransform();
             if ((extent.XMax-extent.XMin)!=0) 
             {
-                // Device X = (X − r4f0ww8dg) × dve, and Y likewise uses LIoilTg6r and UfZKYAfO0.
+                // Device X = (X − r4f0ww8dg) × dve, and Y likewise uses OffsetY and UfZKYAfO0.
                 // Example: extent XMin 100, 200 units wide, width 400 gives a factor of 2, so X =
                 // 150 lands on column 100. Device row 0 is at extent YMin, so mask rows count up
                 // from the bottom.
@@ -944,7 +944,7 @@ namespace Rasterization
             }
             
             transform.r4f0ww8dg = extent.XMin;
-            transform.LIoilTg6r = extent.YMin;
+            transform.OffsetY = extent.YMin;
             int vertex;
             int pointIndex = 0;
             int part;int partSize;
@@ -987,7 +987,7 @@ namespace Rasterization
                 partCount = partCount+1;
             }
             
-            CoreSupport.SharedStateInitializer.q2fOrBUCBC(MaskBitmap.Canvas.Handle, points, partSizes, partCount);
+            CoreSupport.SharedStateInitializer.DrawPolyPolygon(MaskBitmap.Canvas.Handle, points, partSizes, partCount);
         }
 
         /// <summary>
@@ -1946,7 +1946,7 @@ namespace Rasterization
             ComputeGridLayout(extent, ref width, ref height);
             if ((RowCount<=0)||(ColumnCount<=0)) return;
             // The layer's alpha buffer is swapped for a ColumnCount × RowCount array while
-            // gZYy3nCAMc fills sourceBitmap, then put back. The per-pixel copy below reads from
+            // getBitmapData fills sourceBitmap, then put back. The per-pixel copy below reads from
             // that array.
             if (Layer.alphaBuffer!=null) 
             {
@@ -1969,7 +1969,7 @@ namespace Rasterization
             sourceLines = new System.IntPtr[System.Math.Max(RowCount, 0)];
             int part = 0;
             Layer.setFileView(TargetRect);
-            Layer.gZYy3nCAMc(SourceExtents[part], sourceBitmap);
+            Layer.getBitmapData(SourceExtents[part], sourceBitmap);
             if (hasAlpha) 
             {
                 Layer.alphaBuffer = savedAlpha;
@@ -2345,10 +2345,10 @@ namespace Rasterization
         /// Math.Round sends halves to even, so 2.5 becomes 2.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ToDevicePoint([System.Runtime.InteropServices.In]ref tWQVcp7J4QDEwIoV1LE.nbjm1J7Xfhw33Koqodv transform,[System.Runtime.InteropServices.In]LorlaRel.NDK.TGIS_Point point,ref Borland.Vcl.TPoint device)
+        private static void ToDevicePoint([System.Runtime.InteropServices.In]ref DeviceTransforms.MapToDeviceTransform transform,[System.Runtime.InteropServices.In]LorlaRel.NDK.TGIS_Point point,ref Borland.Vcl.TPoint device)
         {
             device.X = (int)System.Math.Round((point.X-transform.r4f0ww8dg)*transform.dve);
-            device.Y = (int)System.Math.Round((point.Y-transform.LIoilTg6r)*transform.UfZKYAfO0);
+            device.Y = (int)System.Math.Round((point.Y-transform.OffsetY)*transform.UfZKYAfO0);
         }
 
         [System.Runtime.InteropServices.ComVisible(false)]

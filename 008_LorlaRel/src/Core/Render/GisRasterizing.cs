@@ -160,7 +160,7 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Draws the pixels of the extent into the bitmap.
         /// </summary>
-        protected internal virtual void gZYy3nCAMc(TGIS_Extent _extent, TBitmap _bitmap)
+        protected internal virtual void getBitmapData(TGIS_Extent _extent, TBitmap _bitmap)
         {
         }
     }
@@ -211,7 +211,7 @@ namespace CoreSupport
         ///   Fills and outlines the polygons (_counts[i] points each, one after the other in
         ///   _points) on the canvas of the device context, in its brush and pen.
         /// </summary>
-        public static bool q2fOrBUCBC(System.IntPtr _dc, Borland.Vcl.TPoint[] _points, int[] _counts, int _count)
+        public static bool DrawPolyPolygon(System.IntPtr _dc, Borland.Vcl.TPoint[] _points, int[] _counts, int _count)
         {
             Borland.Vcl.TCanvas canvas = Borland.Vcl.TCanvas.FromHandle(_dc);
             if (canvas == null)

@@ -1,14 +1,14 @@
 // Holders of the rasterizer and the arc labels (missing from the present files). The rasterizer
 // keeps its map-to-device transform in the obfuscated one: device X = (X - r4f0ww8dg) * dve,
-// device Y = (Y - LIoilTg6r) * UfZKYAfO0.
-namespace tWQVcp7J4QDEwIoV1LE
+// device Y = (Y - OffsetY) * UfZKYAfO0.
+namespace DeviceTransforms
 {
-    internal struct nbjm1J7Xfhw33Koqodv
+    internal struct MapToDeviceTransform
     {
         public double dve;
         public double UfZKYAfO0;
         public double r4f0ww8dg;
-        public double LIoilTg6r;
+        public double OffsetY;
     }
 }
 
