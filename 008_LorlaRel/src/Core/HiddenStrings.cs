@@ -96,9 +96,9 @@ namespace CoreSupport
         public static extern bool xMjfuHJdw(IntPtr _module);
 
         [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", CharSet = CharSet.Ansi, BestFitMapping = false)]
-        public static extern IntPtr i5yZO6GWqk(IntPtr _module, string _name);
+        public static extern IntPtr GetProcAddress(IntPtr _module, string _name);
 
         [DllImport("kernel32.dll", EntryPoint = "SetDllDirectoryW", CharSet = CharSet.Unicode)]
-        public static extern bool fKAZb7lJ2E(string _path);
+        public static extern bool SetDllDirectory(string _path);
     }
 }

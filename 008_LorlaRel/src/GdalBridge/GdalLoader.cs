@@ -63,7 +63,7 @@ namespace GdalBridge
 				return result;
 			}
 			// The library's folder is passed on before loading, using the path from GetFilePath.
-			CoreSupport.SharedStateInitializer.fKAZb7lJ2E(LorlaRel.NDK.Units.GisDefs.GetFilePath(libraryPath));
+			CoreSupport.SharedStateInitializer.SetDllDirectory(LorlaRel.NDK.Units.GisDefs.GetFilePath(libraryPath));
 			LibraryHandle = LorlaRel.NDK.Units.GisDefs.LoadLibraryWithinHinstance(libraryPath);
 			// Handle values below 32 are treated as a failed load, so result stays false and no
 			// functions are bound.
@@ -138,7 +138,7 @@ namespace GdalBridge
 		private static void BindFunction([System.Runtime.InteropServices.In] GdalLoader loader, ref nint functionPointer, [System.Runtime.InteropServices.In] string functionName)
 		{
 			// Writes the looked-up address straight into the given pointer field.
-			functionPointer = CoreSupport.SharedStateInitializer.i5yZO6GWqk(loader.LibraryHandle, functionName);
+			functionPointer = CoreSupport.SharedStateInitializer.GetProcAddress(loader.LibraryHandle, functionName);
 		}
 		[System.Runtime.InteropServices.ComVisible(false)]
 		[System.CLSCompliant(false)]

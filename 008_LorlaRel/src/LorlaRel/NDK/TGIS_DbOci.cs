@@ -1676,7 +1676,7 @@ namespace LorlaRel.NDK
 		#region private
 		private static void LoadFunction([System.Runtime.InteropServices.In] TGIS_DbOci _owner, ref nint _handle, [System.Runtime.InteropServices.In] string _name)
 		{
-			_handle = CoreSupport.SharedStateInitializer.i5yZO6GWqk(_owner.LibraryHandle, _name);
+			_handle = CoreSupport.SharedStateInitializer.GetProcAddress(_owner.LibraryHandle, _name);
 		}
 		#endregion
 

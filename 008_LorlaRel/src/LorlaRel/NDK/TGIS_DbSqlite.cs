@@ -456,7 +456,7 @@ namespace LorlaRel.NDK {
 											   [System.Runtime.InteropServices.In]string        _name
 											 )
 		{
-			_entry = CoreSupport.SharedStateInitializer.i5yZO6GWqk( _db.LibraryHandle, _name ) ;
+			_entry = CoreSupport.SharedStateInitializer.GetProcAddress( _db.LibraryHandle, _name ) ;
 		}
 
 		/// <summary>
