@@ -10,7 +10,7 @@ namespace Cadrg.Pixel {
     /// <summary>
     /// Pixel layer over one sublayer of a CADRG decoder. SublayerIndex picks both the
     /// BDSubLayersList entry and the boundary rectangle record, and it must be set together with
-    /// CadrgLayer before TQNyp2DI6B runs. The image is a grid of 1536 x 1536 pixel frames at 24
+    /// CadrgLayer before setUp runs. The image is a grid of 1536 x 1536 pixel frames at 24
     /// bits per pixel, with lines numbered from the top.
     /// </summary>
     internal class CadrgPixelLayer : LorlaRel.NDK.TGIS_LayerPixel {
@@ -39,7 +39,7 @@ namespace Cadrg.Pixel {
         ///   Initialize fields.
         /// </summary>
         protected internal override
-            void                        TQNyp2DI6B (
+            void                        setUp (
             ) {
             LorlaRel.NDK.TGIS_FileCADRG_Map map ;
             LorlaRel.NDK.TGIS_FileCADRG_Map mapTmp ;
@@ -53,7 +53,7 @@ namespace Cadrg.Pixel {
             System.Object objTmp3;
             System.Object objTmp4;
 
-            Decoder     = CadrgLayer.fR2Obb2jO ;
+            Decoder     = CadrgLayer.Decoder ;
 
             // A non-null BDSubLayersList takes precedence. Only the boundary-rectangle branch
             // parses the scale and registers a map.
@@ -84,8 +84,8 @@ namespace Cadrg.Pixel {
             }
             else
             {
-                FBitHeight = 1536 * ( int )CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].NumberOfFramesNS;
-                FBitWidth  = 1536 * ( int )CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].NumberOfFramesEW;
+                FBitHeight = 1536 * ( int )CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].NumberOfFramesNS;
+                FBitWidth  = 1536 * ( int )CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].NumberOfFramesEW;
                 realBitCount = 24 ;
                 realLineWidth = 3 * FBitWidth ;
                 intBitCount = realBitCount ;
@@ -94,12 +94,12 @@ namespace Cadrg.Pixel {
                 bitmapInfo.bmiHeader.biPlanes = 1;
                 bitmapInfo.bmiHeader.biBitCount = (ushort)realBitCount ;
 
-                FExtent.XMin = CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].SWLowerLeftLongitude;
-                FExtent.XMax = CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].NEUpperRightLongitude;
-                FExtent.YMax = CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].NEUpperRightLatitude;
-                FExtent.YMin = CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].SWLowerLeftLatitude;
+                FExtent.XMin = CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].SWLowerLeftLongitude;
+                FExtent.XMax = CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].NEUpperRightLongitude;
+                FExtent.YMax = CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].NEUpperRightLatitude;
+                FExtent.YMin = CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].SWLowerLeftLatitude;
 
-                string str = SysUtils.Trim( Borland.Delphi.Units.System.gza( CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].ScaleOrResolution, 0, 12 ) );
+                string str = SysUtils.Trim( Borland.Delphi.Units.System.gza( CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].ScaleOrResolution, 0, 12 ) );
                 string strTmp;
                 if ( Borland.Delphi.Units.System.gxs( str, null ) != 0 )
                     strTmp = str.ToUpper() ;
@@ -222,8 +222,8 @@ namespace Cadrg.Pixel {
                     GisDefs.FreeObject( ref objTmp2) ;
                     mapTmp = objTmp2 as LorlaRel.NDK.TGIS_FileCADRG_Map;
                 }
-                scaleX = CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].LongitudeHorizontalInterval;
-                scaleY = -CadrgLayer.fR2Obb2jO.BoundaryRectangleRecords[ SublayerIndex ].LatitudeVerticalInterval;
+                scaleX = CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].LongitudeHorizontalInterval;
+                scaleY = -CadrgLayer.Decoder.BoundaryRectangleRecords[ SublayerIndex ].LatitudeVerticalInterval;
             }
 
             // When an interval is known, the size is recomputed from extent and interval and
@@ -234,7 +234,7 @@ namespace Cadrg.Pixel {
             if ( scaleY != 0 )
                 FBitHeight = ( int )(long) -(long) System.Math.Round( ( Extent.YMax - Extent.YMin ) / scaleY );
 
-            base.TQNyp2DI6B( ) ;
+            base.setUp( ) ;
         }
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace Cadrg.Pixel {
         ///   true if the extent overlaps the layer and the bitmap is not empty
         /// </returns>
         protected internal override
-            bool                        gZYy3nCAMc (
+            bool                        getBitmapData (
                                                     [ System.Runtime.InteropServices.In ] LorlaRel.NDK.TGIS_Extent extent ,
                                                     [ System.Runtime.InteropServices.In ] Borland.Vcl.TBitmap bmp
             ) {
