@@ -97,26 +97,26 @@ namespace App.Shapes.ArcWriters {
       }
 
 
-      public override void Write([System.Runtime.InteropServices.In] aw.ExportContext context, [System.Runtime.InteropServices.In] MMClH87NEI1WHiKsCDX.FeatureRecordBase record ) {
-         L3AYH9eHJNxjybSmZZh.PartInfo[] partInfos;
+      public override void Write([System.Runtime.InteropServices.In] aw.ExportContext context, [System.Runtime.InteropServices.In] FeatureRecords.FeatureRecordBase record ) {
+         PartHeaders.PartInfo[] partInfos;
          LorlaRel.NDK.TGIS_Point centroid = default( LorlaRel.NDK.TGIS_Point );
          int index;
          LorlaRel.NDK.TGIS_ShapeArc arc;
-         x2FGKMetYRERPm4CTNb.PointBlockWriter pointWriter;
-         ywnykpe3B7IrWUtYR5j.ArcRecord arcRecord;
+         PointBlocks.PointBlockWriter pointWriter;
+         ArcRecords.ArcRecord arcRecord;
          LorlaRel.NDK.TGIS_Point point, endPoint;
          if( ( ( rAeMhgoqw == 5 ) || ( rAeMhgoqw == 4 ) ) ) {
             if( ( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( ( BBSZMFnve.GetNumPoints(  ) == 2 ) ) ) ) {
-               arcRecord = record as ywnykpe3B7IrWUtYR5j.ArcRecord;
+               arcRecord = record as ArcRecords.ArcRecord;
                arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
                point = arc.GetPoint(0, 0);
                endPoint = arc.GetPoint(0, 1);
-               arcRecord.dwv = context.ukljA81wC(point, false);
-               arcRecord.w04OX9fxT = context.ukljA81wC(endPoint, false);
+               arcRecord.dwv = context.ToFilePoint(point, false);
+               arcRecord.EndPoint = context.ToFilePoint(endPoint, false);
                // PVcZvdJd7 receives the converted endpoints, not the source points.
-               arcRecord.dwr(LorlaRel.NDK.Units.GisFileTAB.PVcZvdJd7(arcRecord.dwv.X, arcRecord.dwv.Y, arcRecord.w04OX9fxT.X, arcRecord.w04OX9fxT.Y));
-               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
-               arcRecord.qBrii9COB = ((byte)( Bi8kjRKBh ));
+               arcRecord.dwr(LorlaRel.NDK.Units.GisFileTAB.PVcZvdJd7(arcRecord.dwv.X, arcRecord.dwv.Y, arcRecord.EndPoint.X, arcRecord.EndPoint.Y));
+               StyleIndex = context.GetStyleIndex(ECrveepFh);
+               arcRecord.Style = ((byte)( StyleIndex ));
                return;
             }
 
@@ -133,18 +133,18 @@ namespace App.Shapes.ArcWriters {
          Borland.Vcl.TPoint corner;
          if( ( ( rAeMhgoqw == 8 ) || ( rAeMhgoqw == 7 ) ) ) {
             if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
-               compressed = record.qBrii9COB(  );
+               compressed = record.IsCompressed(  );
                arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
                pointCount = arc.GetNumPoints(  );
                pointWriter = context.aGjwNpMPn;
                pointWriter.qBrii9COB(  );
                // The block offset is read before any point is written, so RecordType holds the
                // position where this shape's data begins.
-               blockOffset = pointWriter.JyM22r2bO(  );
-               pointWriter.kWMLH1Sy7( bkeAmYDGm );
+               blockOffset = pointWriter.GetPosition(  );
+               pointWriter.SetAnchor( bkeAmYDGm );
                for( index = 0; index < pointCount; index++ ) {
                   point = arc.GetPoint(0, index);
-                  pointWriter.VA4pV5cp5(context.ukljA81wC(point, false), compressed);
+                  pointWriter.WritePoint(context.ToFilePoint(point, false), compressed);
                }
 
                // XBceNLAqe is read only after the last point is written, so Flags reflects the
@@ -159,16 +159,16 @@ namespace App.Shapes.ArcWriters {
                // When there is no centroid, Origin falls back to bkeAmYDGm, the same value Anchor
                // gets.
                if( TryGetCentroid( ref centroid ) != -1 ) {
-                  shapeRecord.Origin = context.ukljA81wC(centroid, false);
+                  shapeRecord.Origin = context.ToFilePoint(centroid, false);
                }
                else {
                   shapeRecord.Origin = bkeAmYDGm;
                }
 
                shapeRecord.Anchor = bkeAmYDGm;
-               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
-               // The byte cast keeps only the low 8 bits of Bi8kjRKBh.
-               shapeRecord.Style = ((byte)( Bi8kjRKBh ));
+               StyleIndex = context.GetStyleIndex(ECrveepFh);
+               // The byte cast keeps only the low 8 bits of StyleIndex.
+               shapeRecord.Style = ((byte)( StyleIndex ));
                return;
             }
 
@@ -176,11 +176,11 @@ namespace App.Shapes.ArcWriters {
 
          if( ( ( ( ( rAeMhgoqw == 38 ) || ( rAeMhgoqw == 37 ) ) || ( rAeMhgoqw == 50 ) ) || ( rAeMhgoqw == 49 ) ) ) {
             if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
-               compressed = record.qBrii9COB(  );
+               compressed = record.IsCompressed(  );
                pointWriter = context.aGjwNpMPn;
                pointWriter.qBrii9COB(  );
-               blockOffset = pointWriter.JyM22r2bO(  );
-               pointWriter.kWMLH1Sy7( bkeAmYDGm );
+               blockOffset = pointWriter.GetPosition(  );
+               pointWriter.SetAnchor( bkeAmYDGm );
                partCount = BBSZMFnve.GetNumParts(  );
                // A negative part count gives an empty array, and the loops below then run zero
                // times.
@@ -189,7 +189,7 @@ namespace App.Shapes.ArcWriters {
                   arrayLength = 0;
                }
 
-               partInfos = new L3AYH9eHJNxjybSmZZh.PartInfo[arrayLength];
+               partInfos = new PartHeaders.PartInfo[arrayLength];
                isLarge = ( rAeMhgoqw == 50 ) || ( rAeMhgoqw == 49 );
                if( isLarge ) {
                   // Kinds 50 and 49 take 28 units per part header and the other kinds take 24.
@@ -205,30 +205,30 @@ namespace App.Shapes.ArcWriters {
                for( index = 0; index < partCount; index++ ) {
                   extent = arc.Extent;
                   partInfos[index].dxf = arc.GetPartSize(index);
-                  partInfos[index].w04OX9fxT = 0;
-                  corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
-                  partInfos[index].qBrii9COB.r4f0ww8dg = corner.X;
-                  partInfos[index].qBrii9COB.dvv = corner.Y;
-                  corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
-                  partInfos[index].qBrii9COB.LIoilTg6r = corner.X;
-                  partInfos[index].qBrii9COB.UfZKYAfO0 = corner.Y;
+                  partInfos[index].PartsFollowing = 0;
+                  corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
+                  partInfos[index].Bounds.r4f0ww8dg = corner.X;
+                  partInfos[index].Bounds.dvv = corner.Y;
+                  corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
+                  partInfos[index].Bounds.XMax = corner.X;
+                  partInfos[index].Bounds.UfZKYAfO0 = corner.Y;
                   // The offset is headerSize plus 8 per point in earlier parts. With 3 short
                   // headers (72) and a 5-point first part, part 1 starts at 72 + 40 = 112.
-                  partInfos[index].kWMLH1Sy7 = headerSize + ((pointOffset << 2) << 1);
-                  partInfos[index].VA4pV5cp5 = pointOffset;
+                  partInfos[index].DataOffset = headerSize + ((pointOffset << 2) << 1);
+                  partInfos[index].FirstPoint = pointOffset;
                   pointOffset = pointOffset + arc.GetPartSize(index);
                }
 
                // Headers go out before any point. Their offsets assume the points follow in part
                // order, which the loop below keeps.
-               pointWriter.emGjfk4S4(isLarge, partCount, partInfos, compressed);
+               pointWriter.WritePartHeaders(isLarge, partCount, partInfos, compressed);
                partInfos = null;
                arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
                for( index = 0; index < partCount; index++ ) {
                   partSize = arc.GetPartSize(index);
                   for( pointIndex = 0; pointIndex < partSize; pointIndex++ ) {
                      point = arc.GetPoint(index, pointIndex);
-                     pointWriter.VA4pV5cp5(context.ukljA81wC(point, false), compressed);
+                     pointWriter.WritePoint(context.ToFilePoint(point, false), compressed);
                   }
 
                }
@@ -242,15 +242,15 @@ namespace App.Shapes.ArcWriters {
                shapeRecord.IsFlagged = IsCompact;
                shapeRecord.dwr( jLX9uj8At );
                if( TryGetCentroid( ref centroid ) != -1 ) {
-                  shapeRecord.Origin = context.ukljA81wC(centroid, false);
+                  shapeRecord.Origin = context.ToFilePoint(centroid, false);
                }
                else {
                   shapeRecord.Origin = bkeAmYDGm;
                }
 
                shapeRecord.Anchor = bkeAmYDGm;
-               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
-               shapeRecord.Style = ((byte)( Bi8kjRKBh ));
+               StyleIndex = context.GetStyleIndex(ECrveepFh);
+               shapeRecord.Style = ((byte)( StyleIndex ));
             }
 
          }
@@ -310,7 +310,7 @@ namespace App.Shapes.ArcWriters {
             // writer on every call, while Instance is the single factory made by the static
             // constructor.
             FInstanceTypeHandle = typeof( ArcRecordWriter ).TypeHandle;
-            FClassParent = cs.ShapeWriterBase.ShapeWriterFactoryBase.Ln50lKHCE;
+            FClassParent = cs.ShapeWriterBase.ShapeWriterFactoryBase.Instance;
          }
 
          static ArcRecordWriterFactory( ) {

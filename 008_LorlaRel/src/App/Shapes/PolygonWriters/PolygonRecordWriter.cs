@@ -41,11 +41,11 @@ namespace App.Shapes.PolygonWriters
          return result;
       }
 
-      public override void Write([System.Runtime.InteropServices.In] aw.ExportContext context, [System.Runtime.InteropServices.In] MMClH87NEI1WHiKsCDX.FeatureRecordBase record ) {
+      public override void Write([System.Runtime.InteropServices.In] aw.ExportContext context, [System.Runtime.InteropServices.In] FeatureRecords.FeatureRecordBase record ) {
          int partIndex, pointIndex;
-         x2FGKMetYRERPm4CTNb.PointBlockWriter pointWriter;
+         PointBlocks.PointBlockWriter pointWriter;
          int writtenParts, dataSize, blockOffset, partSize;
-         L3AYH9eHJNxjybSmZZh.PartInfo[] partInfos;
+         PartHeaders.PartInfo[] partInfos;
          bool compressed, isLarge;
          LorlaRel.NDK.TGIS_Point point;
          global::ShapeRecord shapeRecord;
@@ -53,11 +53,11 @@ namespace App.Shapes.PolygonWriters
 
          if( ( ( ( rAeMhgoqw == 14 ) || ( rAeMhgoqw == 13 ) ) || ( rAeMhgoqw == 47 ) ) || ( rAeMhgoqw == 46 ) ) {
             if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
-               compressed = record.qBrii9COB(  );
+               compressed = record.IsCompressed(  );
                pointWriter = context.aGjwNpMPn;
                pointWriter.qBrii9COB(  );
-               blockOffset = pointWriter.JyM22r2bO(  );
-               pointWriter.kWMLH1Sy7( bkeAmYDGm );
+               blockOffset = pointWriter.GetPosition(  );
+               pointWriter.SetAnchor( bkeAmYDGm );
                // A negative part count gives an empty array, and FillParts then fills nothing.
                int partCount = BBSZMFnve.GetNumParts();
                int arrayLength = partCount;
@@ -65,20 +65,20 @@ namespace App.Shapes.PolygonWriters
                   arrayLength = 0;
                }
 
-               partInfos = new L3AYH9eHJNxjybSmZZh.PartInfo[arrayLength];
+               partInfos = new PartHeaders.PartInfo[arrayLength];
                // FillParts fills the headers and returns their count. That count, not GetNumParts,
                // bounds both the header write and the point loop.
                writtenParts = FillParts( ref partInfos, context );
                isLarge = ( rAeMhgoqw == 47 ) || ( rAeMhgoqw == 46 );
                // Headers are written before points, so the offsets from FillParts must match the
                // part order used in the loop below.
-               pointWriter.emGjfk4S4(isLarge, writtenParts, partInfos, compressed);
+               pointWriter.WritePartHeaders(isLarge, writtenParts, partInfos, compressed);
                partInfos = null;
                for( partIndex = 0; partIndex < writtenParts; partIndex++ ) {
                   partSize = BBSZMFnve.GetPartSize(partIndex);
                   for( pointIndex = 0; pointIndex < partSize; pointIndex++ ) {
                      point = BBSZMFnve.GetPoint(partIndex, pointIndex);
-                     pointWriter.VA4pV5cp5(context.ukljA81wC(point, false), compressed);
+                     pointWriter.WritePoint(context.ToFilePoint(point, false), compressed);
                   }
 
                }
@@ -92,16 +92,16 @@ namespace App.Shapes.PolygonWriters
                shapeRecord.IsFlagged = IsCompact;
                shapeRecord.dwr(jLX9uj8At);
                if( TryGetCentroid( ref centroid ) != -1 ) {
-                  shapeRecord.Origin = context.ukljA81wC(centroid, false);
+                  shapeRecord.Origin = context.ToFilePoint(centroid, false);
                }
                else {
                   shapeRecord.Origin = bkeAmYDGm;
                }
 
                shapeRecord.Anchor = bkeAmYDGm;
-               Bi8kjRKBh = context.JyM22r2bO(ECrveepFh);
-               shapeRecord.Style = ((byte)( Bi8kjRKBh ));
-               HYpuhUotq = context.j5uJ46UQ2(k24E8Pw4P);
+               StyleIndex = context.GetStyleIndex(ECrveepFh);
+               shapeRecord.Style = ((byte)( StyleIndex ));
+               HYpuhUotq = context.GetExtraStyleIndex(k24E8Pw4P);
                // The byte cast keeps only the low 8 bits of HYpuhUotq.
                shapeRecord.ExtraStyle = ((byte)( HYpuhUotq ));
             }
@@ -114,7 +114,7 @@ namespace App.Shapes.PolygonWriters
       /// Returns 0 and leaves parts untouched when BBSZMFnve is null or not a polygon. FillPartInfo
       /// must run first because the offset loop reads the dxf sizes it sets.
       /// </summary>
-      public int FillParts( ref L3AYH9eHJNxjybSmZZh.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context ) {
+      public int FillParts( ref PartHeaders.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context ) {
          int index, pointOffset, headerSize;
          int partCount = 0;
          int filled = 0;
@@ -134,8 +134,8 @@ namespace App.Shapes.PolygonWriters
          for( index = 0; index < partCount; index++ ) {
             // Each offset adds 8 per point in earlier parts. After 72 units of headers and a
             // 10-point first part, part 1 starts at 152.
-            parts[index].kWMLH1Sy7 = headerSize + ((pointOffset << 2) << 1);
-            parts[index].VA4pV5cp5 = pointOffset;
+            parts[index].DataOffset = headerSize + ((pointOffset << 2) << 1);
+            parts[index].FirstPoint = pointOffset;
             pointOffset = pointOffset + parts[index].dxf;
          }
 
@@ -146,7 +146,7 @@ namespace App.Shapes.PolygonWriters
       /// Writes one entry per part starting at index target and moves target past them. parts must
       /// have room for target plus GetNumParts entries.
       /// </summary>
-      public void FillPartInfo([System.Runtime.InteropServices.In] LorlaRel.NDK.TGIS_Shape shape, ref L3AYH9eHJNxjybSmZZh.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context, ref int target ) {
+      public void FillPartInfo([System.Runtime.InteropServices.In] LorlaRel.NDK.TGIS_Shape shape, ref PartHeaders.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context, ref int target ) {
          int partIndex;
          int partCount = shape.GetNumParts(  );
          Borland.Vcl.TPoint corner;
@@ -157,18 +157,18 @@ namespace App.Shapes.PolygonWriters
             // Only the first entry records how many parts follow (2 for a three-part polygon); the
             // others get 0.
             if( partIndex == 0 ) {
-               parts[target].w04OX9fxT = ((ushort)( partCount - 1 ));
+               parts[target].PartsFollowing = ((ushort)( partCount - 1 ));
             }
             else {
-               parts[target].w04OX9fxT = 0;
+               parts[target].PartsFollowing = 0;
             }
 
-            corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
-            parts[target].qBrii9COB.r4f0ww8dg = corner.X;
-            parts[target].qBrii9COB.dvv = corner.Y;
-            corner = context.ukljA81wC(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
-            parts[target].qBrii9COB.LIoilTg6r = corner.X;
-            parts[target].qBrii9COB.UfZKYAfO0 = corner.Y;
+            corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
+            parts[target].Bounds.r4f0ww8dg = corner.X;
+            parts[target].Bounds.dvv = corner.Y;
+            corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
+            parts[target].Bounds.XMax = corner.X;
+            parts[target].Bounds.UfZKYAfO0 = corner.Y;
             target = target + 1;
          }
 
@@ -198,7 +198,7 @@ namespace App.Shapes.PolygonWriters
             // CreateInstance builds a new PolygonRecordWriter on every call, while Instance is the
             // single factory made by the static constructor.
             FInstanceTypeHandle = typeof( PolygonRecordWriter ).TypeHandle;
-            FClassParent = cs.ShapeWriterBase.ShapeWriterFactoryBase.Ln50lKHCE;
+            FClassParent = cs.ShapeWriterBase.ShapeWriterFactoryBase.Instance;
          }
 
          static PolygonRecordWriterFactory( ) {
