@@ -298,7 +298,7 @@ namespace App.Geometry3D
     }
 }
 
-namespace f6hPfgjguAYOOA97bTu
+namespace App.LayerSections
 {
     [StructLayout(LayoutKind.Auto)]
     internal struct LayerSection
@@ -308,7 +308,7 @@ namespace f6hPfgjguAYOOA97bTu
     }
 }
 
-namespace fHPofaiBU7cfbNthsta
+namespace App.ViewerStates
 {
     [StructLayout(LayoutKind.Auto)]
     internal struct ViewerState
@@ -531,7 +531,7 @@ namespace App.Shapes
         public TGIS_Shape Shape;
         public TGIS_ShapeArc Arc;
         public TGIS_Point Point;
-        public Awne8LJE3P1af9kMQ9D.ShapeOptions Options;
+        public App.ShapeOptionTypes.ShapeOptions Options;
         public Borland.Vcl.TStrings Lines;
         public Graphics.StyleSerialization.ShapeStyle Style;
         public bool IsLocked;

@@ -42,7 +42,7 @@ namespace fd
     }
 }
 
-namespace Awne8LJE3P1af9kMQ9D
+namespace App.ShapeOptionTypes
 {
     internal class ShapeOptions
     {
