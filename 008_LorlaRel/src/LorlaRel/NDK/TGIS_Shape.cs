@@ -204,7 +204,7 @@ namespace LorlaRel.NDK {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static bool PrepareDbJoinRow([In] TGIS_Shape shape, [In] ref rGepcGiydiuUZ51n8EL.JoinCursor cursor, [In] bool checkCurrent) {
+		private static bool PrepareDbJoinRow([In] TGIS_Shape shape, [In] ref JoinCursors.JoinCursor cursor, [In] bool checkCurrent) {
             TGIS_LayerVector layer;
             bool started = false;
             // This only does work on the first call for a cursor, while Calls is still zero or
@@ -266,7 +266,7 @@ namespace LorlaRel.NDK {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static bool PrepareNetJoinRow([In] TGIS_Shape shape, [In] ref rGepcGiydiuUZ51n8EL.JoinCursor cursor, [In] bool checkCurrent) {
+		private static bool PrepareNetJoinRow([In] TGIS_Shape shape, [In] ref JoinCursors.JoinCursor cursor, [In] bool checkCurrent) {
             TGIS_LayerVector layer;
             int index, lastRow, lastSchemaRow;
             bool started = false;
@@ -396,7 +396,7 @@ namespace LorlaRel.NDK {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static bool PrepareAdoJoinRow([In] TGIS_Shape shape, [In] ref rGepcGiydiuUZ51n8EL.JoinCursor cursor, [In] bool checkCurrent) {
+		private static bool PrepareAdoJoinRow([In] TGIS_Shape shape, [In] ref JoinCursors.JoinCursor cursor, [In] bool checkCurrent) {
             TGIS_LayerVector layer;
             bool started = false;
             if (cursor.Calls <= 0) {
@@ -698,7 +698,7 @@ namespace LorlaRel.NDK {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static void UpdateBounds([In] ref sWFdflP9ghq5L8IKn0b.BoundsAccumulator bounds, [In] TGIS_Shape shape) {
+		private static void UpdateBounds([In] ref BoundsAccumulators.BoundsAccumulator bounds, [In] TGIS_Shape shape) {
 			int firstPart;
 			int lastPart;
 
