@@ -1090,10 +1090,8 @@ namespace LorlaRel.NDK
                 E = ExceptionError;
                 LastErrorMessage = E.Message;
 
-                // The fallback always uses the prefixed name, even when the lookup above matched
-                // the unprefixed one. If that name does not exist, this line throws out of the
-                // catch.
-                Commands[_id].Parameters[ParameterPrefix + _name].Value = DBNull.Value;
+                // The fallback uses the same name as the lookup above.
+                Commands[_id].Parameters[sparam].Value = DBNull.Value;
             }
         }
 
