@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using TGIS_Point = LorlaRel.NDK.TGIS_Point;
 using TGIS_Point3D = LorlaRel.NDK.TGIS_Point3D;
 using System.Reflection;
-using ArcFlag = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using ArcFlag = TopologyEdgeStates.EdgeState;
 using Layer = TopologyGraphs.PolygonGraph;
 using Extent = TopologyEdges.Extent;
 namespace Topology {

@@ -17,7 +17,7 @@ namespace LorlaRel.NDK
         internal object ResultTopology;
         internal object CachedOverlay;
         internal TGIS_Shape CurrentShape;
-        internal TGIS_Shape f4x04thoi7;
+        internal TGIS_Shape FFirstShape;
         internal TGIS_Shape secondShape;
         internal TGIS_TopologyCombineType combineType;
         internal TList Groups;
@@ -49,8 +49,8 @@ namespace LorlaRel.NDK
 
         internal TGIS_Shape firstShape
         {
-            get { return f4x04thoi7; }
-            set { f4x04thoi7 = value; }
+            get { return FFirstShape; }
+            set { FFirstShape = value; }
         }
 
         internal void setTolerance(double _value)

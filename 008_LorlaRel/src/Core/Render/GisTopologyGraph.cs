@@ -2,7 +2,7 @@
 // the rings of one shape, a ring its vertices (Topology.TopologyNode, linked forward by Head and
 // back by Container, a line's ends linking to themselves), an edge joins a vertex to its Head.
 // Vertices of the two graphs that share a point are linked into a ring through Next.
-namespace MsEDpSgJtAIrWtGrWtT
+namespace TopologyEdgeStates
 {
     /// <summary>
     ///   What an edge is to the other shape: on its boundary the same way (Same) or the other way
@@ -36,7 +36,7 @@ namespace TopologyEdges
     {
         public TopologyNode FromVertex;
         public TopologyNode ToVertex;
-        public MsEDpSgJtAIrWtGrWtT.EdgeState dbt;
+        public TopologyEdgeStates.EdgeState Relation;
         // the coincident edge of the other graph
         public Extent PartnerEdge;
         public bool WasVisited;
@@ -45,7 +45,7 @@ namespace TopologyEdges
         public TopologyNode FromNode { get { return FromVertex; } set { FromVertex = value; } }
         public TopologyNode EndVertex { get { return ToVertex; } set { ToVertex = value; } }
         public TopologyNode ToNode { get { return ToVertex; } set { ToVertex = value; } }
-        public MsEDpSgJtAIrWtGrWtT.EdgeState State { get { return dbt; } set { dbt = value; } }
+        public TopologyEdgeStates.EdgeState State { get { return Relation; } set { Relation = value; } }
         public Extent Twin { get { return PartnerEdge; } set { PartnerEdge = value; } }
         public Extent Container { get { return PartnerEdge; } set { PartnerEdge = value; } }
         public bool Visited { get { return WasVisited; } set { WasVisited = value; } }

@@ -33,16 +33,16 @@ namespace App.ShapeState
 namespace TopologyCombineStates
 {
     /// <summary>
-    ///   Edges of the two arc graphs being combined (v0aifjfGo), the ring being read (RingVertices)
+    ///   Edges of the two arc graphs being combined (EdgeList), the ring being read (RingVertices)
     ///   and the vertex at hand (CurrentVertex).
     /// </summary>
     internal struct CombineState
     {
-        public Borland.Vcl.TList v0aifjfGo;
+        public Borland.Vcl.TList EdgeList;
         public Borland.Vcl.TList RingVertices;
         public Topology.TopologyNode CurrentVertex;
 
-        public Borland.Vcl.TList Edges { get { return v0aifjfGo; } set { v0aifjfGo = value; } }
+        public Borland.Vcl.TList Edges { get { return EdgeList; } set { EdgeList = value; } }
         public Topology.TopologyNode Current { get { return CurrentVertex; } set { CurrentVertex = value; } }
     }
 }

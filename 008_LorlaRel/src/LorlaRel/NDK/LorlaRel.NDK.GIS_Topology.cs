@@ -41,7 +41,7 @@ namespace LorlaRel.NDK
         shpC = _shpB;
         shpD = _shpA;
       }
-      this.f4x04thoi7 = shpC;
+      this.FFirstShape = shpC;
       this.secondShape = shpD;
       this.urp305BUr();
       TGIS_Shape ptShape;
@@ -375,7 +375,7 @@ namespace LorlaRel.NDK
       Topology.TopologyNode Result = null;
       for (edge = _edge.Next; !(object.Equals(edge, _edge)); edge = edge.Next)
       {
-        if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Span != null) && (edge.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Same))))
+        if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Span != null) && (edge.OnDestroyed == TopologyEdgeStates.EdgeState.Same))))
         {
           if (ShareRing(edge.Head, _edge.Head))
           {
@@ -397,7 +397,7 @@ namespace LorlaRel.NDK
       Topology.TopologyNode Result = null;
       for (edge = _edge.Next; !(object.Equals(edge, _edge)); edge = edge.Next)
       {
-        if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Bounds != null) && (edge.OnChanged == MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite))))
+        if ((!(object.Equals(edge.Group, _edge.Group)) && ((edge.Bounds != null) && (edge.OnChanged == TopologyEdgeStates.EdgeState.Opposite))))
         {
           if (ShareRing(edge.Container, _edge.Head))
           {
@@ -487,18 +487,18 @@ namespace LorlaRel.NDK
             {
               if ((!(object.Equals(inObj.Root.Container, inObj.Root))) && (!(object.Equals(edge.Container, edge))))
               {
-                inObj.Root.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-                inObj.Root.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-                edge.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-                edge.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+                inObj.Root.OnChanged = TopologyEdgeStates.EdgeState.Same;
+                inObj.Root.Container.OnDestroyed = TopologyEdgeStates.EdgeState.Same;
+                edge.OnChanged = TopologyEdgeStates.EdgeState.Same;
+                edge.Container.OnDestroyed = TopologyEdgeStates.EdgeState.Same;
               }
             }
             else if ((object.Equals(inObj.Root.Container.Next, edge.Head)) && (!(object.Equals(inObj.Root.Container, inObj.Root))) && (!(object.Equals(edge.Head, edge))))
             {
-              inObj.Root.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              inObj.Root.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              edge.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              edge.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              inObj.Root.OnChanged = TopologyEdgeStates.EdgeState.Opposite;
+              inObj.Root.Container.OnDestroyed = TopologyEdgeStates.EdgeState.Opposite;
+              edge.OnDestroyed = TopologyEdgeStates.EdgeState.Opposite;
+              edge.Head.OnChanged = TopologyEdgeStates.EdgeState.Opposite;
             }
           }
         }
@@ -535,17 +535,17 @@ namespace LorlaRel.NDK
             // A foreign neighbour is checked first, so Same wins when both kinds exist.
             if (((edge = inObj.CurrentVertex.FindForeignNeighbor()) != null))
             {
-              inObj.CurrentVertex.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-              edge.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-              inObj.CurrentVertex.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
-              edge.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Same;
+              inObj.CurrentVertex.OnDestroyed = TopologyEdgeStates.EdgeState.Same;
+              edge.OnDestroyed = TopologyEdgeStates.EdgeState.Same;
+              inObj.CurrentVertex.Head.OnChanged = TopologyEdgeStates.EdgeState.Same;
+              edge.Head.OnChanged = TopologyEdgeStates.EdgeState.Same;
             }
             else if (((edge = inObj.CurrentVertex.FindForeignOwnerNeighbor()) != null))
             {
-              inObj.CurrentVertex.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              edge.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              inObj.CurrentVertex.Head.OnChanged = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
-              edge.Container.OnDestroyed = MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite;
+              inObj.CurrentVertex.OnDestroyed = TopologyEdgeStates.EdgeState.Opposite;
+              edge.OnChanged = TopologyEdgeStates.EdgeState.Opposite;
+              inObj.CurrentVertex.Head.OnChanged = TopologyEdgeStates.EdgeState.Opposite;
+              edge.Container.OnDestroyed = TopologyEdgeStates.EdgeState.Opposite;
             }
           }
         }
@@ -580,13 +580,13 @@ namespace LorlaRel.NDK
           newObj.ToVertex = last;
           first.Span = newObj;
           last.Bounds = newObj;
-          if ((first.OnDestroyed != default(MsEDpSgJtAIrWtGrWtT.EdgeState)))
+          if ((first.OnDestroyed != default(TopologyEdgeStates.EdgeState)))
           {
-            newObj.dbt = first.OnDestroyed;
+            newObj.Relation = first.OnDestroyed;
             pedge = null;
             // A Same partner runs the same way, so its outgoing Span is paired. An Opposite
             // partner runs the other way, so its incoming Bounds is paired.
-            if ((first.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Same))
+            if ((first.OnDestroyed == TopologyEdgeStates.EdgeState.Same))
             {
               if (((edge = first.FindForeignNeighbor()) != null))
               {
@@ -597,7 +597,7 @@ namespace LorlaRel.NDK
                 pedge = null;
               }
             }
-            else if ((first.OnDestroyed == MsEDpSgJtAIrWtGrWtT.EdgeState.Opposite))
+            else if ((first.OnDestroyed == TopologyEdgeStates.EdgeState.Opposite))
             {
               if (((edge = first.FindForeignOwnerNeighbor()) != null))
               {
@@ -616,7 +616,7 @@ namespace LorlaRel.NDK
               newObj.PartnerEdge = pedge;
             }
           }
-          inObj.v0aifjfGo.Add(newObj);
+          inObj.EdgeList.Add(newObj);
         }
       }
     }

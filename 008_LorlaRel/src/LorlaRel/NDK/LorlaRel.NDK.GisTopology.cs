@@ -14,7 +14,7 @@ using GraphEdge = TopologyEdges.Extent;
 using Side = TopologyParts.Side;
 using Ring = TopologyParts.Ring;
 using PolygonGraph = TopologyGraphs.PolygonGraph;
-using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using EdgeState = TopologyEdgeStates.EdgeState;
 namespace LorlaRel.NDK
 {
    /// <summary>

@@ -149,7 +149,7 @@ namespace LorlaRel.NDK
         }
 
 	    /// <summary>
-	    /// Stores in f4x04thoi7 the shape whose extent has the largest width or height. Items must
+	    /// Stores in FFirstShape the shape whose extent has the largest width or height. Items must
 	    /// hold at least one shape. On ties the earlier shape is kept, because the comparison is
 	    /// strict. Example: extents of 10 by 4 and 6 by 8 score 10 and 8.
 	    /// </summary>
@@ -172,11 +172,11 @@ namespace LorlaRel.NDK
              
             #region code...
             
-            topology.f4x04thoi7 = holder.Items[ 0 ] as TGIS_Shape ;
-            extentA = topology.f4x04thoi7.Extent;
-            extentB = topology.f4x04thoi7.Extent;
-            extentC = topology.f4x04thoi7.Extent;
-            extentD = topology.f4x04thoi7.Extent;
+            topology.FFirstShape = holder.Items[ 0 ] as TGIS_Shape ;
+            extentA = topology.FFirstShape.Extent;
+            extentB = topology.FFirstShape.Extent;
+            extentC = topology.FFirstShape.Extent;
+            extentD = topology.FFirstShape.Extent;
             maxSize = System.Math.Max( ( extentA.XMax ) - ( extentB.XMin ) , ( extentC.YMax ) - ( extentD.YMin ) ) ;
             firstIndex = 1 ;
             lastIndex = holder.Items.Count - 1 ;
@@ -193,7 +193,7 @@ namespace LorlaRel.NDK
                 size = System.Math.Max( ( extentC.XMax ) - ( extentB.XMin ) , ( extentD.YMax ) - ( extentE.YMin ) ) ;
                 if ( size > maxSize )
                 {
-                  topology.f4x04thoi7 = shape ;
+                  topology.FFirstShape = shape ;
                   maxSize = size ;
                 }
                 index++;
@@ -430,8 +430,8 @@ namespace LorlaRel.NDK
             #endregion code...
         }
 	    /// <summary>
-	    /// Builds an outline around the segment from Min to fZZRppeLa at radius state.Area. It has
-	    /// straight sides offset by the radius, the circle vertices placed around fZZRppeLa, and
+	    /// Builds an outline around the segment from Min to SegmentEnd at radius state.Area. It has
+	    /// straight sides offset by the radius, the circle vertices placed around SegmentEnd, and
 	    /// two circle vertices placed around Min. Vertices must already hold the 2*RingCount points
 	    /// from BuildCirclePoints. Holes needs room for count+5 points, which is at most
 	    /// RingCount+6. Returns false, adding nothing, when both points coincide.
@@ -455,9 +455,9 @@ namespace LorlaRel.NDK
              
             #region code...
             
-            dx = state.fZZRppeLa.X - state.Min.X;
-            dy = state.fZZRppeLa.Y - state.Min.Y;
-            // This is the direction from Min to fZZRppeLa in [0, 2π), the same value Atan2(dy, dx)
+            dx = state.SegmentEnd.X - state.Min.X;
+            dy = state.SegmentEnd.Y - state.Min.Y;
+            // This is the direction from Min to SegmentEnd in [0, 2π), the same value Atan2(dy, dx)
             // gives after wrapping. Example: dx = -1 and dy = -1 give π/2 + 3π/4 = 5π/4.
             if ( dx == 0 )
             {
@@ -505,22 +505,22 @@ namespace LorlaRel.NDK
               do {
                 if ( vertex >= 2 * state.RingCount )
                   vertex = 0 ;
-                state.Holes[ index ].X = state.Vertices[ vertex ].X + state.fZZRppeLa.X;
-                state.Holes[ index ].Y = state.Vertices[ vertex ].Y + state.fZZRppeLa.Y;
+                state.Holes[ index ].X = state.Vertices[ vertex ].X + state.SegmentEnd.X;
+                state.Holes[ index ].Y = state.Vertices[ vertex ].Y + state.SegmentEnd.Y;
                 vertex++;
                 index++;
               } while ( index != lastIndex ) ;				// for
             }
             
             // Holes[0] and Holes[count] are radius vectors perpendicular to the direction, on
-            // opposite sides. Example: Min (0,0), fZZRppeLa (10,0) and Area 1 give angle 0, sin 0
+            // opposite sides. Example: Min (0,0), SegmentEnd (10,0) and Area 1 give angle 0, sin 0
             // and cos 1. So Holes[0] = (0,-1) and Holes[count] = (0,1).
             state.Holes[ 0 ].X = state.Area * state.MinY;
             state.Holes[ 0 ].Y = - ( state.Area * state.Cosine );
             state.Holes[ count ].X = - ( state.Area * state.MinY );
             state.Holes[ count ].Y = state.Area * state.Cosine;
             // The copies at Min are taken before Holes[0] and Holes[count] are shifted to
-            // fZZRppeLa. In the reverse order they would land at Min plus fZZRppeLa. In the
+            // SegmentEnd. In the reverse order they would land at Min plus SegmentEnd. In the
             // example, Holes[count+1] = (0,1) and Holes[count+4] = (0,-1), then Holes[0] = (10,-1)
             // and Holes[count] = (10,1).
             state.Holes[ count + 1 ].X = state.Holes[ count ].X + state.Min.X;
@@ -530,10 +530,10 @@ namespace LorlaRel.NDK
             lastIndex = count + 2 + 2;
             state.Holes[ lastIndex ].X = state.Holes[ 0 ].X + state.Min.X;
             state.Holes[ lastIndex ].Y = state.Holes[ 0 ].Y + state.Min.Y;
-            state.Holes[ 0 ].X = state.Holes[ 0 ].X + state.fZZRppeLa.X;
-            state.Holes[ 0 ].Y = state.Holes[ 0 ].Y + state.fZZRppeLa.Y;
-            state.Holes[ count ].X = state.Holes[ count ].X + state.fZZRppeLa.X;
-            state.Holes[ count ].Y = state.Holes[ count ].Y + state.fZZRppeLa.Y;
+            state.Holes[ 0 ].X = state.Holes[ 0 ].X + state.SegmentEnd.X;
+            state.Holes[ 0 ].Y = state.Holes[ 0 ].Y + state.SegmentEnd.Y;
+            state.Holes[ count ].X = state.Holes[ count ].X + state.SegmentEnd.X;
+            state.Holes[ count ].Y = state.Holes[ count ].Y + state.SegmentEnd.Y;
             // Points are added from the last hole back to Holes[0], so the outline runs opposite
             // to the fill order.
             index = lastIndex ;
@@ -552,7 +552,7 @@ namespace LorlaRel.NDK
         }
 
 	    /// <summary>
-	    /// Builds the rectangle around the segment from Min to fZZRppeLa, with half-width
+	    /// Builds the rectangle around the segment from Min to SegmentEnd, with half-width
 	    /// state.Area. Holes must hold at least four points. Returns false, adding nothing, when
 	    /// both points coincide.
 	    /// </summary>
@@ -567,8 +567,8 @@ namespace LorlaRel.NDK
              
             #region code...
             
-            dx = state.fZZRppeLa.X - state.Min.X;
-            dy = state.fZZRppeLa.Y - state.Min.Y;
+            dx = state.SegmentEnd.X - state.Min.X;
+            dy = state.SegmentEnd.Y - state.Min.Y;
             if ( dx == 0 )
             {
               if ( dy > 0 )
@@ -593,16 +593,16 @@ namespace LorlaRel.NDK
             state.Holes[ 1 ].X = - ( state.Area * state.MinY );
             state.Holes[ 1 ].Y = state.Area * state.Cosine;
             // The corners at Min come from the unshifted offsets, computed before Holes[0] and
-            // Holes[1] move to fZZRppeLa. Example: Min (0,0), fZZRppeLa (10,0) and Area 1 give
+            // Holes[1] move to SegmentEnd. Example: Min (0,0), SegmentEnd (10,0) and Area 1 give
             // (10,-1), (10,1), (0,1) and (0,-1), added last to first.
             state.Holes[ 2 ].X = state.Holes[ 1 ].X + state.Min.X;
             state.Holes[ 2 ].Y = state.Holes[ 1 ].Y + state.Min.Y;
             state.Holes[ 3 ].X = state.Holes[ 0 ].X + state.Min.X;
             state.Holes[ 3 ].Y = state.Holes[ 0 ].Y + state.Min.Y;
-            state.Holes[ 0 ].X = state.Holes[ 0 ].X + state.fZZRppeLa.X;
-            state.Holes[ 0 ].Y = state.Holes[ 0 ].Y + state.fZZRppeLa.Y;
-            state.Holes[ 1 ].X = state.Holes[ 1 ].X + state.fZZRppeLa.X;
-            state.Holes[ 1 ].Y = state.Holes[ 1 ].Y + state.fZZRppeLa.Y;
+            state.Holes[ 0 ].X = state.Holes[ 0 ].X + state.SegmentEnd.X;
+            state.Holes[ 0 ].Y = state.Holes[ 0 ].Y + state.SegmentEnd.Y;
+            state.Holes[ 1 ].X = state.Holes[ 1 ].X + state.SegmentEnd.X;
+            state.Holes[ 1 ].Y = state.Holes[ 1 ].Y + state.SegmentEnd.Y;
             for ( index = ( 4 - 1 ) ; index >= 0 ; index-- )
             {
               state.Polygon.AddPoint( state.Holes[ index ] ) ;
@@ -664,7 +664,7 @@ namespace LorlaRel.NDK
 	    /// <summary>
 	    /// Builds the subject graph for SubjectShape and the clip graph for ClipShape, then links each
 	    /// to the other. A graph for topology.CurrentShape is taken from or stored in CachedOverlay
-	    /// and flagged with bYDdtDViQ. Graphs so flagged belong to the cache and are never freed
+	    /// and flagged with IsCached. Graphs so flagged belong to the cache and are never freed
 	    /// here. Returns false when a fallback call fails or any step throws.
 	    /// </summary>
 	    private static bool ProcessIntersection(
@@ -707,7 +707,7 @@ namespace LorlaRel.NDK
                 if ( object.Equals( state.SubjectShape , topology.CurrentShape ) )
                 {
                   topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , ( TGIS_Shape )(state.SubjectShape) , topology , true );
-                  ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ = true ;
+                  ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).IsCached = true ;
                   topology.CachedOverlay = topology.subjectGraph ;
                 }
                 else
@@ -715,17 +715,17 @@ namespace LorlaRel.NDK
                   topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.SubjectShape , topology , false );
                 }
                 // A graph whose TotalVertexCount is zero is freed. Once csf succeeds, it is rebuilt from
-                // the shape that AvuiO2L0f returns. v0aifjfGo records whether the freed graph was
+                // the shape that AvuiO2L0f returns. WasCached records whether the freed graph was
                 // the cached one, so the cache can be cleared on failure or refilled with the
                 // rebuilt graph.
                 if ( ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).TotalVertexCount == 0 )
                 {
-                  state.v0aifjfGo = ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ;
+                  state.WasCached = ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).IsCached;
                   {object freed = topology.subjectGraph;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; topology.subjectGraph = freed;};
                   Result = topology.csf( ref state.Aseo9s5WG ) ;
                   if ( !Result )
                   {
-                    if ( state.v0aifjfGo )
+                    if ( state.WasCached )
                     {
                       // The cached graph was just freed, so the cache fields are cleared rather
                       // than left referring to it.
@@ -740,10 +740,10 @@ namespace LorlaRel.NDK
                   // steps would hand a freed shape to the constructor.
                   topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.TempPolygon , topology , false );
                   {object freed = state.TempPolygon;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.TempPolygon = freed as TGIS_ShapePolygon;};
-                  if ( state.v0aifjfGo )
+                  if ( state.WasCached )
                   {
                     topology.CachedOverlay = topology.subjectGraph;
-                    ( topology.subjectGraph as TopologyGraphs.PolygonGraph).bYDdtDViQ = state.v0aifjfGo;
+                    ( topology.subjectGraph as TopologyGraphs.PolygonGraph).IsCached = state.WasCached;
                   }
                 }
               }
@@ -766,7 +766,7 @@ namespace LorlaRel.NDK
                 if ( object.Equals( state.ClipShape , topology.CurrentShape ) )
                 {
                   topology.clipGraph = new TopologyGraphs.PolygonGraph( false , ( TGIS_Shape )(state.ClipShape) , topology , true );
-                  ( topology.clipGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ = true ;
+                  ( topology.clipGraph as TopologyGraphs.PolygonGraph ).IsCached = true ;
                   topology.CachedOverlay = topology.clipGraph ;
                 }
                 else
@@ -775,12 +775,12 @@ namespace LorlaRel.NDK
                 }
                 if ( ( topology.clipGraph as TopologyGraphs.PolygonGraph ).TotalVertexCount == 0 )
                 {
-                  state.v0aifjfGo = ( topology.clipGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ;
+                  state.WasCached = ( topology.clipGraph as TopologyGraphs.PolygonGraph ).IsCached;
                   {object freed = topology.clipGraph;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; topology.clipGraph = freed;};
                   Result = topology.MOTGYn9jx( ref state.Aseo9s5WG ) ;
                   if ( !Result )
                   {
-                    if ( state.v0aifjfGo )
+                    if ( state.WasCached )
                     {
                       topology.CurrentShape = null;
                       topology.CachedOverlay = null;
@@ -791,10 +791,10 @@ namespace LorlaRel.NDK
                   state.TempPolygon = topology.AvuiO2L0f( state.ClipShape );
                   topology.clipGraph = new TopologyGraphs.PolygonGraph( false , (TGIS_Shape)state.TempPolygon , topology , false );
                   {object freed = state.TempPolygon;LorlaRel.NDK.Units.GisDefs.FreeObject( ref freed ) ; state.TempPolygon = freed as TGIS_ShapePolygon;};
-                  if ( state.v0aifjfGo )
+                  if ( state.WasCached )
                   {
                     topology.CachedOverlay = topology.clipGraph;
-                    ( topology.clipGraph as TopologyGraphs.PolygonGraph).bYDdtDViQ = state.v0aifjfGo;
+                    ( topology.clipGraph as TopologyGraphs.PolygonGraph).IsCached = state.WasCached;
                   }
                 }
               }
@@ -814,7 +814,7 @@ namespace LorlaRel.NDK
                 ) &&
                 (
                   !(
-                  ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ
+                  ( topology.subjectGraph as TopologyGraphs.PolygonGraph ).IsCached
                   )
                 )
               ) )
@@ -825,7 +825,7 @@ namespace LorlaRel.NDK
                 ) &&
                 (
                   !(
-                  ( topology.clipGraph as TopologyGraphs.PolygonGraph ).bYDdtDViQ
+                  ( topology.clipGraph as TopologyGraphs.PolygonGraph ).IsCached
                   )
                 )
               ) )

@@ -11,7 +11,7 @@ using GraphEdge = TopologyEdges.Extent;
 using GraphNode = Topology.TopologyNode;
 using Ring = TopologyParts.Ring;
 using Side = TopologyParts.Side;
-using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using EdgeState = TopologyEdgeStates.EdgeState;
 using PolygonGraph = TopologyGraphs.PolygonGraph;
 using PointState2 = App.ShapeState.PointState2;
 using CombineState = TopologyCombineStates.CombineState;
@@ -275,10 +275,10 @@ namespace LorlaRel.NDK
 			}
 
 			// These fields are overwritten here and are not restored on return.
-			f4x04thoi7 =  arc;
+			FFirstShape =  arc;
 			secondShape =  polygon;
 			PrepareShapes( ) ;
-			subjectGraph =  new PolygonGraph( true , (TGIS_Shape) f4x04thoi7 , this ) ;
+			subjectGraph =  new PolygonGraph( true , (TGIS_Shape) FFirstShape , this ) ;
 			if( ( ( PolygonGraph )subjectGraph ) .VertexCount == 0 )
 			{
 				object subjectRef = subjectGraph ;
@@ -451,7 +451,7 @@ namespace LorlaRel.NDK
 				return result ;
 			}
 
-			f4x04thoi7 =  first;
+			FFirstShape =  first;
 			secondShape =  second;
 			PrepareShapes( ) ;
 			PolygonGraph combined ;

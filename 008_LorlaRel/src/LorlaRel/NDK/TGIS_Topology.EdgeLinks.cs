@@ -6,7 +6,7 @@ using GraphEdge = TopologyEdges.Extent;
 using GraphVertex = Topology.TopologyNode;
 using VertexSide = Bindings2.PropertyBinding;
 using EdgeSide = Bindings2.EdgeSide;
-using EdgeState = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using EdgeState = TopologyEdgeStates.EdgeState;
 using PolygonGraph = TopologyGraphs.PolygonGraph;
 using Ring = TopologyParts.Ring;
 namespace LorlaRel.NDK

@@ -4,7 +4,7 @@ using LorlaRel.NDK.Units;
 using Layer = TopologyGraphs.PolygonGraph;
 using TopoPart = TopologyParts.Ring;
 using TopoVertex = Topology.TopologyNode;
-using ArcFlag = MsEDpSgJtAIrWtGrWtT.EdgeState;
+using ArcFlag = TopologyEdgeStates.EdgeState;
 namespace LorlaRel.NDK
 {
     partial class TGIS_Topology : TGIS_BaseObjectDisposable
