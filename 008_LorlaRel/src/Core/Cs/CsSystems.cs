@@ -198,7 +198,7 @@ namespace LorlaRel.NDK
         public override TGIS_Point3D ToGeocs3D(TGIS_Point3D _coords)
         {
             if (FReversedCoordinates)
-                GisCsSystems.nycOqthpB(ref _coords);
+                GisCsSystems.SwapPointAxes(ref _coords);
             _coords.X = FUnits.ToBase(_coords.X);
             _coords.Y = FUnits.ToBase(_coords.Y);
             FProjection.Unproject3D_Ref(ref _coords);
@@ -215,7 +215,7 @@ namespace LorlaRel.NDK
             _coords.X = FUnits.FromBase(_coords.X);
             _coords.Y = FUnits.FromBase(_coords.Y);
             if (FReversedCoordinates)
-                GisCsSystems.nycOqthpB(ref _coords);
+                GisCsSystems.SwapPointAxes(ref _coords);
             return _coords;
         }
 
@@ -348,7 +348,7 @@ namespace LorlaRel.NDK.Units
         /// <summary>
         ///   Swaps the axes of a point.
         /// </summary>
-        internal static void nycOqthpB(ref TGIS_Point3D _coords)
+        internal static void SwapPointAxes(ref TGIS_Point3D _coords)
         {
             double t = _coords.X;
             _coords.X = _coords.Y;
@@ -358,7 +358,7 @@ namespace LorlaRel.NDK.Units
         /// <summary>
         ///   Swaps the axes of an extent.
         /// </summary>
-        internal static void nGDiRuFXS(ref TGIS_Extent _extent)
+        internal static void SwapExtentAxes(ref TGIS_Extent _extent)
         {
             double t = _extent.XMin;
             _extent.XMin = _extent.YMin;

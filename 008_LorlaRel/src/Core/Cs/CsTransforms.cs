@@ -12,18 +12,18 @@ namespace LorlaRel.NDK
     {
         // method, ellipsoid, number, area
         internal int FMethodCode;
-        internal int cvd;
+        internal int FEllipsoidCode;
         internal int FNumber;
         internal int FArea;
         // parameters A..J
         internal double FParameterA;
-        internal double snOFXXHbI;
+        internal double FParameterB;
         internal double FParameterC;
-        internal double cvf;
+        internal double FParameterD;
         internal double FParameterE;
-        internal double v4aA4aki1;
-        internal double q8k7fJ52t;
-        internal double tdeNupg3H;
+        internal double FParameterF;
+        internal double FParameterG;
+        internal double FParameterH;
         internal double FParameterI;
         internal double FParameterJ;
 
@@ -32,33 +32,33 @@ namespace LorlaRel.NDK
             : base(_epsg, _wkt)
         {
             FMethodCode = _method;
-            cvd = _ellipsoid;
+            FEllipsoidCode = _ellipsoid;
             FNumber = _number;
             FArea = _area;
             FParameterA = _a;
-            snOFXXHbI = _b;
+            FParameterB = _b;
             FParameterC = _c;
-            cvf = _d;
+            FParameterD = _d;
             FParameterE = _e;
-            v4aA4aki1 = _f;
-            q8k7fJ52t = _g;
-            tdeNupg3H = _h;
+            FParameterF = _f;
+            FParameterG = _g;
+            FParameterH = _h;
             FParameterI = _i;
             FParameterJ = _j;
         }
 
         public int MethodCode { get { return FMethodCode; } }
-        public int EllipsoidCode { get { return cvd; } }
+        public int EllipsoidCode { get { return FEllipsoidCode; } }
         public int Number { get { return FNumber; } }
         public int AreaCode { get { return FArea; } }
         public double ParameterA { get { return FParameterA; } }
-        public double ParameterB { get { return snOFXXHbI; } }
+        public double ParameterB { get { return FParameterB; } }
         public double ParameterC { get { return FParameterC; } }
-        public double ParameterD { get { return cvf; } }
+        public double ParameterD { get { return FParameterD; } }
         public double ParameterE { get { return FParameterE; } }
-        public double ParameterF { get { return v4aA4aki1; } }
-        public double ParameterG { get { return q8k7fJ52t; } }
-        public double ParameterH { get { return tdeNupg3H; } }
+        public double ParameterF { get { return FParameterF; } }
+        public double ParameterG { get { return FParameterG; } }
+        public double ParameterH { get { return FParameterH; } }
         public double ParameterI { get { return FParameterI; } }
         public double ParameterJ { get { return FParameterJ; } }
 
@@ -98,9 +98,9 @@ namespace LorlaRel.NDK
             double _px, double _py, double _pz)
         {
             double sgn = _reverse ? -1.0 : 1.0;
-            double tx = sgn * FParameterA, ty = sgn * snOFXXHbI, tz = sgn * FParameterC;
+            double tx = sgn * FParameterA, ty = sgn * FParameterB, tz = sgn * FParameterC;
             double rx = sgn * _rx, ry = sgn * _ry, rz = sgn * _rz;
-            double m = 1.0 + sgn * q8k7fJ52t;
+            double m = 1.0 + sgn * FParameterG;
             double x = _g.X - _px, y = _g.Y - _py, z = _g.Z - _pz;
             TGIS_Point3D result;
             result.X = m * (x + rz * y - ry * z) + tx + _px;
@@ -131,7 +131,7 @@ namespace LorlaRel.NDK
         {
             double sgn = _reverse ? -1.0 : 1.0;
             _g.X += sgn * FParameterA;
-            _g.Y += sgn * snOFXXHbI;
+            _g.Y += sgn * FParameterB;
             _g.Z += sgn * FParameterC;
             return _g;
         }
@@ -151,7 +151,7 @@ namespace LorlaRel.NDK
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
             // position vector rotations are the coordinate frame ones with the opposite sign
-            return Helmert(_g, _reverse, -cvf, -FParameterE, -v4aA4aki1, 0, 0, 0);
+            return Helmert(_g, _reverse, -FParameterD, -FParameterE, -FParameterF, 0, 0, 0);
         }
     }
 
@@ -168,7 +168,7 @@ namespace LorlaRel.NDK
 
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
-            return Helmert(_g, _reverse, cvf, FParameterE, v4aA4aki1, 0, 0, 0);
+            return Helmert(_g, _reverse, FParameterD, FParameterE, FParameterF, 0, 0, 0);
         }
     }
 
@@ -185,7 +185,7 @@ namespace LorlaRel.NDK
 
         protected override TGIS_Point3D Geocentric(TGIS_Point3D _g, bool _reverse)
         {
-            return Helmert(_g, _reverse, cvf, FParameterE, v4aA4aki1, tdeNupg3H, FParameterI, FParameterJ);
+            return Helmert(_g, _reverse, FParameterD, FParameterE, FParameterF, FParameterH, FParameterI, FParameterJ);
         }
     }
 
@@ -210,14 +210,14 @@ namespace LorlaRel.NDK
         public override void ToWGS3D_Ref(ref TGIS_Point3D _coords, TGIS_CSEllipsoid _ellipsoid)
         {
             _coords.Y += FParameterA;
-            _coords.X += snOFXXHbI;
+            _coords.X += FParameterB;
             _coords.Z += heightOffset();
         }
 
         public override void FromWGS3D_Ref(ref TGIS_Point3D _coords, TGIS_CSEllipsoid _ellipsoid)
         {
             _coords.Y -= FParameterA;
-            _coords.X -= snOFXXHbI;
+            _coords.X -= FParameterB;
             _coords.Z -= heightOffset();
         }
 

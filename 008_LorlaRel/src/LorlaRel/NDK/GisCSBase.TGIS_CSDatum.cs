@@ -606,15 +606,15 @@ namespace LorlaRel.NDK
                 // With the same method, every slot is compared against the transformation and the
                 // ellipsoid code must be equal.
                 if ( transform.FMethodCode == prm.ZoneNumber ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
-                         ( Math.Abs( transform.cvf - prm.FalseNorthing ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterD - prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterE - prm.ScaleFactor ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.v4aA4aki1 - prm.StandardParallel1 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.q8k7fJ52t - prm.StandardParallel2 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.tdeNupg3H - prm.Azimuth ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterF - prm.StandardParallel1 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterG - prm.StandardParallel2 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterH - prm.Azimuth ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterI - prm.RectifiedAngle ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterJ - prm.Offset ) < 0.0000000001 ) ) {
                         result = true ;
@@ -622,9 +622,9 @@ namespace LorlaRel.NDK
                 }
                 else
                 if ( ( transform.FMethodCode == 9603 ) && ( prm.ZoneNumber == 9606 ) ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( 0.0 - prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( 0.0 - prm.ScaleFactor ) < 0.0000000001 ) &&
@@ -638,15 +638,15 @@ namespace LorlaRel.NDK
                 }
                 else
                 if ( ( transform.FMethodCode == 9606 ) && ( prm.ZoneNumber == 9603 ) ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
-                         ( Math.Abs( transform.cvf - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterD - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterE - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.v4aA4aki1 - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.q8k7fJ52t - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.tdeNupg3H - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterF - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterG - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterH - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterI - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterJ - 0.0 ) < 0.0000000001 ) ) {
                         result = true ;
@@ -654,9 +654,9 @@ namespace LorlaRel.NDK
                 }
                 else
                 if ( ( transform.FMethodCode == 9603 ) && ( prm.ZoneNumber == 9607 ) ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
                          ( Math.Abs( 0.0 - prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( 0.0 - prm.ScaleFactor ) < 0.0000000001 ) &&
@@ -670,15 +670,15 @@ namespace LorlaRel.NDK
                 }
                 else
                 if ( ( transform.FMethodCode == 9607 ) && ( prm.ZoneNumber == 9603 ) ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
-                         ( Math.Abs( transform.cvf - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterD - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterE - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.v4aA4aki1 - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.q8k7fJ52t - 0.0 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.tdeNupg3H - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterF - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterG - 0.0 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterH - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterI - 0.0 ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterJ - 0.0 ) < 0.0000000001 ) ) {
                         result = true ;
@@ -686,15 +686,15 @@ namespace LorlaRel.NDK
                 }
                 else
                 if ( ( transform.FMethodCode == 9607 ) && ( prm.ZoneNumber == 9606 ) ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
-                         ( Math.Abs( transform.cvf + prm.FalseNorthing ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterD + prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterE + prm.ScaleFactor ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.v4aA4aki1 + prm.StandardParallel1 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.q8k7fJ52t - prm.StandardParallel2 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.tdeNupg3H - prm.Azimuth ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterF + prm.StandardParallel1 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterG - prm.StandardParallel2 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterH - prm.Azimuth ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterI - prm.RectifiedAngle ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterJ - prm.Offset ) < 0.0000000001 ) ) {
                         result = true ;
@@ -702,15 +702,15 @@ namespace LorlaRel.NDK
                 }
                 else
                 if ( ( transform.FMethodCode == 9606 ) && ( prm.ZoneNumber == 9607 ) ) {
-                    if ( ( transform.cvd == prm.Hemisphere ) && // ellipsoid
+                    if ( ( transform.FEllipsoidCode == prm.Hemisphere ) && // ellipsoid
                          ( Math.Abs( transform.FParameterA - prm.LatitudeOrigin ) < 0.0001 ) &&
-                         ( Math.Abs( transform.snOFXXHbI - prm.LongitudeOrigin ) < 0.0001 ) &&
+                         ( Math.Abs( transform.FParameterB - prm.LongitudeOrigin ) < 0.0001 ) &&
                          ( Math.Abs( transform.FParameterC - prm.FalseEasting ) < 0.0001 ) &&
-                         ( Math.Abs( -transform.cvf - prm.FalseNorthing ) < 0.0000000001 ) &&
+                         ( Math.Abs( -transform.FParameterD - prm.FalseNorthing ) < 0.0000000001 ) &&
                          ( Math.Abs( -transform.FParameterE - prm.ScaleFactor ) < 0.0000000001 ) &&
-                         ( Math.Abs( -transform.v4aA4aki1 - prm.StandardParallel1 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.q8k7fJ52t - prm.StandardParallel2 ) < 0.0000000001 ) &&
-                         ( Math.Abs( transform.tdeNupg3H - prm.Azimuth ) < 0.0000000001 ) &&
+                         ( Math.Abs( -transform.FParameterF - prm.StandardParallel1 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterG - prm.StandardParallel2 ) < 0.0000000001 ) &&
+                         ( Math.Abs( transform.FParameterH - prm.Azimuth ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterI - prm.RectifiedAngle ) < 0.0000000001 ) &&
                          ( Math.Abs( transform.FParameterJ - prm.Offset ) < 0.0000000001 ) ) {
                         result = true ;

@@ -120,7 +120,7 @@ namespace LorlaRel.NDK
             _coords.X = _coords.X * selectedUnits.Factor   ;
             _coords.Y = _coords.Y * selectedUnits.Factor   ;
             if ( FReversedCoordinates )
-                GisCsSystems.nycOqthpB( ref _coords);
+                GisCsSystems.SwapPointAxes( ref _coords);
             // Order matters: unit scaling and any axis swap happen before the datum shift, and the
             // prime meridian is added only after it.
             Datum.ToWGS3D_Ref( ref _coords);
@@ -138,7 +138,7 @@ namespace LorlaRel.NDK
             _coords.X = _coords.X / selectedUnits.Factor   ;
             _coords.Y = _coords.Y / selectedUnits.Factor   ;
             if ( FReversedCoordinates )
-                GisCsSystems.nycOqthpB( ref _coords);
+                GisCsSystems.SwapPointAxes( ref _coords);
         }
 
 		[ MethodImpl( MethodImplOptions.NoInlining ) ] public override  TGIS_Extent ExtentFromWGS(
@@ -156,7 +156,7 @@ namespace LorlaRel.NDK
             Result.XMax = ( LMaxPt.X - PrimeMeridian.Longitude ) / selectedUnits.Factor  ;
             Result.YMax = LMaxPt.Y / selectedUnits.Factor  ;
             if ( FReversedCoordinates )
-                GisCsSystems.nGDiRuFXS( ref Result);
+                GisCsSystems.SwapExtentAxes( ref Result);
             return Result;
         }
 
@@ -176,7 +176,7 @@ namespace LorlaRel.NDK
             Result.XMax = LMaxPt.X;
             Result.YMax = LMaxPt.Y;
             if ( FReversedCoordinates )
-                GisCsSystems.nGDiRuFXS( ref Result);
+                GisCsSystems.SwapExtentAxes( ref Result);
             return Result;
         }
 		#endregion Public
