@@ -142,7 +142,7 @@ namespace LorlaRel.NDK
         /// </summary>
         public class ClassDescriptor : Borland.Delphi.fz
         {
-            public static ClassDescriptor civ = new ClassDescriptor();
+            public static ClassDescriptor Default = new ClassDescriptor();
 
             public ClassDescriptor()
             {

@@ -284,7 +284,7 @@ namespace LorlaRel.NDK
 			 [ MethodImpl( MethodImplOptions.NoInlining ) ] public GeographicSystemFactory() : base()
 			 {
 				FInstanceTypeHandle = typeof(TGIS_CSGeographicCoordinateSystem).TypeHandle;
-				FClassParent = TGIS_CSCoordinateSystem.ClassDescriptor.civ;
+				FClassParent = TGIS_CSCoordinateSystem.ClassDescriptor.Default;
 			 }
 			 [ MethodImpl( MethodImplOptions.NoInlining ) ] static GeographicSystemFactory()
 			 {
