@@ -1,6 +1,6 @@
 // The state and entry points of TGIS_Topology that its partial files use and that are missing
 // from the present files: the two graphs being combined, tolerances, progress reporting, the
-// preparation of the graphs (urp305BUr) and the search of the points they share (FindSharedPoints,
+// preparation of the graphs (BeginCombine) and the search of the points they share (FindSharedPoints,
 // which snaps and inserts crossing vertices through _removeTooClose).
 namespace LorlaRel.NDK
 {
@@ -30,8 +30,8 @@ namespace LorlaRel.NDK
         internal double Tolerance3;
         internal double Tolerance2;
         // search window and snapping distance of _removeTooClose, and a distance beyond any
-        internal double d;
-        internal double csd;
+        internal double searchMargin;
+        internal double snapDistance;
         internal double maxDistance = 1.7e+308;
         internal int curShape;
         internal bool _urgent;
@@ -82,10 +82,10 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Readies a new combination: the snapping distances from the tolerance, no progress yet.
         /// </summary>
-        internal void urp305BUr()
+        internal void BeginCombine()
         {
-            d = Tolerance3;
-            csd = Tolerance3;
+            searchMargin = Tolerance3;
+            snapDistance = Tolerance3;
             busyAborted = false;
             busyTotal = 0;
             busyStep = 0;
@@ -96,12 +96,12 @@ namespace LorlaRel.NDK
 
         internal void PrepareShapes()
         {
-            urp305BUr();
+            BeginCombine();
         }
 
         internal void ResetState()
         {
-            urp305BUr();
+            BeginCombine();
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace LorlaRel.NDK
         /// </summary>
         internal bool IsSamePoint(TopologyNode _a, TopologyNode _b)
         {
-            return GisDefs.GisPoint2Point(_a.StartPoint, _b.StartPoint) <= csd;
+            return GisDefs.GisPoint2Point(_a.StartPoint, _b.StartPoint) <= snapDistance;
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace LorlaRel.NDK
       }
       this.FFirstShape = shpC;
       this.secondShape = shpD;
-      this.urp305BUr();
+      this.BeginCombine();
       TGIS_Shape ptShape;
       TGIS_Point _pt;
       int numParts, partSize;

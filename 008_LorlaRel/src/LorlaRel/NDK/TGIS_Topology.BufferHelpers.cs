@@ -697,13 +697,13 @@ namespace LorlaRel.NDK
               }
               else
               {
-                // urp305BUr runs before the subject graph is built, except when the clip shape is
+                // BeginCombine runs before the subject graph is built, except when the clip shape is
                 // the current shape and a cached graph exists.
                 if ( !object.Equals( state.ClipShape , topology.CurrentShape ) ||
                   (
                     topology.CachedOverlay == null
                   ) )
-                  topology.urp305BUr() ;
+                  topology.BeginCombine() ;
                 if ( object.Equals( state.SubjectShape , topology.CurrentShape ) )
                 {
                   topology.subjectGraph = new TopologyGraphs.PolygonGraph( false , ( TGIS_Shape )(state.SubjectShape) , topology , true );

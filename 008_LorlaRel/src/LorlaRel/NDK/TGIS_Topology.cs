@@ -88,14 +88,14 @@ namespace LorlaRel.NDK
                 // take each part from main layer
                 subject.CurrentIndex = iA;
                 partA = subject.Parts[iA] as TopoPart;
-                // This skips whole parts whose extent, widened by d, cannot reach the clip layer.
-                if (partA.Extent.YMin > clip.Extent.YMax + d) continue;
-                if (partA.Extent.YMax < clip.Extent.YMin - d) continue;
-                if (partA.Extent.XMin > clip.Extent.XMax + d) continue;
-                if (partA.Extent.XMax < clip.Extent.XMin - d) continue;
+                // This skips whole parts whose extent, widened by searchMargin, cannot reach the clip layer.
+                if (partA.Extent.YMin > clip.Extent.YMax + searchMargin) continue;
+                if (partA.Extent.YMax < clip.Extent.YMin - searchMargin) continue;
+                if (partA.Extent.XMin > clip.Extent.XMax + searchMargin) continue;
+                if (partA.Extent.XMax < clip.Extent.XMin - searchMargin) continue;
 
                 // prepare priority cache
-                if (partA.CachedExtents == null) partA.AddCache(d);
+                if (partA.CachedExtents == null) partA.AddCache(searchMargin);
 
                 // The resume indices let the do-while loop restart where it stopped after a
                 // structural change. A pass that inserts or deletes a vertex breaks out, because
@@ -144,13 +144,13 @@ namespace LorlaRel.NDK
                         if (partA.CachedExtents[idxA].XMax < clip.Extent.XMin) break;
 
                         // calculate extent
-                        aExt.YMin = Math.Min(aPt.StartPoint.Y, bPt.StartPoint.Y) - d;
+                        aExt.YMin = Math.Min(aPt.StartPoint.Y, bPt.StartPoint.Y) - searchMargin;
                         if (clip.Extent.YMax < aExt.YMin) continue;
-                        aExt.YMax = Math.Max(aPt.StartPoint.Y, bPt.StartPoint.Y) + d;
+                        aExt.YMax = Math.Max(aPt.StartPoint.Y, bPt.StartPoint.Y) + searchMargin;
                         if (clip.Extent.YMin > aExt.YMax) continue;
-                        aExt.XMin = Math.Min(aPt.StartPoint.X, bPt.StartPoint.X) - d;
+                        aExt.XMin = Math.Min(aPt.StartPoint.X, bPt.StartPoint.X) - searchMargin;
                         if (clip.Extent.XMax < aExt.XMin) continue;
-                        aExt.XMax = Math.Max(aPt.StartPoint.X, bPt.StartPoint.X) + d;
+                        aExt.XMax = Math.Max(aPt.StartPoint.X, bPt.StartPoint.X) + searchMargin;
                         if (clip.Extent.XMin > aExt.XMax) continue;
 
                         // Progress is reported every 1000 segments. For example, with busyStep
@@ -191,8 +191,8 @@ namespace LorlaRel.NDK
 
                             // skip while not in the same extent window
                             if ((clip.PartCount > 1) &&
-                                ((partA.Extent.YMin > partB.Extent.YMax + d) || (partA.Extent.YMax < partB.Extent.YMin - d) ||
-                                (partA.Extent.XMin > partB.Extent.XMax + d) || (partA.Extent.XMax < partB.Extent.XMin - d))
+                                ((partA.Extent.YMin > partB.Extent.YMax + searchMargin) || (partA.Extent.YMax < partB.Extent.YMin - searchMargin) ||
+                                (partA.Extent.XMin > partB.Extent.XMax + searchMargin) || (partA.Extent.XMax < partB.Extent.XMin - searchMargin))
                                 )
                                 continue;
 
@@ -205,7 +205,7 @@ namespace LorlaRel.NDK
                             }
 
                             // prepare priority cache
-                            if (partB.CachedExtents == null) partB.AddCache(d);
+                            if (partB.CachedExtents == null) partB.AddCache(searchMargin);
 
                             startB = resumeB;
                             ePt = partB.Items[startB] as TopoVertex;
@@ -251,7 +251,7 @@ namespace LorlaRel.NDK
                                 }
 
                                 // Distances between AB and EF in opposite direction (A to F, B to
-                                // E) come first. If both are below csd, the two edges coincide
+                                // E) come first. If both are below snapDistance, the two edges coincide
                                 // reversed.
                                 dAF = GisDefs.GisPoint2Point(aPt.StartPoint, fPt.StartPoint);
                                 dBE = GisDefs.GisPoint2Point(bPt.StartPoint, ePt.StartPoint);
@@ -259,7 +259,7 @@ namespace LorlaRel.NDK
                                 // For a reversed match, A takes F's coordinates and B takes E's
                                 // coordinates. Both edges are flagged Reversed, and the inner loop
                                 // ends for this AB.
-                                if ((dAF < csd) && (dBE < csd))
+                                if ((dAF < snapDistance) && (dBE < snapDistance))
                                 {
                                     // A was already merged as Reversed, so this EF is skipped to
                                     // avoid merging the same edge twice.
@@ -281,7 +281,7 @@ namespace LorlaRel.NDK
                                 dAE = GisDefs.GisPoint2Point(aPt.StartPoint, ePt.StartPoint);
                                 dBF = GisDefs.GisPoint2Point(bPt.StartPoint, fPt.StartPoint);
 
-                                if ((dAE < csd) && (dBF < csd))
+                                if ((dAE < snapDistance) && (dBF < snapDistance))
                                 {
                                     // A was already merged as Same, so this EF is skipped.
                                     if (aPt.OnDestroyed == ArcFlag.Same) continue;
@@ -326,7 +326,7 @@ namespace LorlaRel.NDK
                                     // A projection counts only when it is closer to the edge than
                                     // to both ends of that edge. Otherwise the plain vertex merge
                                     // applies. Zero distance always counts.
-                                    if (pE < csd)
+                                    if (pE < snapDistance)
                                         if ((pE == 0) || ((pE <= dAE) && (pE <= dBE)))
                                             rv = 1;
                                 }
@@ -347,7 +347,7 @@ namespace LorlaRel.NDK
                                 if (testable)
                                 {
                                     pA = GisDefs.GisLine2Point(ePt.StartPoint, fPt.StartPoint, aPt.StartPoint);
-                                    if (pA < csd)
+                                    if (pA < snapDistance)
                                         if ((pA == 0) || ((pA <= dAE) && (pA <= dAF)))
                                             rv |= 4;
                                 }
@@ -371,7 +371,7 @@ namespace LorlaRel.NDK
                                     if (testable)
                                     {
                                         pF = GisDefs.GisLine2Point(aPt.StartPoint, bPt.StartPoint, fPt.StartPoint);
-                                        if (pF < csd)
+                                        if (pF < snapDistance)
                                             if ((pF == 0) || ((pF <= dAF) && (pF <= dBF)))
                                             {
                                                 // Snapping F is left for a later pair when the
@@ -402,7 +402,7 @@ namespace LorlaRel.NDK
                                         if (testable)
                                         {
                                             pB = GisDefs.GisLine2Point(ePt.StartPoint, fPt.StartPoint, bPt.StartPoint);
-                                            if (pB < csd)
+                                            if (pB < snapDistance)
                                                 if ((pB == 0) || ((pB <= dBE) && (pB <= dBF)))
                                                 {
                                                     // Snapping B is left for a later pair when the
@@ -496,12 +496,12 @@ namespace LorlaRel.NDK
                                     if (GisLayerVector.GisGetLinesCrossing(l1, l2, ref iPt))
                                     {
                                         // If B is not its own head and the crossing lies within
-                                        // csd of B, B is moved onto the crossing and becomes sP.
+                                        // snapDistance of B, B is moved onto the crossing and becomes sP.
                                         // Otherwise a new 3D point carrying A's Z and M is built.
                                         if (!object.Equals(bPt.Head, bPt))
                                         {
                                             distB = GisDefs.GisPoint2Point(iPt, bPt.StartPoint);
-                                            if (distB < csd)
+                                            if (distB < snapDistance)
                                             {
                                                 sP = bPt;
                                                 bPt.StartPoint = iPt;
@@ -571,12 +571,12 @@ namespace LorlaRel.NDK
                                                     aPt.Head = bPt;
                                                     unchanged = false;
                                                     partA.Items.Delete(idxA);
-                                                    partA.RecalcExtent(d, idxA, false);
-                                                    // If B now lies within csd of the predecessor, B is
+                                                    partA.RecalcExtent(searchMargin, idxA, false);
+                                                    // If B now lies within snapDistance of the predecessor, B is
                                                     // dropped as well. When A was the closing segment
                                                     // (nxtA 0), B is the first item, so index 0 is
                                                     // deleted.
-                                                    if (GisDefs.GisPoint2Point(bPt.StartPoint, aPt.StartPoint) < csd)
+                                                    if (GisDefs.GisPoint2Point(bPt.StartPoint, aPt.StartPoint) < snapDistance)
                                                     {
                                                         if (bPt.Next != null) RemoveFromRing(bPt);
                                                         bPt = bPt.Head;
@@ -588,12 +588,12 @@ namespace LorlaRel.NDK
                                                         if (nxtA != 0)
                                                         {
                                                             partA.Items.Delete(idxA);
-                                                            partA.RecalcExtent(d, idxA, false);
+                                                            partA.RecalcExtent(searchMargin, idxA, false);
                                                         }
                                                         else
                                                         {
                                                             partA.Items.Delete(nxtA);
-                                                            partA.RecalcExtent(d, nxtA, false);
+                                                            partA.RecalcExtent(searchMargin, nxtA, false);
                                                         }
                                                     }
                                                     // The scan steps back one segment, so the segment
@@ -619,7 +619,7 @@ namespace LorlaRel.NDK
                                                     aPt.Head = bPt;
                                                     unchanged = false;
                                                     partA.Items.Delete(nxtA);
-                                                    partA.RecalcExtent(d, nxtA, false);
+                                                    partA.RecalcExtent(searchMargin, nxtA, false);
                                                 }
                                                 else if (aPt.Next == null)
                                                 {
@@ -631,7 +631,7 @@ namespace LorlaRel.NDK
                                                     bPt.Container = aPt;
                                                     unchanged = false;
                                                     partA.Items.Delete(idxA);
-                                                    partA.RecalcExtent(d, idxA, false);
+                                                    partA.RecalcExtent(searchMargin, idxA, false);
                                                 }
                                                 else
                                                     unchanged = true;
@@ -659,11 +659,11 @@ namespace LorlaRel.NDK
                                         }
 
                                         // The shared point is taken over by the nearer end of AB
-                                        // when it lies within csd. The other layer's vertex is
+                                        // when it lies within snapDistance. The other layer's vertex is
                                         // moved onto that end, or that end becomes sP.
                                         if (distA < distB)
                                         {
-                                            if (distA < csd)
+                                            if (distA < snapDistance)
                                             {
                                                 if (sP != null)
                                                 {
@@ -682,7 +682,7 @@ namespace LorlaRel.NDK
                                                 sC = aPt;
                                             }
                                         }
-                                        else if (distB < csd)
+                                        else if (distB < snapDistance)
                                         {
                                             if (sP != null)
                                             {
@@ -729,7 +729,7 @@ namespace LorlaRel.NDK
                                             // The extent cache is updated for the inserted
                                             // position, and the pass restarts because the item
                                             // list changed.
-                                            subject.CurrentRing.UpdateExtent(d, nxtA);
+                                            subject.CurrentRing.UpdateExtent(searchMargin, nxtA);
                                             unchanged = false;
                                         }
                                     }
@@ -750,7 +750,7 @@ namespace LorlaRel.NDK
                                                 continue;//no merge if double is made (gap is 0)
                                             // sP is already merged with the vertex before E. E is
                                             // removed and its predecessor is joined to F. F is
-                                            // also dropped when it falls within csd of that
+                                            // also dropped when it falls within snapDistance of that
                                             // predecessor.
                                             if ((!object.Equals(ePt.Container, ePt)) && (!object.Equals(fPt, fPt.Head)) && (AreInSameRing(sP, ePt.Container)))
                                             {
@@ -765,8 +765,8 @@ namespace LorlaRel.NDK
                                                     ePt.Head = fPt;
                                                     unchanged = false;
                                                     partB.Items.Delete(idxB);
-                                                    partB.RecalcExtent(d, idxB, false);
-                                                    if ((!object.Equals(fPt, fPt.Head)) && (GisDefs.GisPoint2Point(fPt.StartPoint, ePt.StartPoint) < csd))
+                                                    partB.RecalcExtent(searchMargin, idxB, false);
+                                                    if ((!object.Equals(fPt, fPt.Head)) && (GisDefs.GisPoint2Point(fPt.StartPoint, ePt.StartPoint) < snapDistance))
                                                     {
                                                         if (fPt.Next != null) RemoveFromRing(fPt);
                                                         fPt = fPt.Head;
@@ -778,12 +778,12 @@ namespace LorlaRel.NDK
                                                         if (nxtB != 0)
                                                         {
                                                             partB.Items.Delete(idxB);
-                                                            partB.RecalcExtent(d, idxB, false);
+                                                            partB.RecalcExtent(searchMargin, idxB, false);
                                                         }
                                                         else
                                                         {
                                                             partB.Items.Delete(nxtB);
-                                                            partB.RecalcExtent(d, nxtB, false);
+                                                            partB.RecalcExtent(searchMargin, nxtB, false);
                                                         }
                                                     }
                                                     // The clip scan steps back one segment, so the
@@ -807,7 +807,7 @@ namespace LorlaRel.NDK
                                                     ePt.Head = fPt;
                                                     unchanged = false;
                                                     partB.Items.Delete(nxtB);
-                                                    partB.RecalcExtent(d, nxtB, false);
+                                                    partB.RecalcExtent(searchMargin, nxtB, false);
                                                 }
                                                 else if (ePt.Next == null)
                                                 {
@@ -819,7 +819,7 @@ namespace LorlaRel.NDK
                                                     fPt.Container = ePt;
                                                     unchanged = false;
                                                     partB.Items.Delete(idxB);
-                                                    partB.RecalcExtent(d, idxB, false);
+                                                    partB.RecalcExtent(searchMargin, idxB, false);
                                                 }
                                                 else
                                                     unchanged = true;
@@ -847,7 +847,7 @@ namespace LorlaRel.NDK
 
                                         if (distE < distF)
                                         {
-                                            if (distE < csd)
+                                            if (distE < snapDistance)
                                             {
                                                 // Only X and Y are copied from sP, so E keeps its
                                                 // own Z and M.
@@ -870,7 +870,7 @@ namespace LorlaRel.NDK
                                                 sD = ePt;
                                             }
                                         }
-                                        else if (distF < csd)
+                                        else if (distF < snapDistance)
                                         {
                                             if (sP != null)
                                             {
@@ -912,7 +912,7 @@ namespace LorlaRel.NDK
                                             else
                                                 clip.CurrentRing.Items.Add(sD);
 
-                                            partB.UpdateExtent(d, nxtB);
+                                            partB.UpdateExtent(searchMargin, nxtB);
                                             unchanged = false;
                                         }
                                     }
