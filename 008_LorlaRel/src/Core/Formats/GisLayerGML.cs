@@ -22,14 +22,14 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Class reference of TGIS_LayerGML.
         /// </summary>
-        public class acl : TGIS_LayerVector.nr
+        public class acl : TGIS_LayerVector.VectorLayerClass
         {
             public static acl dmy = new acl();
 
             public acl()
             {
                 FInstanceTypeHandle = typeof(TGIS_LayerGML).TypeHandle;
-                FClassParent = TGIS_LayerVector.nr.chj;
+                FClassParent = TGIS_LayerVector.VectorLayerClass.SharedInstance;
             }
 
             public override object CreateInstance()

@@ -11,11 +11,11 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Class reference of the vector layers.
         /// </summary>
-        public class nr : TGIS_LayerAbstract.LayerClassRef
+        public class VectorLayerClass : TGIS_LayerAbstract.LayerClassRef
         {
-            public static nr chj = new nr();
+            public static VectorLayerClass SharedInstance = new VectorLayerClass();
 
-            public nr()
+            public VectorLayerClass()
             {
                 FInstanceTypeHandle = typeof(TGIS_LayerVector).TypeHandle;
             }
@@ -72,14 +72,14 @@ namespace LorlaRel.NDK
     public partial class TGIS_LayerTiger
     {
         /// <summary>
-        ///   A line of a TIGER/Line file, cut at fixed 1-based columns; ivp is the files' version.
+        ///   A line of a TIGER/Line file, cut at fixed 1-based columns; Version is the files' version.
         /// </summary>
         internal abstract class TigerRecord
         {
-            public string ivp;
+            public string Version;
             protected string FLine = "";
 
-            public void __n2a77d91a582b618a7d9bddbf(TGIS_BufferedStream _stream)
+            public void ReadRecord(TGIS_BufferedStream _stream)
             {
                 FLine = _stream.ReadLine();
                 Parse();
@@ -117,7 +117,7 @@ namespace LorlaRel.NDK
             public string DataYear;
             public string EntityCode;
             public char EntityKind;
-            public string drr;
+            public string EntityName;
 
             protected override void Parse()
             {
@@ -125,7 +125,7 @@ namespace LorlaRel.NDK
                 EntityCode = Column(15, 19);
                 string kind = Column(25, 25);
                 EntityKind = kind.Length > 0 ? kind[0] : ' ';
-                drr = Column(53, 112);
+                EntityName = Column(53, 112);
             }
         }
 
@@ -155,12 +155,12 @@ namespace LorlaRel.NDK
         {
             private static readonly string[] FFields = { "TLID", "FENAME", "CFCC", "PLACEL", "PLACER", "ZIP4L", "ZIP4R" };
 
-            public string hkEGtYwOc;
-            public string dre;
+            public string LineId;
+            public string PlaceLeftCode;
             public string PlaceRightCode;
             public string PlaceLeftName;
-            public string drf;
-            public string CuqVksnxg;
+            public string PlaceRightName;
+            public string Zip4Left;
             public string Zip4Right;
             private string FName;
             private string FClass;
@@ -170,7 +170,7 @@ namespace LorlaRel.NDK
             /// <summary>
             ///   Gives the layer the fields of the lines.
             /// </summary>
-            public void drg(TGIS_LayerVector _layer)
+            public void AddFields(TGIS_LayerVector _layer)
             {
                 foreach (string name in FFields)
                     if (_layer.FindField(name) < 0)
@@ -179,12 +179,12 @@ namespace LorlaRel.NDK
 
             protected override void Parse()
             {
-                hkEGtYwOc = Column(6, 15);
+                LineId = Column(6, 15);
                 FName = Column(20, 49);
                 FClass = Column(56, 58);
-                dre = Column(161, 165);
+                PlaceLeftCode = Column(161, 165);
                 PlaceRightCode = Column(166, 170);
-                CuqVksnxg = "";
+                Zip4Left = "";
                 Zip4Right = "";
                 FStart = GisDefs.GisPoint(Degrees(191, 200), Degrees(201, 209));
                 FEnd = GisDefs.GisPoint(Degrees(210, 219), Degrees(220, 228));
@@ -193,11 +193,11 @@ namespace LorlaRel.NDK
             /// <summary>
             ///   Puts the line's end points and attributes into the shape.
             /// </summary>
-            public void aIMjLemKWf(TGIS_Shape _shp)
+            public void AddToShape(TGIS_Shape _shp)
             {
                 _shp.AddPoint(FStart);
                 _shp.AddPoint(FEnd);
-                string[] values = { hkEGtYwOc, FName, FClass, PlaceLeftName, drf, CuqVksnxg, Zip4Right };
+                string[] values = { LineId, FName, FClass, PlaceLeftName, PlaceRightName, Zip4Left, Zip4Right };
                 for (int i = 0; i < FFields.Length; i++)
                     _shp.SetField(FFields[i], values[i]);
             }
@@ -210,15 +210,15 @@ namespace LorlaRel.NDK
         internal class PartRecord : TigerRecord
         {
             public string LineId;
-            public int hkEGtYwOc;
+            public int SequenceNumber;
 
             protected override void Parse()
             {
                 LineId = Column(6, 15);
-                hkEGtYwOc = Number(16, 18);
+                SequenceNumber = Number(16, 18);
             }
 
-            public void aIMjLemKWf(TGIS_Shape _shp)
+            public void AddToShape(TGIS_Shape _shp)
             {
                 for (int i = 0; i < 10; i++)
                 {

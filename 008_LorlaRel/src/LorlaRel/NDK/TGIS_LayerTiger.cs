@@ -21,7 +21,7 @@ namespace LorlaRel.NDK
     /// <exclude/>
     [System.Runtime.InteropServices.ComVisible( false )]
     [System.CLSCompliant( false )]
-    public class LayerTigerFactory : TGIS_LayerVector.nr
+    public class LayerTigerFactory : TGIS_LayerVector.VectorLayerClass
     {
       public static TGIS_LayerTiger.LayerTigerFactory Instance;
 
@@ -31,7 +31,7 @@ namespace LorlaRel.NDK
       )
       {
         FInstanceTypeHandle  = typeof( TGIS_LayerTiger ).TypeHandle ;
-        FClassParent         = TGIS_LayerVector.nr.chj ;
+        FClassParent         = TGIS_LayerVector.VectorLayerClass.SharedInstance ;
       }
       static LayerTigerFactory(
       )
@@ -119,7 +119,7 @@ namespace LorlaRel.NDK
         total_len += (int)stt_file.Size ;
 
         // One byte is skipped and the next four characters are read into vers. Every record reader
-        // gets vers through ivp before it parses anything.
+        // gets vers through Version before it parses anything.
         stt_file.Position  = stt_file.Position + 1 ;
 
         stt_file.ReadString( ref vers, 4 ) ;
@@ -206,10 +206,10 @@ namespace LorlaRel.NDK
 
             try
             {
-              type_a.ivp = vers ;
+              type_a.Version = vers ;
 
               while( !stt_file.Eof() ) {
-                type_a.__n2a77d91a582b618a7d9bddbf( stt_file );
+                type_a.ReadRecord( stt_file );
                 ++shp_no ;
 
                 if( ( !GisDefs.IsStringEmpty( type_a.EntityCode ) ) &&
@@ -221,7 +221,7 @@ namespace LorlaRel.NDK
                   type_p = new TextRecord() ;
                   type_p.DataYear  = type_a.DataYear ;
                   type_p.EntityCode  = type_a.EntityCode ;
-                  type_p.drr = type_a.drr ;
+                  type_p.EntityName = type_a.EntityName ;
                   if( !lists.Values.Find( type_a.EntityCode, ref idx ) ) {
                     lists.Values.AddObject( type_a.EntityCode, type_p );
                   }
@@ -277,10 +277,10 @@ namespace LorlaRel.NDK
 
             try
             {
-              aux.ivp = vers ;
+              aux.Version = vers ;
 
               while( !stt_file.Eof() ) {
-                aux.__n2a77d91a582b618a7d9bddbf( stt_file );
+                aux.ReadRecord( stt_file );
                 ++shp_no ;
 
                 // aux is reused for every record, so a separate copy is stored. Only the first
@@ -324,20 +324,20 @@ namespace LorlaRel.NDK
 
             try
             {
-              rtti.ivp = vers ;
+              rtti.Version = vers ;
 
-              rtti.drg( this ) ;
+              rtti.AddFields( this ) ;
 
               while( !stt_file.Eof() ) {
-                rtti.__n2a77d91a582b618a7d9bddbf( stt_file );
+                rtti.ReadRecord( stt_file );
                 ++shp_no ;
 
-                rtti.PlaceLeftName   = getTextValue ( ref lists, rtti.dre  )  ;
-                rtti.drf   = getTextValue ( ref lists, rtti.PlaceRightCode  )  ;
+                rtti.PlaceLeftName   = getTextValue ( ref lists, rtti.PlaceLeftCode  )  ;
+                rtti.PlaceRightName   = getTextValue ( ref lists, rtti.PlaceRightCode  )  ;
 
-                getNameCodes ( ref lists, rtti.hkEGtYwOc , ref rtti.CuqVksnxg , ref rtti.Zip4Right ) ;
+                getNameCodes ( ref lists, rtti.LineId , ref rtti.Zip4Left , ref rtti.Zip4Right ) ;
 
-                // Each record reader fills the shape with one part through aIMjLemKWf. RT5 later
+                // Each record reader fills the shape with one part through AddToShape. RT5 later
                 // rebuilds that part with its intermediate points.
                 shp = CreateShape( TGIS_ShapeType.gisShapeTypeArc ) ;
 
@@ -345,12 +345,12 @@ namespace LorlaRel.NDK
                 shp.Lock(TGIS_Lock.gisLockProjection) ;
 
                 shp.AddPart( ) ;
-                rtti.aIMjLemKWf( shp );
+                rtti.AddToShape( shp );
 
                 shp.Unlock();
 
-                // The shape is stored under hkEGtYwOc so RT5 records can find it by LineId.
-                lists.Keys.AddObject( rtti.hkEGtYwOc, shp );
+                // The shape is stored under LineId so RT5 records can find it by LineId.
+                lists.Keys.AddObject( rtti.LineId, shp );
                 if( ( shp_no % 1000 == 1 ) && ( Viewer != null ) ) {
                   Viewer.BusyShake( this, (int)(stt_file.Position + read_len), total_len, ref abort ) ;
                   if( abort ) {
@@ -385,14 +385,14 @@ namespace LorlaRel.NDK
             try
             {
               while( !stt_file.Eof() ) {
-                rti_p_shp.__n2a77d91a582b618a7d9bddbf( stt_file );
+                rti_p_shp.ReadRecord( stt_file );
                 ++shp_no ;
 
-                // A record with hkEGtYwOc equal to 1 starts the next chain. The shape built so far
+                // A record with SequenceNumber equal to 1 starts the next chain. The shape built so far
                 // is closed by appending its saved end point ptn and unlocking it, so each chain
                 // ends up as its first point, then the intermediate points from the following
                 // records, then the original second point.
-                if( rti_p_shp.hkEGtYwOc == 1 ) {
+                if( rti_p_shp.SequenceNumber == 1 ) {
                   if( shp != null ) {
                     shp.AddPoint( ptn );
                     shp.Unlock() ;
@@ -416,7 +416,7 @@ namespace LorlaRel.NDK
                   }
                 }
 
-                rti_p_shp.aIMjLemKWf ( shp ) ;
+                rti_p_shp.AddToShape ( shp ) ;
 
               }
             }
@@ -546,7 +546,7 @@ namespace LorlaRel.NDK
       i = 0 ;
       if( _lists.Values.Find( _key, ref i ) ) {
         type_t = _lists.Values.get_Objects( i ) as TextRecord ;
-        result = type_t.drr ;
+        result = type_t.EntityName ;
       }
       else {
         // A missing key yields an empty string, never null.
