@@ -291,8 +291,8 @@ namespace LayerLegend {
 			var res = false;
 
 			// The test includes all four edges, so a point on Right or Bottom counts as inside.
-			if ( ( aRpk.fsk.X >= aRpk.fsl.Left ) && ( aRpk.fsk.X <= aRpk.fsl.Right ) &&
-					( aRpk.fsk.Y >= aRpk.fsl.Top ) && ( aRpk.fsk.Y <= aRpk.fsl.Bottom ) ) {
+			if ( ( aRpk.HitPoint.X >= aRpk.TestRect.Left ) && ( aRpk.HitPoint.X <= aRpk.TestRect.Right ) &&
+					( aRpk.HitPoint.Y >= aRpk.TestRect.Top ) && ( aRpk.HitPoint.Y <= aRpk.TestRect.Bottom ) ) {
 				res = true;
 			}
 
@@ -321,12 +321,12 @@ namespace LayerLegend {
 			if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) ) {
 				// The rectangle is one slot wide and cl.BoxImageHeight high, offset one pixel right and
 				// down from the row origin.
-				aRpk.fsl =
+				aRpk.TestRect =
 							   GisDefs.MakeRectEx(
-								 aRpk.fsm + 1,
-								 aRpk.byGRbnBbm + 1,
-								 aRpk.fsm + 1 + cl.rQZlCkCov,
-								 aRpk.byGRbnBbm + 1 + cl.BoxImageHeight
+								 aRpk.RowLeft + 1,
+								 aRpk.RowTop + 1,
+								 aRpk.RowLeft + 1 + cl.BoxImageWidth,
+								 aRpk.RowTop + 1 + cl.BoxImageHeight
 							   );
 
 				res = IsInsideRect( ref aRpk );
@@ -334,12 +334,12 @@ namespace LayerLegend {
 			else {
 				// When expanding is off, Right is set to 0, so TestActiveHit's rectangle starts at
 				// x 1.
-				aRpk.fsl =
+				aRpk.TestRect =
 							   GisDefs.MakeRectEx(
-																 aRpk.fsl.Left,
-																 aRpk.fsl.Top,
+																 aRpk.TestRect.Left,
+																 aRpk.TestRect.Top,
 																 0,
-																 aRpk.fsl.Bottom
+																 aRpk.TestRect.Bottom
 																);
 			}
 
@@ -366,16 +366,16 @@ namespace LayerLegend {
 			var res = false;
 
 			if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowActive ) ) {
-				// The rectangle starts one pixel right of fsl, so TestExpandHit must run first,
-				// and it is centred vertically in the row. When active toggling is off, fsl is
+				// The rectangle starts one pixel right of TestRect, so TestExpandHit must run first,
+				// and it is centred vertically in the row. When active toggling is off, TestRect is
 				// left as it was.
-				aRpk.fsl =
+				aRpk.TestRect =
 												  GisDefs.MakeRectEx(
-													aRpk.fsl.Right + 1,
-													aRpk.byGRbnBbm +
+													aRpk.TestRect.Right + 1,
+													aRpk.RowTop +
 													( aLink.RowHeight - cl.BoxImageHeight ) / 2,
-													aRpk.fsl.Right + 1 + cl.rQZlCkCov,
-													aRpk.byGRbnBbm +
+													aRpk.TestRect.Right + 1 + cl.BoxImageWidth,
+													aRpk.RowTop +
 													( aLink.RowHeight - cl.BoxImageHeight ) / 2 +
 													cl.BoxImageHeight
 												  );
@@ -408,21 +408,21 @@ namespace LayerLegend {
 			// Spans from the row's x to the legend's width. The height is HeightWithChildren when
 			// expanded, as Draw last set it, and RowHeight otherwise.
 			if ( ( aLink.Layer != null ) && ( !aLink.Layer.Collapsed ) ) {
-				aRpk.fsl =
+				aRpk.TestRect =
 						  GisDefs.MakeRectEx(
-											aRpk.fsm,
-											aRpk.byGRbnBbm,
+											aRpk.RowLeft,
+											aRpk.RowTop,
 											Legend.Width,
-											aRpk.byGRbnBbm + aLink.HeightWithChildren
+											aRpk.RowTop + aLink.HeightWithChildren
 										   );
 			}
 			else {
-				aRpk.fsl =
+				aRpk.TestRect =
 						  GisDefs.MakeRectEx(
-											aRpk.fsm,
-											aRpk.byGRbnBbm,
+											aRpk.RowLeft,
+											aRpk.RowTop,
 											Legend.Width,
-											aRpk.byGRbnBbm + aLink.RowHeight
+											aRpk.RowTop + aLink.RowHeight
 										   );
 			}
 
@@ -450,23 +450,23 @@ namespace LayerLegend {
 			var res = false;
 
 			// Expanded: the caption row plus 4. Collapsed: the bottom of whatever rectangle the
-			// previous test left in fsl.
+			// previous test left in TestRect.
 			if ( ( aLink.Layer != null ) && ( !aLink.Layer.Collapsed ) ) {
-				aRpk.fsl =
+				aRpk.TestRect =
 						  GisDefs.MakeRectEx(
-											aRpk.fsm,
-											aRpk.byGRbnBbm,
+											aRpk.RowLeft,
+											aRpk.RowTop,
 											Legend.Width,
-											aRpk.byGRbnBbm + aLink.RowHeight + 4
+											aRpk.RowTop + aLink.RowHeight + 4
 										   );
 			}
 			else {
-				aRpk.fsl =
+				aRpk.TestRect =
 						  GisDefs.MakeRectEx(
-											aRpk.fsm,
-											aRpk.byGRbnBbm,
+											aRpk.RowLeft,
+											aRpk.RowTop,
 											Legend.Width,
-											aRpk.fsl.Bottom
+											aRpk.TestRect.Bottom
 										   );
 			}
 

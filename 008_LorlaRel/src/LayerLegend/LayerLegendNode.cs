@@ -83,8 +83,8 @@ namespace LayerLegend {
 					break;
 			}
 
-			if ( ( layer == null ) && ( Legend.fri != null ) ) {
-				layer = ( Legend.fri as LayerProjectLookup ).LayerByName( SourceLayer.Name );
+			if ( ( layer == null ) && ( Legend.LayerLookup != null ) ) {
+				layer = ( Legend.LayerLookup as LayerProjectLookup ).LayerByName( SourceLayer.Name );
 			}
 
 			return layer;
@@ -165,11 +165,11 @@ namespace LayerLegend {
 					aLink.Layer.Collapsed = !aLink.Layer.Collapsed;
 
 					// Draw highlights rows whose layer is GIS_Layer, or whose own or ancestor
-					// layer is PArrVjwRP's layer, so these assignments decide which rows are
+					// layer is HighlightedNode's layer, so these assignments decide which rows are
 					// highlighted.
 					cl.GIS_Layer = aLink.Layer;
-					cl.frg = aLink;
-					cl.PArrVjwRP = aLink;
+					cl.SelectedNode = aLink;
+					cl.HighlightedNode = aLink;
 
 					res = true;
 
@@ -196,14 +196,14 @@ namespace LayerLegend {
 					res = true;
 
 					cl.GIS_Layer = aLink.Layer;
-					cl.frg = aLink;
-					cl.PArrVjwRP = aLink;
+					cl.SelectedNode = aLink;
+					cl.HighlightedNode = aLink;
 
 					if ( cl.pOnLayerActiveChange != null ) {
 						cl.pOnLayerActiveChange( this, new LorlaRel.NDK.TGIS_LayerEventArgs( aLink.Layer ) );
 					}
 
-					cl.rJREojEja = true;
+					cl.ActiveChanged = true;
 					cl.gisUpdate();
 				}
 
@@ -213,17 +213,17 @@ namespace LayerLegend {
 					cl.GIS_Layer = aLink.Layer;
 				}
 
-				cl.frg = aLink;
-				cl.PArrVjwRP = aLink;
+				cl.SelectedNode = aLink;
+				cl.HighlightedNode = aLink;
 
 				res = true;
 			}
 
-			// Runs whichever branch ran, even when no action was applied. With moving allowed, frf
+			// Runs whichever branch ran, even when no action was applied. With moving allowed, CanStartMove
 			// is set and MovingSublayer records whether the link has a parent layer.
 			if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowMove ) )
 			{
-				cl.frf = true;
+				cl.CanStartMove = true;
 				cl.MovingSublayer = aLink.ParentLayer != null;
 			}
 
@@ -310,7 +310,7 @@ namespace LayerLegend {
 			LorlaRel.NDK.TGIS_ShapeSet shpall;
 			LorlaRel.NDK.TGIS_ParamsSectionVector prmvect;
 			LorlaRel.NDK.TGIS_ParamsPixel prmpixel;
-			LorlaRel.NDK.TGIS_Tokenizer cbg;
+			LorlaRel.NDK.TGIS_Tokenizer tokenizer;
 			LegendRenderState state = default( LegendRenderState );
 			object obj;
 
@@ -362,7 +362,7 @@ namespace LayerLegend {
 					// Once set, ChildrenLoaded is never cleared in this class, so later rebuilds
 					// keep the child nodes made the first time even if the layer's sublayers
 					// change.
-					if ( ( SourceLayer.SubLayers != null ) && !ChildrenLoaded && Legend.CCDjqxtfO() ) {
+					if ( ( SourceLayer.SubLayers != null ) && !ChildrenLoaded && Legend.SublayersHaveNodes() ) {
 						for ( j = 0; j <= SourceLayer.SubLayers.Count - 1; j++ ) {
 							ChildNodes.Add( new LayerLegendNode( Legend, this, SourceLayer.SubLayers[j] as LorlaRel.NDK.TGIS_LayerAbstract ) );
 						}
@@ -378,24 +378,24 @@ namespace LayerLegend {
 						prmall = ( SourceLayer as LorlaRel.NDK.TGIS_LayerPixel ).Params;
 						if ( prmall.Visible ) {
 							prmpixel = ( prmall as LorlaRel.NDK.TGIS_ParamsSectionPixel ).Pixel;
-							cbg = new LorlaRel.NDK.TGIS_Tokenizer();
+							tokenizer = new LorlaRel.NDK.TGIS_Tokenizer();
 							try {
 							for ( j = 0; j <= prmpixel.AltitudeMapZones.Count - 1; j++ ) {
-								cbg.ExecuteEx( prmpixel.AltitudeMapZones[ j ] );
-								if ( cbg.Result.Count >= 4 ) {
+								tokenizer.ExecuteEx( prmpixel.AltitudeMapZones[ j ] );
+								if ( tokenizer.Result.Count >= 4 ) {
 									LegendItems.Add( new LegendItem( this, j, 0, 0, 0 ) );
 								}
 							}
 							}
 							finally {
-								obj = cbg;
+								obj = tokenizer;
 								LorlaRel.NDK.Units.GisDefs.FreeObject( ref obj );
-								cbg = obj as LorlaRel.NDK.TGIS_Tokenizer;
+								tokenizer = obj as LorlaRel.NDK.TGIS_Tokenizer;
 							}
 						}
 					}
 
-					if ( ( SourceLayer.SubLayers != null ) && !ChildrenLoaded && Legend.CCDjqxtfO() ) {
+					if ( ( SourceLayer.SubLayers != null ) && !ChildrenLoaded && Legend.SublayersHaveNodes() ) {
 						for ( j = 0; j <= SourceLayer.SubLayers.Count - 1; j++ ) {
 							ChildNodes.Add( new LayerLegendNode( Legend, this, SourceLayer.SubLayers[j] as LorlaRel.NDK.TGIS_LayerAbstract ) );
 						}
@@ -422,11 +422,11 @@ namespace LayerLegend {
 
 				var h1 = imageSize.Height;
 
-				var baa = cl.LegendCanvas.TextHeight( Caption );
+				var captionHeight = cl.LegendCanvas.TextHeight( Caption );
 
 				// RowHeight is the larger of the image height and the caption height, plus 1. For
 				// example, 16-pixel images and 13-pixel text give 17.
-				var imgage = Math.Max( h1, baa );
+				var imgage = Math.Max( h1, captionHeight );
 
 				RowHeight = imgage + 1;
 			}
@@ -490,7 +490,7 @@ namespace LayerLegend {
 				cl.LegendCanvas.SetClip( aClip );
 
 				if ( cl.GIS_Layer != null ) {
-					if ( cl.GIS_Layer.Equals( SourceLayer ) || ContainsLayerOf( Legend.PArrVjwRP ) ) {
+					if ( cl.GIS_Layer.Equals( SourceLayer ) || ContainsLayerOf( Legend.HighlightedNode ) ) {
 						cl.LegendCanvas.Brush.Color = cl.ColorSelected;
 					}
 					else {
@@ -523,12 +523,12 @@ namespace LayerLegend {
 													);
 				}
 
-				// While dragging or with frd set, the background is not filled. Text then uses GDI
+				// While dragging or with PrintMode set, the background is not filled. Text then uses GDI
 				// background mode 1 (transparent) instead of 2 (opaque).
-				if ( ( !aDragging ) && ( !cl.frd ) ) {
+				if ( ( !aDragging ) && ( !cl.PrintMode ) ) {
 					cl.LegendCanvas.FillRect( lboundrec );
 					// The frame is drawn only on the selected layer's own row, not on rows
-					// highlighted through PArrVjwRP. The brush colour is restored afterwards.
+					// highlighted through HighlightedNode. The brush colour is restored afterwards.
 					if ( object.Equals( cl.GIS_Layer, SourceLayer ) && ( cl.LegendCanvas.Brush.Color.Equals( cl.ColorSelected ) ) ) {
 						var oldcolor = cl.LegendCanvas.Brush.Color;
 
@@ -546,7 +546,7 @@ namespace LayerLegend {
 				}
 
 				cl.LegendCanvas.SetTextAlign( 0 );
-				if ( aDragging || cl.frd )
+				if ( aDragging || cl.PrintMode )
 					cl.LegendCanvas.SetBkMode( 1 );
 				else
 					cl.LegendCanvas.SetBkMode( 2 );
@@ -559,12 +559,12 @@ namespace LayerLegend {
 
 				LeftPosition  = risingX;
 
-				if ( !cl.frd ) {
+				if ( !cl.PrintMode ) {
 					if ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowExpand ) ) {
 						cl.LegendCanvas.Lock();
 						try {
 							// The expand icon is drawn only when there are items or children, but
-							// its slot of cl.rQZlCkCov is reserved either way, so captions stay
+							// its slot of cl.BoxImageWidth is reserved either way, so captions stay
 							// aligned.
 							if ( !( ( LegendItems.Count <= 0 ) && ( ChildNodes.Count <= 0 ) ) ) {
 								if ( ( Layer != null ) && ( !Layer.Collapsed ) ) {
@@ -579,7 +579,7 @@ namespace LayerLegend {
 							cl.LegendCanvas.Unlock();
 						}
 
-						risingX += cl.rQZlCkCov;
+						risingX += cl.BoxImageWidth;
 						l++;
 					}
 
@@ -601,7 +601,7 @@ namespace LayerLegend {
 						finally {
 							cl.LegendCanvas.Unlock();
 						}
-						risingX    += cl.rQZlCkCov;
+						risingX    += cl.BoxImageWidth;
 						l++;
 					}
 
@@ -617,11 +617,11 @@ namespace LayerLegend {
 				cl.LegendCanvas.TextOut( risingX, j, Caption );
 				cl.LegendCanvas.Brush.Style = LorlaRel.NDK.TGIS_BrushStyle.gisBsSolid;
 
-				if ( !cl.frd ) {
+				if ( !cl.PrintMode ) {
 					// When any icon slot was used, items start one slot width plus one pixel left
 					// of where the caption starts.
 					if ( l > 0 )
-						risingX    = risingX - cl.rQZlCkCov - 1;
+						risingX    = risingX - cl.BoxImageWidth - 1;
 				}
 				else {
 					risingX    = lboundrec.Left + cl.LegendCanvas.TextWidth( StringTable.StringLookup.HEtZwgKCB( 556278 ) );
@@ -639,7 +639,7 @@ namespace LayerLegend {
 				}
 
 				for ( i = 0; i <= LegendItems.Count - 1; i++ ) {
-					( LegendItems[i] as LegendItem ).fsc( risingX, j, aClip );
+					( LegendItems[i] as LegendItem ).DrawAt( risingX, j, aClip );
 					j      += ( LegendItems[i] as LegendItem ).LineHeight;
 				}
 
@@ -670,7 +670,7 @@ namespace LayerLegend {
 				for ( i = 0; i <= ChildNodes.Count - 1; i++ ) {
 					lnk = ChildNodes[i] as LayerLegendNode;
 
-					if ( ( Legend.frd && lnk.Layer.Active ) || ( !Legend.frd ) ) {
+					if ( ( Legend.PrintMode && lnk.Layer.Active ) || ( !Legend.PrintMode ) ) {
 						lnk.Draw( nextRec, j, false );
 						// An expanded child advances by its TotalHeight, which its own Draw just
 						// set through CalculateHeight. A collapsed child advances by RowHeight
@@ -691,16 +691,16 @@ namespace LayerLegend {
 				// selected and moving is allowed, and one slot otherwise.
 				if ( cl.DragImage != null ) {
 					if ( ( cl.GIS_Layer != null ) && ( cl.HasOption( LorlaRel.NDK.TGIS_ControlLegendOptions.gisControlLegendAllowMove ) ) ) {
-						maxx = cl.Width - cl.rQZlCkCov - cl.rQZlCkCov;
+						maxx = cl.Width - cl.BoxImageWidth - cl.BoxImageWidth;
 					}
 					else {
-						maxx = cl.Width - cl.rQZlCkCov;
+						maxx = cl.Width - cl.BoxImageWidth;
 					}
 
 					maxy = cl.Height - cl.BoxImageHeight;
 
 					if ( cl.GIS_Layer != null ) {
-						if ( cl.GIS_Layer.Equals( SourceLayer ) || ContainsLayerOf( Legend.PArrVjwRP ) ) {
+						if ( cl.GIS_Layer.Equals( SourceLayer ) || ContainsLayerOf( Legend.HighlightedNode ) ) {
 							cl.LegendCanvas.Brush.Color = cl.ColorSelected;
 						}
 						else {
@@ -766,13 +766,13 @@ namespace LayerLegend {
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public bool HitTest( [In] int aX, [In] int aY, [In] Borland.Vcl.TPoint aPoint, [In] bool aClick, ref bool aUIActionExpand, ref bool aUIActionActive, ref bool aUIActionMove, ref bool aUIActionSelect )
 		{
-			// rpk carries the mouse point in fsk, the row origin in fsm and byGRbnBbm, and the
-			// rectangle last tested in fsl.
+			// rpk carries the mouse point in HitPoint, the row origin in RowLeft and RowTop, and the
+			// rectangle last tested in TestRect.
 			HitTestArgs rpk = default( HitTestArgs );
 
-			rpk.fsk          = aPoint;
-			rpk.byGRbnBbm        = aY;
-			rpk.fsm        = aX;
+			rpk.HitPoint          = aPoint;
+			rpk.RowTop        = aY;
+			rpk.RowLeft        = aX;
 
 			aUIActionExpand    = false;
 			aUIActionActive    = false;
@@ -786,8 +786,8 @@ namespace LayerLegend {
 
 			aUIActionSelect      = TestRowHit( ref rpk, this );
 
-			// Order matters: each test overwrites rpk.fsl, TestActiveHit places its rectangle to
-			// the right of the expand rectangle, and TestMoveHit reuses fsl.Bottom for collapsed
+			// Order matters: each test overwrites rpk.TestRect, TestActiveHit places its rectangle to
+			// the right of the expand rectangle, and TestMoveHit reuses TestRect.Bottom for collapsed
 			// rows. Reordering these calls moves the hit areas.
 			aUIActionExpand      = TestExpandHit( ref rpk, this );
 			aUIActionActive      = TestActiveHit( ref rpk, this );
@@ -801,15 +801,15 @@ namespace LayerLegend {
 					res = HandleMouseAction( this, aUIActionActive, aUIActionExpand, aUIActionMove );
 				}
 				else {
-					Legend.TMEtWcEUZ = this;
+					Legend.HoverNode = this;
 				}
 			}
 
 			if ( res ) {
-				Legend.frh  = false;
+				Legend.HitTestPending  = false;
 
-				Legend.ActionRowLeft = rpk.fsm;
-				Legend.KJgNrYEC6 = rpk.byGRbnBbm - rpk.fsk.Y;
+				Legend.ActionRowLeft = rpk.RowLeft;
+				Legend.ActionRowTopOffset = rpk.RowTop - rpk.HitPoint.Y;
 			}
 			else {
 				// No action was taken on this row, so expanded children are tested from
@@ -824,20 +824,20 @@ namespace LayerLegend {
 
 						// The child resets all four flags on entry, so after the loop they
 						// describe the last child tested.
-						var locLnk = lnk.HitTest( loutLnkT, rlX, rpk.fsk, aClick, ref aUIActionExpand, ref aUIActionActive, ref aUIActionMove, ref aUIActionSelect );
+						var locLnk = lnk.HitTest( loutLnkT, rlX, rpk.HitPoint, aClick, ref aUIActionExpand, ref aUIActionActive, ref aUIActionMove, ref aUIActionSelect );
 
 						if ( locLnk ) {
-							if ( Legend.frh ) {
+							if ( Legend.HitTestPending ) {
 								res = HandleMouseAction( lnk, aUIActionActive, aUIActionExpand, aUIActionMove );
-								Legend.frh = false;
+								Legend.HitTestPending = false;
 
 								Legend.ActionRowLeft = loutLnkT;
-								Legend.KJgNrYEC6 = rlX - rpk.fsk.Y;
+								Legend.ActionRowTopOffset = rlX - rpk.HitPoint.Y;
 							}
 						}
 						// The walk stops at the first child that handled an action, or as soon as
-						// Legend.frh is false.
-						if ( res || ( !Legend.frh ) )
+						// Legend.HitTestPending is false.
+						if ( res || ( !Legend.HitTestPending ) )
 							break;
 
 						if ( ( lnk.Layer != null ) && ( !lnk.Layer.Collapsed ) ) {

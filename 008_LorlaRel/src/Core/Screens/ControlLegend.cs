@@ -223,24 +223,24 @@ namespace LorlaRel.NDK
         internal readonly ImageList BoxImages = new ImageList();
 
         // node selected, node the mouse is over, node whose layer and ancestors are highlighted
-        internal LayerLegendNode frg;
-        internal LayerLegendNode TMEtWcEUZ;
-        internal object PArrVjwRP;
+        internal LayerLegendNode SelectedNode;
+        internal LayerLegendNode HoverNode;
+        internal object HighlightedNode;
         // project lookup of layers by name (null: none)
-        internal object fri;
+        internal object LayerLookup;
         // drag image while a layer is moved (null: no drag)
         internal object DragImage;
         // draws the list for printing (no boxes, only active layers)
-        internal bool frd;
+        internal bool PrintMode;
         // a move may start / the hit test is still looking / the active state changed /
         // the moved layer is a sublayer
-        internal bool frf;
-        internal bool frh;
-        internal bool rJREojEja;
+        internal bool CanStartMove;
+        internal bool HitTestPending;
+        internal bool ActiveChanged;
         internal bool MovingSublayer;
         // where the last handled mouse action was, relative to its row
         internal int ActionRowLeft;
-        internal int KJgNrYEC6;
+        internal int ActionRowTopOffset;
 
         public TGIS_ControlLegend()
         {
@@ -280,7 +280,7 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Width and height of the box images.
         /// </summary>
-        internal int rQZlCkCov
+        internal int BoxImageWidth
         {
             get { return BoxImages.ImageSize.Width; }
         }
@@ -298,7 +298,7 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Whether sublayers get nodes of their own.
         /// </summary>
-        internal bool CCDjqxtfO()
+        internal bool SublayersHaveNodes()
         {
             return true;
         }
@@ -365,7 +365,7 @@ namespace LorlaRel.NDK
                 int top = 0;
                 foreach (LayerLegendNode node in FNodes)
                 {
-                    if (frd && !node.SourceLayer.Active)
+                    if (PrintMode && !node.SourceLayer.Active)
                         continue;
                     node.Draw(ClientRectangle, top, false);
                     top += node.Layer != null && node.Layer.Collapsed ? node.ItemHeight : node.TotalHeight;
@@ -384,13 +384,13 @@ namespace LorlaRel.NDK
             int top = 0;
             foreach (LayerLegendNode node in FNodes)
             {
-                frh = true;
+                HitTestPending = true;
                 if (node.HitTest(0, top, new Borland.Vcl.TPoint(_e.X, _e.Y), true, ref expand, ref active, ref move, ref select) ||
-                    !frh)
+                    !HitTestPending)
                     break;
                 top += node.Layer != null && node.Layer.Collapsed ? node.ItemHeight : node.TotalHeight;
             }
-            frh = false;
+            HitTestPending = false;
             foreach (LayerLegendNode node in FNodes)
                 node.Rebuild(false);
             Invalidate();

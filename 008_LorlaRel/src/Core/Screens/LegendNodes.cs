@@ -9,15 +9,15 @@ namespace LayerLegend
     using LorlaRel.NDK.Units;
 
     /// <summary>
-    ///   State of a hit test: the point tested (fsk), the rectangle it is tested against (fsl)
-    ///   and the left (fsm) and top (byGRbnBbm) of the row.
+    ///   State of a hit test: the point tested (HitPoint), the rectangle it is tested against (TestRect)
+    ///   and the left (RowLeft) and top (RowTop) of the row.
     /// </summary>
     internal struct HitTestArgs
     {
-        internal Borland.Vcl.TPoint fsk;
-        internal Borland.Vcl.TRect fsl;
-        internal int fsm;
-        internal int byGRbnBbm;
+        internal Borland.Vcl.TPoint HitPoint;
+        internal Borland.Vcl.TRect TestRect;
+        internal int RowLeft;
+        internal int RowTop;
     }
 
     /// <summary>
@@ -159,7 +159,7 @@ namespace LayerLegend
         /// <summary>
         ///   Draws the line with its top left at (_x, _y).
         /// </summary>
-        internal void fsc(int _x, int _y, Rectangle _clip)
+        internal void DrawAt(int _x, int _y, Rectangle _clip)
         {
             TGIS_ControlLegendCanvas canvas = FNode.Legend.LegendCanvas;
             Color old = canvas.Brush.Color;
