@@ -1312,7 +1312,7 @@ namespace SvgRendering
                 }
                 else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35768)) == 0)
                 {
-                    state.ScaleX = aZGiMeBxC(value);
+                    state.ScaleX = ParseLength(value);
                 }
                 else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35796)) == 0)
                 {
@@ -1321,11 +1321,11 @@ namespace SvgRendering
                 }
                 else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35812)) == 0)
                 {
-                    state.Tolerance = aZGiMeBxC(value);
+                    state.Tolerance = ParseLength(value);
                 }
                 else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35840)) == 0)
                 {
-                    state.ScaleY = aZGiMeBxC(value);
+                    state.ScaleY = ParseLength(value);
                 }
                 else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35872)) == 0)
                 {
@@ -1668,11 +1668,11 @@ namespace SvgRendering
                     }
                     else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36050)) == 0)
                     {
-                        width = aZGiMeBxC(attributes.getValue(index));
+                        width = ParseLength(attributes.getValue(index));
                     }
                     else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36064)) == 0)
                     {
-                        height = aZGiMeBxC(attributes.getValue(index));
+                        height = ParseLength(attributes.getValue(index));
                     }
                     else
                     {
@@ -1751,15 +1751,15 @@ namespace SvgRendering
                 {
                     if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36112)) == 0)
                     {
-                        centerX = aZGiMeBxC(attributes.getValue(index));
+                        centerX = ParseLength(attributes.getValue(index));
                     }
                     else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36120)) == 0)
                     {
-                        centerY = aZGiMeBxC(attributes.getValue(index));
+                        centerY = ParseLength(attributes.getValue(index));
                     }
                     else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36128)) == 0)
                     {
-                        radius = aZGiMeBxC(attributes.getValue(index));
+                        radius = ParseLength(attributes.getValue(index));
                     }
                     else
                     {

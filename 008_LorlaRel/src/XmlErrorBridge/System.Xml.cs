@@ -46,7 +46,7 @@ namespace XmlErrorBridge
 			// The message and line number go to shared static fields, so a later error or fatal
 			// error overwrites an earlier one and only the latest report is kept.
 			GisXML.LastErrorMessage = message;
-			GisXML.hxs = locator.lineNumber;
+			GisXML.LastErrorLine = locator.lineNumber;
 			if (!GisDefs.IsStringEmpty(GisXML.LastErrorMessage))
 			{
 				// The message is non-empty here, so indexing its last character is in range. Only
@@ -101,7 +101,7 @@ namespace XmlErrorBridge
 			// Same trimming as in error: at most one trailing '\n', then at most one trailing
 			// '\r', with the line number stored beside the message.
 			GisXML.LastErrorMessage = message;
-			GisXML.hxs = locator.lineNumber;
+			GisXML.LastErrorLine = locator.lineNumber;
 			bool flag = !GisDefs.IsStringEmpty(GisXML.LastErrorMessage);
 			if (flag)
 			{

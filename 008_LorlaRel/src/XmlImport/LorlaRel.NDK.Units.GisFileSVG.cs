@@ -93,7 +93,7 @@ namespace XmlImport
                                                 if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37528)) == 0)
                                                 {
                                                     importer.PushState();
-                                                    importer.cmw(attributes);
+                                                    importer.ReadPath(attributes);
                                                     importer.PopState();
                                                 }
                                                 else

@@ -43,11 +43,11 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Class reference of TGIS_SymbolAbstract.
         /// </summary>
-        public class po : TGIS_BaseObjectDisposable.BaseClassInfo
+        public class SymbolClass : TGIS_BaseObjectDisposable.BaseClassInfo
         {
-            public static po clh = new po();
+            public static SymbolClass SharedInstance = new SymbolClass();
 
-            public po()
+            public SymbolClass()
             {
                 FInstanceTypeHandle = typeof(TGIS_SymbolAbstract).TypeHandle;
                 FClassParent = TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
@@ -57,16 +57,16 @@ namespace LorlaRel.NDK
         // The drawing state Prepare sets: canvas, size in pixels, the symbol's own size that this
         // size stands for, sine, cosine and scale of the drawing, the two colours, whether the
         // symbol is centred on its point, the offset (pixels) and its shift (percent of the size).
-        internal TGIS_GDI asxxwPOJ8;
+        internal TGIS_GDI Canvas;
         internal int PixelSize;
         internal double NativeSize = 1;
-        internal double clg;
+        internal double AngleSin;
         internal double AngleCos = 1;
-        internal double wFmePZuqp = 1;
-        internal TColor vDstDkLaO;
+        internal double Scale = 1;
+        internal TColor SymbolColor;
         internal TColor OutlineColor;
-        internal bool cle;
-        internal TPoint qBRYAWCZo;
+        internal bool Centered;
+        internal TPoint Offset;
         internal TPoint PositionShift;
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace LorlaRel.NDK
         /// </summary>
         protected internal int toPixel(int _value)
         {
-            return (int)Math.Round(_value * wFmePZuqp);
+            return (int)Math.Round(_value * Scale);
         }
 
         protected internal virtual int getWidth()
@@ -117,14 +117,14 @@ namespace LorlaRel.NDK
         public void Prepare(TGIS_GDI _canvas, int _size, TColor _color, TColor _outlineColor, double _angle,
                             bool _centered, TGIS_LabelPositions _position)
         {
-            asxxwPOJ8 = _canvas;
+            Canvas = _canvas;
             PixelSize = _size;
-            vDstDkLaO = _color;
+            SymbolColor = _color;
             OutlineColor = _outlineColor;
-            clg = Math.Sin(_angle);
+            AngleSin = Math.Sin(_angle);
             AngleCos = Math.Cos(_angle);
-            wFmePZuqp = _size / NativeSize;
-            cle = _centered;
+            Scale = _size / NativeSize;
+            Centered = _centered;
             setPosition(_position);
         }
 
@@ -214,7 +214,7 @@ namespace SvgRendering
         /// <summary>
         ///   Value of a length: its number, without the unit that follows it ("2.5px" gives 2.5).
         /// </summary>
-        internal double aZGiMeBxC(string _value)
+        internal double ParseLength(string _value)
         {
             Match m = FNumber.Match(_value ?? "");
             return m.Success ? GisDefs.DotStrToFloat(m.Value) : 0;
@@ -225,7 +225,7 @@ namespace SvgRendering
         ///   case ones relative) as points; a closed path becomes a polygon record, else a line.
         ///   The other attributes set the style as for the other shapes.
         /// </summary>
-        internal void cmw(IVBSAXAttributes _attributes)
+        internal void ReadPath(IVBSAXAttributes _attributes)
         {
             string data = "";
             for (int i = 0; i < _attributes.length; i++)
@@ -328,7 +328,7 @@ namespace LorlaRel.NDK.Units
     public sealed class GisXML
     {
         internal static string LastErrorMessage = "";
-        internal static int hxs;
+        internal static int LastErrorLine;
 
         static GisXML()
         {

@@ -131,7 +131,7 @@ namespace LorlaRel.NDK
       }
       
       /// <summary>
-      /// Without cle, the offset aligns the box edge named by the position with the anchor point.
+      /// Without Centered, the offset aligns the box edge named by the position with the anchor point.
       /// For example, UpLeft uses -Right and -Bottom. A position not listed in the switch keeps the
       /// previous offset.
       /// </summary>
@@ -144,7 +144,7 @@ namespace LorlaRel.NDK
           int d = default;
           TRect f = default;
           f = ((TGIS_FileSVG)(this.SvgFile)).Count;
-          if (!this.cle)
+          if (!this.Centered)
           {
               b = f.Right - f.Left;
               c = f.Bottom - f.Top;
@@ -153,52 +153,52 @@ namespace LorlaRel.NDK
               switch (_position)
               {
                   case TGIS_LabelPositions.gisLabelPositionUpLeft:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Right, -f.Bottom);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Right, -f.Bottom);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionUpCenter:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(0, -f.Bottom);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(0, -f.Bottom);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionUpRight:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, -f.Bottom);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, -f.Bottom);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionMiddleLeft:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Right, 0);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Right, 0);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionMiddleCenter:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(0, 0);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(0, 0);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionMiddleRight:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, 0);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, 0);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionDownLeft:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Right, -f.Top);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Right, -f.Top);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionDownCenter:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(0, -f.Top);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(0, -f.Top);
                       break;
                   case TGIS_LabelPositions.gisLabelPositionDownRight:
-                      this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, -f.Top);
+                      this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-f.Left, -f.Top);
                       break;
               }
               // Shifts the offset by PositionShift given as percentages of a. With a 200 and X 10 the
               // shift is 20. The shift is skipped when a is 0.
               if (a != 0)
               {
-                  this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx((int)(this.qBRYAWCZo.X + (long)System.Math.Round(this.PositionShift.X * a / 100d)), this.qBRYAWCZo.Y);
+                  this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx((int)(this.Offset.X + (long)System.Math.Round(this.PositionShift.X * a / 100d)), this.Offset.Y);
               }
               if (a != 0)
               {
-                  this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(this.qBRYAWCZo.X, (int)(this.qBRYAWCZo.Y + (long)System.Math.Round(this.PositionShift.Y * a / 100d)));
+                  this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(this.Offset.X, (int)(this.Offset.Y + (long)System.Math.Round(this.PositionShift.Y * a / 100d)));
               }
           }
           else
           {
-              // With cle, the box is centred on the anchor point. Integer division truncates, so
+              // With Centered, the box is centred on the anchor point. Integer division truncates, so
               // Left -10 and Right 31 give -10.
-              this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(-(f.Right + f.Left) / 2, -(f.Bottom + f.Top) / 2);
+              this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(-(f.Right + f.Left) / 2, -(f.Bottom + f.Top) / 2);
           }
           // The offset is computed in drawing units and converted to pixels only here, once.
-          this.qBRYAWCZo = LorlaRel.NDK.Units.GisDefs.MakePointEx(this.toPixel(this.qBRYAWCZo.X), this.toPixel(this.qBRYAWCZo.Y));
+          this.Offset = LorlaRel.NDK.Units.GisDefs.MakePointEx(this.toPixel(this.Offset.X), this.toPixel(this.Offset.Y));
       }
       
       /// <summary>
@@ -229,7 +229,7 @@ namespace LorlaRel.NDK
       {
           if (!(this.PixelSize < 1))
           {
-              ((TGIS_FileSVG)(this.SvgFile)).Draw(this.asxxwPOJ8, Borland.Vcl.Units.Types.Point(_x, _y), this.qBRYAWCZo, this.clg, this.AngleCos, this.wFmePZuqp, (int)(this.vDstDkLaO), (int)(this.OutlineColor));
+              ((TGIS_FileSVG)(this.SvgFile)).Draw(this.Canvas, Borland.Vcl.Units.Types.Point(_x, _y), this.Offset, this.AngleSin, this.AngleCos, this.Scale, (int)(this.SymbolColor), (int)(this.OutlineColor));
           }
       }
       
@@ -238,7 +238,7 @@ namespace LorlaRel.NDK
       /// </summary>
       [ComVisible(false)]
       [CLSCompliant(false)]
-      public class SvgSymbolMeta : TGIS_SymbolAbstract.po
+      public class SvgSymbolMeta : TGIS_SymbolAbstract.SymbolClass
       {
           public static SvgSymbolMeta Instance;
           [MethodImpl(MethodImplOptions.NoInlining)]
@@ -252,7 +252,7 @@ namespace LorlaRel.NDK
           public SvgSymbolMeta()
           {
               FInstanceTypeHandle = typeof(TGIS_SymbolSVG).TypeHandle;
-              FClassParent = TGIS_SymbolAbstract.po.clh;
+              FClassParent = TGIS_SymbolAbstract.SymbolClass.SharedInstance;
           }
           
           [MethodImpl(MethodImplOptions.NoInlining)]
