@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Borland.Vcl;
 using Borland.Vcl.Units;
-using ce;
+using WmsLayerNodes;
 using WmsBoundingBoxes;
 using WmsLegends;
 using LorlaRel.NDK;
@@ -187,34 +187,34 @@ namespace WmsLayer
             layer.vQZKoWhxM = false;
             // The flag is read as a variant. When the attribute is missing, GetAttributeValue
             // returns Unassigned, which is what VarToBoolean receives.
-            layer.cpTiElA73 = GisDefs.VarToBoolean(OleVariantHelper.op_Implicit(GetAttributeValue(node, StringTable.StringLookup.HEtZwgKCB(524038))));
-            layer.jjQpiJeZB = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(524060));
-            layer.EXJcyDPfk = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(524074));
+            layer.Enabled = GisDefs.VarToBoolean(OleVariantHelper.op_Implicit(GetAttributeValue(node, StringTable.StringLookup.HEtZwgKCB(524038))));
+            layer.Title = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(524060));
+            layer.Name = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(524074));
             // The extent is read from attributes of the first element form. If that form is
             // absent, the extent is read from child elements of the second form. With neither
             // form, it stays at no-world.
             IXMLNode boxNode = node.ChildNodes.FindNode(StringTable.StringLookup.HEtZwgKCB(524086));
             if (boxNode != null)
             {
-                layer.ZFEmiWSWL.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524124)))));
-                layer.ZFEmiWSWL.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524136)))));
-                layer.ZFEmiWSWL.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524148)))));
-                layer.ZFEmiWSWL.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524160)))));
+                layer.Extent.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524124)))));
+                layer.Extent.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524136)))));
+                layer.Extent.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524148)))));
+                layer.Extent.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524160)))));
             }
             else
             {
-                layer.ZFEmiWSWL = GisDefs.GisNoWorld();
+                layer.Extent = GisDefs.GisNoWorld();
                 boxNode = node.ChildNodes.FindNode(StringTable.StringLookup.HEtZwgKCB(524172));
                 if (boxNode != null)
                 {
-                    layer.ZFEmiWSWL.XMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524224)));
-                    layer.ZFEmiWSWL.XMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524264)));
-                    layer.ZFEmiWSWL.YMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524304)));
-                    layer.ZFEmiWSWL.YMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524344)));
+                    layer.Extent.XMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524224)));
+                    layer.Extent.XMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524264)));
+                    layer.Extent.YMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524304)));
+                    layer.Extent.YMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524344)));
                 }
                 else
                 {
-                    layer.ZFEmiWSWL = GisDefs.GisNoWorld();
+                    layer.Extent = GisDefs.GisNoWorld();
                 }
             }
             IXMLNodeList childNodes = node.ChildNodes;
@@ -251,7 +251,7 @@ namespace WmsLayer
                         }
                         else
                         {
-                            layer.fkt.Add(box);
+                            layer.BoundingBoxes.Add(box);
                         }
                     }
                     else if (Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.HEtZwgKCB(524532)) == 0 || Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.HEtZwgKCB(524542)) == 0)
@@ -292,18 +292,18 @@ namespace WmsLayer
             // Only layers with a non-empty name are listed. LayerTitles and LayerDisplayNames get
             // exactly one entry each here, so their indexes stay aligned. The title falls back to
             // the name when it is empty.
-            if (!GisDefs.IsStringEmpty(layer.EXJcyDPfk))
+            if (!GisDefs.IsStringEmpty(layer.Name))
             {
                 // The object slot holds the layer's depth (0 for the root), not a reference to the
                 // layer.
-                LayerTitles.AddObject(layer.EXJcyDPfk, RuntimeHelpers.GetObjectValue(layer.Depth));
-                if (!GisDefs.IsStringEmpty(layer.jjQpiJeZB))
+                LayerTitles.AddObject(layer.Name, RuntimeHelpers.GetObjectValue(layer.Depth));
+                if (!GisDefs.IsStringEmpty(layer.Title))
                 {
-                    LayerDisplayNames.Add(layer.jjQpiJeZB);
+                    LayerDisplayNames.Add(layer.Title);
                 }
                 else
                 {
-                    LayerDisplayNames.Add(layer.EXJcyDPfk);
+                    LayerDisplayNames.Add(layer.Name);
                 }
             }
             // Children are parsed after the parent's own entries are added, so the lists come out
@@ -865,12 +865,12 @@ namespace WmsLayer
         {
             if (layer.ChildLayers.Count == 0)
             {
-                string path = BuildLayerPath(layer, layer.EXJcyDPfk, layer.jjQpiJeZB);
-                paths.set_Values(path, layer.EXJcyDPfk + StringTable.StringLookup.HEtZwgKCB(526868) + paths.get_Values(path));
-                if (!GisDefs.IsStringEmpty(layer.EXJcyDPfk))
+                string path = BuildLayerPath(layer, layer.Name, layer.Title);
+                paths.set_Values(path, layer.Name + StringTable.StringLookup.HEtZwgKCB(526868) + paths.get_Values(path));
+                if (!GisDefs.IsStringEmpty(layer.Name))
                 {
-                    titles.set_Values(layer.EXJcyDPfk, layer.jjQpiJeZB);
-                    names.Add(layer.EXJcyDPfk);
+                    titles.set_Values(layer.Name, layer.Title);
+                    names.Add(layer.Name);
                 }
             }
             for (int index = 0; index < layer.ChildLayers.Count; index++)
@@ -887,7 +887,7 @@ namespace WmsLayer
             bool result = false;
             if (layer != null)
             {
-                if (layer.ParentLayer == null && layer.cpTiElA73)
+                if (layer.ParentLayer == null && layer.Enabled)
                 {
                     result = true;
                 }
@@ -895,9 +895,9 @@ namespace WmsLayer
                 {
                     while (layer != null)
                     {
-                        if (layer.cpTiElA73)
+                        if (layer.Enabled)
                         {
-                            result = layer.cpTiElA73;
+                            result = layer.Enabled;
                             break;
                         }
                         layer = layer.ParentLayer;
@@ -921,7 +921,7 @@ namespace WmsLayer
                     layer = layer.ParentLayer;
                     if (layer != null)
                     {
-                        text = layer.jjQpiJeZB + StringTable.StringLookup.HEtZwgKCB(526874) + text;
+                        text = layer.Title + StringTable.StringLookup.HEtZwgKCB(526874) + text;
                     }
                 }
                 while (layer != null);
@@ -949,7 +949,7 @@ namespace WmsLayer
         public LayerNode FindLayer([In] LayerNode root, [In] string name)
         {
             LayerNode result = null;
-            if (Borland.Delphi.Units.System.gxs(root.EXJcyDPfk, name) == 0)
+            if (Borland.Delphi.Units.System.gxs(root.Name, name) == 0)
             {
                 result = root;
             }
@@ -973,7 +973,7 @@ namespace WmsLayer
             TGIS_Extent result = GisDefs.GisNoWorld();
             if (layer != null)
             {
-                result = GisDefs.GisMaxExtent(result, layer.ZFEmiWSWL);
+                result = GisDefs.GisMaxExtent(result, layer.Extent);
                 for (int index = 0; index < layer.ChildLayers.Count; index++)
                 {
                     LayerNode child = layer.ChildLayers[index] as LayerNode;
@@ -990,11 +990,11 @@ namespace WmsLayer
             bool found = false;
             if (layer != null)
             {
-                for (int index = 0; index < layer.fkt.Count; index++)
+                for (int index = 0; index < layer.BoundingBoxes.Count; index++)
                 {
-                    if (Borland.Delphi.Units.System.gxs(crs, (layer.fkt[index] as LayerInfo).Crs) == 0)
+                    if (Borland.Delphi.Units.System.gxs(crs, (layer.BoundingBoxes[index] as LayerInfo).Crs) == 0)
                     {
-                        result = (layer.fkt[index] as LayerInfo).Extent;
+                        result = (layer.BoundingBoxes[index] as LayerInfo).Extent;
                         found = true;
                         break;
                     }

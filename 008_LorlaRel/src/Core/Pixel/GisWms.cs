@@ -1,14 +1,14 @@
 // What WmsLayer/WmsFile.cs (the WMS client) names and the present files lack: the nodes of the
 // service's layer tree, the URL helpers, the template expansion and the unit.
-namespace ce
+namespace WmsLayerNodes
 {
     using Borland.Vcl;
     using LorlaRel.NDK;
 
     /// <summary>
     ///   A layer of the service's capabilities: children (ChildLayers), parent (ParentLayer), depth
-    ///   (Depth), queryable flag (cpTiElA73), title (jjQpiJeZB), name (EXJcyDPfk), extent
-    ///   (ZFEmiWSWL), bounding boxes per CRS (fkt), CRS names (CrsNames) and legend (Legend).
+    ///   (Depth), queryable flag (Enabled), title (Title), name (Name), extent
+    ///   (Extent), bounding boxes per CRS (BoundingBoxes), CRS names (CrsNames) and legend (Legend).
     /// </summary>
     internal class LayerNode : TGIS_BaseObjectDisposable
     {
@@ -16,18 +16,18 @@ namespace ce
         public LayerNode ParentLayer;
         public int Depth;
         public bool vQZKoWhxM;
-        public bool cpTiElA73;
-        public string jjQpiJeZB;
-        public string EXJcyDPfk;
-        public TGIS_Extent ZFEmiWSWL;
-        public TObjectList fkt = new TObjectList();
+        public bool Enabled;
+        public string Title;
+        public string Name;
+        public TGIS_Extent Extent;
+        public TObjectList BoundingBoxes = new TObjectList();
         public TStringList CrsNames = new TStringList();
         public WmsLegends.LegendInfo Legend = new WmsLegends.LegendInfo();
 
         protected internal override void doDestroy()
         {
             ChildLayers.Free();
-            fkt.Free();
+            BoundingBoxes.Free();
             CrsNames.Free();
             base.doDestroy();
         }
