@@ -34,7 +34,7 @@ namespace GmlLayerLoading
 		{
 			base.startElement(ref uri, ref localName, ref qName, attributes);
 			LorlaRel.NDK.TGIS_LayerGML layer = this.targetLayer;
-			layer.dmu = qName;
+			layer.LastStartedElement = qName;
 			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71570), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
 			// Entering a feature takes priority; the member reference is cleared so data from the
 			// previous feature is not reused.
@@ -45,9 +45,9 @@ namespace GmlLayerLoading
 			}
 			else
 			{
-				if (!layer.AVqxDUquU && layer.IsGeometry(qName))
+				if (!layer.InGeometry && layer.IsGeometry(qName))
 				{
-					layer.AVqxDUquU = true;
+					layer.InGeometry = true;
 					// Inside a feature the member reference is kept, so the nested geometry still
 					// belongs to it.
 					if (!layer.InFeature)
@@ -57,7 +57,7 @@ namespace GmlLayerLoading
 				}
 				else
 				{
-					if (layer.TliIVEcVJ(qName))
+					if (layer.IsFeatureProperty(qName))
 					{
 						layer.InFeatureProperty = true;
 					}
@@ -78,7 +78,7 @@ namespace GmlLayerLoading
 						}
 					}
 				}
-				if (layer.InFeature || layer.AVqxDUquU)
+				if (layer.InFeature || layer.InGeometry)
 				{
 					if (attributes.length > 0)
 					{
@@ -157,7 +157,7 @@ namespace GmlLayerLoading
 			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71768), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
 			if (layer.dmv)
 			{
-				if (layer.InFeature || layer.AVqxDUquU)
+				if (layer.InFeature || layer.InGeometry)
 				{
 					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71780)) == 0)
 					{
@@ -166,19 +166,19 @@ namespace GmlLayerLoading
 							// When the swap flag is set, X and Y are exchanged before the point is
 							// stored, so the buffered coordinate always lands in the layer's
 							// expected axis order.
-							double swap = layer.otr0JvBjro.X;
-							layer.otr0JvBjro.X = layer.otr0JvBjro.Y;
-							layer.otr0JvBjro.Y = swap;
+							double swap = layer.ElementPoint.X;
+							layer.ElementPoint.X = layer.ElementPoint.Y;
+							layer.ElementPoint.Y = swap;
 						}
 						// The point is added only when both the element match and the
 						// feature/geometry state hold; otherwise its parsed values are left in
 						// place and overwritten by the next coordinate.
-						layer.BufferedPoints.Add(layer.otr0JvBjro);
+						layer.BufferedPoints.Add(layer.ElementPoint);
 						layer.CoordsAsText = false;
 					}
 				}
 			}
-			if (layer.TliIVEcVJ(qName))
+			if (layer.IsFeatureProperty(qName))
 			{
 				layer.InFeatureProperty = false;
 			}
@@ -203,7 +203,7 @@ namespace GmlLayerLoading
 							// never carry over into the next ring or part.
 							for (int index = 0; index < layer.BufferedPoints.Count; index++)
 							{
-								layer.dmw.AddPoint3D(layer.BufferedPoints[index]);
+								layer.CurrentShape.AddPoint3D(layer.BufferedPoints[index]);
 							}
 						}
 						layer.CoordsByElements = false;
@@ -251,23 +251,23 @@ namespace GmlLayerLoading
 			{
 				if (layer.CoordsByElements)
 				{
-					if (layer.InFeature || layer.AVqxDUquU)
+					if (layer.InFeature || layer.InGeometry)
 					{
-						if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72186)) == 0)
+						if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72186)) == 0)
 						{
-							layer.otr0JvBjro.X = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
+							layer.ElementPoint.X = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
 						}
 						else
 						{
-							if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72200)) == 0)
+							if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72200)) == 0)
 							{
-								layer.otr0JvBjro.Y = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
+								layer.ElementPoint.Y = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
 							}
 							else
 							{
-								if (Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72214)) == 0)
+								if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72214)) == 0)
 								{
-									layer.otr0JvBjro.Z = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
+									layer.ElementPoint.Z = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
 								}
 							}
 						}
@@ -279,7 +279,7 @@ namespace GmlLayerLoading
 				}
 				else
 				{
-					if (layer.InWktElement && Borland.Delphi.Units.System.gxs(layer.dmu, StringTable.StringLookup.HEtZwgKCB(72228)) == 0)
+					if (layer.InWktElement && Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72228)) == 0)
 					{
 						layer.ApplyWkt(trimmed);
 					}

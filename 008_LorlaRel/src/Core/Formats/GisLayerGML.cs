@@ -22,11 +22,11 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Class reference of TGIS_LayerGML.
         /// </summary>
-        public class acl : TGIS_LayerVector.VectorLayerClass
+        public class GmlLayerClass : TGIS_LayerVector.VectorLayerClass
         {
-            public static acl dmy = new acl();
+            public static GmlLayerClass Instance = new GmlLayerClass();
 
-            public acl()
+            public GmlLayerClass()
             {
                 FInstanceTypeHandle = typeof(TGIS_LayerGML).TypeHandle;
                 FClassParent = TGIS_LayerVector.VectorLayerClass.SharedInstance;
@@ -44,10 +44,10 @@ namespace LorlaRel.NDK
         }
 
         // parse state, set by the handler and by the methods below
-        internal string dmu;                   // name of the element last started
+        internal string LastStartedElement;                   // name of the element last started
         internal bool dmv;                     // the current element is of the GML namespace
         internal bool InFeature;               // inside a feature
-        internal bool AVqxDUquU;               // inside a geometry
+        internal bool InGeometry;               // inside a geometry
         internal bool InFeatureProperty;       // inside a property element of the feature
         internal bool lv3B0IPp0;               // (read by the handler; this reader sets it not)
         internal bool InMultiLine;             // inside a multi-line
@@ -64,9 +64,9 @@ namespace LorlaRel.NDK
         internal string XLc05kb4Nr;            // value of the first attribute 71736 of the document
         internal int SrsDimension = 2;         // srsDimension: numbers per coordinate
         internal uint EndedElementCount;       // elements ended
-        internal TGIS_Point3D otr0JvBjro;      // coordinate being read from X/Y/Z elements
+        internal TGIS_Point3D ElementPoint;      // coordinate being read from X/Y/Z elements
         internal List<TGIS_Point3D> BufferedPoints = new List<TGIS_Point3D>();
-        internal TGIS_Shape dmw;               // shape being read
+        internal TGIS_Shape CurrentShape;               // shape being read
         internal TGIS_Shape FeatureShape;      // shape the current feature gave
         internal TStringList MemberElementNames; // local names of the elements that hold features
         internal TGIS_GmlMemberEvent dmr;
@@ -114,7 +114,7 @@ namespace LorlaRel.NDK
         {
             if (InFeature)
                 return _qName == FFeatureName;
-            if (_qName != dmu)
+            if (_qName != LastStartedElement)
                 return false;                  // an end: the handler names the element started last
             string parent = FLastStart;
             string parentLocal = FLastStartLocal;
@@ -149,7 +149,7 @@ namespace LorlaRel.NDK
         ///   Whether the element is a property of the feature being read (outside the GML
         ///   namespace).
         /// </summary>
-        internal bool TliIVEcVJ(string _qName)
+        internal bool IsFeatureProperty(string _qName)
         {
             return InFeature && !dmv && _qName != FFeatureName;
         }
@@ -191,7 +191,7 @@ namespace LorlaRel.NDK
             if (_qName == N(71780))
             {
                 CoordsByElements = true;
-                otr0JvBjro = new TGIS_Point3D();
+                ElementPoint = new TGIS_Point3D();
             }
             else if (_qName == N(71880) || _qName == N(71922))
                 startPart();
@@ -203,7 +203,7 @@ namespace LorlaRel.NDK
                     InMultiPolygon = true;
                 else if (_qName == N(72154))
                     InGeometryCollection = true;
-                if (dmw == null)
+                if (CurrentShape == null)
                 {
                     TGIS_ShapeType type;
                     if (_qName == N(71964))
@@ -216,11 +216,11 @@ namespace LorlaRel.NDK
                         type = TGIS_ShapeType.gisShapeTypePolygon;
                     else
                         return;                // a collection: its first geometry makes the shape
-                    dmw = CreateShape(type, SrsDimension > 2 ? TGIS_DimensionType.gisDimensionTypeZ
+                    CurrentShape = CreateShape(type, SrsDimension > 2 ? TGIS_DimensionType.gisDimensionTypeZ
                                                            : TGIS_DimensionType.gisDimensionType2D);
-                    dmw.Lock(TGIS_Lock.gisLockProjection);
+                    CurrentShape.Lock(TGIS_Lock.gisLockProjection);
                     if (type != TGIS_ShapeType.gisShapeTypePolygon)
-                        dmw.AddPart();
+                        CurrentShape.AddPart();
                 }
                 else if (_qName == N(71996))
                     startPart();
@@ -229,17 +229,17 @@ namespace LorlaRel.NDK
 
         private void startPart()
         {
-            if (dmw != null && (dmw.GetNumParts() == 0 || dmw.GetPartSize(dmw.GetNumParts() - 1) > 0))
-                dmw.AddPart();
+            if (CurrentShape != null && (CurrentShape.GetNumParts() == 0 || CurrentShape.GetPartSize(CurrentShape.GetNumParts() - 1) > 0))
+                CurrentShape.AddPart();
         }
 
         private void addPoint(TGIS_Point3D _ptg)
         {
-            if (dmw == null)
+            if (CurrentShape == null)
                 return;
-            if (dmw.GetNumParts() == 0)
-                dmw.AddPart();
-            dmw.AddPoint3D(_ptg);
+            if (CurrentShape.GetNumParts() == 0)
+                CurrentShape.AddPart();
+            CurrentShape.AddPoint3D(_ptg);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace LorlaRel.NDK
         {
             string[] items = _text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             List<double[]> points = new List<double[]>();
-            if (dmu == N(71802))
+            if (LastStartedElement == N(71802))
                 foreach (string item in items)
                     points.Add(Array.ConvertAll(item.Split(','), GisDefs.DotStrToFloat));
             else
@@ -293,14 +293,14 @@ namespace LorlaRel.NDK
             foreach (TGIS_Point3D ptg in BufferedPoints)
                 addPoint(ptg);
             BufferedPoints.Clear();
-            if (dmw != null)
+            if (CurrentShape != null)
             {
-                dmw.Unlock();
-                FFeatureShapes.Add(dmw);
-                FeatureShape = dmw;
-                dmw = null;
+                CurrentShape.Unlock();
+                FFeatureShapes.Add(CurrentShape);
+                FeatureShape = CurrentShape;
+                CurrentShape = null;
             }
-            AVqxDUquU = false;
+            InGeometry = false;
             InMultiLine = false;
             InMultiPolygon = false;
             InGeometryCollection = false;
