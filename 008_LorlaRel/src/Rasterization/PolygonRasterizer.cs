@@ -923,11 +923,11 @@ namespace Rasterization
             DeviceTransforms.MapToDeviceTransform transform = new DeviceTransforms.MapToDeviceTransform();
             if ((extent.XMax-extent.XMin)!=0) 
             {
-                // Device X = (X − r4f0ww8dg) × dve, and Y likewise uses OffsetY and UfZKYAfO0.
+                // Device X = (X − OffsetX) × ScaleX, and Y likewise uses OffsetY and ScaleY.
                 // Example: extent XMin 100, 200 units wide, width 400 gives a factor of 2, so X =
                 // 150 lands on column 100. Device row 0 is at extent YMin, so mask rows count up
                 // from the bottom.
-                transform.dve = width/((extent.XMax-extent.XMin));
+                transform.ScaleX = width/((extent.XMax-extent.XMin));
             } 
             else 
             {
@@ -936,14 +936,14 @@ namespace Rasterization
             
             if ((extent.YMax-extent.YMin)!=0) 
             {
-                transform.UfZKYAfO0 = height/((extent.YMax-extent.YMin));
+                transform.ScaleY = height/((extent.YMax-extent.YMin));
             } 
             else 
             {
                 return;
             }
             
-            transform.r4f0ww8dg = extent.XMin;
+            transform.OffsetX = extent.XMin;
             transform.OffsetY = extent.YMin;
             int vertex;
             int pointIndex = 0;
@@ -2347,8 +2347,8 @@ namespace Rasterization
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void ToDevicePoint([System.Runtime.InteropServices.In]ref DeviceTransforms.MapToDeviceTransform transform,[System.Runtime.InteropServices.In]LorlaRel.NDK.TGIS_Point point,ref Borland.Vcl.TPoint device)
         {
-            device.X = (int)System.Math.Round((point.X-transform.r4f0ww8dg)*transform.dve);
-            device.Y = (int)System.Math.Round((point.Y-transform.OffsetY)*transform.UfZKYAfO0);
+            device.X = (int)System.Math.Round((point.X-transform.OffsetX)*transform.ScaleX);
+            device.Y = (int)System.Math.Round((point.Y-transform.OffsetY)*transform.ScaleY);
         }
 
         [System.Runtime.InteropServices.ComVisible(false)]

@@ -1,13 +1,13 @@
 // Holders of the rasterizer and the arc labels (missing from the present files). The rasterizer
-// keeps its map-to-device transform in the obfuscated one: device X = (X - r4f0ww8dg) * dve,
-// device Y = (Y - OffsetY) * UfZKYAfO0.
+// keeps its map-to-device transform in MapToDeviceTransform: device X = (X - OffsetX) * ScaleX,
+// device Y = (Y - OffsetY) * ScaleY.
 namespace DeviceTransforms
 {
     internal struct MapToDeviceTransform
     {
-        public double dve;
-        public double UfZKYAfO0;
-        public double r4f0ww8dg;
+        public double ScaleX;
+        public double ScaleY;
+        public double OffsetX;
         public double OffsetY;
     }
 }

@@ -3,7 +3,7 @@ using System;
 namespace App.Shapes.ArcWriters {
 
    /// <summary>
-   /// Write reads the kind that GetRecordType left in rAeMhgoqw, so GetRecordType must run first
+   /// Write reads the kind that GetRecordType left in RecordKind, so GetRecordType must run first
    /// for each shape.
    /// </summary>
    internal class ArcRecordWriter : cs.ShapeWriterBase {
@@ -22,40 +22,40 @@ namespace App.Shapes.ArcWriters {
 
 
       /// <summary>
-      /// Returns 0 without calling dvt when BBSZMFnve is null. Any shape that is not an arc, or a
+      /// Returns 0 without calling dvt when Shape is null. Any shape that is not an arc, or a
       /// single-part arc with fewer than two points, gets kind 0.
       /// </summary>
       public override int GetRecordType([System.Runtime.InteropServices.In] aw.ExportContext context ) {
-         rAeMhgoqw = 0;
+         RecordKind = 0;
          int partCount;
          int result = 0;
-         if( BBSZMFnve != null ) {
-            partCount = BBSZMFnve.GetNumParts(  );
-            if( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( partCount == 1 ) ) {
+         if( Shape != null ) {
+            partCount = Shape.GetNumParts(  );
+            if( ( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( partCount == 1 ) ) {
                int pointCount;
-               LorlaRel.NDK.TGIS_ShapeArc arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               LorlaRel.NDK.TGIS_ShapeArc arc = Shape as LorlaRel.NDK.TGIS_ShapeArc;
                pointCount = arc.GetNumPoints(  );
                // More than 32767 points always gives kind 50, in both the single-part and the
                // multi-part branch.
                if( pointCount > 32767 ) {
-                  rAeMhgoqw = 50;
+                  RecordKind = 50;
                }
                else {
                   if( pointCount > 2 ) {
-                     rAeMhgoqw = 8;
+                     RecordKind = 8;
                   }
                   else {
                      // Exactly two points give kind 8 when UseShortForm is set and kind 5
                      // otherwise. Only kind 5 reaches the two-point segment path in Write.
                      if( ( ( pointCount == 2 ) && ( UseShortForm ) ) ) {
-                        rAeMhgoqw = 8;
+                        RecordKind = 8;
                      }
                      else {
                         if( ( ( pointCount == 2 ) && ( !UseShortForm ) ) ) {
-                           rAeMhgoqw = 5;
+                           RecordKind = 5;
                         }
                         else {
-                           rAeMhgoqw = 0;
+                           RecordKind = 0;
                         }
 
                      }
@@ -66,31 +66,31 @@ namespace App.Shapes.ArcWriters {
 
             }
             else {
-               if( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( partCount > 1 ) ) {
-                  LorlaRel.NDK.TGIS_ShapeArc arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
-                  rAeMhgoqw = 38;
+               if( ( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( partCount > 1 ) ) {
+                  LorlaRel.NDK.TGIS_ShapeArc arc = Shape as LorlaRel.NDK.TGIS_ShapeArc;
+                  RecordKind = 38;
                   int pointCount = arc.GetNumPoints(  );
                   if( pointCount > 32767 ) {
-                     rAeMhgoqw = 50;
+                     RecordKind = 50;
                   }
 
                }
                else {
-                  rAeMhgoqw = 0;
+                  RecordKind = 0;
                }
 
             }
 
             // Kind 5 is the only one routed to ujBjQisq6Y; every other kind, including 0, goes
             // through dvt.
-            if( rAeMhgoqw != 5 ) {
+            if( RecordKind != 5 ) {
                dvt( context );
             }
             else {
                ujBjQisq6Y( context );
             }
 
-            result = rAeMhgoqw;
+            result = RecordKind;
          }
 
          return result;
@@ -105,10 +105,10 @@ namespace App.Shapes.ArcWriters {
          PointBlocks.PointBlockWriter pointWriter;
          ArcRecords.ArcRecord arcRecord;
          LorlaRel.NDK.TGIS_Point point, endPoint;
-         if( ( ( rAeMhgoqw == 5 ) || ( rAeMhgoqw == 4 ) ) ) {
-            if( ( ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( ( BBSZMFnve.GetNumPoints(  ) == 2 ) ) ) ) {
+         if( ( ( RecordKind == 5 ) || ( RecordKind == 4 ) ) ) {
+            if( ( ( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) && ( ( Shape.GetNumPoints(  ) == 2 ) ) ) ) {
                arcRecord = record as ArcRecords.ArcRecord;
-               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               arc = Shape as LorlaRel.NDK.TGIS_ShapeArc;
                point = arc.GetPoint(0, 0);
                endPoint = arc.GetPoint(0, 1);
                arcRecord.dwv = context.ToFilePoint(point, false);
@@ -131,41 +131,41 @@ namespace App.Shapes.ArcWriters {
          LorlaRel.NDK.TGIS_Extent extent;
          int pointOffset;
          Borland.Vcl.TPoint corner;
-         if( ( ( rAeMhgoqw == 8 ) || ( rAeMhgoqw == 7 ) ) ) {
-            if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
+         if( ( ( RecordKind == 8 ) || ( RecordKind == 7 ) ) ) {
+            if( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
                compressed = record.IsCompressed(  );
-               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               arc = Shape as LorlaRel.NDK.TGIS_ShapeArc;
                pointCount = arc.GetNumPoints(  );
-               pointWriter = context.aGjwNpMPn;
+               pointWriter = context.PointWriter;
                pointWriter.qBrii9COB(  );
                // The block offset is read before any point is written, so RecordType holds the
                // position where this shape's data begins.
                blockOffset = pointWriter.GetPosition(  );
-               pointWriter.SetAnchor( bkeAmYDGm );
+               pointWriter.SetAnchor( AnchorPoint );
                for( index = 0; index < pointCount; index++ ) {
                   point = arc.GetPoint(0, index);
                   pointWriter.WritePoint(context.ToFilePoint(point, false), compressed);
                }
 
-               // XBceNLAqe is read only after the last point is written, so Flags reflects the
+               // DataSize is read only after the last point is written, so Flags reflects the
                // writer's state after all points.
-               dataSize = pointWriter.XBceNLAqe;
+               dataSize = pointWriter.DataSize;
                shapeRecord = record as global::ShapeRecord;
                shapeRecord.RecordType = blockOffset;
                (( global::BaseRecord )shapeRecord).Flags = (uint)( dataSize );
                shapeRecord.Width = 1;
                shapeRecord.IsFlagged = IsCompact;
                shapeRecord.dwr( jLX9uj8At );
-               // When there is no centroid, Origin falls back to bkeAmYDGm, the same value Anchor
+               // When there is no centroid, Origin falls back to AnchorPoint, the same value Anchor
                // gets.
                if( TryGetCentroid( ref centroid ) != -1 ) {
                   shapeRecord.Origin = context.ToFilePoint(centroid, false);
                }
                else {
-                  shapeRecord.Origin = bkeAmYDGm;
+                  shapeRecord.Origin = AnchorPoint;
                }
 
-               shapeRecord.Anchor = bkeAmYDGm;
+               shapeRecord.Anchor = AnchorPoint;
                StyleIndex = context.GetStyleIndex(ECrveepFh);
                // The byte cast keeps only the low 8 bits of StyleIndex.
                shapeRecord.Style = ((byte)( StyleIndex ));
@@ -174,14 +174,14 @@ namespace App.Shapes.ArcWriters {
 
          }
 
-         if( ( ( ( ( rAeMhgoqw == 38 ) || ( rAeMhgoqw == 37 ) ) || ( rAeMhgoqw == 50 ) ) || ( rAeMhgoqw == 49 ) ) ) {
-            if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
+         if( ( ( ( ( RecordKind == 38 ) || ( RecordKind == 37 ) ) || ( RecordKind == 50 ) ) || ( RecordKind == 49 ) ) ) {
+            if( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypeArc ) {
                compressed = record.IsCompressed(  );
-               pointWriter = context.aGjwNpMPn;
+               pointWriter = context.PointWriter;
                pointWriter.qBrii9COB(  );
                blockOffset = pointWriter.GetPosition(  );
-               pointWriter.SetAnchor( bkeAmYDGm );
-               partCount = BBSZMFnve.GetNumParts(  );
+               pointWriter.SetAnchor( AnchorPoint );
+               partCount = Shape.GetNumParts(  );
                // A negative part count gives an empty array, and the loops below then run zero
                // times.
                int arrayLength = partCount;
@@ -190,7 +190,7 @@ namespace App.Shapes.ArcWriters {
                }
 
                partInfos = new PartHeaders.PartInfo[arrayLength];
-               isLarge = ( rAeMhgoqw == 50 ) || ( rAeMhgoqw == 49 );
+               isLarge = ( RecordKind == 50 ) || ( RecordKind == 49 );
                if( isLarge ) {
                   // Kinds 50 and 49 take 28 units per part header and the other kinds take 24.
                   // With 3 parts that is 84 or 72.
@@ -200,18 +200,18 @@ namespace App.Shapes.ArcWriters {
                   headerSize = 24 * partCount;
                }
 
-               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               arc = Shape as LorlaRel.NDK.TGIS_ShapeArc;
                pointOffset = 0;
                for( index = 0; index < partCount; index++ ) {
                   extent = arc.Extent;
-                  partInfos[index].dxf = arc.GetPartSize(index);
+                  partInfos[index].PointCount = arc.GetPartSize(index);
                   partInfos[index].PartsFollowing = 0;
                   corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
-                  partInfos[index].Bounds.r4f0ww8dg = corner.X;
-                  partInfos[index].Bounds.dvv = corner.Y;
+                  partInfos[index].Bounds.XMin = corner.X;
+                  partInfos[index].Bounds.YMin = corner.Y;
                   corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
                   partInfos[index].Bounds.XMax = corner.X;
-                  partInfos[index].Bounds.UfZKYAfO0 = corner.Y;
+                  partInfos[index].Bounds.YMax = corner.Y;
                   // The offset is headerSize plus 8 per point in earlier parts. With 3 short
                   // headers (72) and a 5-point first part, part 1 starts at 72 + 40 = 112.
                   partInfos[index].DataOffset = headerSize + ((pointOffset << 2) << 1);
@@ -223,7 +223,7 @@ namespace App.Shapes.ArcWriters {
                // order, which the loop below keeps.
                pointWriter.WritePartHeaders(isLarge, partCount, partInfos, compressed);
                partInfos = null;
-               arc = BBSZMFnve as LorlaRel.NDK.TGIS_ShapeArc;
+               arc = Shape as LorlaRel.NDK.TGIS_ShapeArc;
                for( index = 0; index < partCount; index++ ) {
                   partSize = arc.GetPartSize(index);
                   for( pointIndex = 0; pointIndex < partSize; pointIndex++ ) {
@@ -233,7 +233,7 @@ namespace App.Shapes.ArcWriters {
 
                }
 
-               dataSize = pointWriter.XBceNLAqe;
+               dataSize = pointWriter.DataSize;
                shapeRecord = record as global::ShapeRecord;
                shapeRecord.RecordType = blockOffset;
                (( global::BaseRecord )shapeRecord).Flags = (uint)( dataSize );
@@ -245,10 +245,10 @@ namespace App.Shapes.ArcWriters {
                   shapeRecord.Origin = context.ToFilePoint(centroid, false);
                }
                else {
-                  shapeRecord.Origin = bkeAmYDGm;
+                  shapeRecord.Origin = AnchorPoint;
                }
 
-               shapeRecord.Anchor = bkeAmYDGm;
+               shapeRecord.Anchor = AnchorPoint;
                StyleIndex = context.GetStyleIndex(ECrveepFh);
                shapeRecord.Style = ((byte)( StyleIndex ));
             }
@@ -259,25 +259,25 @@ namespace App.Shapes.ArcWriters {
 
       /// <summary>
       /// Picks the middle point by indexing part 0 with the total point count. With 4 points it
-      /// averages points 1 and 2; with 5 points it uses point 2. Returns -1 when BBSZMFnve is null
+      /// averages points 1 and 2; with 5 points it uses point 2. Returns -1 when Shape is null
       /// or has no points, and 0 otherwise.
       /// </summary>
       public int TryGetCentroid( ref LorlaRel.NDK.TGIS_Point point ) {
          int result = -1;
-         if( BBSZMFnve != null ) {
+         if( Shape != null ) {
             // CentroidReady is only ever set, never cleared, so after the first success every
             // later call returns the cached CentroidX and CentroidY.
-            if( ( !CentroidReady ) && ( BBSZMFnve.GetNumPoints(  ) > 0 ) ) {
-               int middle = BBSZMFnve.GetNumPoints(  ) / 2;
+            if( ( !CentroidReady ) && ( Shape.GetNumPoints(  ) > 0 ) ) {
+               int middle = Shape.GetNumPoints(  ) / 2;
                LorlaRel.NDK.TGIS_Point before, after;
-               if( BBSZMFnve.GetNumPoints(  ) % 2 == 0 ) {
-                  before = BBSZMFnve.GetPoint(0, middle - 1);
-                  after = BBSZMFnve.GetPoint(0, middle);
+               if( Shape.GetNumPoints(  ) % 2 == 0 ) {
+                  before = Shape.GetPoint(0, middle - 1);
+                  after = Shape.GetPoint(0, middle);
                   CentroidX = ( before.X + after.X ) / 2d;
                   CentroidY = ( before.Y + after.Y ) / 2d;
                }
                else {
-                  after = BBSZMFnve.GetPoint(0, middle);
+                  after = Shape.GetPoint(0, middle);
                   CentroidX = after.X;
                   CentroidY = after.Y;
                }

@@ -22,22 +22,22 @@ namespace App.Shapes.PolygonWriters
       public override int GetRecordType([System.Runtime.InteropServices.In] aw.ExportContext context ) {
          int pointCount;
 
-         if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
-            pointCount = BBSZMFnve.GetNumPoints(  );
+         if( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
+            pointCount = Shape.GetNumPoints(  );
             if( pointCount > 32767 ) {
-               rAeMhgoqw = 47;
+               RecordKind = 47;
             }
             else {
-               rAeMhgoqw = 14;
+               RecordKind = 14;
             }
 
          }
          else {
-            rAeMhgoqw = 0;
+            RecordKind = 0;
          }
 
          dvt( context );
-         int result = rAeMhgoqw;
+         int result = RecordKind;
          return result;
       }
 
@@ -51,15 +51,15 @@ namespace App.Shapes.PolygonWriters
          global::ShapeRecord shapeRecord;
          LorlaRel.NDK.TGIS_Point centroid = default( LorlaRel.NDK.TGIS_Point );
 
-         if( ( ( ( rAeMhgoqw == 14 ) || ( rAeMhgoqw == 13 ) ) || ( rAeMhgoqw == 47 ) ) || ( rAeMhgoqw == 46 ) ) {
-            if( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
+         if( ( ( ( RecordKind == 14 ) || ( RecordKind == 13 ) ) || ( RecordKind == 47 ) ) || ( RecordKind == 46 ) ) {
+            if( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) {
                compressed = record.IsCompressed(  );
-               pointWriter = context.aGjwNpMPn;
+               pointWriter = context.PointWriter;
                pointWriter.qBrii9COB(  );
                blockOffset = pointWriter.GetPosition(  );
-               pointWriter.SetAnchor( bkeAmYDGm );
+               pointWriter.SetAnchor( AnchorPoint );
                // A negative part count gives an empty array, and FillParts then fills nothing.
-               int partCount = BBSZMFnve.GetNumParts();
+               int partCount = Shape.GetNumParts();
                int arrayLength = partCount;
                if( partCount < 0 ) {
                   arrayLength = 0;
@@ -69,21 +69,21 @@ namespace App.Shapes.PolygonWriters
                // FillParts fills the headers and returns their count. That count, not GetNumParts,
                // bounds both the header write and the point loop.
                writtenParts = FillParts( ref partInfos, context );
-               isLarge = ( rAeMhgoqw == 47 ) || ( rAeMhgoqw == 46 );
+               isLarge = ( RecordKind == 47 ) || ( RecordKind == 46 );
                // Headers are written before points, so the offsets from FillParts must match the
                // part order used in the loop below.
                pointWriter.WritePartHeaders(isLarge, writtenParts, partInfos, compressed);
                partInfos = null;
                for( partIndex = 0; partIndex < writtenParts; partIndex++ ) {
-                  partSize = BBSZMFnve.GetPartSize(partIndex);
+                  partSize = Shape.GetPartSize(partIndex);
                   for( pointIndex = 0; pointIndex < partSize; pointIndex++ ) {
-                     point = BBSZMFnve.GetPoint(partIndex, pointIndex);
+                     point = Shape.GetPoint(partIndex, pointIndex);
                      pointWriter.WritePoint(context.ToFilePoint(point, false), compressed);
                   }
 
                }
 
-               dataSize = pointWriter.XBceNLAqe;
+               dataSize = pointWriter.DataSize;
                shapeRecord = record as global::ShapeRecord;
                shapeRecord.RecordType = blockOffset;
                ( ( global::BaseRecord ) shapeRecord ).Flags = ((uint)( dataSize ));
@@ -95,15 +95,15 @@ namespace App.Shapes.PolygonWriters
                   shapeRecord.Origin = context.ToFilePoint(centroid, false);
                }
                else {
-                  shapeRecord.Origin = bkeAmYDGm;
+                  shapeRecord.Origin = AnchorPoint;
                }
 
-               shapeRecord.Anchor = bkeAmYDGm;
+               shapeRecord.Anchor = AnchorPoint;
                StyleIndex = context.GetStyleIndex(ECrveepFh);
                shapeRecord.Style = ((byte)( StyleIndex ));
-               HYpuhUotq = context.GetExtraStyleIndex(k24E8Pw4P);
-               // The byte cast keeps only the low 8 bits of HYpuhUotq.
-               shapeRecord.ExtraStyle = ((byte)( HYpuhUotq ));
+               ExtraStyleIndex = context.GetExtraStyleIndex(k24E8Pw4P);
+               // The byte cast keeps only the low 8 bits of ExtraStyleIndex.
+               shapeRecord.ExtraStyle = ((byte)( ExtraStyleIndex ));
             }
 
          }
@@ -111,19 +111,19 @@ namespace App.Shapes.PolygonWriters
       }
 
       /// <summary>
-      /// Returns 0 and leaves parts untouched when BBSZMFnve is null or not a polygon. FillPartInfo
-      /// must run first because the offset loop reads the dxf sizes it sets.
+      /// Returns 0 and leaves parts untouched when Shape is null or not a polygon. FillPartInfo
+      /// must run first because the offset loop reads the PointCount sizes it sets.
       /// </summary>
       public int FillParts( ref PartHeaders.PartInfo[] parts, [System.Runtime.InteropServices.In] aw.ExportContext context ) {
          int index, pointOffset, headerSize;
          int partCount = 0;
          int filled = 0;
-         if( ( ( BBSZMFnve != null ) && ( BBSZMFnve.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) ) ) {
-            partCount = BBSZMFnve.GetNumParts(  );
-            FillPartInfo(BBSZMFnve, ref parts, context, ref filled);
+         if( ( ( Shape != null ) && ( Shape.ShapeType == LorlaRel.NDK.TGIS_ShapeType.gisShapeTypePolygon ) ) ) {
+            partCount = Shape.GetNumParts(  );
+            FillPartInfo(Shape, ref parts, context, ref filled);
          }
 
-         if( ( ( rAeMhgoqw == 47 ) || ( rAeMhgoqw == 46 ) ) ) {
+         if( ( ( RecordKind == 47 ) || ( RecordKind == 46 ) ) ) {
             headerSize = 28 * partCount;
          }
          else {
@@ -136,7 +136,7 @@ namespace App.Shapes.PolygonWriters
             // 10-point first part, part 1 starts at 152.
             parts[index].DataOffset = headerSize + ((pointOffset << 2) << 1);
             parts[index].FirstPoint = pointOffset;
-            pointOffset = pointOffset + parts[index].dxf;
+            pointOffset = pointOffset + parts[index].PointCount;
          }
 
          return partCount;
@@ -153,7 +153,7 @@ namespace App.Shapes.PolygonWriters
          // Every entry gets the bounds of the whole shape, read once before the loop.
          LorlaRel.NDK.TGIS_Extent extent = shape.Extent;
          for( partIndex = 0; partIndex < partCount; partIndex++ ) {
-            parts[target].dxf = shape.GetPartSize(partIndex);
+            parts[target].PointCount = shape.GetPartSize(partIndex);
             // Only the first entry records how many parts follow (2 for a three-part polygon); the
             // others get 0.
             if( partIndex == 0 ) {
@@ -164,24 +164,24 @@ namespace App.Shapes.PolygonWriters
             }
 
             corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMin, extent.YMin), false);
-            parts[target].Bounds.r4f0ww8dg = corner.X;
-            parts[target].Bounds.dvv = corner.Y;
+            parts[target].Bounds.XMin = corner.X;
+            parts[target].Bounds.YMin = corner.Y;
             corner = context.ToFilePoint(LorlaRel.NDK.Units.GisDefs.GisPoint(extent.XMax, extent.YMax), false);
             parts[target].Bounds.XMax = corner.X;
-            parts[target].Bounds.UfZKYAfO0 = corner.Y;
+            parts[target].Bounds.YMax = corner.Y;
             target = target + 1;
          }
 
       }
 
       /// <summary>
-      /// Returns 0 whenever BBSZMFnve is set, using the shape's own Centroid. Only a null shape
+      /// Returns 0 whenever Shape is set, using the shape's own Centroid. Only a null shape
       /// gives -1.
       /// </summary>
       public int TryGetCentroid( ref LorlaRel.NDK.TGIS_Point point ) {
          int result = -1;
-         if( BBSZMFnve != null ) {
-            point = BBSZMFnve.Centroid();
+         if( Shape != null ) {
+            point = Shape.Centroid();
             result = 0;
          }
 
