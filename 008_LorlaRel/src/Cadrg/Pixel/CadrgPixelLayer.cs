@@ -517,9 +517,9 @@ namespace Cadrg.Pixel {
                                                     [ System.Runtime.InteropServices.In ] Borland.Vcl.TBitmap bmp
             ) {
             ColorKeyTables colorKey = new ColorKeyTables() ;
-            colorKey.ezv = new bool[256] ;
-            colorKey.puwOskmMl = new bool[256] ;
-            colorKey.fwWiHDduw = new bool[256] ;
+            colorKey.RedTable = new bool[256] ;
+            colorKey.GreenTable = new bool[256] ;
+            colorKey.BlueTable = new bool[256] ;
 
             bool result;
             if ( ( extent.XMin > Extent.XMax ) || ( extent.XMax < Extent.XMin ) ||
@@ -758,13 +758,13 @@ namespace Cadrg.Pixel {
                             while ( curWidth >= 1 )
                             {
                                 // A pixel is skipped only when all three bytes are in their
-                                // tables: the first byte in fwWiHDduw, the second in puwOskmMl and
-                                // the third in ezv. The tables are tested per byte, so with two
+                                // tables: the first byte in BlueTable, the second in GreenTable and
+                                // the third in RedTable. The tables are tested per byte, so with two
                                 // zones a colour mixing one zone's range in one byte with another
                                 // zone's range in a different byte is skipped too. Skipped pixels
                                 // leave the bitmap bytes as they were, but dstPos still advances.
-                                if ( !colorKey.fwWiHDduw[ pixelLine[ srcPos ] ] || !colorKey.puwOskmMl[ pixelLine[ srcPos + 1 ] ]
-                                    || !colorKey.ezv[ pixelLine[ srcPos + 2 ] ] )
+                                if ( !colorKey.BlueTable[ pixelLine[ srcPos ] ] || !colorKey.GreenTable[ pixelLine[ srcPos + 1 ] ]
+                                    || !colorKey.RedTable[ pixelLine[ srcPos + 2 ] ] )
                                     opaque = true;
                                 else
                                     opaque = false;
@@ -1027,17 +1027,17 @@ namespace Cadrg.Pixel {
 
             // Entry 0 starts true in every table, so a pixel whose three bytes are all 0 is never
             // drawn.
-            tables.ezv[0] = true ;
-            tables.puwOskmMl[0] = true ;
-            tables.fwWiHDduw[0] = true ;
+            tables.RedTable[0] = true ;
+            tables.GreenTable[0] = true ;
+            tables.BlueTable[0] = true ;
             
             i = 1 ;
 
             do 
             {
-                tables.ezv[i] = false ;
-                tables.puwOskmMl[i] = false ;
-                tables.fwWiHDduw[i] = false ;
+                tables.RedTable[i] = false ;
+                tables.GreenTable[i] = false ;
+                tables.BlueTable[i] = false ;
                 i++ ;
             } while (i != 256);
 
@@ -1049,8 +1049,8 @@ namespace Cadrg.Pixel {
                     do
                     {
                         ParseColors( layer.Params.Pixel.TransparentZones.get_Strings( i ) , ref clrs ) ;
-                        // The low byte of each colour feeds ezv, the middle byte puwOskmMl and the
-                        // high byte fwWiHDduw. A zone with only one colour has a stop of 0, so
+                        // The low byte of each colour feeds RedTable, the middle byte GreenTable and the
+                        // high byte BlueTable. A zone with only one colour has a stop of 0, so
                         // each range runs from 0 to that colour's byte.
                         start[ 0 ] = ( byte  )clrs[ 0 ] ;
                         start[ 1 ] = ( byte  )( ( ushort )clrs[ 0 ] >> 8 ) ;
@@ -1069,7 +1069,7 @@ namespace Cadrg.Pixel {
                             hi = swp ;
                         }
                         for ( j = lo ; j <= hi ; j++ )
-                            tables.ezv[j] = true ;
+                            tables.RedTable[j] = true ;
 
                         lo = start[ 1 ] ;
                         hi = stop[ 1 ] ;
@@ -1079,7 +1079,7 @@ namespace Cadrg.Pixel {
                             hi = swp ;
                         }
                         for ( j = lo ; j <= hi ; j++ )
-                            tables.puwOskmMl[j] = true ;
+                            tables.GreenTable[j] = true ;
 
                         lo = start[ 2 ] ;
                         hi = stop[ 2 ] ;
@@ -1089,7 +1089,7 @@ namespace Cadrg.Pixel {
                             hi = swp ;
                         }
                         for ( j = lo ; j <= hi ; j++ )
-                            tables.fwWiHDduw[j] = true ;
+                            tables.BlueTable[j] = true ;
 
                         i++ ;
                     } while (i != iTmp1);
@@ -1097,9 +1097,9 @@ namespace Cadrg.Pixel {
             }
 
             // The internal transparent colour is marked after the zones, byte by byte.
-            tables.fwWiHDduw[ ( int  )layer.internalTransparentColor.rgbBlue] = true ;
-            tables.puwOskmMl[ ( int  )layer.internalTransparentColor.rgbGreen] = true ;
-            tables.ezv[ ( int  )layer.internalTransparentColor.rgbRed] = true ;
+            tables.BlueTable[ ( int  )layer.internalTransparentColor.rgbBlue] = true ;
+            tables.GreenTable[ ( int  )layer.internalTransparentColor.rgbGreen] = true ;
+            tables.RedTable[ ( int  )layer.internalTransparentColor.rgbRed] = true ;
         }
     }
 
