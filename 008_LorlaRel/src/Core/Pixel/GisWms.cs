@@ -7,7 +7,7 @@ namespace WmsLayerNodes
 
     /// <summary>
     ///   A layer of the service's capabilities: children (ChildLayers), parent (ParentLayer), depth
-    ///   (Depth), queryable flag (Enabled), title (Title), name (Name), extent
+    ///   (Depth), enabled flag (Enabled), title (Title), name (Name), extent
     ///   (Extent), bounding boxes per CRS (BoundingBoxes), CRS names (CrsNames) and legend (Legend).
     /// </summary>
     internal class LayerNode : TGIS_BaseObjectDisposable
