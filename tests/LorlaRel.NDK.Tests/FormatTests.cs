@@ -23,7 +23,7 @@ namespace LorlaRel.NDK.Tests
 
         private static string S(int _id)
         {
-            return Resources2.Messages.HEtZwgKCB(_id);
+            return Resources2.Messages.GetString(_id);
         }
 
         private TGIS_LayerDXF Read(params string[] _pairs)
@@ -194,7 +194,7 @@ namespace LorlaRel.NDK.Tests
         public void Dispose()
         {
             File.Delete(FPath);
-            File.Delete(GisDefs.GetPathNoExt(FPath) + Resources2.Messages.HEtZwgKCB(394388));
+            File.Delete(GisDefs.GetPathNoExt(FPath) + Resources2.Messages.GetString(394388));
         }
 
         [Fact]
@@ -209,7 +209,7 @@ namespace LorlaRel.NDK.Tests
                 bmp.Save(FPath, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
             // 1 map unit a pixel, the upper left pixel's centre at (100.5, 199.5).
-            File.WriteAllText(GisDefs.GetPathNoExt(FPath) + Resources2.Messages.HEtZwgKCB(394388), "1\n0\n0\n-1\n100.5\n199.5\n");
+            File.WriteAllText(GisDefs.GetPathNoExt(FPath) + Resources2.Messages.GetString(394388), "1\n0\n0\n-1\n100.5\n199.5\n");
 
             TGIS_LayerJPG layer = new TGIS_LayerJPG();
             layer.Path = FPath;
@@ -356,7 +356,7 @@ namespace LorlaRel.NDK.Tests
         {
             // Element names come from the string table as ids, which a parser refuses: the section
             // is built through the DOM.
-            Func<int, string> s = StringTable.StringLookup.HEtZwgKCB;
+            Func<int, string> s = StringTable.StringLookup.GetString;
             System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
             System.Xml.XmlElement box = (System.Xml.XmlElement)xml.AppendChild(xml.CreateElement("section")).AppendChild(xml.CreateElement(s(528004)));
             box.AppendChild(xml.CreateElement(s(528048))).InnerText = "10.5 20.25";
@@ -393,7 +393,7 @@ namespace LorlaRel.NDK.Tests
 
         private static string Name(object _name)
         {
-            return _name is int ? StringTable.StringLookup.HEtZwgKCB((int)_name) : (string)_name;
+            return _name is int ? StringTable.StringLookup.GetString((int)_name) : (string)_name;
         }
 
         private static string Local(string _qName)

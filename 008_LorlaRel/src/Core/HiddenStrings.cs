@@ -9,11 +9,6 @@ namespace Resources2
             return _id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        public static string HEtZwgKCB(int _id)
-        {
-            return GetString(_id);
-        }
-
         public static string Value(int _id)
         {
             return GetString(_id);
@@ -35,11 +30,6 @@ namespace StringTable
             return Resources2.Messages.GetString(_id);
         }
 
-        public static string HEtZwgKCB(int _id)
-        {
-            return GetString(_id);
-        }
-
         public static string Get(int _id)
         {
             return GetString(_id);
@@ -54,10 +44,6 @@ namespace Bootstrap
     /// </summary>
     public static class StartupInitializer
     {
-        public static void OmaeFrBzwppCs()
-        {
-        }
-
         public static void Initialize()
         {
         }
@@ -87,13 +73,8 @@ namespace CoreSupport
             return (uint)(_r | (_g << 8) | (_b << 16));
         }
 
-        public static uint hbj(byte _r, byte _g, byte _b)
-        {
-            return RGB(_r, _g, _b);
-        }
-
         [DllImport("kernel32.dll", EntryPoint = "FreeLibrary")]
-        public static extern bool xMjfuHJdw(IntPtr _module);
+        public static extern bool FreeLibrary(IntPtr _module);
 
         [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", CharSet = CharSet.Ansi, BestFitMapping = false)]
         public static extern IntPtr GetProcAddress(IntPtr _module, string _name);

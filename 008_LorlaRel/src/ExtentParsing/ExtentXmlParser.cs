@@ -111,7 +111,7 @@ namespace ExtentParsing
 				iCnt = iCnt + 1;
 				do
 				{
-					if (Borland.Delphi.Units.System.gxs(Section.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iI)].NodeName, StringTable.StringLookup.HEtZwgKCB(528004)) == 0)
+					if (Borland.Delphi.Units.System.gxs(Section.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iI)].NodeName, StringTable.StringLookup.GetString(528004)) == 0)
 					{
 						Nde = Section.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iI)];
 						// Only the first matching child is used.
@@ -138,7 +138,7 @@ namespace ExtentParsing
 						iCnt2 = iCnt2 + 1;
 						do
 						{
-							if (Borland.Delphi.Units.System.gxs(Nde.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iJ)].NodeName, StringTable.StringLookup.HEtZwgKCB(528048)) == 0)
+							if (Borland.Delphi.Units.System.gxs(Nde.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iJ)].NodeName, StringTable.StringLookup.GetString(528048)) == 0)
 							{
 								// Text is split on single spaces. Example: "10.5 20.25" sets XMin
 								// 10.5 and YMin 20.25. Tokens after the second are ignored.
@@ -150,7 +150,7 @@ namespace ExtentParsing
 									this.Extent.YMin = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(Tok.Result.get_Strings(1));
 								}
 							}
-							else if (Borland.Delphi.Units.System.gxs(Nde.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iJ)].NodeName, StringTable.StringLookup.HEtZwgKCB(528082)) == 0)
+							else if (Borland.Delphi.Units.System.gxs(Nde.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iJ)].NodeName, StringTable.StringLookup.GetString(528082)) == 0)
 							{
 								Tok.ExecuteEx(Nde.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iJ)].Text, ' ');
 								if (Tok.Result.Count > 1)
@@ -174,15 +174,15 @@ namespace ExtentParsing
 			}
 			else
 			{
-				Nde = Section.ChildNodes.FindNode(StringTable.StringLookup.HEtZwgKCB(528116));
+				Nde = Section.ChildNodes.FindNode(StringTable.StringLookup.GetString(528116));
 				if (Nde != null)
 				{
 					// All four bounds are assigned once the node is found, each from its own
 					// attribute.
-					this.Extent.XMin = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.HEtZwgKCB(528156)))));
-					this.Extent.YMin = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.HEtZwgKCB(528168)))));
-					this.Extent.XMax = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.HEtZwgKCB(528180)))));
-					this.Extent.YMax = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.HEtZwgKCB(528192)))));
+					this.Extent.XMin = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.GetString(528156)))));
+					this.Extent.YMin = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.GetString(528168)))));
+					this.Extent.XMax = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.GetString(528180)))));
+					this.Extent.YMax = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(LorlaRel.NDK.Units.GisDefs.VarToString(Borland.Vcl.OleVariantHelper.op_Implicit(FindAttributeValue(Nde, StringTable.StringLookup.GetString(528192)))));
 				}
 			}
 			#endregion
@@ -205,7 +205,7 @@ namespace ExtentParsing
 				{
 					// Matches on LocalName, so a namespace prefix does not matter here, unlike the
 					// NodeName checks in ReadExtent.
-					if (Borland.Delphi.Units.System.gxs(Section.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iI)].LocalName, StringTable.StringLookup.HEtZwgKCB(528204)) == 0)
+					if (Borland.Delphi.Units.System.gxs(Section.ChildNodes[Borland.Vcl.OleVariantHelper.op_Implicit(iI)].LocalName, StringTable.StringLookup.GetString(528204)) == 0)
 					{
 						// Every match is appended in document order, duplicates included. Existing
 						// entries are never cleared.

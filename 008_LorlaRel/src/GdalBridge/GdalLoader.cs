@@ -42,7 +42,7 @@ namespace GdalBridge
 			// leaves isLoaded false and nothing is released here.
 			if (isLoaded && LibraryHandle != System.IntPtr.Zero)
 			{
-				CoreSupport.SharedStateInitializer.xMjfuHJdw(LibraryHandle);
+				CoreSupport.SharedStateInitializer.FreeLibrary(LibraryHandle);
 			}
 			isLoaded = false;
 			base.doDestroy();
@@ -77,34 +77,34 @@ namespace GdalBridge
 			// Every pointer is bound in this fixed order once the library is loaded; a name the
 			// library does not export leaves its pointer with whatever the lookup returns, and
 			// TryLoad still reports true.
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer01, StringTable.StringLookup.HEtZwgKCB(519152));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer02, StringTable.StringLookup.HEtZwgKCB(519192));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer03, StringTable.StringLookup.HEtZwgKCB(519220));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer04, StringTable.StringLookup.HEtZwgKCB(519278));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer05, StringTable.StringLookup.HEtZwgKCB(519330));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer06, StringTable.StringLookup.HEtZwgKCB(519384));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer07, StringTable.StringLookup.HEtZwgKCB(519428));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer08, StringTable.StringLookup.HEtZwgKCB(519472));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer09, StringTable.StringLookup.HEtZwgKCB(519526));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer10, StringTable.StringLookup.HEtZwgKCB(519574));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer11, StringTable.StringLookup.HEtZwgKCB(519624));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer12, StringTable.StringLookup.HEtZwgKCB(519674));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer13, StringTable.StringLookup.HEtZwgKCB(519722));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer14, StringTable.StringLookup.HEtZwgKCB(519762));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer15, StringTable.StringLookup.HEtZwgKCB(519812));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer16, StringTable.StringLookup.HEtZwgKCB(519856));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer17, StringTable.StringLookup.HEtZwgKCB(519910));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer18, StringTable.StringLookup.HEtZwgKCB(519964));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer19, StringTable.StringLookup.HEtZwgKCB(520038));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer20, StringTable.StringLookup.HEtZwgKCB(520094));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer21, StringTable.StringLookup.HEtZwgKCB(520140));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer22, StringTable.StringLookup.HEtZwgKCB(520192));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer23, StringTable.StringLookup.HEtZwgKCB(520242));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer24, StringTable.StringLookup.HEtZwgKCB(520292));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer25, StringTable.StringLookup.HEtZwgKCB(520350));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer26, StringTable.StringLookup.HEtZwgKCB(520396));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer27, StringTable.StringLookup.HEtZwgKCB(520442));
-			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer28, StringTable.StringLookup.HEtZwgKCB(520468));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer01, StringTable.StringLookup.GetString(519152));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer02, StringTable.StringLookup.GetString(519192));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer03, StringTable.StringLookup.GetString(519220));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer04, StringTable.StringLookup.GetString(519278));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer05, StringTable.StringLookup.GetString(519330));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer06, StringTable.StringLookup.GetString(519384));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer07, StringTable.StringLookup.GetString(519428));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer08, StringTable.StringLookup.GetString(519472));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer09, StringTable.StringLookup.GetString(519526));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer10, StringTable.StringLookup.GetString(519574));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer11, StringTable.StringLookup.GetString(519624));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer12, StringTable.StringLookup.GetString(519674));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer13, StringTable.StringLookup.GetString(519722));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer14, StringTable.StringLookup.GetString(519762));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer15, StringTable.StringLookup.GetString(519812));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer16, StringTable.StringLookup.GetString(519856));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer17, StringTable.StringLookup.GetString(519910));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer18, StringTable.StringLookup.GetString(519964));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer19, StringTable.StringLookup.GetString(520038));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer20, StringTable.StringLookup.GetString(520094));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer21, StringTable.StringLookup.GetString(520140));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer22, StringTable.StringLookup.GetString(520192));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer23, StringTable.StringLookup.GetString(520242));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer24, StringTable.StringLookup.GetString(520292));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer25, StringTable.StringLookup.GetString(520350));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer26, StringTable.StringLookup.GetString(520396));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer27, StringTable.StringLookup.GetString(520442));
+			BindFunction(this, ref LorlaRel.NDK.Units.GisLayerGDAL.GdalFunctionPointer28, StringTable.StringLookup.GetString(520468));
 			return result;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -59,7 +59,7 @@ namespace GdalNative
 							// Each entry is read as ANSI text and wrapped in the fixed prefix and
 							// suffix; an empty or null list gives an empty string.
 							text = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(item);
-							builder.Append(string.Concat(StringTable.StringLookup.HEtZwgKCB(520504), text, StringTable.StringLookup.HEtZwgKCB(520512)));
+							builder.Append(string.Concat(StringTable.StringLookup.GetString(520504), text, StringTable.StringLookup.GetString(520512)));
 						}
 					}
 				}

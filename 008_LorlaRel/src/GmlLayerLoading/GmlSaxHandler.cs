@@ -35,7 +35,7 @@ namespace GmlLayerLoading
 			base.startElement(ref uri, ref localName, ref qName, attributes);
 			LorlaRel.NDK.TGIS_LayerGML layer = this.targetLayer;
 			layer.LastStartedElement = qName;
-			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71570), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
+			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.GetString(71570), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
 			// Entering a feature takes priority; the member reference is cleared so data from the
 			// previous feature is not reused.
 			if (!layer.InFeature && layer.IsFeatureElement(localName, qName))
@@ -63,11 +63,11 @@ namespace GmlLayerLoading
 					}
 					else
 					{
-						if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71582)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71600)) == 0)
+						if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71582)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71600)) == 0)
 						{
 							for (int index = 0; index < attributes.length; index++)
 							{
-								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71628)) == 0)
+								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(71628)) == 0)
 								{
 									layer.LastSrsName = attributes.getValue(index);
 								}
@@ -84,9 +84,9 @@ namespace GmlLayerLoading
 					{
 						for (int index = 0; index < attributes.length; index++)
 						{
-							if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71646)) != 0)
+							if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71646)) != 0)
 							{
-								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71674)) == 0)
+								if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(71674)) == 0)
 								{
 									// A non-numeric value falls back to 2.
 									layer.SrsDimension = Borland.Vcl.Units.SysUtils.StrToIntDef(attributes.getValue(index), 2);
@@ -95,11 +95,11 @@ namespace GmlLayerLoading
 								{
 									if (!layer.dmv)
 									{
-										layer.AddFeatureField(localName + StringTable.StringLookup.HEtZwgKCB(71702) + attributes.getLocalName(index), attributes.getValue(index));
+										layer.AddFeatureField(localName + StringTable.StringLookup.GetString(71702) + attributes.getLocalName(index), attributes.getValue(index));
 									}
 									else
 									{
-										if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71708)) == 0)
+										if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71708)) == 0)
 										{
 											layer.OpenFieldName = attributes.getValue(index);
 											layer.FieldPending = true;
@@ -132,7 +132,7 @@ namespace GmlLayerLoading
 					// later elements from replacing it.
 					for (int index = 0; index < attributes.length; index++)
 					{
-						if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(71736)) == 0)
+						if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(71736)) == 0)
 						{
 							layer.XLc05kb4Nr = attributes.getValue(index);
 							layer.nE90Siyn6R = true;
@@ -154,12 +154,12 @@ namespace GmlLayerLoading
 			{
 				layer.hourglassShake();
 			}
-			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(71768), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
+			layer.dmv = Borland.Delphi.Units.System.Pos(StringTable.StringLookup.GetString(71768), qName) > LorlaRel.NDK.Units.GisDefs.StringFirst() - 1;
 			if (layer.dmv)
 			{
 				if (layer.InFeature || layer.InGeometry)
 				{
-					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71780)) == 0)
+					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71780)) == 0)
 					{
 						if (layer.SwapAxes)
 						{
@@ -186,7 +186,7 @@ namespace GmlLayerLoading
 			{
 				if (layer.dmv)
 				{
-					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71802)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71836)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71854)) == 0)
+					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71802)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71836)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71854)) == 0)
 					{
 						layer.CoordsAsText = false;
 						return;
@@ -194,7 +194,7 @@ namespace GmlLayerLoading
 				}
 				if (layer.dmv)
 				{
-					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71880)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71922)) == 0)
+					if (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71880)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71922)) == 0)
 					{
 						if (layer.CoordsByElements)
 						{
@@ -215,7 +215,7 @@ namespace GmlLayerLoading
 				// The layer's finishing call runs on a feature end or one of the listed geometry
 				// ends, unless a feature or the other state flag is still open outside the flagged
 				// region.
-				if (layer.IsFeatureElement(localName, qName) || layer.dmv && (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71964)) == 0 || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(71996)) == 0 && !layer.InMultiLine || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72018)) == 0 && !layer.InMultiPolygon || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72050)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72076)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72118)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.HEtZwgKCB(72154)) == 0 && layer.InGeometryCollection)))) && !((layer.InFeature || layer.lv3B0IPp0) && !layer.InFeatureProperty))
+				if (layer.IsFeatureElement(localName, qName) || layer.dmv && (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71964)) == 0 || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(71996)) == 0 && !layer.InMultiLine || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(72018)) == 0 && !layer.InMultiPolygon || (Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(72050)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(72076)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(72118)) == 0 || Borland.Delphi.Units.System.gxs(qName, StringTable.StringLookup.GetString(72154)) == 0 && layer.InGeometryCollection)))) && !((layer.InFeature || layer.lv3B0IPp0) && !layer.InFeatureProperty))
 				{
 					layer.FinishShape();
 				}
@@ -253,19 +253,19 @@ namespace GmlLayerLoading
 				{
 					if (layer.InFeature || layer.InGeometry)
 					{
-						if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72186)) == 0)
+						if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.GetString(72186)) == 0)
 						{
 							layer.ElementPoint.X = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
 						}
 						else
 						{
-							if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72200)) == 0)
+							if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.GetString(72200)) == 0)
 							{
 								layer.ElementPoint.Y = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
 							}
 							else
 							{
-								if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72214)) == 0)
+								if (Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.GetString(72214)) == 0)
 								{
 									layer.ElementPoint.Z = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(trimmed);
 								}
@@ -279,7 +279,7 @@ namespace GmlLayerLoading
 				}
 				else
 				{
-					if (layer.InWktElement && Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.HEtZwgKCB(72228)) == 0)
+					if (layer.InWktElement && Borland.Delphi.Units.System.gxs(layer.LastStartedElement, StringTable.StringLookup.GetString(72228)) == 0)
 					{
 						layer.ApplyWkt(trimmed);
 					}

@@ -624,7 +624,7 @@ namespace LayerLegend {
 						risingX    = risingX - cl.BoxImageWidth - 1;
 				}
 				else {
-					risingX    = lboundrec.Left + cl.LegendCanvas.TextWidth( StringTable.StringLookup.HEtZwgKCB( 556278 ) );
+					risingX    = lboundrec.Left + cl.LegendCanvas.TextWidth( StringTable.StringLookup.GetString( 556278 ) );
 				}
 
 				// A collapsed row stops here, after its caption. The finally block still runs.

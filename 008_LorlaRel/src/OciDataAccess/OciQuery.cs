@@ -62,7 +62,7 @@ namespace OciDataAccess
                // case therefore also get a suffix.
                while (FindColumnIndex(name) >= 0)
                {
-                  name = string.Concat(column.Text, StringTable.StringLookup.HEtZwgKCB(581992), Convert.ToString(suffix));
+                  name = string.Concat(column.Text, StringTable.StringLookup.GetString(581992), Convert.ToString(suffix));
                   suffix++;
                }
                // The column keeps its described name unless a suffix was needed.

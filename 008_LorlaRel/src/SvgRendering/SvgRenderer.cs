@@ -31,7 +31,7 @@ namespace SvgRendering
         internal byte ParseBool([In] string value)
         {
             byte result;
-            if (Borland.Delphi.Units.System.gxs(value, StringTable.StringLookup.HEtZwgKCB(32446)) == 0)
+            if (Borland.Delphi.Units.System.gxs(value, StringTable.StringLookup.GetString(32446)) == 0)
             {
                 result = 0;
             }
@@ -56,11 +56,11 @@ namespace SvgRendering
                 // Hex form: two digits each are read at offsets 1, 3 and 5 after the first
                 // character, with a prefix so StrToInt reads them as hexadecimal. A component that
                 // fails to parse becomes 0 without aborting the others.
-                if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(32458), value) == GisDefs.StringFirst())
+                if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.GetString(32458), value) == GisDefs.StringFirst())
                 {
                     try
                     {
-                        red = (byte)Borland.Vcl.Units.SysUtils.StrToInt(StringTable.StringLookup.HEtZwgKCB(32464) + Borland.Delphi.Units.System.gye(value, GisDefs.StringFirst() + 1, 2));
+                        red = (byte)Borland.Vcl.Units.SysUtils.StrToInt(StringTable.StringLookup.GetString(32464) + Borland.Delphi.Units.System.gye(value, GisDefs.StringFirst() + 1, 2));
                     }
                     catch (Exception ex)
                     {
@@ -70,7 +70,7 @@ namespace SvgRendering
                     }
                     try
                     {
-                        green = (byte)Borland.Vcl.Units.SysUtils.StrToInt(StringTable.StringLookup.HEtZwgKCB(32470) + Borland.Delphi.Units.System.gye(value, GisDefs.StringFirst() + 3, 2));
+                        green = (byte)Borland.Vcl.Units.SysUtils.StrToInt(StringTable.StringLookup.GetString(32470) + Borland.Delphi.Units.System.gye(value, GisDefs.StringFirst() + 3, 2));
                     }
                     catch (Exception ex)
                     {
@@ -80,7 +80,7 @@ namespace SvgRendering
                     }
                     try
                     {
-                        blue = (byte)Borland.Vcl.Units.SysUtils.StrToInt(StringTable.StringLookup.HEtZwgKCB(32476) + Borland.Delphi.Units.System.gye(value, GisDefs.StringFirst() + 5, 2));
+                        blue = (byte)Borland.Vcl.Units.SysUtils.StrToInt(StringTable.StringLookup.GetString(32476) + Borland.Delphi.Units.System.gye(value, GisDefs.StringFirst() + 5, 2));
                     }
                     catch (Exception ex)
                     {
@@ -88,9 +88,9 @@ namespace SvgRendering
                         blue = 0;
                         Borland.Delphi.Units.System.guy = null;
                     }
-                    color = (int)GisDefs.GisSafeColor((TColor)(int)CoreSupport.SharedStateInitializer.hbj(red, green, blue));
+                    color = (int)GisDefs.GisSafeColor((TColor)(int)CoreSupport.SharedStateInitializer.RGB(red, green, blue));
                 }
-                else if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(32482), value) == GisDefs.StringFirst())
+                else if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.GetString(32482), value) == GisDefs.StringFirst())
                 {
                     tokenizer = new TGIS_Tokenizer();
                     object tokenizerObject;
@@ -103,7 +103,7 @@ namespace SvgRendering
                         red = (byte)Borland.Vcl.Units.SysUtils.StrToInt(tokenizer.Result.get_Strings(1));
                         green = (byte)Borland.Vcl.Units.SysUtils.StrToInt(tokenizer.Result.get_Strings(2));
                         blue = (byte)Borland.Vcl.Units.SysUtils.StrToInt(tokenizer.Result.get_Strings(3));
-                        color = (int)GisDefs.GisSafeColor((TColor)(int)CoreSupport.SharedStateInitializer.hbj(red, green, blue));
+                        color = (int)GisDefs.GisSafeColor((TColor)(int)CoreSupport.SharedStateInitializer.RGB(red, green, blue));
                     }
                     catch (Exception ex)
                     {
@@ -985,154 +985,154 @@ namespace SvgRendering
         
         public void RegisterNamedColors()
         {
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32492), GisDefs.RGBToColor(240, 248, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32514), GisDefs.RGBToColor(250, 235, 215));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32542), GisDefs.RGBToColor(0, 255, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32554), GisDefs.RGBToColor(127, 255, 212));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32578), GisDefs.RGBToColor(240, 255, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32592), GisDefs.RGBToColor(245, 245, 220));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32606), GisDefs.RGBToColor(255, 228, 196));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32622), GisDefs.RGBToColor(0, 0, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32636), GisDefs.RGBToColor(255, 235, 205));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32668), GisDefs.RGBToColor(0, 0, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32680), GisDefs.RGBToColor(138, 43, 226));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32704), GisDefs.RGBToColor(165, 42, 42));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32718), GisDefs.RGBToColor(222, 184, 135));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32740), GisDefs.RGBToColor(95, 158, 160));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32762), GisDefs.RGBToColor(127, 255, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32786), GisDefs.RGBToColor(210, 105, 30));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32808), GisDefs.RGBToColor(255, 127, 80));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32822), GisDefs.RGBToColor(100, 149, 237));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32854), GisDefs.RGBToColor(255, 248, 220));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32874), GisDefs.RGBToColor(220, 20, 60));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32892), GisDefs.RGBToColor(0, 255, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32904), GisDefs.RGBToColor(0, 0, 139));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32924), GisDefs.RGBToColor(0, 139, 139));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32944), GisDefs.RGBToColor(184, 134, 11));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32974), GisDefs.RGBToColor(169, 169, 169));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(32994), GisDefs.RGBToColor(0, 100, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33016), GisDefs.RGBToColor(169, 169, 169));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33036), GisDefs.RGBToColor(189, 183, 107));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33058), GisDefs.RGBToColor(139, 0, 139));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33084), GisDefs.RGBToColor(85, 107, 47));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33116), GisDefs.RGBToColor(255, 140, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33140), GisDefs.RGBToColor(153, 50, 204));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33164), GisDefs.RGBToColor(139, 0, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33182), GisDefs.RGBToColor(233, 150, 122));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33206), GisDefs.RGBToColor(143, 188, 143));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33234), GisDefs.RGBToColor(72, 61, 139));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33264), GisDefs.RGBToColor(47, 79, 79));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33294), GisDefs.RGBToColor(47, 79, 79));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33324), GisDefs.RGBToColor(0, 206, 209));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33354), GisDefs.RGBToColor(148, 0, 211));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33378), GisDefs.RGBToColor(255, 20, 147));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33398), GisDefs.RGBToColor(0, 191, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33424), GisDefs.RGBToColor(105, 105, 105));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33442), GisDefs.RGBToColor(105, 105, 105));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33460), GisDefs.RGBToColor(30, 144, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33484), GisDefs.RGBToColor(178, 34, 34));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33506), GisDefs.RGBToColor(255, 250, 240));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33532), GisDefs.RGBToColor(34, 139, 34));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33558), GisDefs.RGBToColor(255, 0, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33576), GisDefs.RGBToColor(220, 220, 220));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33598), GisDefs.RGBToColor(248, 248, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33622), GisDefs.RGBToColor(255, 215, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33634), GisDefs.RGBToColor(218, 165, 32));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33656), GisDefs.RGBToColor(128, 128, 128));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33668), GisDefs.RGBToColor(0, 128, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33682), GisDefs.RGBToColor(173, 255, 47));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33708), GisDefs.RGBToColor(128, 128, 128));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33720), GisDefs.RGBToColor(240, 255, 240));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33740), GisDefs.RGBToColor(255, 105, 180));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33758), GisDefs.RGBToColor(205, 92, 92));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33780), GisDefs.RGBToColor(75, 0, 130));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33796), GisDefs.RGBToColor(255, 255, 240));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33810), GisDefs.RGBToColor(240, 230, 140));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33824), GisDefs.RGBToColor(230, 230, 250));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33844), GisDefs.RGBToColor(255, 240, 245));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33874), GisDefs.RGBToColor(124, 252, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33896), GisDefs.RGBToColor(255, 250, 205));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33924), GisDefs.RGBToColor(173, 216, 230));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33946), GisDefs.RGBToColor(240, 128, 128));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33970), GisDefs.RGBToColor(224, 255, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(33992), GisDefs.RGBToColor(250, 250, 210));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34036), GisDefs.RGBToColor(211, 211, 211));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34058), GisDefs.RGBToColor(144, 238, 144));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34082), GisDefs.RGBToColor(211, 211, 211));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34104), GisDefs.RGBToColor(255, 182, 193));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34126), GisDefs.RGBToColor(255, 160, 122));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34152), GisDefs.RGBToColor(32, 178, 170));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34182), GisDefs.RGBToColor(135, 206, 250));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34210), GisDefs.RGBToColor(119, 136, 153));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34242), GisDefs.RGBToColor(119, 136, 153));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34274), GisDefs.RGBToColor(176, 196, 222));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34306), GisDefs.RGBToColor(255, 255, 224));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34332), GisDefs.RGBToColor(0, 255, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34344), GisDefs.RGBToColor(50, 205, 50));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34366), GisDefs.RGBToColor(250, 240, 230));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34380), GisDefs.RGBToColor(255, 0, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34398), GisDefs.RGBToColor(128, 0, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34414), GisDefs.RGBToColor(102, 205, 170));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34450), GisDefs.RGBToColor(0, 0, 205));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34474), GisDefs.RGBToColor(186, 85, 211));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34502), GisDefs.RGBToColor(147, 112, 219));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34530), GisDefs.RGBToColor(60, 179, 113));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34562), GisDefs.RGBToColor(123, 104, 238));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34596), GisDefs.RGBToColor(0, 250, 154));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34634), GisDefs.RGBToColor(72, 209, 204));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34668), GisDefs.RGBToColor(199, 21, 133));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34702), GisDefs.RGBToColor(25, 25, 112));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34730), GisDefs.RGBToColor(245, 255, 250));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34752), GisDefs.RGBToColor(255, 228, 225));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34774), GisDefs.RGBToColor(255, 228, 181));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34794), GisDefs.RGBToColor(255, 222, 173));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34820), GisDefs.RGBToColor(0, 0, 128));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34832), GisDefs.RGBToColor(253, 245, 230));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34850), GisDefs.RGBToColor(128, 128, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34864), GisDefs.RGBToColor(107, 142, 35));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34886), GisDefs.RGBToColor(255, 165, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34902), GisDefs.RGBToColor(255, 69, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34924), GisDefs.RGBToColor(218, 112, 214));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34940), GisDefs.RGBToColor(238, 232, 170));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34970), GisDefs.RGBToColor(152, 251, 152));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(34992), GisDefs.RGBToColor(175, 238, 238));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35022), GisDefs.RGBToColor(219, 112, 147));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35052), GisDefs.RGBToColor(255, 239, 213));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35076), GisDefs.RGBToColor(255, 218, 185));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35098), GisDefs.RGBToColor(205, 133, 63));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35110), GisDefs.RGBToColor(255, 192, 203));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35122), GisDefs.RGBToColor(221, 160, 221));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35134), GisDefs.RGBToColor(176, 224, 230));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35158), GisDefs.RGBToColor(128, 0, 128));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35174), GisDefs.RGBToColor(255, 0, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35184), GisDefs.RGBToColor(188, 143, 143));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35206), GisDefs.RGBToColor(65, 105, 225));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35228), GisDefs.RGBToColor(139, 69, 19));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35254), GisDefs.RGBToColor(250, 128, 114));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35270), GisDefs.RGBToColor(244, 164, 96));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35294), GisDefs.RGBToColor(46, 139, 87));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35314), GisDefs.RGBToColor(255, 245, 238));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35334), GisDefs.RGBToColor(160, 82, 45));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35350), GisDefs.RGBToColor(192, 192, 192));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35366), GisDefs.RGBToColor(135, 206, 235));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35384), GisDefs.RGBToColor(106, 90, 205));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35406), GisDefs.RGBToColor(112, 128, 144));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35428), GisDefs.RGBToColor(112, 128, 144));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35450), GisDefs.RGBToColor(255, 250, 250));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35462), GisDefs.RGBToColor(0, 255, 127));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35488), GisDefs.RGBToColor(70, 130, 180));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35510), GisDefs.RGBToColor(210, 180, 140));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35520), GisDefs.RGBToColor(0, 128, 128));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35532), GisDefs.RGBToColor(216, 191, 216));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35550), GisDefs.RGBToColor(255, 99, 71));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35566), GisDefs.RGBToColor(64, 224, 208));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35588), GisDefs.RGBToColor(238, 130, 238));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35604), GisDefs.RGBToColor(245, 222, 179));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35618), GisDefs.RGBToColor(255, 255, 255));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35632), GisDefs.RGBToColor(245, 245, 245));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35656), GisDefs.RGBToColor(255, 255, 0));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35672), GisDefs.RGBToColor(154, 205, 50));
-            NamedColors.AddObject(StringTable.StringLookup.HEtZwgKCB(35698), GisDefs.RGBToColor(255, 255, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32492), GisDefs.RGBToColor(240, 248, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32514), GisDefs.RGBToColor(250, 235, 215));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32542), GisDefs.RGBToColor(0, 255, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32554), GisDefs.RGBToColor(127, 255, 212));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32578), GisDefs.RGBToColor(240, 255, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32592), GisDefs.RGBToColor(245, 245, 220));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32606), GisDefs.RGBToColor(255, 228, 196));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32622), GisDefs.RGBToColor(0, 0, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32636), GisDefs.RGBToColor(255, 235, 205));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32668), GisDefs.RGBToColor(0, 0, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32680), GisDefs.RGBToColor(138, 43, 226));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32704), GisDefs.RGBToColor(165, 42, 42));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32718), GisDefs.RGBToColor(222, 184, 135));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32740), GisDefs.RGBToColor(95, 158, 160));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32762), GisDefs.RGBToColor(127, 255, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32786), GisDefs.RGBToColor(210, 105, 30));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32808), GisDefs.RGBToColor(255, 127, 80));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32822), GisDefs.RGBToColor(100, 149, 237));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32854), GisDefs.RGBToColor(255, 248, 220));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32874), GisDefs.RGBToColor(220, 20, 60));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32892), GisDefs.RGBToColor(0, 255, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32904), GisDefs.RGBToColor(0, 0, 139));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32924), GisDefs.RGBToColor(0, 139, 139));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32944), GisDefs.RGBToColor(184, 134, 11));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32974), GisDefs.RGBToColor(169, 169, 169));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(32994), GisDefs.RGBToColor(0, 100, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33016), GisDefs.RGBToColor(169, 169, 169));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33036), GisDefs.RGBToColor(189, 183, 107));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33058), GisDefs.RGBToColor(139, 0, 139));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33084), GisDefs.RGBToColor(85, 107, 47));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33116), GisDefs.RGBToColor(255, 140, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33140), GisDefs.RGBToColor(153, 50, 204));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33164), GisDefs.RGBToColor(139, 0, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33182), GisDefs.RGBToColor(233, 150, 122));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33206), GisDefs.RGBToColor(143, 188, 143));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33234), GisDefs.RGBToColor(72, 61, 139));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33264), GisDefs.RGBToColor(47, 79, 79));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33294), GisDefs.RGBToColor(47, 79, 79));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33324), GisDefs.RGBToColor(0, 206, 209));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33354), GisDefs.RGBToColor(148, 0, 211));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33378), GisDefs.RGBToColor(255, 20, 147));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33398), GisDefs.RGBToColor(0, 191, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33424), GisDefs.RGBToColor(105, 105, 105));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33442), GisDefs.RGBToColor(105, 105, 105));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33460), GisDefs.RGBToColor(30, 144, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33484), GisDefs.RGBToColor(178, 34, 34));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33506), GisDefs.RGBToColor(255, 250, 240));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33532), GisDefs.RGBToColor(34, 139, 34));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33558), GisDefs.RGBToColor(255, 0, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33576), GisDefs.RGBToColor(220, 220, 220));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33598), GisDefs.RGBToColor(248, 248, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33622), GisDefs.RGBToColor(255, 215, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33634), GisDefs.RGBToColor(218, 165, 32));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33656), GisDefs.RGBToColor(128, 128, 128));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33668), GisDefs.RGBToColor(0, 128, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33682), GisDefs.RGBToColor(173, 255, 47));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33708), GisDefs.RGBToColor(128, 128, 128));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33720), GisDefs.RGBToColor(240, 255, 240));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33740), GisDefs.RGBToColor(255, 105, 180));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33758), GisDefs.RGBToColor(205, 92, 92));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33780), GisDefs.RGBToColor(75, 0, 130));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33796), GisDefs.RGBToColor(255, 255, 240));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33810), GisDefs.RGBToColor(240, 230, 140));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33824), GisDefs.RGBToColor(230, 230, 250));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33844), GisDefs.RGBToColor(255, 240, 245));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33874), GisDefs.RGBToColor(124, 252, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33896), GisDefs.RGBToColor(255, 250, 205));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33924), GisDefs.RGBToColor(173, 216, 230));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33946), GisDefs.RGBToColor(240, 128, 128));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33970), GisDefs.RGBToColor(224, 255, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(33992), GisDefs.RGBToColor(250, 250, 210));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34036), GisDefs.RGBToColor(211, 211, 211));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34058), GisDefs.RGBToColor(144, 238, 144));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34082), GisDefs.RGBToColor(211, 211, 211));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34104), GisDefs.RGBToColor(255, 182, 193));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34126), GisDefs.RGBToColor(255, 160, 122));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34152), GisDefs.RGBToColor(32, 178, 170));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34182), GisDefs.RGBToColor(135, 206, 250));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34210), GisDefs.RGBToColor(119, 136, 153));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34242), GisDefs.RGBToColor(119, 136, 153));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34274), GisDefs.RGBToColor(176, 196, 222));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34306), GisDefs.RGBToColor(255, 255, 224));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34332), GisDefs.RGBToColor(0, 255, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34344), GisDefs.RGBToColor(50, 205, 50));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34366), GisDefs.RGBToColor(250, 240, 230));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34380), GisDefs.RGBToColor(255, 0, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34398), GisDefs.RGBToColor(128, 0, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34414), GisDefs.RGBToColor(102, 205, 170));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34450), GisDefs.RGBToColor(0, 0, 205));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34474), GisDefs.RGBToColor(186, 85, 211));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34502), GisDefs.RGBToColor(147, 112, 219));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34530), GisDefs.RGBToColor(60, 179, 113));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34562), GisDefs.RGBToColor(123, 104, 238));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34596), GisDefs.RGBToColor(0, 250, 154));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34634), GisDefs.RGBToColor(72, 209, 204));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34668), GisDefs.RGBToColor(199, 21, 133));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34702), GisDefs.RGBToColor(25, 25, 112));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34730), GisDefs.RGBToColor(245, 255, 250));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34752), GisDefs.RGBToColor(255, 228, 225));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34774), GisDefs.RGBToColor(255, 228, 181));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34794), GisDefs.RGBToColor(255, 222, 173));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34820), GisDefs.RGBToColor(0, 0, 128));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34832), GisDefs.RGBToColor(253, 245, 230));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34850), GisDefs.RGBToColor(128, 128, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34864), GisDefs.RGBToColor(107, 142, 35));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34886), GisDefs.RGBToColor(255, 165, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34902), GisDefs.RGBToColor(255, 69, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34924), GisDefs.RGBToColor(218, 112, 214));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34940), GisDefs.RGBToColor(238, 232, 170));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34970), GisDefs.RGBToColor(152, 251, 152));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(34992), GisDefs.RGBToColor(175, 238, 238));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35022), GisDefs.RGBToColor(219, 112, 147));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35052), GisDefs.RGBToColor(255, 239, 213));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35076), GisDefs.RGBToColor(255, 218, 185));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35098), GisDefs.RGBToColor(205, 133, 63));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35110), GisDefs.RGBToColor(255, 192, 203));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35122), GisDefs.RGBToColor(221, 160, 221));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35134), GisDefs.RGBToColor(176, 224, 230));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35158), GisDefs.RGBToColor(128, 0, 128));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35174), GisDefs.RGBToColor(255, 0, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35184), GisDefs.RGBToColor(188, 143, 143));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35206), GisDefs.RGBToColor(65, 105, 225));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35228), GisDefs.RGBToColor(139, 69, 19));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35254), GisDefs.RGBToColor(250, 128, 114));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35270), GisDefs.RGBToColor(244, 164, 96));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35294), GisDefs.RGBToColor(46, 139, 87));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35314), GisDefs.RGBToColor(255, 245, 238));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35334), GisDefs.RGBToColor(160, 82, 45));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35350), GisDefs.RGBToColor(192, 192, 192));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35366), GisDefs.RGBToColor(135, 206, 235));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35384), GisDefs.RGBToColor(106, 90, 205));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35406), GisDefs.RGBToColor(112, 128, 144));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35428), GisDefs.RGBToColor(112, 128, 144));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35450), GisDefs.RGBToColor(255, 250, 250));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35462), GisDefs.RGBToColor(0, 255, 127));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35488), GisDefs.RGBToColor(70, 130, 180));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35510), GisDefs.RGBToColor(210, 180, 140));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35520), GisDefs.RGBToColor(0, 128, 128));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35532), GisDefs.RGBToColor(216, 191, 216));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35550), GisDefs.RGBToColor(255, 99, 71));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35566), GisDefs.RGBToColor(64, 224, 208));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35588), GisDefs.RGBToColor(238, 130, 238));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35604), GisDefs.RGBToColor(245, 222, 179));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35618), GisDefs.RGBToColor(255, 255, 255));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35632), GisDefs.RGBToColor(245, 245, 245));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35656), GisDefs.RGBToColor(255, 255, 0));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35672), GisDefs.RGBToColor(154, 205, 50));
+            NamedColors.AddObject(StringTable.StringLookup.GetString(35698), GisDefs.RGBToColor(255, 255, 255));
             // Sorting is turned on only after all names are added. NamedColors.Find in ParseColor
             // relies on the sorted list and returns false on an unsorted one.
             NamedColors.Sorted = true;
@@ -1252,7 +1252,7 @@ namespace SvgRendering
                 {
                     // One attribute holds a whole style string. Every other attribute is treated
                     // as a single style property.
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(35710)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(35710)) == 0)
                     {
                         ParseStyle(attributes.getValue(index));
                     }
@@ -1293,16 +1293,16 @@ namespace SvgRendering
             AffineMatrix state = StateStack.Top() as AffineMatrix;
             if (state != null)
             {
-                if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35724)) == 0)
+                if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35724)) == 0)
                 {
                     ParseStyle(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35738)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35738)) == 0)
                 {
                     // ParseBool returns 0 only for one exact string and 1 for everything else.
                     state.Enabled = ParseBool(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35756)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35756)) == 0)
                 {
                     // The same value feeds both the on/off flag and the colour. A value that
                     // ParseBool treats as off still yields a colour, but WriteRecord then uses a
@@ -1310,24 +1310,24 @@ namespace SvgRendering
                     state.Precision = ParseBool(value);
                     state.Flags = ParseColor(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35768)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35768)) == 0)
                 {
                     state.ScaleX = ParseLength(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35796)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35796)) == 0)
                 {
                     state.Orientation = ParseBool(value);
                     state.Mode = ParseColor(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35812)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35812)) == 0)
                 {
                     state.Tolerance = ParseLength(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35840)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35840)) == 0)
                 {
                     state.ScaleY = ParseLength(value);
                 }
-                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.HEtZwgKCB(35872)) == 0)
+                else if (Borland.Delphi.Units.System.gxs(name, StringTable.StringLookup.GetString(35872)) == 0)
                 {
                     ParseTransform(value);
                 }
@@ -1348,37 +1348,37 @@ namespace SvgRendering
                 index = 0;
                 while (index < tokenizer.Result.Count)
                 {
-                    if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.HEtZwgKCB(35894)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.GetString(35894)) == 0)
                     {
                         index++;
                         ParseMatrixTransform(tokenizer.Result.get_Strings(index));
                         index++;
                     }
-                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.HEtZwgKCB(35910)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.GetString(35910)) == 0)
                     {
                         index++;
                         ParseTranslate(tokenizer.Result.get_Strings(index));
                         index++;
                     }
-                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.HEtZwgKCB(35932)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.GetString(35932)) == 0)
                     {
                         index++;
                         ParseScale(tokenizer.Result.get_Strings(index));
                         index++;
                     }
-                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.HEtZwgKCB(35946)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.GetString(35946)) == 0)
                     {
                         index++;
                         ParseRotate(tokenizer.Result.get_Strings(index));
                         index++;
                     }
-                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.HEtZwgKCB(35962)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.GetString(35962)) == 0)
                     {
                         index++;
                         ApplySkewX(GisDefs.DotStrToFloat(tokenizer.Result.get_Strings(index)));
                         index++;
                     }
-                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.HEtZwgKCB(35976)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(tokenizer.Result.get_Strings(index), StringTable.StringLookup.GetString(35976)) == 0)
                     {
                         index++;
                         ApplySkewY(GisDefs.DotStrToFloat(tokenizer.Result.get_Strings(index)));
@@ -1573,15 +1573,15 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(35990)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(35990)) == 0)
                     {
                         widthText = attributes.getValue(index);
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36004)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36004)) == 0)
                     {
                         heightText = attributes.getValue(index);
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36020)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36020)) == 0)
                     {
                         viewBoxText = attributes.getValue(index);
                     }
@@ -1658,19 +1658,19 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36038)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36038)) == 0)
                     {
                         x = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36044)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36044)) == 0)
                     {
                         y = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36050)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36050)) == 0)
                     {
                         width = ParseLength(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36064)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36064)) == 0)
                     {
                         height = ParseLength(attributes.getValue(index));
                     }
@@ -1707,19 +1707,19 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36080)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36080)) == 0)
                     {
                         x1 = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36088)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36088)) == 0)
                     {
                         y1 = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36096)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36096)) == 0)
                     {
                         x2 = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36104)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36104)) == 0)
                     {
                         y2 = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
@@ -1749,15 +1749,15 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36112)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36112)) == 0)
                     {
                         centerX = ParseLength(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36120)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36120)) == 0)
                     {
                         centerY = ParseLength(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36128)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36128)) == 0)
                     {
                         radius = ParseLength(attributes.getValue(index));
                     }
@@ -1789,19 +1789,19 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36134)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36134)) == 0)
                     {
                         centerX = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36142)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36142)) == 0)
                     {
                         centerY = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36150)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36150)) == 0)
                     {
                         radiusX = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36158)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36158)) == 0)
                     {
                         radiusY = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
@@ -1828,7 +1828,7 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36166)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36166)) == 0)
                     {
                         pointsText = attributes.getValue(index);
                     }
@@ -1863,7 +1863,7 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36182)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36182)) == 0)
                     {
                         pointsText = attributes.getValue(index);
                     }
@@ -1898,15 +1898,15 @@ namespace SvgRendering
                 last++;
                 do
                 {
-                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36198)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36198)) == 0)
                     {
                         x = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36204)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36204)) == 0)
                     {
                         y = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }
-                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.HEtZwgKCB(36210)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(attributes.getLocalName(index), StringTable.StringLookup.GetString(36210)) == 0)
                     {
                         rotation = GisDefs.DotStrToFloat(attributes.getValue(index));
                     }

@@ -187,30 +187,30 @@ namespace WmsLayer
             layer.vQZKoWhxM = false;
             // The flag is read as a variant. When the attribute is missing, GetAttributeValue
             // returns Unassigned, which is what VarToBoolean receives.
-            layer.Enabled = GisDefs.VarToBoolean(OleVariantHelper.op_Implicit(GetAttributeValue(node, StringTable.StringLookup.HEtZwgKCB(524038))));
-            layer.Title = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(524060));
-            layer.Name = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(524074));
+            layer.Enabled = GisDefs.VarToBoolean(OleVariantHelper.op_Implicit(GetAttributeValue(node, StringTable.StringLookup.GetString(524038))));
+            layer.Title = GetChildText(node, StringTable.StringLookup.GetString(524060));
+            layer.Name = GetChildText(node, StringTable.StringLookup.GetString(524074));
             // The extent is read from attributes of the first element form. If that form is
             // absent, the extent is read from child elements of the second form. With neither
             // form, it stays at no-world.
-            IXMLNode boxNode = node.ChildNodes.FindNode(StringTable.StringLookup.HEtZwgKCB(524086));
+            IXMLNode boxNode = node.ChildNodes.FindNode(StringTable.StringLookup.GetString(524086));
             if (boxNode != null)
             {
-                layer.Extent.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524124)))));
-                layer.Extent.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524136)))));
-                layer.Extent.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524148)))));
-                layer.Extent.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524160)))));
+                layer.Extent.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.GetString(524124)))));
+                layer.Extent.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.GetString(524136)))));
+                layer.Extent.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.GetString(524148)))));
+                layer.Extent.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.GetString(524160)))));
             }
             else
             {
                 layer.Extent = GisDefs.GisNoWorld();
-                boxNode = node.ChildNodes.FindNode(StringTable.StringLookup.HEtZwgKCB(524172));
+                boxNode = node.ChildNodes.FindNode(StringTable.StringLookup.GetString(524172));
                 if (boxNode != null)
                 {
-                    layer.Extent.XMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524224)));
-                    layer.Extent.XMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524264)));
-                    layer.Extent.YMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524304)));
-                    layer.Extent.YMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.HEtZwgKCB(524344)));
+                    layer.Extent.XMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.GetString(524224)));
+                    layer.Extent.XMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.GetString(524264)));
+                    layer.Extent.YMin = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.GetString(524304)));
+                    layer.Extent.YMax = GisDefs.DotStrToFloat(GetChildText(boxNode, StringTable.StringLookup.GetString(524344)));
                 }
                 else
                 {
@@ -223,24 +223,24 @@ namespace WmsLayer
                 for (int index = 0; index < childNodes.Count; index++)
                 {
                     IXMLNode child = childNodes[OleVariantHelper.op_Implicit(index)];
-                    if (Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.HEtZwgKCB(524384)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.GetString(524384)) == 0)
                     {
                         LayerInfo box = new LayerInfo();
-                        box.Extent.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524410)))));
-                        box.Extent.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524422)))));
-                        box.Extent.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524434)))));
-                        box.Extent.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524446)))));
+                        box.Extent.XMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.GetString(524410)))));
+                        box.Extent.XMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.GetString(524422)))));
+                        box.Extent.YMin = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.GetString(524434)))));
+                        box.Extent.YMax = GisDefs.DotStrToFloat(GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.GetString(524446)))));
                         // The CRS label falls back to a second attribute when the first is empty.
                         // One specific label is then rewritten to another, so later exact-string
                         // lookups in GetLayerExtent match it.
-                        box.Crs = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524458))));
+                        box.Crs = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.GetString(524458))));
                         if (GisDefs.IsStringEmpty(box.Crs))
                         {
-                            box.Crs = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.HEtZwgKCB(524468))));
+                            box.Crs = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(child, StringTable.StringLookup.GetString(524468))));
                         }
-                        if (Borland.Delphi.Units.System.gxs(box.Crs, StringTable.StringLookup.HEtZwgKCB(524478)) == 0)
+                        if (Borland.Delphi.Units.System.gxs(box.Crs, StringTable.StringLookup.GetString(524478)) == 0)
                         {
-                            box.Crs = StringTable.StringLookup.HEtZwgKCB(524510);
+                            box.Crs = StringTable.StringLookup.GetString(524510);
                         }
                         // Boxes equal to no-world are freed instead of added, so a layer's box
                         // list holds only usable extents.
@@ -254,7 +254,7 @@ namespace WmsLayer
                             layer.BoundingBoxes.Add(box);
                         }
                     }
-                    else if (Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.HEtZwgKCB(524532)) == 0 || Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.HEtZwgKCB(524542)) == 0)
+                    else if (Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.GetString(524532)) == 0 || Borland.Delphi.Units.System.gxs(child.NodeName, StringTable.StringLookup.GetString(524542)) == 0)
                     {
                         TGIS_Tokenizer tokenizer = new TGIS_Tokenizer();
                         try
@@ -265,9 +265,9 @@ namespace WmsLayer
                             for (int tokenIndex = 0; tokenIndex < tokenizer.Result.Count; tokenIndex++)
                             {
                                 string token = tokenizer.Result.get_Strings(tokenIndex);
-                                if (Borland.Delphi.Units.System.gxs(token, StringTable.StringLookup.HEtZwgKCB(524552)) == 0)
+                                if (Borland.Delphi.Units.System.gxs(token, StringTable.StringLookup.GetString(524552)) == 0)
                                 {
-                                    token = StringTable.StringLookup.HEtZwgKCB(524584);
+                                    token = StringTable.StringLookup.GetString(524584);
                                 }
                                 layer.CrsNames.Add(token);
                                 // Every token also goes into the file-wide list as well as the
@@ -283,11 +283,11 @@ namespace WmsLayer
                     }
                 }
             }
-            layer.Legend.Url = GetChildText(node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524606))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524620))], StringTable.StringLookup.HEtZwgKCB(524642));
-            boxNode = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524658))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524672))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524694))];
+            layer.Legend.Url = GetChildText(node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524606))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524620))], StringTable.StringLookup.GetString(524642));
+            boxNode = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524658))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524672))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524694))];
             if (boxNode != null)
             {
-                layer.Legend.Format = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.HEtZwgKCB(524726))));
+                layer.Legend.Format = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(boxNode, StringTable.StringLookup.GetString(524726))));
             }
             // Only layers with a non-empty name are listed. LayerTitles and LayerDisplayNames get
             // exactly one entry each here, so their indexes stay aligned. The title falls back to
@@ -311,7 +311,7 @@ namespace WmsLayer
             childNodes = node.ChildNodes;
             for (int index = 0; index < childNodes.Count; index++)
             {
-                if (Borland.Delphi.Units.System.gxs(childNodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.HEtZwgKCB(524750)) == 0)
+                if (Borland.Delphi.Units.System.gxs(childNodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.GetString(524750)) == 0)
                 {
                     ParseLayer(childNodes[OleVariantHelper.op_Implicit(index)], layer);
                 }
@@ -323,18 +323,18 @@ namespace WmsLayer
         {
             if (node != null)
             {
-                IXMLNode resource = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524764))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524782))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524794))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524804))];
+                IXMLNode resource = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524764))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524782))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524794))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524804))];
                 string value;
                 if (resource != null)
                 {
-                    value = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(resource, StringTable.StringLookup.HEtZwgKCB(524836))));
-                    values.set_Values(StringTable.StringLookup.HEtZwgKCB(524860), value);
+                    value = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(resource, StringTable.StringLookup.GetString(524836))));
+                    values.set_Values(StringTable.StringLookup.GetString(524860), value);
                 }
-                resource = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524870))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524888))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524900))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(524912))];
+                resource = node.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524870))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524888))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524900))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(524912))];
                 if (resource != null)
                 {
-                    value = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(resource, StringTable.StringLookup.HEtZwgKCB(524944))));
-                    values.set_Values(StringTable.StringLookup.HEtZwgKCB(524968), value);
+                    value = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(resource, StringTable.StringLookup.GetString(524944))));
+                    values.set_Values(StringTable.StringLookup.GetString(524968), value);
                 }
             }
         }
@@ -409,7 +409,7 @@ namespace WmsLayer
             UniqueLayerNames.Duplicates = TDuplicates.dupIgnore;
             // This is the default protocol version. It changes only when the service URL contains
             // a marker.
-            ProtocolVersion = StringTable.StringLookup.HEtZwgKCB(524980);
+            ProtocolVersion = StringTable.StringLookup.GetString(524980);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -423,14 +423,14 @@ namespace WmsLayer
             IXMLNode root = XmlDocument.DocumentElement;
             if (root != null)
             {
-                IXMLNode node = root.ChildNodes.FindNode(StringTable.StringLookup.HEtZwgKCB(524990));
+                IXMLNode node = root.ChildNodes.FindNode(StringTable.StringLookup.GetString(524990));
                 if (node != null)
                 {
-                    ServiceTitle = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(525008));
-                    ServiceAbstract = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(525022));
-                    ServiceKeywords = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(525042));
-                    ServiceFees = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(525054));
-                    string text = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(525092));
+                    ServiceTitle = GetChildText(node, StringTable.StringLookup.GetString(525008));
+                    ServiceAbstract = GetChildText(node, StringTable.StringLookup.GetString(525022));
+                    ServiceKeywords = GetChildText(node, StringTable.StringLookup.GetString(525042));
+                    ServiceFees = GetChildText(node, StringTable.StringLookup.GetString(525054));
+                    string text = GetChildText(node, StringTable.StringLookup.GetString(525092));
                     // A missing value defaults to 1999 pixels. A given value is capped at 4096, so
                     // 8000 becomes 4096 and 1024 stays 1024. Non-numeric text makes StrToInt
                     // raise.
@@ -443,7 +443,7 @@ namespace WmsLayer
                         int width = SysUtils.StrToInt(text);
                         MaxWidthLimit = System.Math.Min(width, 4096);
                     }
-                    text = GetChildText(node, StringTable.StringLookup.HEtZwgKCB(525112));
+                    text = GetChildText(node, StringTable.StringLookup.GetString(525112));
                     if (GisDefs.IsStringEmpty(text))
                     {
                         MaxHeightLimit = 1999;
@@ -458,21 +458,21 @@ namespace WmsLayer
                 }
                 else
                 {
-                    ServiceIdentifier = GetChildText(root, StringTable.StringLookup.HEtZwgKCB(525134));
+                    ServiceIdentifier = GetChildText(root, StringTable.StringLookup.GetString(525134));
                     if (GisDefs.IsStringEmpty(ServiceIdentifier))
                     {
-                        ServiceIdentifier = StringTable.StringLookup.HEtZwgKCB(525170);
+                        ServiceIdentifier = StringTable.StringLookup.GetString(525170);
                     }
                     return;
                 }
-                OnlineResource = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(root, StringTable.StringLookup.HEtZwgKCB(525224))));
+                OnlineResource = GisDefs.VarToString(OleVariantHelper.op_Implicit(GetAttributeValue(root, StringTable.StringLookup.GetString(525224))));
                 // Comparing with StringFirst() - 1 is a "found" test that works whatever the
                 // string index base is.
-                if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(525242), OnlineResource) > GisDefs.StringFirst() - 1)
+                if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.GetString(525242), OnlineResource) > GisDefs.StringFirst() - 1)
                 {
-                    ProtocolVersion = StringTable.StringLookup.HEtZwgKCB(525252);
+                    ProtocolVersion = StringTable.StringLookup.GetString(525252);
                 }
-                node = root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525262))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525286))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525304))];
+                node = root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525262))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525286))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525304))];
                 if (node != null)
                 {
                     nodes = node.ChildNodes;
@@ -482,14 +482,14 @@ namespace WmsLayer
                 {
                     for (int index = 0; index < nodes.Count; index++)
                     {
-                        if (Borland.Delphi.Units.System.gxs(nodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.HEtZwgKCB(525320)) == 0)
+                        if (Borland.Delphi.Units.System.gxs(nodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.GetString(525320)) == 0)
                         {
                             GetMapFormats.Add(nodes[OleVariantHelper.op_Implicit(index)].Text);
                         }
                     }
                 }
                 nodes = null;
-                node = root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525336))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525360))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525378))];
+                node = root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525336))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525360))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525378))];
                 if (node != null)
                 {
                     nodes = node.ChildNodes;
@@ -499,7 +499,7 @@ namespace WmsLayer
                 {
                     for (int index = 0; index < nodes.Count; index++)
                     {
-                        if (Borland.Delphi.Units.System.gxs(nodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.HEtZwgKCB(525410)) == 0)
+                        if (Borland.Delphi.Units.System.gxs(nodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.GetString(525410)) == 0)
                         {
                             InfoFormats.Add(nodes[OleVariantHelper.op_Implicit(index)].Text);
                         }
@@ -507,10 +507,10 @@ namespace WmsLayer
                 }
                 // Each matching top-level child is parsed with a null parent and so replaces
                 // RootLayer. With several such children, the last one becomes the tree root.
-                nodes = root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525426))].ChildNodes;
+                nodes = root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525426))].ChildNodes;
                 for (int index = 0; index < nodes.Count; index++)
                 {
-                    if (Borland.Delphi.Units.System.gxs(nodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.HEtZwgKCB(525450)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(nodes[OleVariantHelper.op_Implicit(index)].NodeName, StringTable.StringLookup.GetString(525450)) == 0)
                     {
                         ParseLayer(nodes[OleVariantHelper.op_Implicit(index)], null);
                     }
@@ -518,9 +518,9 @@ namespace WmsLayer
                 // LegendUrls and FeatureInfoUrls are created only here and in ResetParameters, so
                 // one of these must run before GetMapStream reads LegendUrls.
                 LegendUrls = new TStringList();
-                ParseUrlValues(root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525464))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525488))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525506))], LegendUrls);
+                ParseUrlValues(root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525464))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525488))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525506))], LegendUrls);
                 FeatureInfoUrls = new TStringList();
-                ParseUrlValues(root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525522))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525546))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.HEtZwgKCB(525564))], FeatureInfoUrls);
+                ParseUrlValues(root.ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525522))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525546))].ChildNodes[OleVariantHelper.op_Implicit(StringTable.StringLookup.GetString(525564))], FeatureInfoUrls);
             }
         }
 
@@ -528,9 +528,9 @@ namespace WmsLayer
         public void ResetParameters()
         {
             OnlineResource = ForcedUrl;
-            if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.HEtZwgKCB(525596), OnlineResource) > GisDefs.StringFirst() - 1)
+            if (Borland.Delphi.Units.System.Pos(StringTable.StringLookup.GetString(525596), OnlineResource) > GisDefs.StringFirst() - 1)
             {
-                ProtocolVersion = StringTable.StringLookup.HEtZwgKCB(525606);
+                ProtocolVersion = StringTable.StringLookup.GetString(525606);
             }
             GetMapFormats = new TStringList();
             if (!GisDefs.IsStringEmpty(FormatOverride))
@@ -539,7 +539,7 @@ namespace WmsLayer
             }
             else
             {
-                GetMapFormats.Add(StringTable.StringLookup.HEtZwgKCB(525616));
+                GetMapFormats.Add(StringTable.StringLookup.GetString(525616));
             }
             LayerTitles.Assign(RequestedLayers);
             LayerDisplayNames.Assign(RequestedLayers);
@@ -556,15 +556,15 @@ namespace WmsLayer
             // Every ExtractParameter call removes its parameter from RequestUrl, even when the
             // value is discarded. All extractions must run before URLGetQuery below, so that
             // QueryString carries only the parameters not recognised here.
-            string service = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525638));
-            ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525656));
-            ForcedUrl = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525674));
-            FormatOverride = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525692));
-            ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525708));
-            ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525720));
-            ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525738));
-            ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525752));
-            BoundsText = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525768));
+            string service = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525638));
+            ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525656));
+            ForcedUrl = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525674));
+            FormatOverride = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525692));
+            ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525708));
+            ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525720));
+            ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525738));
+            ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525752));
+            BoundsText = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525768));
             Bounds = GisDefs.GisNoWorld();
             if (!GisDefs.IsStringEmpty(BoundsText))
             {
@@ -598,16 +598,16 @@ namespace WmsLayer
                     GisDefs.FreeObject(ref tokenizerObject);
                 }
             }
-            CrsText = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525780));
+            CrsText = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525780));
             if (GisDefs.IsStringEmpty(CrsText))
             {
-                CrsText = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525790));
+                CrsText = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525790));
             }
-            ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525800));
-            Version2 = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525826));
-            string layers = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525842));
-            MapTemplate = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525858));
-            FeatureTemplate = ExtractParameter(ref RequestUrl, StringTable.StringLookup.HEtZwgKCB(525870));
+            ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525800));
+            Version2 = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525826));
+            string layers = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525842));
+            MapTemplate = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525858));
+            FeatureTemplate = ExtractParameter(ref RequestUrl, StringTable.StringLookup.GetString(525870));
             // This is the leftover query after every known parameter has been removed. It is
             // passed through unchanged into the map, feature and capabilities requests.
             QueryString = GisDefs.URLGetQuery(RequestUrl);
@@ -618,7 +618,7 @@ namespace WmsLayer
                 int last = GisDefs.StringLast(QueryString);
                 if (QueryString[last - 1] != '&')
                 {
-                    QueryString += StringTable.StringLookup.HEtZwgKCB(525882);
+                    QueryString += StringTable.StringLookup.GetString(525882);
                 }
             }
             RequestUrl = GisDefs.URLGetPath(RequestUrl);
@@ -646,11 +646,11 @@ namespace WmsLayer
             }
             else
             {
-                resource = StringTable.StringLookup.HEtZwgKCB(525888);
+                resource = StringTable.StringLookup.GetString(525888);
             }
             if (GisDefs.IsStringEmpty(service))
             {
-                service = StringTable.StringLookup.HEtZwgKCB(525902);
+                service = StringTable.StringLookup.GetString(525902);
             }
             string serviceUpper;
             if (Borland.Delphi.Units.System.gxs(service, null) != 0)
@@ -664,14 +664,14 @@ namespace WmsLayer
             // The service value is upper-cased before it is compared. On a mismatch,
             // SysUtils.Abort raises a silent abort that ends ParseRequest before anything is
             // fetched.
-            if (Borland.Delphi.Units.System.gxs(serviceUpper, StringTable.StringLookup.HEtZwgKCB(525912)) != 0)
+            if (Borland.Delphi.Units.System.gxs(serviceUpper, StringTable.StringLookup.GetString(525912)) != 0)
             {
                 SysUtils.Abort();
             }
             string requestText;
             if (!GisDefs.IsStringEmpty(resource))
             {
-                string template = StringTable.StringLookup.HEtZwgKCB(525922);
+                string template = StringTable.StringLookup.GetString(525922);
                 object[] args = new object[2];
                 args[0] = QueryString;
                 args[1] = resource;
@@ -679,7 +679,7 @@ namespace WmsLayer
             }
             else
             {
-                string template = StringTable.StringLookup.HEtZwgKCB(526022);
+                string template = StringTable.StringLookup.GetString(526022);
                 object[] args = new object[1];
                 args[0] = QueryString;
                 requestText = BuildRequestUrl(SysUtils.Format(template, args), RequestUrl);
@@ -736,14 +736,14 @@ namespace WmsLayer
                 OnlineResource = resource;
             }
             // A URL stored under this key in LegendUrls takes precedence over serviceUrl.
-            string url = LegendUrls.get_Values(StringTable.StringLookup.HEtZwgKCB(526100));
+            string url = LegendUrls.get_Values(StringTable.StringLookup.GetString(526100));
             if (GisDefs.IsStringEmpty(url))
             {
                 url = serviceUrl;
             }
             // The args array order must match the template's placeholders: 13 values, starting
             // with resource and ending with options.
-            string template = StringTable.StringLookup.HEtZwgKCB(526110);
+            string template = StringTable.StringLookup.GetString(526110);
             object[] args = new object[13];
             args[0] = resource;
             args[1] = GisDefs.DotFloatToStr(extent.XMin);
@@ -791,7 +791,7 @@ namespace WmsLayer
             {
                 OnlineResource = resource;
             }
-            string template = StringTable.StringLookup.HEtZwgKCB(526370);
+            string template = StringTable.StringLookup.GetString(526370);
             object[] args = new object[16];
             args[0] = resource;
             args[1] = GisDefs.DotFloatToStr(extent.XMin);
@@ -821,9 +821,9 @@ namespace WmsLayer
         public void DetectRequestFlags([In] string url, ref bool useDirectUrl, ref bool skipFetch)
         {
             string directMarker;
-            if (Borland.Delphi.Units.System.gxs(StringTable.StringLookup.HEtZwgKCB(526704), null) != 0)
+            if (Borland.Delphi.Units.System.gxs(StringTable.StringLookup.GetString(526704), null) != 0)
             {
-                directMarker = StringTable.StringLookup.HEtZwgKCB(526754).ToUpper();
+                directMarker = StringTable.StringLookup.GetString(526754).ToUpper();
             }
             else
             {
@@ -840,9 +840,9 @@ namespace WmsLayer
             }
             useDirectUrl = (Borland.Delphi.Units.System.Pos(directMarker, upperUrl) > GisDefs.StringFirst() - 1);
             string skipMarker;
-            if (Borland.Delphi.Units.System.gxs(StringTable.StringLookup.HEtZwgKCB(526804), null) != 0)
+            if (Borland.Delphi.Units.System.gxs(StringTable.StringLookup.GetString(526804), null) != 0)
             {
-                skipMarker = StringTable.StringLookup.HEtZwgKCB(526836).ToUpper();
+                skipMarker = StringTable.StringLookup.GetString(526836).ToUpper();
             }
             else
             {
@@ -866,7 +866,7 @@ namespace WmsLayer
             if (layer.ChildLayers.Count == 0)
             {
                 string path = BuildLayerPath(layer, layer.Name, layer.Title);
-                paths.set_Values(path, layer.Name + StringTable.StringLookup.HEtZwgKCB(526868) + paths.get_Values(path));
+                paths.set_Values(path, layer.Name + StringTable.StringLookup.GetString(526868) + paths.get_Values(path));
                 if (!GisDefs.IsStringEmpty(layer.Name))
                 {
                     titles.set_Values(layer.Name, layer.Title);
@@ -921,7 +921,7 @@ namespace WmsLayer
                     layer = layer.ParentLayer;
                     if (layer != null)
                     {
-                        text = layer.Title + StringTable.StringLookup.HEtZwgKCB(526874) + text;
+                        text = layer.Title + StringTable.StringLookup.GetString(526874) + text;
                     }
                 }
                 while (layer != null);
@@ -1244,8 +1244,8 @@ namespace WmsLayer
                     else
                     {
                         string path = GisDefs.URLGetPath(pair.Suffix);
-                        urlParameters = GisDefs.URLGetParameters(StringTable.StringLookup.HEtZwgKCB(526880) + query);
-                        extraParameters = GisDefs.URLGetParameters(StringTable.StringLookup.HEtZwgKCB(526886) + pair.Prefix);
+                        urlParameters = GisDefs.URLGetParameters(StringTable.StringLookup.GetString(526880) + query);
+                        extraParameters = GisDefs.URLGetParameters(StringTable.StringLookup.GetString(526886) + pair.Prefix);
                         for (int index = 0; index < extraParameters.Count; index++)
                         {
                             int position = urlParameters.IndexOfName(extraParameters.get_Names(index));
@@ -1265,7 +1265,7 @@ namespace WmsLayer
                             }
                             else
                             {
-                                pair.Prefix = pair.Prefix + StringTable.StringLookup.HEtZwgKCB(526892) + extraParameters.get_Strings(index);
+                                pair.Prefix = pair.Prefix + StringTable.StringLookup.GetString(526892) + extraParameters.get_Strings(index);
                             }
                         }
                         pair.Suffix = path;
@@ -1277,7 +1277,7 @@ namespace WmsLayer
                             }
                             else
                             {
-                                pair.Suffix = pair.Suffix + StringTable.StringLookup.HEtZwgKCB(526898) + urlParameters.get_Strings(index);
+                                pair.Suffix = pair.Suffix + StringTable.StringLookup.GetString(526898) + urlParameters.get_Strings(index);
                             }
                         }
                     }

@@ -23,13 +23,13 @@ namespace XmlImport
             // tag resumes processing.
             if (!importer.IsBufferDirty)
             {
-                if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37416)) == 0)
+                if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37416)) == 0)
                 {
                     importer.ReadViewBox(attributes);
                 }
                 else
                 {
-                    if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37426)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37426)) == 0)
                     {
                         // Unlike the shape branches, this one does not call PopState here. The
                         // matching call is made in endElement, so the pushed state stays in force
@@ -39,7 +39,7 @@ namespace XmlImport
                     }
                     else
                     {
-                        if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37432)) == 0)
+                        if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37432)) == 0)
                         {
                             // Each shape branch pushes a fresh state before reading its attributes
                             // and calls PopState straight away, because a shape has no children
@@ -50,7 +50,7 @@ namespace XmlImport
                         }
                         else
                         {
-                            if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37444)) == 0)
+                            if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37444)) == 0)
                             {
                                 importer.PushState();
                                 importer.ReadCircle(attributes);
@@ -58,7 +58,7 @@ namespace XmlImport
                             }
                             else
                             {
-                                if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37460)) == 0)
+                                if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37460)) == 0)
                                 {
                                     importer.PushState();
                                     importer.ReadEllipse(attributes);
@@ -66,7 +66,7 @@ namespace XmlImport
                                 }
                                 else
                                 {
-                                    if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37478)) == 0)
+                                    if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37478)) == 0)
                                     {
                                         importer.PushState();
                                         importer.ReadLine(attributes);
@@ -74,7 +74,7 @@ namespace XmlImport
                                     }
                                     else
                                     {
-                                        if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37490)) == 0)
+                                        if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37490)) == 0)
                                         {
                                             importer.PushState();
                                             importer.ReadPolyline(attributes);
@@ -82,7 +82,7 @@ namespace XmlImport
                                         }
                                         else
                                         {
-                                            if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37510)) == 0)
+                                            if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37510)) == 0)
                                             {
                                                 importer.PushState();
                                                 importer.ReadPolygon(attributes);
@@ -90,7 +90,7 @@ namespace XmlImport
                                             }
                                             else
                                             {
-                                                if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37528)) == 0)
+                                                if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37528)) == 0)
                                                 {
                                                     importer.PushState();
                                                     importer.ReadPath(attributes);
@@ -98,7 +98,7 @@ namespace XmlImport
                                                 }
                                                 else
                                                 {
-                                                    if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37540)) == 0)
+                                                    if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37540)) == 0)
                                                     {
                                                         // IsParsing is raised before the state is pushed, so
                                                         // characters starts collecting text for this
@@ -110,7 +110,7 @@ namespace XmlImport
                                                     }
                                                     else
                                                     {
-                                                        if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.HEtZwgKCB(37552)) == 0)
+                                                        if (Borland.Delphi.Units.System.gxs(localName, global::StringTable.StringLookup.GetString(37552)) == 0)
                                                         {
                                                             importer.IsBufferDirty = true;
                                                         }
@@ -133,19 +133,19 @@ namespace XmlImport
             // Unlike startElement, this method does not consult IsBufferDirty, so these end tags
             // are acted on even inside a skipped region.
             base.endElement(ref namespaceUri, ref localName, ref qName);
-            if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.HEtZwgKCB(37564)) == 0)
+            if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37564)) == 0)
             {
                 importer.PopState();
             }
             else
             {
-                if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.HEtZwgKCB(37570)) == 0)
+                if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37570)) == 0)
                 {
                     importer.WriteTerminator();
                 }
                 else
                 {
-                    if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.HEtZwgKCB(37580)) == 0)
+                    if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37580)) == 0)
                     {
                         importer.IsBufferDirty = false;
                     }
@@ -153,7 +153,7 @@ namespace XmlImport
                     {
                         // The IsParsing check means that a closing tag with no text run started
                         // writes no record.
-                        if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.HEtZwgKCB(37592)) == 0
+                        if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37592)) == 0
                              && importer.IsParsing)
                         {
                             // The record is written before PopState and before IsParsing is

@@ -74,13 +74,13 @@ namespace App.Labels
         public TextRun( [In] TGIS_GDI canvas, [In] string tag )
             : base()
         {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             Canvas = canvas;
             Font = new TGIS_Font( Canvas.Font.PixelsPerInch );
             Font.Assign( Canvas.Font );
             Canvas.GetTextMetrics( ref DefaultChar, ref Height, ref Ascent, ref IsFixedPitch );
 
-            if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.HEtZwgKCB(60540) ) == 0 )
+            if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.GetString(60540) ) == 0 )
             {
                 // line break tag
                 // no text
@@ -92,7 +92,7 @@ namespace App.Labels
                 // this is a newline
                 IsNewLine = true;
             }
-            else if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.HEtZwgKCB(60546) ) == 0 )
+            else if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.GetString(60546) ) == 0 )
             {
                 // horizontal rule tag
                 // no text
@@ -107,10 +107,10 @@ namespace App.Labels
             }
             else
             {
-                if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.HEtZwgKCB(60552) ) == 0 )
+                if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.GetString(60552) ) == 0 )
                 {
                     // the 'magic' character is requested
-                    Text = StringTable.StringLookup.HEtZwgKCB(60558);
+                    Text = StringTable.StringLookup.GetString(60558);
                 }
                 else
                 {
@@ -142,7 +142,7 @@ namespace App.Labels
                     TrimmedExtent = Extent;
                 }
                 // if the word break sequence was detected
-                if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.HEtZwgKCB(60564) ) == 0 )
+                if ( Borland.Delphi.Units.System.gxs( tag, StringTable.StringLookup.GetString(60564) ) == 0 )
                 {
                     // mark that this text is a word break
                     IsWordBreak = true;
@@ -364,7 +364,7 @@ namespace App.Labels
         static TextRun(
             )
         {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof( LorlaRel.NDK.Units.GisHtmlLabel ).TypeHandle );
         }
 
@@ -385,7 +385,7 @@ namespace App.Labels
                 )
                 : base()
             {
-                Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+                Bootstrap.StartupInitializer.Initialize();
                 this.FInstanceTypeHandle = typeof( App.Labels.TextRun ).TypeHandle;
             }
 
@@ -399,7 +399,7 @@ namespace App.Labels
             static TextRunClass(
                 )
             {
-                Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+                Bootstrap.StartupInitializer.Initialize();
                 Prototype = new App.Labels.TextRun.TextRunClass();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof( App.Labels.TextRun ).TypeHandle );
             }

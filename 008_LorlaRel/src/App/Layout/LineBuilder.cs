@@ -66,7 +66,7 @@ namespace App.Layout
             )
             : base()
         {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             this.Runs = new TObjectList( false );
             this.VerticalOffset = 0;
             this.AllFixedPitch = true;
@@ -562,7 +562,7 @@ namespace App.Layout
         static LineBuilder(
             )
         {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof( LorlaRel.NDK.Units.GisHtmlLabel ).TypeHandle );
         }
 
@@ -583,7 +583,7 @@ namespace App.Layout
                 )
                 : base()
             {
-                Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+                Bootstrap.StartupInitializer.Initialize();
                 this.FInstanceTypeHandle = typeof( App.Layout.LineBuilder ).TypeHandle;
             }
 
@@ -597,7 +597,7 @@ namespace App.Layout
             static LineBuilderClass(
                 )
             {
-                Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+                Bootstrap.StartupInitializer.Initialize();
                 Prototype = new App.Layout.LineBuilder.LineBuilderClass();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor( typeof( App.Layout.LineBuilder ).TypeHandle );
             }

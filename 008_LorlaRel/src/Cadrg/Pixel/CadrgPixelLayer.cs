@@ -135,13 +135,13 @@ namespace Cadrg.Pixel {
                         // Only a trailing 'M' or 'K' appends a string-table suffix; any other
                         // final character adds nothing.
                         if ( sb[ iTmp1 ] == 'M' )
-                            mapid.Append( StringTable.StringLookup.HEtZwgKCB( 388046 ) );
+                            mapid.Append( StringTable.StringLookup.GetString( 388046 ) );
                         else
                             if ( sb[ iTmp1 ] == 'K' )
-                                mapid.Append( StringTable.StringLookup.HEtZwgKCB( 388062 ) );
+                                mapid.Append( StringTable.StringLookup.GetString( 388062 ) );
 
                         mapTmp.ProductNameId = TGIS_FileCADRG_MapProduct.CADRG;
-                        mapTmp.ProductName =  StringTable.StringLookup.HEtZwgKCB( 388072 );
+                        mapTmp.ProductName =  StringTable.StringLookup.GetString( 388072 );
                     }
                     else {
                         // Otherwise the leading digits are collected up to, but not including, the
@@ -164,7 +164,7 @@ namespace Cadrg.Pixel {
                                     GisDefs.FreeObject( ref objTmp1) ;
                                     mapid = objTmp1 as System.Text.StringBuilder ;
 
-                                    mapid = new StringBuilder( StringTable.StringLookup.HEtZwgKCB( 388086 ) ) ;
+                                    mapid = new StringBuilder( StringTable.StringLookup.GetString( 388086 ) ) ;
                                     break;
                                 }
 
@@ -173,7 +173,7 @@ namespace Cadrg.Pixel {
                         }
 
                         mapTmp.ProductNameId = TGIS_FileCADRG_MapProduct.CIB;
-                        mapTmp.ProductName =  StringTable.StringLookup.HEtZwgKCB( 388100 );
+                        mapTmp.ProductName =  StringTable.StringLookup.GetString( 388100 );
                     }
 
                     try
@@ -207,7 +207,7 @@ namespace Cadrg.Pixel {
                     HalfMapUnit = 0.5 / ScaleDenominator ;
 
                 mapTmp.Scale = ScaleDenominator ;
-                mapTmp.SeriesCode = StringTable.StringLookup.HEtZwgKCB( 388110 );
+                mapTmp.SeriesCode = StringTable.StringLookup.GetString( 388110 );
                 mapTmp.SeriesCodeId = default( TGIS_FileCADRG_MapSeries );
 
                 // AddUniqueMap may hand back a map already in the series. mapTmp is freed only in

@@ -337,7 +337,7 @@ namespace LorlaRel.NDK
             if (layer == null || layer.Fields.Count == 0)
                 return;
             _n.Stream.WriteLine("1001");
-            _n.Stream.WriteLine(Resources2.Messages.HEtZwgKCB(98862));
+            _n.Stream.WriteLine(Resources2.Messages.GetString(98862));
             foreach (TGIS_FieldInfo field in layer.Fields)
             {
                 _n.Stream.WriteLine("1000");

@@ -40,7 +40,7 @@ namespace LorlaRel.NDK
 
         private static string N(int _id)
         {
-            return StringTable.StringLookup.HEtZwgKCB(_id);
+            return StringTable.StringLookup.GetString(_id);
         }
 
         // parse state, set by the handler and by the methods below

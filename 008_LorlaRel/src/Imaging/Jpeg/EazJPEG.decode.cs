@@ -4828,7 +4828,7 @@ namespace Imaging.Jpeg
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public JpegDecoder()
     {
-      Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+      Bootstrap.StartupInitializer.Initialize();
       CoefficientBuffer = new int[64];
       QuantTables = new int[4][];
       State = new JpegDecoderState.JpegState();
@@ -4898,7 +4898,7 @@ namespace Imaging.Jpeg
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     static JpegDecoder()
     {
-      Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+      Bootstrap.StartupInitializer.Initialize();
       System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(LorlaRel.NDK.Units.GisFileJPEG).TypeHandle);
     }
 
@@ -4945,7 +4945,7 @@ namespace Imaging.Jpeg
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public JpegDecoderClassInfo()
       {
-        Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+        Bootstrap.StartupInitializer.Initialize();
         FInstanceTypeHandle = typeof(JpegDecoder).TypeHandle;
         FClassParent = TGIS_BaseObjectDisposable.BaseClassInfo.ClassInfo2;
       }
@@ -4953,7 +4953,7 @@ namespace Imaging.Jpeg
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       static JpegDecoderClassInfo()
       {
-        Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+        Bootstrap.StartupInitializer.Initialize();
         Instance = new JpegDecoderClassInfo();
         System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(JpegDecoder).TypeHandle);
       }

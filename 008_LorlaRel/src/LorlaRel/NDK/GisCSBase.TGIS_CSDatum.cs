@@ -187,10 +187,10 @@ namespace LorlaRel.NDK
                      // the text in its original case. If the text starts with one resource string,
                      // the part cut by gye from position StringFirst()+2 is looked up. Otherwise
                      // another resource string is put in front of the text.
-                     if( Borland.Delphi.Units.System.Pos( Resources2.Messages.HEtZwgKCB( 48834 ), s1) == GisDefs.StringFirst() )
+                     if( Borland.Delphi.Units.System.Pos( Resources2.Messages.GetString( 48834 ), s1) == GisDefs.StringFirst() )
                         result = ByWKT( Borland.Delphi.Units.System.gye( descr.Label, GisDefs.StringFirst()+2 , 8192 ) ) ;
                      else
-                        result = ByWKT( Resources2.Messages.HEtZwgKCB( 48842 ) + descr.Label );
+                        result = ByWKT( Resources2.Messages.GetString( 48842 ) + descr.Label );
                   }
                }
 
@@ -315,10 +315,10 @@ namespace LorlaRel.NDK
                   if( result == null ) {
                      if( System.String.Compare(s1,null) != 0 )
                          s2 = s1.ToUpper(); else s2 = "";
-                     if( Borland.Delphi.Units.System.Pos( Resources2.Messages.HEtZwgKCB( 48850 ), s2) == GisDefs.StringFirst() )
+                     if( Borland.Delphi.Units.System.Pos( Resources2.Messages.GetString( 48850 ), s2) == GisDefs.StringFirst() )
                         result = ByWKT( Borland.Delphi.Units.System.gye( s1, GisDefs.StringFirst()+2 , 8192 ) ) ;
                      else
-                        result = ByWKT( Resources2.Messages.HEtZwgKCB( 48858 ) + s1 );
+                        result = ByWKT( Resources2.Messages.GetString( 48858 ) + s1 );
                   }
                }
 
@@ -364,7 +364,7 @@ namespace LorlaRel.NDK
                      if( result == null )
                      {
                         // An empty WKT gets a default resource name for the datum built below.
-                        if( GisDefs.IsStringEmpty( s1 ) ) s1 = Resources2.Messages.HEtZwgKCB( 48866 ) ;
+                        if( GisDefs.IsStringEmpty( s1 ) ) s1 = Resources2.Messages.GetString( 48866 ) ;
 
                         if( transform == null ) {
                            // This test is exact, unlike the tolerances in MatchesTransform. A
@@ -559,7 +559,7 @@ namespace LorlaRel.NDK
 
             // The label is written back through ref, so an empty text is replaced by a default
             // resource name in the caller's descriptor as well.
-            if( GisDefs.IsStringEmpty( descriptor.Label ) ) descriptor.Label = Resources2.Messages.HEtZwgKCB( 48894 )  ;
+            if( GisDefs.IsStringEmpty( descriptor.Label ) ) descriptor.Label = Resources2.Messages.GetString( 48894 )  ;
 
             result = list.Add(
                -1,

@@ -334,7 +334,7 @@ public class TGIS_Network : TGIS_BaseObjectDisposable
 		{
 			if (LorlaRel.NDK.Units.GisDefs.IsServerPath(oLayer.Path))
 			{
-				throw new System.Exception(Resources2.Messages.HEtZwgKCB(585068));
+				throw new System.Exception(Resources2.Messages.GetString(585068));
 			}
 			StoragePath = oLayer.Path;
 		}
@@ -456,7 +456,7 @@ public void Open()
 		oStorage = new TGIS_NetworkFile(StoragePath, false);
 		if (!oStorage.Ready)
 		{
-			throw new EGIS_Exception(Resources2.Messages.HEtZwgKCB(585114), "", 0);
+			throw new EGIS_Exception(Resources2.Messages.GetString(585114), "", 0);
 		}
 		// After opening, new node and link ids start at 0x08000000, not at 0, so ids handed out
 		// later never equal small ids already written to the file.

@@ -67,7 +67,7 @@ namespace LorlaRel.NDK
             ((TGIS_ShapePoint)ptShape).AddPart();
             _pt = shpD.GetPoint(_part, _point);
             ((TGIS_ShapePoint)ptShape).AddPoint(_pt);
-            if (this.Relate((TGIS_ShapePoint)ptShape, shpC, Resources2.Messages.HEtZwgKCB(47336)))
+            if (this.Relate((TGIS_ShapePoint)ptShape, shpC, Resources2.Messages.GetString(47336)))
             {
               Result.Add(_pt);
             }

@@ -327,12 +327,12 @@ namespace LorlaRel.NDK {
               // SelectedIndex at -1, so the selection stays empty until LoadLineParams runs again.
               System.Windows.Forms.ComboBox.ObjectCollection styleItems = LineStyleCombo.Items ;
               styleItems.Clear();
-              styleItems.Add( Resources2.Messages.HEtZwgKCB( 552850 ) ) ;
-              styleItems.Add( Resources2.Messages.HEtZwgKCB( 552864 ) ) ;
-              styleItems.Add( Resources2.Messages.HEtZwgKCB( 552876 ) ) ;
-              styleItems.Add( Resources2.Messages.HEtZwgKCB( 552886 ) ) ;
-              styleItems.Add( Resources2.Messages.HEtZwgKCB( 552904 ) ) ;
-              styleItems.Add( Resources2.Messages.HEtZwgKCB( 552928 ) ) ;
+              styleItems.Add( Resources2.Messages.GetString( 552850 ) ) ;
+              styleItems.Add( Resources2.Messages.GetString( 552864 ) ) ;
+              styleItems.Add( Resources2.Messages.GetString( 552876 ) ) ;
+              styleItems.Add( Resources2.Messages.GetString( 552886 ) ) ;
+              styleItems.Add( Resources2.Messages.GetString( 552904 ) ) ;
+              styleItems.Add( Resources2.Messages.GetString( 552928 ) ) ;
             }
             LineWidthLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_WIDTH );
             LineWidthDefaultCheck.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER );
@@ -343,14 +343,14 @@ namespace LorlaRel.NDK {
             {
               System.Windows.Forms.ComboBox.ObjectCollection patternItems = LinePatternCombo.Items ;
               patternItems.Clear();
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 552942 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 552956 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 552982 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 553006 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 553026 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 553048 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 553070 ) ) ;
-              patternItems.Add( Resources2.Messages.HEtZwgKCB( 553084 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 552942 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 552956 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 552982 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 553006 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 553026 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 553048 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 553070 ) ) ;
+              patternItems.Add( Resources2.Messages.GetString( 553084 ) ) ;
             }
             LineSymbolLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOL );
             LineSymbolGapLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOLGAP );
@@ -359,12 +359,12 @@ namespace LorlaRel.NDK {
             {
               System.Windows.Forms.ComboBox.ObjectCollection outlineStyleItems = LineOutlineStyleCombo.Items ;
               outlineStyleItems.Clear();
-              outlineStyleItems.Add( Resources2.Messages.HEtZwgKCB( 553106 ) ) ;
-              outlineStyleItems.Add( Resources2.Messages.HEtZwgKCB( 553120 ) ) ;
-              outlineStyleItems.Add( Resources2.Messages.HEtZwgKCB( 553132 ) ) ;
-              outlineStyleItems.Add( Resources2.Messages.HEtZwgKCB( 553142 ) ) ;
-              outlineStyleItems.Add( Resources2.Messages.HEtZwgKCB( 553160 ) ) ;
-              outlineStyleItems.Add( Resources2.Messages.HEtZwgKCB( 553184 ) ) ;
+              outlineStyleItems.Add( Resources2.Messages.GetString( 553106 ) ) ;
+              outlineStyleItems.Add( Resources2.Messages.GetString( 553120 ) ) ;
+              outlineStyleItems.Add( Resources2.Messages.GetString( 553132 ) ) ;
+              outlineStyleItems.Add( Resources2.Messages.GetString( 553142 ) ) ;
+              outlineStyleItems.Add( Resources2.Messages.GetString( 553160 ) ) ;
+              outlineStyleItems.Add( Resources2.Messages.GetString( 553184 ) ) ;
             }
             LineOutlineWidthLabel.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_WIDTH );
             LineOutlineWidthDefaultCheck.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER );
@@ -375,14 +375,14 @@ namespace LorlaRel.NDK {
             {
               System.Windows.Forms.ComboBox.ObjectCollection outlinePatternItems = LineOutlinePatternCombo.Items ;
               outlinePatternItems.Clear();
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553198 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553212 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553238 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553262 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553282 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553304 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553326 ) ) ;
-              outlinePatternItems.Add( Resources2.Messages.HEtZwgKCB( 553340 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553198 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553212 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553238 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553262 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553282 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553304 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553326 ) ) ;
+              outlinePatternItems.Add( Resources2.Messages.GetString( 553340 ) ) ;
             }
             SmartSizeLabel3.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SIZE );
             SmartFieldLabel3.Text = LorlaRel.NDK.Units.GisResource.GetLocalizedString( ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_FIELD );

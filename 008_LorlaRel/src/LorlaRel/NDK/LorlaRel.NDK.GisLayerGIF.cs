@@ -57,7 +57,7 @@ namespace LorlaRel.NDK
 			// Registers a single entry that offers read only and passes true as the last argument.
 			// The class reference comes from TGIS_LayerGIF.GifLayerMetaclass.fbz, not from this
 			// file.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(394544), Resources2.Messages.HEtZwgKCB(394560), (TGIS_LayerAbstract.LayerClassRef) LorlaRel.NDK.TGIS_LayerGIF.GifLayerMetaclass.fbz, Resources2.Messages.HEtZwgKCB(394616), TGIS_RegisteredLayerType.Pixel, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(394544), Resources2.Messages.GetString(394560), (TGIS_LayerAbstract.LayerClassRef) LorlaRel.NDK.TGIS_LayerGIF.GifLayerMetaclass.fbz, Resources2.Messages.GetString(394616), TGIS_RegisteredLayerType.Pixel, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, true);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

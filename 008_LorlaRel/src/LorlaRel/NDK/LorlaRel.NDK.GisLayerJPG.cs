@@ -110,20 +110,20 @@ namespace LorlaRel.NDK
 					intBitCount = realBitCount;
 					intLineWidth = realLineWidth;
 				}
-				setWorldFile(Resources2.Messages.HEtZwgKCB(394388));
+				setWorldFile(Resources2.Messages.GetString(394388));
 				// Each further placement file is tried only while the extent is still zero, so the
 				// first one that sets it wins.
 				if (GisDefs.GisIsSameExtent(Extent, GisDefs.GisExtent(0, 0, 0, 0)))
 				{
-					setWorldFile(Resources2.Messages.HEtZwgKCB(394400));
+					setWorldFile(Resources2.Messages.GetString(394400));
 				}
 				if (GisDefs.GisIsSameExtent(Extent, GisDefs.GisExtent(0, 0, 0, 0)))
 				{
-					setWorldFile(Resources2.Messages.HEtZwgKCB(394412));
+					setWorldFile(Resources2.Messages.GetString(394412));
 				}
 				if (GisDefs.GisIsSameExtent(Extent, GisDefs.GisExtent(0, 0, 0, 0)))
 				{
-					setWorldFile(Resources2.Messages.HEtZwgKCB(394426));
+					setWorldFile(Resources2.Messages.GetString(394426));
 				}
 				base.LoadImage();
 				// A layer opened from a stream may have no file at Path, so age is read only when
@@ -132,7 +132,7 @@ namespace LorlaRel.NDK
 				{
 					FAge = (DateTime) GisDefs.GisFileAge(Path);
 				}
-				FFileInfo = Borland.Vcl.Units.SysUtils.Format(Resources2.Messages.HEtZwgKCB(394438), new object[]{FBitWidth, FBitHeight, realBitCount});
+				FFileInfo = Borland.Vcl.Units.SysUtils.Format(Resources2.Messages.GetString(394438), new object[]{FBitWidth, FBitHeight, realBitCount});
 			}
 			catch (System.Exception ex)
 			{

@@ -52,7 +52,7 @@ namespace LorlaRel.NDK
             // The argument order must match the placeholders of the format string. The meridian
             // longitude is divided by the unit factor so it is written in this system's unit, e.g.
             // 0.5 with Factor 0.01 gives 50.
-            string Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48350 ) , new object[] { WKT, Datum.WKT, Datum.Ellipsoid.WKT, GisDefs.DotFloatToStr( Datum.Ellipsoid.SemiMajor ) , GisDefs.DotFloatToStr( Datum.Ellipsoid.InverseFlattering ) , formatAuthority( Datum.Ellipsoid ) , formatToWgs84( Datum.Transform ) , formatAuthority( Datum ) , PrimeMeridian.WKT, GisDefs.DotFloatToStr( PrimeMeridian.Longitude / LFactor ) , formatAuthority( PrimeMeridian ) , this.Units.WKT, GisDefs.DotFloatToStr( LFactor ) , formatAuthority( this.Units ) , formatAuthority( this ) } )  ;
+            string Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48350 ) , new object[] { WKT, Datum.WKT, Datum.Ellipsoid.WKT, GisDefs.DotFloatToStr( Datum.Ellipsoid.SemiMajor ) , GisDefs.DotFloatToStr( Datum.Ellipsoid.InverseFlattering ) , formatAuthority( Datum.Ellipsoid ) , formatToWgs84( Datum.Transform ) , formatAuthority( Datum ) , PrimeMeridian.WKT, GisDefs.DotFloatToStr( PrimeMeridian.Longitude / LFactor ) , formatAuthority( PrimeMeridian ) , this.Units.WKT, GisDefs.DotFloatToStr( LFactor ) , formatAuthority( this.Units ) , formatAuthority( this ) } )  ;
             return Result;
         }
 
@@ -227,7 +227,7 @@ namespace LorlaRel.NDK
         {
             string Result ;
             if ( a.EPSG < 10000 )
-                Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48528 ) , new object[] { a.EPSG } );
+                Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48528 ) , new object[] { a.EPSG } );
             else
                 Result = string.Empty;
             Result = string.Empty;
@@ -247,7 +247,7 @@ namespace LorlaRel.NDK
                         {
                             // This method writes three translations only, so rotations and scale
                             // go out as zero.
-                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48578 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) } );
+                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48578 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) } );
                             break ;
                         }
                     case 9606 : 
@@ -255,14 +255,14 @@ namespace LorlaRel.NDK
                             // Rotations go from radians to arc-seconds and scale to parts per
                             // million. For example, D = 1e-6 gives about 0.206, and G = 2.5e-6
                             // gives 2.5.
-                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48642 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( a.ParameterD * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterE * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterF * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterG * 1e6 ) } );
+                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48642 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( a.ParameterD * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterE * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterF * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterG * 1e6 ) } );
                             break ;
                         }
                     case 9607 : 
                         {
                             // Same as the previous case, but the rotations are negated, so they
                             // are written with the opposite sign to the stored values.
-                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48706 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( -a.ParameterD * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.ParameterE * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.ParameterF * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterG * 1e6 ) } );
+                            Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48706 ) , new object[] { GisDefs.DotFloatToStr( a.ParameterA ) , GisDefs.DotFloatToStr( a.ParameterB ) , GisDefs.DotFloatToStr( a.ParameterC ) , GisDefs.DotFloatToStr( -a.ParameterD * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.ParameterE * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( -a.ParameterF * ( 180.0 / System.Math.PI ) * 3600.0 ) , GisDefs.DotFloatToStr( a.ParameterG * 1e6 ) } );
                             break ;
                         }
                     // Methods not listed here add nothing to the description.
@@ -272,7 +272,7 @@ namespace LorlaRel.NDK
                 ;
             }
             else
-                Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.HEtZwgKCB( 48770 ) , new object[] { GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) } )  ;
+                Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48770 ) , new object[] { GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) , GisDefs.DotFloatToStr( 0.0 ) } )  ;
             return Result;
         }
 

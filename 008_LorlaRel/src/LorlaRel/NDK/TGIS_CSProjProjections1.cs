@@ -42,7 +42,7 @@ namespace LorlaRel.NDK
             this.FIsRevertible = true;
             this.FIsEllipsoid = false;
             this.FIsSpheroid = true;
-            this.FDescription = Resources2.Messages.HEtZwgKCB(54958);
+            this.FDescription = Resources2.Messages.GetString(54958);
             this.datumChanged();
         }
         
@@ -388,7 +388,7 @@ namespace LorlaRel.NDK
             this.FIsRevertible = true;
             this.FIsEllipsoid = true;
             this.FIsSpheroid = true;
-            this.FDescription = Resources2.Messages.HEtZwgKCB(55008);
+            this.FDescription = Resources2.Messages.GetString(55008);
             this.ScaleFactor = 1;
             this.ShapeParameter = 0;
             this.IsSphere = false;
@@ -651,7 +651,7 @@ namespace LorlaRel.NDK
             this.FIsRevertible = true;
             this.FIsEllipsoid = false;
             this.FIsSpheroid = true;
-            this.FDescription = Resources2.Messages.HEtZwgKCB(55048);
+            this.FDescription = Resources2.Messages.GetString(55048);
             // With ShapeParameter 0.5 and this ScaleFactor, datumChanged gives YScale = sqrt(1.5 /
             // 1.7853982) ≈ 0.91660 and XScale ≈ 0.61107.
             this.ShapeParameter = 1.0 / 2;

@@ -495,14 +495,14 @@ namespace LorlaRel.NDK
 			markerStyleItems.Clear();
 			// The order of these items has to follow the style enum, because the selected index is
 			// cast directly to and from it.
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553782));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553792));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553808));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553822));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553844));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553868));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553896));
-			markerStyleItems.Add(Resources2.Messages.HEtZwgKCB(553924));
+			markerStyleItems.Add(Resources2.Messages.GetString(553782));
+			markerStyleItems.Add(Resources2.Messages.GetString(553792));
+			markerStyleItems.Add(Resources2.Messages.GetString(553808));
+			markerStyleItems.Add(Resources2.Messages.GetString(553822));
+			markerStyleItems.Add(Resources2.Messages.GetString(553844));
+			markerStyleItems.Add(Resources2.Messages.GetString(553868));
+			markerStyleItems.Add(Resources2.Messages.GetString(553896));
+			markerStyleItems.Add(Resources2.Messages.GetString(553924));
 			MarkerSizeLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SIZE);
 			MarkerUseDefaultSizeCheckBox.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER);
 			MarkerColorLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_COLOR);
@@ -512,14 +512,14 @@ namespace LorlaRel.NDK
 			// This pattern list has eight entries, matching the outline pattern list below.
 			ComboBox.ObjectCollection markerPatternItems = MarkerPatternComboBox.Items;
 			markerPatternItems.Clear();
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(553954));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(553968));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(553994));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(554018));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(554038));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(554060));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(554082));
-			markerPatternItems.Add(Resources2.Messages.HEtZwgKCB(554096));
+			markerPatternItems.Add(Resources2.Messages.GetString(553954));
+			markerPatternItems.Add(Resources2.Messages.GetString(553968));
+			markerPatternItems.Add(Resources2.Messages.GetString(553994));
+			markerPatternItems.Add(Resources2.Messages.GetString(554018));
+			markerPatternItems.Add(Resources2.Messages.GetString(554038));
+			markerPatternItems.Add(Resources2.Messages.GetString(554060));
+			markerPatternItems.Add(Resources2.Messages.GetString(554082));
+			markerPatternItems.Add(Resources2.Messages.GetString(554096));
 			MarkerSymbolLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOL);
 			MarkerSymbolRotateLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SYMBOLROTATE);
 			OutlineStyleLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_STYLE);
@@ -528,12 +528,12 @@ namespace LorlaRel.NDK
 			// enum.
 			ComboBox.ObjectCollection outlineStyleItems = OutlineStyleComboBox.Items;
 			outlineStyleItems.Clear();
-			outlineStyleItems.Add(Resources2.Messages.HEtZwgKCB(554118));
-			outlineStyleItems.Add(Resources2.Messages.HEtZwgKCB(554132));
-			outlineStyleItems.Add(Resources2.Messages.HEtZwgKCB(554144));
-			outlineStyleItems.Add(Resources2.Messages.HEtZwgKCB(554154));
-			outlineStyleItems.Add(Resources2.Messages.HEtZwgKCB(554172));
-			outlineStyleItems.Add(Resources2.Messages.HEtZwgKCB(554196));
+			outlineStyleItems.Add(Resources2.Messages.GetString(554118));
+			outlineStyleItems.Add(Resources2.Messages.GetString(554132));
+			outlineStyleItems.Add(Resources2.Messages.GetString(554144));
+			outlineStyleItems.Add(Resources2.Messages.GetString(554154));
+			outlineStyleItems.Add(Resources2.Messages.GetString(554172));
+			outlineStyleItems.Add(Resources2.Messages.GetString(554196));
 			OutlineWidthLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_WIDTH);
 			OutlineUseDefaultWidthCheckBox.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_USERENDERER);
 			OutlineColorLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_COLOR);
@@ -542,14 +542,14 @@ namespace LorlaRel.NDK
 			OutlinePatternLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_PATTERN);
 			outlinePatternItems = OutlinePatternComboBox.Items;
 			outlinePatternItems.Clear();
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554210));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554224));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554250));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554274));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554294));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554316));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554338));
-			outlinePatternItems.Add(Resources2.Messages.HEtZwgKCB(554352));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554210));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554224));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554250));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554274));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554294));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554316));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554338));
+			outlinePatternItems.Add(Resources2.Messages.GetString(554352));
 			SmartSizeLabel2.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_SIZE);
 			SmartFieldLabel.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_FIELD);
 			SmartShowLegendCheckBox.Text = LorlaRel.NDK.Units.GisResource._rsrc(ref LorlaRel.NDK.Units.GisResource.GIS_RS_LEGEND_PRM_INCLUDEINLEGEND);

@@ -106,50 +106,50 @@ namespace LorlaRel.NDK
 			#region load all functions
 
 			// Each entry point is resolved by name from the loaded library into its static handle.
-			LoadFunction( this, ref GisDbOci.OciHandle01, Resources2.Messages.HEtZwgKCB(579994) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle02, Resources2.Messages.HEtZwgKCB(580022) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle03, Resources2.Messages.HEtZwgKCB(580054) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle04, Resources2.Messages.HEtZwgKCB(580084) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle05, Resources2.Messages.HEtZwgKCB(580110) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle06, Resources2.Messages.HEtZwgKCB(580144) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle07, Resources2.Messages.HEtZwgKCB(580168) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle08, Resources2.Messages.HEtZwgKCB(580202) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle09, Resources2.Messages.HEtZwgKCB(580232) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle10, Resources2.Messages.HEtZwgKCB(580266) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle11, Resources2.Messages.HEtZwgKCB(580302) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle12, Resources2.Messages.HEtZwgKCB(580334) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle13, Resources2.Messages.HEtZwgKCB(580358) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle14, Resources2.Messages.HEtZwgKCB(580386) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle15, Resources2.Messages.HEtZwgKCB(580412) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle16, Resources2.Messages.HEtZwgKCB(580444) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle17, Resources2.Messages.HEtZwgKCB(580476) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle18, Resources2.Messages.HEtZwgKCB(580506) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle19, Resources2.Messages.HEtZwgKCB(580534) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle20, Resources2.Messages.HEtZwgKCB(580566) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle21, Resources2.Messages.HEtZwgKCB(580614) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle22, Resources2.Messages.HEtZwgKCB(580648) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle23, Resources2.Messages.HEtZwgKCB(580680) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle24, Resources2.Messages.HEtZwgKCB(580714) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle25, Resources2.Messages.HEtZwgKCB(580754) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle26, Resources2.Messages.HEtZwgKCB(580792) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle27, Resources2.Messages.HEtZwgKCB(580834) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle28, Resources2.Messages.HEtZwgKCB(580868) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle29, Resources2.Messages.HEtZwgKCB(580892) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle30, Resources2.Messages.HEtZwgKCB(580918) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle31, Resources2.Messages.HEtZwgKCB(580950) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle32, Resources2.Messages.HEtZwgKCB(580976) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle33, Resources2.Messages.HEtZwgKCB(581006) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle34, Resources2.Messages.HEtZwgKCB(581050) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle35, Resources2.Messages.HEtZwgKCB(581080) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle36, Resources2.Messages.HEtZwgKCB(581116) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle37, Resources2.Messages.HEtZwgKCB(581154) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle38, Resources2.Messages.HEtZwgKCB(581182) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle39, Resources2.Messages.HEtZwgKCB(581212) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle40, Resources2.Messages.HEtZwgKCB(581242) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle41, Resources2.Messages.HEtZwgKCB(581272) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle42, Resources2.Messages.HEtZwgKCB(581304) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle43, Resources2.Messages.HEtZwgKCB(581340) ) ;
-			LoadFunction( this, ref GisDbOci.OciHandle44, Resources2.Messages.HEtZwgKCB(581364) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle01, Resources2.Messages.GetString(579994) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle02, Resources2.Messages.GetString(580022) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle03, Resources2.Messages.GetString(580054) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle04, Resources2.Messages.GetString(580084) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle05, Resources2.Messages.GetString(580110) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle06, Resources2.Messages.GetString(580144) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle07, Resources2.Messages.GetString(580168) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle08, Resources2.Messages.GetString(580202) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle09, Resources2.Messages.GetString(580232) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle10, Resources2.Messages.GetString(580266) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle11, Resources2.Messages.GetString(580302) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle12, Resources2.Messages.GetString(580334) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle13, Resources2.Messages.GetString(580358) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle14, Resources2.Messages.GetString(580386) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle15, Resources2.Messages.GetString(580412) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle16, Resources2.Messages.GetString(580444) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle17, Resources2.Messages.GetString(580476) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle18, Resources2.Messages.GetString(580506) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle19, Resources2.Messages.GetString(580534) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle20, Resources2.Messages.GetString(580566) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle21, Resources2.Messages.GetString(580614) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle22, Resources2.Messages.GetString(580648) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle23, Resources2.Messages.GetString(580680) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle24, Resources2.Messages.GetString(580714) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle25, Resources2.Messages.GetString(580754) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle26, Resources2.Messages.GetString(580792) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle27, Resources2.Messages.GetString(580834) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle28, Resources2.Messages.GetString(580868) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle29, Resources2.Messages.GetString(580892) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle30, Resources2.Messages.GetString(580918) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle31, Resources2.Messages.GetString(580950) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle32, Resources2.Messages.GetString(580976) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle33, Resources2.Messages.GetString(581006) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle34, Resources2.Messages.GetString(581050) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle35, Resources2.Messages.GetString(581080) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle36, Resources2.Messages.GetString(581116) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle37, Resources2.Messages.GetString(581154) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle38, Resources2.Messages.GetString(581182) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle39, Resources2.Messages.GetString(581212) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle40, Resources2.Messages.GetString(581242) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle41, Resources2.Messages.GetString(581272) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle42, Resources2.Messages.GetString(581304) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle43, Resources2.Messages.GetString(581340) ) ;
+			LoadFunction( this, ref GisDbOci.OciHandle44, Resources2.Messages.GetString(581364) ) ;
 			#endregion
 			 
 	
@@ -160,7 +160,7 @@ namespace LorlaRel.NDK
 			// Unloading is idempotent. The handle is cleared, so a second call does nothing.
 			if ( LibraryHandle != IntPtr.Zero  )
 			{
-				CoreSupport.SharedStateInitializer.xMjfuHJdw( LibraryHandle );
+				CoreSupport.SharedStateInitializer.FreeLibrary( LibraryHandle );
 				LibraryHandle = IntPtr.Zero ;
 			}
 
@@ -188,10 +188,10 @@ namespace LorlaRel.NDK
 			// _sqlParameters. The whole parameter list and the Oracle connection factory are
 			// passed on as well.
 			Connection = GisSharedConnections.SharedConnections().OpenAny(
-            	                                                         _sqlParameters.get_Values( Resources2.Messages.HEtZwgKCB(581390) ) ,
-				                                                                                               _sqlParameters.get_Values( Resources2.Messages.HEtZwgKCB(581412) ) ,
-				                                                                                                                              _sqlParameters.get_Values( Resources2.Messages.HEtZwgKCB(581432) ) ,
-				                                                                                                                                                             _sqlParameters.get_Values( Resources2.Messages.HEtZwgKCB(581452) ) ,
+            	                                                         _sqlParameters.get_Values( Resources2.Messages.GetString(581390) ) ,
+				                                                                                               _sqlParameters.get_Values( Resources2.Messages.GetString(581412) ) ,
+				                                                                                                                              _sqlParameters.get_Values( Resources2.Messages.GetString(581432) ) ,
+				                                                                                                                                                             _sqlParameters.get_Values( Resources2.Messages.GetString(581452) ) ,
 				                                                                                                                                                                                            _sqlParameters ,
 				                                                                                                                                                                                                           OracleConnection.OracleConnectionFactory.Instance
 			                                                                                                                                                                                                           ) ;
@@ -383,7 +383,7 @@ namespace LorlaRel.NDK
 				if ( query.RowOffset == query.BatchSize )
 				{
 					if ( FOnSQLExecute != null ) // if sqlTrace is enabled
-						FOnSQLExecute( Resources2.Messages.HEtZwgKCB(581468) + Convert.ToString(_id) );
+						FOnSQLExecute( Resources2.Messages.GetString(581468) + Convert.ToString(_id) );
 
 			
 					// The whole batch is sent in one round trip. On error the exception escapes
@@ -1630,7 +1630,7 @@ namespace LorlaRel.NDK
 			// Two table slots are allocated, matching the fixed loop in sqlDisconnect.
 			Tables = new object[ 2 ] ;
 
-			FParameterPrefix = Resources2.Messages.HEtZwgKCB(581496) ;
+			FParameterPrefix = Resources2.Messages.GetString(581496) ;
 
 			Connection = null;
 
@@ -1647,7 +1647,7 @@ namespace LorlaRel.NDK
 		{
 			// The client library must be loaded before the base initialization and before any
 			// connection is made.
-			LoadOciLibrary( Resources2.Messages.HEtZwgKCB(581504) ) ;
+			LoadOciLibrary( Resources2.Messages.GetString(581504) ) ;
 			
 			return base.InitializeProvider();
 		}

@@ -125,7 +125,7 @@ namespace LorlaRel.NDK {
 			// free DLL
 			if( LibraryHandle != IntPtr.Zero ) {
 				// The handle is cleared after freeing, so calling this twice does no harm.
-				CoreSupport.SharedStateInitializer.xMjfuHJdw( LibraryHandle ) ;
+				CoreSupport.SharedStateInitializer.FreeLibrary( LibraryHandle ) ;
 				LibraryHandle = IntPtr.Zero ;
 			}
 			IsLibraryLoaded = false ;

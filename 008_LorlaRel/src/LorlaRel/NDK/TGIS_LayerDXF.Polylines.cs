@@ -33,7 +33,7 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(8, "")) {
             entity.Description = CurrentToken;
             if (Borland.Delphi.Units.System.gxs(entity.Description,
-                Resources2.Messages.HEtZwgKCB(98856)) == 0)
+                Resources2.Messages.GetString(98856)) == 0)
               entity.Description = DefaultName;
             if (!IsLayerSelected(CurrentToken))
               isok = true;
@@ -66,7 +66,7 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(74, ""))
             p = Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken);
           else if (MatchesCode(1001,
-              Resources2.Messages.HEtZwgKCB(98862))) {
+              Resources2.Messages.GetString(98862))) {
             AddTextEntity(
               ref entity,
               this
@@ -77,9 +77,9 @@ namespace LorlaRel.NDK {
         }
         SetExtrusion(entity.Position);
         while (!IsAborted && !MatchesCode(0,
-            Resources2.Messages.HEtZwgKCB(98888)) &&
+            Resources2.Messages.GetString(98888)) &&
             !isok) {
-          if (MatchesCode(0, Resources2.Messages.HEtZwgKCB(98872)))
+          if (MatchesCode(0, Resources2.Messages.GetString(98872)))
             ReadFaceIndices();
         }
         ReadNextCode();
@@ -262,7 +262,7 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(8, "")) {
             polyline.Description = CurrentToken;
             if (Borland.Delphi.Units.System.gxs(polyline.Description,
-                Resources2.Messages.HEtZwgKCB(98904)) == 0)
+                Resources2.Messages.GetString(98904)) == 0)
               polyline.Description = DefaultName;
             if (!IsLayerSelected(CurrentToken))
               isok = true;
@@ -296,7 +296,7 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(230, ""))
             pt.Z = GisDefs.DotStrToFloat(CurrentToken);
           else if (MatchesCode(1001,
-              Resources2.Messages.HEtZwgKCB(98910))) {
+              Resources2.Messages.GetString(98910))) {
             AddPolygonEntity(
               ref polyline,
               this
@@ -359,7 +359,7 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(8, "")) {
             polyline.LayerName = CurrentToken;
             if (Borland.Delphi.Units.System.gxs(polyline.LayerName,
-                Resources2.Messages.HEtZwgKCB(98920)) == 0)
+                Resources2.Messages.GetString(98920)) == 0)
               polyline.LayerName = DefaultName;
             if (!IsLayerSelected(CurrentToken))
               isok = true;
@@ -440,7 +440,7 @@ namespace LorlaRel.NDK {
           else if (MatchesCode(8, "")) {
             hatch.LayerName = CurrentToken;
             if (Borland.Delphi.Units.System.gxs(hatch.LayerName,
-                Resources2.Messages.HEtZwgKCB(98926)) == 0)
+                Resources2.Messages.GetString(98926)) == 0)
               hatch.LayerName = DefaultName;
             if (!IsLayerSelected(CurrentToken))
               isok = true;

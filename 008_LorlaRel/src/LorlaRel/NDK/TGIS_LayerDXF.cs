@@ -57,8 +57,8 @@ namespace LorlaRel.NDK
                 CurrentShape.AddPart(
                 ) ;
                 CurrentShape.SetField(
-                    Resources2.Messages.HEtZwgKCB( 98196 ), Borland.Vcl.VariantHelper.op_Implicit(
-                    Resources2.Messages.HEtZwgKCB( 98216 )
+                    Resources2.Messages.GetString( 98196 ), Borland.Vcl.VariantHelper.op_Implicit(
+                    Resources2.Messages.GetString( 98216 )
                 )
                                               ) ;
 
@@ -76,7 +76,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98232 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98232 ), Borland.Vcl.VariantHelper.op_Implicit(
                             CurrentToken
                         )
                                                       ) ;
@@ -91,7 +91,7 @@ namespace LorlaRel.NDK
                         // before it is stored, checked for visibility and passed on.
                         if( Borland.Delphi.Units.
                             System.gxs( layerName,
-                                        Resources2.Messages.HEtZwgKCB( 98256 )
+                                        Resources2.Messages.GetString( 98256 )
                                       )
                             == 0
                         )
@@ -100,7 +100,7 @@ namespace LorlaRel.NDK
                         }
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98262 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98262 ), Borland.Vcl.VariantHelper.op_Implicit(
                             layerName
                         )
                                                       ) ;
@@ -122,7 +122,7 @@ namespace LorlaRel.NDK
                         // read. The same token is converted twice, once for the field and once for
                         // AMBJlCtuD.
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98284 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98284 ), Borland.Vcl.VariantHelper.op_Implicit(
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
@@ -174,7 +174,7 @@ namespace LorlaRel.NDK
                         ) ;
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98306 ),
+                            Resources2.Messages.GetString( 98306 ),
                             Borland.Vcl.VariantHelper.op_Implicit(
                                 center.Z
                             )
@@ -337,8 +337,8 @@ namespace LorlaRel.NDK
                 CurrentShape.AddPart(
                 ) ;
                 CurrentShape.SetField(
-                    Resources2.Messages.HEtZwgKCB( 98336 ), Borland.Vcl.VariantHelper.op_Implicit(
-                    Resources2.Messages.HEtZwgKCB( 98356 )
+                    Resources2.Messages.GetString( 98336 ), Borland.Vcl.VariantHelper.op_Implicit(
+                    Resources2.Messages.GetString( 98356 )
                 )
                                               ) ;
 
@@ -354,7 +354,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98370 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98370 ), Borland.Vcl.VariantHelper.op_Implicit(
                             CurrentToken
                         )
                                                       ) ;
@@ -367,7 +367,7 @@ namespace LorlaRel.NDK
                         layerName = CurrentToken ;
                         if( Borland.Delphi.Units.
                             System.gxs( layerName,
-                                        Resources2.Messages.HEtZwgKCB( 98394 )
+                                        Resources2.Messages.GetString( 98394 )
                                       )
                             == 0
                         )
@@ -376,7 +376,7 @@ namespace LorlaRel.NDK
                         }
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98400 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98400 ), Borland.Vcl.VariantHelper.op_Implicit(
                             layerName
                         )
                                                       ) ;
@@ -393,7 +393,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98422 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98422 ), Borland.Vcl.VariantHelper.op_Implicit(
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
@@ -435,7 +435,7 @@ namespace LorlaRel.NDK
                         ) ;
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98444 ),
+                            Resources2.Messages.GetString( 98444 ),
                             Borland.Vcl.VariantHelper.op_Implicit(
                                 position.Z
                             )
@@ -469,7 +469,7 @@ namespace LorlaRel.NDK
                         ) ;
                     }
                     else if( MatchesCode(
-                             1001, Resources2.Messages.HEtZwgKCB( 98474 )
+                             1001, Resources2.Messages.GetString( 98474 )
                          )
                     )
                     {
@@ -557,7 +557,7 @@ namespace LorlaRel.NDK
                 CurrentShape.AddPart(
                 ) ;
                 CurrentShape.SetField(
-                    Resources2.Messages.HEtZwgKCB( 98484 ), Borland.Vcl.VariantHelper.op_Implicit(
+                    Resources2.Messages.GetString( 98484 ), Borland.Vcl.VariantHelper.op_Implicit(
                     entityName
                 )
                                               ) ;
@@ -574,7 +574,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98504 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98504 ), Borland.Vcl.VariantHelper.op_Implicit(
                             CurrentToken
                         )
                                                       ) ;
@@ -587,7 +587,7 @@ namespace LorlaRel.NDK
                         layerName = CurrentToken ;
                         if( Borland.Delphi.Units.
                             System.gxs( layerName,
-                                        Resources2.Messages.HEtZwgKCB( 98528 )
+                                        Resources2.Messages.GetString( 98528 )
                                       )
                             == 0
                         )
@@ -596,7 +596,7 @@ namespace LorlaRel.NDK
                         }
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98534 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98534 ), Borland.Vcl.VariantHelper.op_Implicit(
                             layerName
                         )
                                                       ) ;
@@ -613,7 +613,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98556 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98556 ), Borland.Vcl.VariantHelper.op_Implicit(
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )
@@ -655,7 +655,7 @@ namespace LorlaRel.NDK
                         ) ;
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98578 ),
+                            Resources2.Messages.GetString( 98578 ),
                             Borland.Vcl.VariantHelper.op_Implicit(
                                 position.Z
                             )
@@ -697,14 +697,14 @@ namespace LorlaRel.NDK
                         // field. Marker size 1 keeps the point itself close to invisible behind
                         // the label.
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98608 ),
+                            Resources2.Messages.GetString( 98608 ),
                             Borland.Vcl.VariantHelper.op_Implicit(
                                 StripTextFormatting( this )
                             )
                         ) ;
                         CurrentShape.Params.Marker.Size = 1 ;
                         CurrentShape.Params.Labels.Alignment = TGIS_LabelAlignment.gisLabelAlignmentCenter ;
-                        CurrentShape.Params.Labels.Field = Resources2.Messages.HEtZwgKCB( 98630 ) ;
+                        CurrentShape.Params.Labels.Field = Resources2.Messages.GetString( 98630 ) ;
                     }
                     else if( MatchesCode(
                              50, ""
@@ -722,7 +722,7 @@ namespace LorlaRel.NDK
                         angleRadians = angleDegrees * 0.017453292519943295 ;
                         labelParams.Rotate = -angleRadians ;
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98652 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98652 ), Borland.Vcl.VariantHelper.op_Implicit(
                             LorlaRel.NDK.Units.GisDefs.DotStrToFloat(
                                 CurrentToken
                             )
@@ -737,7 +737,7 @@ namespace LorlaRel.NDK
                         // The height value is stored only as a field. It does not change the label
                         // parameters.
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98686 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98686 ), Borland.Vcl.VariantHelper.op_Implicit(
                             LorlaRel.NDK.Units.GisDefs.DotStrToFloat(
                                 CurrentToken
                             )
@@ -774,7 +774,7 @@ namespace LorlaRel.NDK
                         ) ;
                     }
                     else if( MatchesCode(
-                             1001, Resources2.Messages.HEtZwgKCB( 98722 )
+                             1001, Resources2.Messages.GetString( 98722 )
                          )
                     )
                     {
@@ -803,7 +803,7 @@ namespace LorlaRel.NDK
                 // insertion point. Only the rotation may come from the alignment point.
                 if( Borland.Delphi.Units.
                     System.gxs( entityName,
-                                Resources2.Messages.HEtZwgKCB( 98732 )
+                                Resources2.Messages.GetString( 98732 )
                               )
                     == 0
                 )
@@ -932,8 +932,8 @@ namespace LorlaRel.NDK
                 CurrentShape.AddPart(
                 ) ;
                 CurrentShape.SetField(
-                    Resources2.Messages.HEtZwgKCB( 98746 ), Borland.Vcl.VariantHelper.op_Implicit(
-                    Resources2.Messages.HEtZwgKCB( 98766 )
+                    Resources2.Messages.GetString( 98746 ), Borland.Vcl.VariantHelper.op_Implicit(
+                    Resources2.Messages.GetString( 98766 )
                 )
                                               ) ;
 
@@ -956,7 +956,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98782 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98782 ), Borland.Vcl.VariantHelper.op_Implicit(
                             CurrentToken
                         )
                                                       ) ;
@@ -969,7 +969,7 @@ namespace LorlaRel.NDK
                         layerName = CurrentToken ;
                         if( Borland.Delphi.Units.
                             System.gxs( layerName,
-                                        Resources2.Messages.HEtZwgKCB( 98806 )
+                                        Resources2.Messages.GetString( 98806 )
                                       )
                             == 0
                         )
@@ -978,7 +978,7 @@ namespace LorlaRel.NDK
                         }
 
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98812 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98812 ), Borland.Vcl.VariantHelper.op_Implicit(
                             layerName
                         )
                                                       ) ;
@@ -995,7 +995,7 @@ namespace LorlaRel.NDK
                     )
                     {
                         CurrentShape.SetField(
-                            Resources2.Messages.HEtZwgKCB( 98834 ), Borland.Vcl.VariantHelper.op_Implicit(
+                            Resources2.Messages.GetString( 98834 ), Borland.Vcl.VariantHelper.op_Implicit(
                             Borland.Vcl.Units.SysUtils.StrToInt(
                                 CurrentToken
                             )

@@ -23,10 +23,10 @@ namespace LorlaRel.NDK
             // from the message resource by their numeric ids, so changing an id changes what is
             // registered. The layer info is passed as TGIS_LayerDGN.DgnLayerInfo.dmb.
             global::LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(
-                global::LorlaRel.NDK.Resources2.Messages.HEtZwgKCB(64246),
-                global::LorlaRel.NDK.Resources2.Messages.HEtZwgKCB(64262),
+                global::LorlaRel.NDK.Resources2.Messages.GetString(64246),
+                global::LorlaRel.NDK.Resources2.Messages.GetString(64262),
                 TGIS_LayerDGN.DgnLayerInfo.dmb,
-                global::LorlaRel.NDK.Resources2.Messages.HEtZwgKCB(64318),
+                global::LorlaRel.NDK.Resources2.Messages.GetString(64318),
                 TGIS_RegisteredLayerType.Vector,
                 TGIS_RegisteredFormatType.Native,
                 TGIS_RegisteredOperations.Write,

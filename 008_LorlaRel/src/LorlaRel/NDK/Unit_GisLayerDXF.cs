@@ -19,7 +19,7 @@ namespace LorlaRel.NDK {
 			// Registers the format as a local vector source that supports write, create and merge.
 			// The three message strings give the registry its name, extension and description, and
 			// the layer kind comes from the DXF descriptor value.
-			GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(97026), Resources2.Messages.HEtZwgKCB(97042), (TGIS_LayerAbstract.LayerClassRef)TGIS_LayerDXF.DxfLayerDescriptor.dqg, Resources2.Messages.HEtZwgKCB(97060), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create | TGIS_RegisteredOperations.Merge, true);
+			GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(97026), Resources2.Messages.GetString(97042), (TGIS_LayerAbstract.LayerClassRef)TGIS_LayerDXF.DxfLayerDescriptor.dqg, Resources2.Messages.GetString(97060), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create | TGIS_RegisteredOperations.Merge, true);
 		}
 		#region Borland.Delphi.TObject (Free)
 
@@ -112,7 +112,7 @@ namespace LorlaRel.NDK {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static Unit_GisLayerDXF() {
-			Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+			Bootstrap.StartupInitializer.Initialize();
 			// Forces the type initializer of the Units.GisLayerDXF type to run when this unit
 			// initializes, so that type's static state is set up before any member of this unit is
 			// used.
@@ -121,7 +121,7 @@ namespace LorlaRel.NDK {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Unit_GisLayerDXF() {
-			Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+			Bootstrap.StartupInitializer.Initialize();
 		}
 
 		#endregion Borland.Delphi.TObject ()
@@ -135,7 +135,7 @@ namespace LorlaRel.NDK {
 			public static GisLayerDxfClass SharedInstance;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public GisLayerDxfClass() {
-				Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+				Bootstrap.StartupInitializer.Initialize();
 				// Binds this class reference to Unit_GisLayerDXF, so the type-based helpers
 				// resolve that type for this reference.
 				FInstanceTypeHandle = typeof(Unit_GisLayerDXF).TypeHandle;
@@ -143,7 +143,7 @@ namespace LorlaRel.NDK {
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			static GisLayerDxfClass() {
-				Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+				Bootstrap.StartupInitializer.Initialize();
 				// The shared class reference is created inside the static constructor, so
 				// SharedInstance is set before any code can read it.
 				SharedInstance = new GisLayerDxfClass();

@@ -7,7 +7,7 @@ namespace LorlaRel.NDK {
             // Adds the format to the registered layer list as a local vector format with read,
             // write and create support. The operation flags are combined bitwise, so dropping one
             // leaves that operation out of the registration.
-            LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(65824), Resources2.Messages.HEtZwgKCB(65840), LorlaRel.NDK.TGIS_LayerGML.GmlLayerClass.Instance, Resources2.Messages.HEtZwgKCB(65896), LorlaRel.NDK.TGIS_RegisteredLayerType.Vector, LorlaRel.NDK.TGIS_RegisteredFormatType.Local, LorlaRel.NDK.TGIS_RegisteredOperations.Read | LorlaRel.NDK.TGIS_RegisteredOperations.Write | LorlaRel.NDK.TGIS_RegisteredOperations.Create, true);
+            LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(65824), Resources2.Messages.GetString(65840), LorlaRel.NDK.TGIS_LayerGML.GmlLayerClass.Instance, Resources2.Messages.GetString(65896), LorlaRel.NDK.TGIS_RegisteredLayerType.Vector, LorlaRel.NDK.TGIS_RegisteredFormatType.Local, LorlaRel.NDK.TGIS_RegisteredOperations.Read | LorlaRel.NDK.TGIS_RegisteredOperations.Write | LorlaRel.NDK.TGIS_RegisteredOperations.Create, true);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -57,10 +57,10 @@ namespace LorlaRel.NDK
 		{
 			// Both entries point at the same JpgLayerMetaclass, so both open as TGIS_LayerJPG.
 			// Only this first entry offers write and create as well as read.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(394204), Resources2.Messages.HEtZwgKCB(394222), (TGIS_LayerAbstract.LayerClassRef) LorlaRel.NDK.TGIS_LayerJPG.JpgLayerMetaclass.Instance, Resources2.Messages.HEtZwgKCB(394282), TGIS_RegisteredLayerType.Pixel, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read | TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(394204), Resources2.Messages.GetString(394222), (TGIS_LayerAbstract.LayerClassRef) LorlaRel.NDK.TGIS_LayerJPG.JpgLayerMetaclass.Instance, Resources2.Messages.GetString(394282), TGIS_RegisteredLayerType.Pixel, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read | TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create, true);
 			// This second entry is read-only and passes false as the last argument, unlike the
 			// first.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(394306), Resources2.Messages.HEtZwgKCB(394322), (TGIS_LayerAbstract.LayerClassRef) LorlaRel.NDK.TGIS_LayerJPG.JpgLayerMetaclass.Instance, Resources2.Messages.HEtZwgKCB(394376), TGIS_RegisteredLayerType.Pixel, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, false);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(394306), Resources2.Messages.GetString(394322), (TGIS_LayerAbstract.LayerClassRef) LorlaRel.NDK.TGIS_LayerJPG.JpgLayerMetaclass.Instance, Resources2.Messages.GetString(394376), TGIS_RegisteredLayerType.Pixel, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, false);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -13,7 +13,7 @@ namespace LorlaRel.NDK
 		{
 			// Registers the format as a local vector layer supporting read, write and create; the
 			// factory taken from the layer class's metaclass builds the layer instances.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(72252), Resources2.Messages.HEtZwgKCB(72268), (LorlaRel.NDK.TGIS_LayerAbstract.ns)TGIS_LayerKML.acp.dno, Resources2.Messages.HEtZwgKCB(72344), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read | TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(72252), Resources2.Messages.GetString(72268), (LorlaRel.NDK.TGIS_LayerAbstract.ns)TGIS_LayerKML.acp.dno, Resources2.Messages.GetString(72344), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read | TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create, true);
 		}
 		public void Free()
 		{

@@ -16,7 +16,7 @@ namespace LorlaRel.NDK
 		{
 			// Registers the format as a local vector source that supports only reading; all three
 			// name strings come from the shared message resources rather than literals.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(515128), Resources2.Messages.HEtZwgKCB(515152), (LayerKind)TGIS_LayerLandXML.auu.fin, Resources2.Messages.HEtZwgKCB(515170), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(515128), Resources2.Messages.GetString(515152), (LayerKind)TGIS_LayerLandXML.auu.fin, Resources2.Messages.GetString(515170), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read, true);
 		}
 
 		public void Free()

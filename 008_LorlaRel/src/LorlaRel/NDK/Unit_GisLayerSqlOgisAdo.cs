@@ -18,7 +18,7 @@ namespace LorlaRel.NDK
 			// open OpenGIS simple-features sources read through ADO as map layers. The kind is
 			// passed as a LayerKind cast, and the registered layer type and format type are passed
 			// as byte casts of 0 and 1.
-			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.HEtZwgKCB(419388), Resources2.Messages.HEtZwgKCB(419408), (TGIS_LayerAbstract.LayerKind) TGIS_LayerSqlOgisAdo.ate.fgh, Resources2.Messages.HEtZwgKCB(419450), (TGIS_RegisteredLayerType) (byte) 0, (TGIS_RegisteredFormatType) (byte) 1, (TGIS_RegisteredOperations) (ushort)278, true);
+			LorlaRel.NDK.Units.GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(419388), Resources2.Messages.GetString(419408), (TGIS_LayerAbstract.LayerKind) TGIS_LayerSqlOgisAdo.ate.fgh, Resources2.Messages.GetString(419450), (TGIS_RegisteredLayerType) (byte) 0, (TGIS_RegisteredFormatType) (byte) 1, (TGIS_RegisteredOperations) (ushort)278, true);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -15,7 +15,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DBXDb2MetaDataReader() {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             // Running the cctor of the type that is currently initializing is a no-op in the
             // runtime.
             RuntimeHelpers.RunClassConstructor(typeof(DBXDb2MetaDataReader).TypeHandle);

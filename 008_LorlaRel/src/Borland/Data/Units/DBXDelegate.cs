@@ -15,7 +15,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DBXDelegate() {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             // The runtime skips a type whose cctor is already running, so this line does not
             // recurse.
             RuntimeHelpers.RunClassConstructor(typeof(DBXDelegate).TypeHandle);

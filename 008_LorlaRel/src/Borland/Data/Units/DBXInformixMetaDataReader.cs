@@ -15,7 +15,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DBXInformixMetaDataReader() {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             // Because this type's cctor is already in progress, this call returns at once.
             RuntimeHelpers.RunClassConstructor(typeof(DBXInformixMetaDataReader).TypeHandle);
             RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);

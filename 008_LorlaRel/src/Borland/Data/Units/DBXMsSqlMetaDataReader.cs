@@ -15,7 +15,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DBXMsSqlMetaDataReader() {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             // The type's own cctor is already running here, so the runtime returns without running
             // it again.
             RuntimeHelpers.RunClassConstructor(typeof(DBXMsSqlMetaDataReader).TypeHandle);

@@ -15,7 +15,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DBXMsSqlReadOnlyMetaData() {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             RuntimeHelpers.RunClassConstructor(typeof(DBXMsSqlReadOnlyMetaData).TypeHandle);
             RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);
             RuntimeHelpers.RunClassConstructor(typeof(DBXMetaDataReader).TypeHandle);

@@ -15,7 +15,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static DBXMySqlReadOnlyMetaData() {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             RuntimeHelpers.RunClassConstructor(typeof(DBXMySqlReadOnlyMetaData).TypeHandle);
             RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);
             RuntimeHelpers.RunClassConstructor(typeof(DBXMetaDataReader).TypeHandle);

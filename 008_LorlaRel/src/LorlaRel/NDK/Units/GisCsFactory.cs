@@ -20,7 +20,7 @@ namespace LorlaRel.NDK.Units
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static GisCsFactory()
         {
-            Bootstrap.StartupInitializer.OmaeFrBzwppCs();
+            Bootstrap.StartupInitializer.Initialize();
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(GisCsFactory).TypeHandle);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(GisCsBase).TypeHandle);
@@ -63,7 +63,7 @@ namespace LorlaRel.NDK.Units
             // When the text starts with this prefix, its first five characters are dropped before
             // the fields are split.
             if ( Borland.Delphi.Units.System.Pos(
-                    Resources2.Messages.HEtZwgKCB( 853074 ),
+                    Resources2.Messages.GetString( 853074 ),
                     text
                  ) == GisDefs.StringFirst()
                )
@@ -200,7 +200,7 @@ namespace LorlaRel.NDK.Units
                     result = GisCsSystems.CSProjectedCoordinateSystemList()
                                          .Prepare( -1,
                                                    Borland.Vcl.Units.SysUtils.Format(
-                                                       Resources2.Messages.HEtZwgKCB( 853088 ),
+                                                       Resources2.Messages.GetString( 853088 ),
                                                        new System.Object[] {
                                                            GisCsProjections.CSProjList()
                                                                            .ByEPSG( projection.EPSG )
@@ -240,19 +240,19 @@ namespace LorlaRel.NDK.Units
             TGIS_CSCoordinateSystem     result   = null ;
 
             if ( Borland.Delphi.Units.System.Pos(
-                    Resources2.Messages.HEtZwgKCB( 853112 ),
+                    Resources2.Messages.GetString( 853112 ),
                     text
                  ) == GisDefs.StringFirst()
                )
                 position = GisDefs.StringFirst() + 16 ;
             else if ( Borland.Delphi.Units.System.Pos(
-                         Resources2.Messages.HEtZwgKCB( 853148 ),
+                         Resources2.Messages.GetString( 853148 ),
                          text
                       ) == GisDefs.StringFirst()
                     )
                 position = GisDefs.StringFirst() + 18 ;
             else if ( Borland.Delphi.Units.System.Pos(
-                         Resources2.Messages.HEtZwgKCB( 853188 ),
+                         Resources2.Messages.GetString( 853188 ),
                          text
                       ) == GisDefs.StringFirst()
                     )
@@ -296,7 +296,7 @@ namespace LorlaRel.NDK.Units
             String remainder ;
             // A segment that matches neither prefix leaves the result null.
             if ( Borland.Delphi.Units.System.Pos(
-                    Resources2.Messages.HEtZwgKCB( 853232 ),
+                    Resources2.Messages.GetString( 853232 ),
                     segment
                  ) == GisDefs.StringFirst()
                )
@@ -309,7 +309,7 @@ namespace LorlaRel.NDK.Units
                 result = TGIS_CSFactory.ByEPSG( epsgCode ) ;
             }
             else if ( Borland.Delphi.Units.System.Pos(
-                         Resources2.Messages.HEtZwgKCB( 853244 ),
+                         Resources2.Messages.GetString( 853244 ),
                          segment
                       ) == GisDefs.StringFirst()
                     )
@@ -323,7 +323,7 @@ namespace LorlaRel.NDK.Units
                      System.Object.Equals( result, GisCsSystems.CSUnknownCoordinateSystem() )
                    )
                     if ( Borland.Delphi.Units.System.Pos(
-                            Resources2.Messages.HEtZwgKCB( 853254 ),
+                            Resources2.Messages.GetString( 853254 ),
                             remainder
                          ) == GisDefs.StringFirst()
                        )
@@ -332,7 +332,7 @@ namespace LorlaRel.NDK.Units
                         StringBuilder builder = new StringBuilder() ;
                         try
                         {
-                            builder.Append( Resources2.Messages.HEtZwgKCB( 853266 ) ) ;
+                            builder.Append( Resources2.Messages.GetString( 853266 ) ) ;
                             builder.Append( Borland.Delphi.Units.System.gye( text, position, last - position + 1 ) ) ;
                             // Replacement starts at index 5, so the first five characters of the
                             // built text stay as they are. Every later ':' becomes ',' because

@@ -370,9 +370,9 @@ namespace LorlaRel.NDK.Units
 							System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
 						}
 					}
-					throw new EGIS_Exception(Resources2.Messages.HEtZwgKCB(1235366), message, errorCode);
+					throw new EGIS_Exception(Resources2.Messages.GetString(1235366), message, errorCode);
 				}
-				throw new EGIS_Exception(Resources2.Messages.HEtZwgKCB(1235392), Resources2.Messages.HEtZwgKCB(1235424), status);
+				throw new EGIS_Exception(Resources2.Messages.GetString(1235392), Resources2.Messages.GetString(1235424), status);
 			}
 		}
 
