@@ -627,7 +627,7 @@ namespace OciBuffers
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetVariant(
 			[In] int a,
-			[In] [Elrevia.Vcl.Variant] object _value
+			[In] [Borland.Vcl.Variant] object _value
 		)
 		{
 			Values[a] = (byte[])VariantHelper.op_Implicit(_value) ;

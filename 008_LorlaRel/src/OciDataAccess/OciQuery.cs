@@ -15,7 +15,7 @@ using HandleHolder = App.Handles.HandleHolder;
 using BindPointers = OciStructs.BindPointers;
 using SdoGeometryIndicator = Native.SdoGeometryIndicator;
 using Math = System.Math;
-using Variant = Elrevia.Vcl.Variant;
+using Variant = Borland.Vcl.Variant;
 
 namespace OciDataAccess
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using Borland.Vcl;
-using Elrevia.Vcl;
 
 namespace Borland.Vcl {
     /// <summary>

@@ -8,7 +8,7 @@ using Microsoft.SqlServer.Types;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Reflection;
-using Variant = Elrevia.Vcl.Variant;
+using Variant = Borland.Vcl.Variant;
 
 namespace LorlaRel.NDK
 {

@@ -12,7 +12,7 @@ namespace LorlaRel.NDK
     using Borland.Delphi;
     using LorlaRel.NDK;
     using LorlaRel.NDK.Units;
-    using Variant = Elrevia.Vcl.Variant;
+    using Variant = Borland.Vcl.Variant;
 
 
     #region ./GisLayerSqlSqlite.pas

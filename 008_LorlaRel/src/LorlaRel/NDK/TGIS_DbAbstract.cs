@@ -150,37 +150,37 @@ namespace LorlaRel.NDK
         
         public abstract Int32 sqlQueryGetFieldIndex([In] string _name, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetField([In] string _name, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetFieldById([In] Int32 _id, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlTableGetField([In] Int32 _id, [In] string _name);
         
-        public abstract void sqlTableSetField([In] Int32 _id, [In] string _name, [In, Elrevia.Vcl.Variant] Object _val, [In] Int32 _defSize);
+        public abstract void sqlTableSetField([In] Int32 _id, [In] string _name, [In, Borland.Vcl.Variant] Object _val, [In] Int32 _defSize);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlGetBindedField([In] Int32 _field, [In] Boolean _rebindFields, [In] Int32 _cursor);
         
         public abstract void sqlQueryStructure([In] string _tableName, [In] string _uidName, [In] TGIS_OnLayerAddField _OnAddField);
         
         public abstract Int32 sqlQueryNameGEOUID([In] string _field, [In] string _fieldEx, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetGEOUID([In] string _field, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetGEOUID([In] Int32 _index, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetSHAPETYPE([In] string _field, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetXMIN([In] string _field, [In] Int32 _cursor);
         
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public abstract Object sqlQueryGetYMIN([In] string _field, [In] Int32 _cursor);
         
         [return: Borland.Vcl.OleVariant]

@@ -12,7 +12,7 @@ namespace LorlaRel.NDK
 
     using Borland.Vcl;
     using Borland.Vcl.Units;
-    using Variant = Elrevia.Vcl.Variant;
+    using Variant = Borland.Vcl.Variant;
 
 
     /// <summary>

@@ -537,7 +537,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetField([In]  string _name, [In]  int _cursor)
         {
             object Result;
@@ -554,7 +554,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetFieldById([In]  int _id, [In]  int _cursor)
         {
             object Result;
@@ -571,7 +571,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlTableGetField([In]  int _id, [In]  string _name)
         {
             object Result;
@@ -580,7 +580,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void sqlTableSetField([In]  int _id, [In]  string _name, [In, Elrevia.Vcl.Variant]  object _val, 
+        public override void sqlTableSetField([In]  int _id, [In]  string _name, [In, Borland.Vcl.Variant]  object _val, 
                                               [In]  int _defSize)
         {
             // An empty field name is ignored silently.
@@ -643,7 +643,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlGetBindedField([In]  int _field, [In]  bool _rebindFields, [In]  int _cursor)
         {
             object Result;
@@ -748,7 +748,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetGEOUID([In]  string _field, [In]  int _cursor)
         {
             object Result;
@@ -770,7 +770,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetGEOUID([In]  int _index, [In]  int _cursor)
         {
             object Result;
@@ -790,7 +790,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetSHAPETYPE([In]  string _field, [In]  int _cursor)
         {
             object Result;
@@ -804,7 +804,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetXMIN([In]  string _field, [In]  int _cursor)
         {
             object Result;
@@ -816,7 +816,7 @@ namespace LorlaRel.NDK
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [return: Elrevia.Vcl.Variant]
+        [return: Borland.Vcl.Variant]
         public override object sqlQueryGetYMIN([In]  string _field, [In]  int _cursor)
         {
             object Result;

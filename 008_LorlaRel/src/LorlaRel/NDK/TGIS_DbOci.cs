@@ -735,7 +735,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the field
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetField( [System.Runtime.InteropServices.In] string _name, 
 		                                         [System.Runtime.InteropServices.In] int _cursor
 		                                       )
@@ -773,7 +773,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the field
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetFieldById( [System.Runtime.InteropServices.In] int _id, 
 		                                             [System.Runtime.InteropServices.In] int _cursor
 		                                           )
@@ -806,7 +806,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the field
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlTableGetField( [System.Runtime.InteropServices.In] int _id,
 		                                         [System.Runtime.InteropServices.In] string _name
 		                                       ) 
@@ -833,7 +833,7 @@ namespace LorlaRel.NDK
 		/// </param>
 		public override void sqlTableSetField( [System.Runtime.InteropServices.In] int _id, 
 		                                       [System.Runtime.InteropServices.In] string _name, 
-		                                       [System.Runtime.InteropServices.In] [Elrevia.Vcl.Variant] object _val,
+		                                       [System.Runtime.InteropServices.In] [Borland.Vcl.Variant] object _val,
 		                                       [System.Runtime.InteropServices.In] int _defSize
 		                                     )
 		{
@@ -910,7 +910,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Value of the binded field or Unassigned
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlGetBindedField( [System.Runtime.InteropServices.In] int _field, 
 		                                          [System.Runtime.InteropServices.In] bool _rebindFields, 
 		                                          [System.Runtime.InteropServices.In] int _cursor
@@ -1022,7 +1022,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   GEOUID value or -1 if call failed.
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetGEOUID( [System.Runtime.InteropServices.In] string _field, 
 		                                          [System.Runtime.InteropServices.In] int _cursor
 		                                        )
@@ -1056,7 +1056,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   GEOUID value or -1 if call failed.
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetGEOUID( [System.Runtime.InteropServices.In] int _index, 
 		                                          [System.Runtime.InteropServices.In] int _cursor
 		                                        )
@@ -1083,7 +1083,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///  Unassigned
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetSHAPETYPE( [System.Runtime.InteropServices.In] string _field, 
 		                                             [System.Runtime.InteropServices.In] int _cursor
 		                                           )
@@ -1106,7 +1106,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Unassigned
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetXMIN( [System.Runtime.InteropServices.In] string _field, 
 		                                        [System.Runtime.InteropServices.In] int _cursor
 		                                      )
@@ -1129,7 +1129,7 @@ namespace LorlaRel.NDK
 		/// <returns>
 		///   Unassigned
 		/// </returns>
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		public override object sqlQueryGetYMIN( [System.Runtime.InteropServices.In] string _field, 
 		                                        [System.Runtime.InteropServices.In] int _cursor
 		                                      )

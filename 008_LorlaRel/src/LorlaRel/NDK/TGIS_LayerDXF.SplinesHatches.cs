@@ -615,7 +615,7 @@ namespace LorlaRel.NDK
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		private static Object ReadShortValue(TGIS_LayerDXF a)
 		{
 			Object b;

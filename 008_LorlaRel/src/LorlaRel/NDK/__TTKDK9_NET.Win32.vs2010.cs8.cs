@@ -216,7 +216,7 @@ namespace LorlaRel.NDK
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		protected internal override object sqlQueryGetGEOUID(int _cursor)
 		{
 			object result = oGisDB.sqlQueryGetGEOUID(this.sqlQueryNameGEOUID(_cursor), _cursor);
@@ -244,7 +244,7 @@ namespace LorlaRel.NDK
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[return: Elrevia.Vcl.Variant]
+		[return: Borland.Vcl.Variant]
 		protected internal override object getBindedFieldInternal(object _shape, int _field, int _cursor)
 		{
 			LorlaRel.NDK.TGIS_Shape shp;

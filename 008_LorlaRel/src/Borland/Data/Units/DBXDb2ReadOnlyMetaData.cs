@@ -30,7 +30,7 @@ namespace Borland.Data.Units {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RegisterDb2CommandFactory() {
-            TDBXMetaDataCommandFactory.RegisterMetaDataCommandFactory(Elrevia.Data.TDBXDb2MetaDataCommandFactory.InstanceFactory.Default);
+            TDBXMetaDataCommandFactory.RegisterMetaDataCommandFactory(Borland.Data.TDBXDb2MetaDataCommandFactory.InstanceFactory.Default);
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace GNeIcpncbLpGNkYuCQc
+namespace ProjectionPoints
 {
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
 	internal struct ProjectionPoint

@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Borland.Data;
-namespace Elrevia.Data
+namespace Borland.Data
 {
-    [Borland.Delphi.TUnitName("Elrevia.Data.DBXDb2ReadOnlyMetaData")]
+    [Borland.Delphi.TUnitName("Borland.Data.DBXDb2ReadOnlyMetaData")]
     public class TDBXDb2MetaDataCommandFactory : TDBXMetaDataCommandFactory
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Borland.Vcl;
 
-namespace Elrevia.Vcl
+namespace Borland.Vcl
 {	
 	/// <summary>
 	/// Method order must match the native vtable; reordering calls the wrong slot.

@@ -1,4 +1,4 @@
-namespace Elrevia.Vcl
+namespace Borland.Vcl
 {
   using System;
   using System.Windows.Forms;
