@@ -189,6 +189,8 @@ namespace LorlaRel.NDK
           lists.Keys   = new Borland.Vcl.TStringList();
           lists.Values = new Borland.Vcl.TStringList();
           lists.Names  = new Borland.Vcl.TStringList();
+          // Both lists are kept sorted while the files load, so the lookups made while reading
+          // them find entries already added.
           lists.Values.Sorted = true;
           lists.Names.Sorted  = true;
 
@@ -261,10 +263,6 @@ namespace LorlaRel.NDK
               freeObject( ref type_a ) ;
             }
 
-            // The list is kept sorted during loading, so the lookups made while reading RT1 and RT3
-            // find entries in order.
-            lists.Values.Sorted = true;
-
             // RT2 file
 
             aux = new AttributeRecord() ;
@@ -309,8 +307,6 @@ namespace LorlaRel.NDK
               freeObject( ref stt_file ) ;
               freeObject( ref aux ) ;
             }
-
-            lists.Names.Sorted = true;
 
             // RT3 file
 

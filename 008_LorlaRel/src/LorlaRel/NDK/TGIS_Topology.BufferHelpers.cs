@@ -208,13 +208,11 @@ namespace LorlaRel.NDK
         )
         {
             int		index ;
-            int		evenCount;
             object		item;
             object freed;
              
             #region code...
             
-            evenCount = list.Count - ( list.Count & 1 );
             for ( index = list.Count - 1 ; index >= 0 ; index-- )
             {
               item = list[ index ];
