@@ -81,14 +81,7 @@ namespace LorlaRel.NDK.Tests
             string path = Path.Combine(FDir, "roads.ttkls");
             using (TGIS_LayerSqlSqlite lyr = new TGIS_LayerSqlSqlite())
                 fillRoads(lyr, path);
-            using (var conn = System.Data.Common.DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
-            {
-                conn.ConnectionString = "Data Source=" + Path.Combine(FDir, "sqlitecontrol");
-                conn.Open();
-                var cmd = conn.CreateCommand();
-                cmd.CommandText = "ALTER TABLE roads ADD FLOORS INTEGER; UPDATE roads SET FLOORS = 12";
-                cmd.ExecuteNonQuery();
-            }
+            runSql(Path.Combine(FDir, "sqlitecontrol"), "ALTER TABLE roads ADD FLOORS INTEGER; UPDATE roads SET FLOORS = 12");
 
             using (TGIS_LayerSqlSqlite lyr = new TGIS_LayerSqlSqlite())
             {
@@ -121,6 +114,19 @@ namespace LorlaRel.NDK.Tests
                 db.cursorOpen(2);
                 db.cursorOpen(1);
                 db.cursorClose(2);
+            }
+        }
+
+        // Runs one statement on a SQLite file through Mono's provider, beside the layer under test.
+        static object runSql(string _db, string _sql)
+        {
+            using (var conn = System.Data.Common.DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                conn.ConnectionString = "Data Source=" + _db;
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = _sql;
+                return cmd.ExecuteScalar();
             }
         }
 
@@ -200,14 +206,7 @@ namespace LorlaRel.NDK.Tests
                 lyr.Open();
                 Assert.Equal(new[] { "Ring@60,70" }, names(lyr, GisDefs.GisExtent(55, 55, 80, 80), "NAME = 'Ring'"));
             }
-            using (var conn = System.Data.Common.DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
-            {
-                conn.ConnectionString = "Data Source=" + db;
-                conn.Open();
-                var cmd = conn.CreateCommand();
-                cmd.CommandText = "SELECT type FROM pragma_table_info('roads') WHERE name = 'NAME'";
-                Assert.Equal(_nameType, cmd.ExecuteScalar());
-            }
+            Assert.Equal(_nameType, runSql(db, "SELECT type FROM pragma_table_info('roads') WHERE name = 'NAME'"));
         }
 
         // With update transactions on (engine option 1), a query after the commit runs on the
