@@ -310,7 +310,7 @@ namespace nsoftware.IPWorksSSH {
     /// This follows the same pattern as the other event raisers. When no handler is attached,
     /// nothing is built or raised.
     /// </summary>
-    private void FireConnectionStatus(string connectionEvent, int statusCode, string description) {
+    void iph81ga.b(string connectionEvent, int statusCode, string description) {
       if (OnConnectionStatus != null) {
         SexecConnectionStatusEventArgs e = new SexecConnectionStatusEventArgs();
         e._ConnectionEvent = connectionEvent;

@@ -183,6 +183,14 @@ internal class iph81g0 : iph81f0
     }
   }
 
+  public override void v(String connectionEvent, int statusCode, String description, String extra)
+  {
+    if (eventSink != null)
+    {
+      eventSink.b(connectionEvent, statusCode, description);
+    }
+  }
+
   public override void dd(int code, String message)
   {
     if (eventSink != null)
