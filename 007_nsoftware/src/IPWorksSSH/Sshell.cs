@@ -466,10 +466,7 @@ public class Sshell : Component, IPWorksSSHSource
     }
   }
  
-  /// <summary>
-  /// Private rather than an interface member. Only code in this class can raise OnConnectionStatus.
-  /// </summary>
-  private void FireConnectionStatus(string connectionEvent, int statusCode, string description) 
+  void nsoftware.core.IPWorksSSHSource.ConnectionStatus__Event(string connectionEvent, int statusCode, string description) 
   {    
     if (onConnectionStatus != null)
     {
