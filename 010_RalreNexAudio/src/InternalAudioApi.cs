@@ -71,7 +71,7 @@ namespace RalreNex.Audio
         /// WAVERR_BADFORMAT 
         /// This audio format is unsupported by hardware</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInOpen(ref int phwi, uint uDeviceID, 
+        public static extern int waveInOpen(ref IntPtr phwi, uint uDeviceID, 
             IntPtr lpFormat, waveInProc dwCallback, GCHandle dwInstance, int dwFlags);
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace RalreNex.Audio
         /// WAVERR_BADFORMAT 
         /// This audio format is unsupported by hardware</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInOpen(ref int phwi, uint uDeviceID,
+        public static extern int waveInOpen(ref IntPtr phwi, uint uDeviceID,
             IntPtr lpFormat, IntPtr dwCallback, IntPtr dwInstance, int dwFlags);
 
 
@@ -122,7 +122,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInStart(int hwi);
+        public static extern int waveInStart(IntPtr hwi);
 
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInStop(int hwi);
+        public static extern int waveInStop(IntPtr hwi);
 
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInReset(int hwi);
+        public static extern int waveInReset(IntPtr hwi);
 
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInClose(int hwi);
+        public static extern int waveInClose(IntPtr hwi);
 
 
 
@@ -196,7 +196,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll")]
-        public static extern int waveInAddBuffer(int hwi, ref WaveHdr pwh, int cbwh);
+        public static extern int waveInAddBuffer(IntPtr hwi, ref WaveHdr pwh, int cbwh);
 
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll", EntryPoint = "waveInPrepareHeader")]
-        public static extern int waveInPrepareHeader(int hWaveIn,
+        public static extern int waveInPrepareHeader(IntPtr hWaveIn,
               ref WaveHdr lpWaveInHdr, int uSize);
 
 
@@ -239,7 +239,7 @@ namespace RalreNex.Audio
         /// MMSYSERR_NOMEM 
         /// Not enough memory available for operation.</returns>
         [DllImport("winmm.dll", EntryPoint = "waveInUnprepareHeader")]
-        public static extern int waveInUnprepareHeader(int hWaveIn,
+        public static extern int waveInUnprepareHeader(IntPtr hWaveIn,
             ref WaveHdr lpWaveInHdr, int uSize);
 
 
@@ -255,7 +255,7 @@ namespace RalreNex.Audio
         /// <param name="dwInstance">User instance data specified in the call to waveOutOpen</param>
         /// <param name="dwParam1">Pointer to a WAVEHDR structure associated with buffer</param>
         /// <param name="dwParam2">Not used</param>
-        public delegate void waveOutProc(int hwo, int uMsg, int dwInstance,
+        public delegate void waveOutProc(IntPtr hwo, int uMsg, int dwInstance,
             IntPtr dwParam1, int dwParam2);
 
 
@@ -289,7 +289,7 @@ namespace RalreNex.Audio
         /// Attempted to open with an unsupported waveform-audio format.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutOpen(ref int phwo, uint uDeviceID, 
+        public static extern int waveOutOpen(ref IntPtr phwo, uint uDeviceID, 
             IntPtr pwfx, waveOutProc dwCallback, IntPtr dwCallbackInstance, int fdwOpen);
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace RalreNex.Audio
         /// Attempted to open with an unsupported waveform-audio format.
         /// </returns>
         [DllImport("winmm.dll", EntryPoint = "waveOutOpen")]
-        public static extern int waveOutOpen(ref int phwo, uint uDeviceID,
+        public static extern int waveOutOpen(ref IntPtr phwo, uint uDeviceID,
             IntPtr pwfx, IntPtr dwCallback, IntPtr dwCallbackInstance, int fdwOpen);
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace RalreNex.Audio
         /// Buffer is not prepared.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutWrite(int hwo, ref WaveHdr pwh, int cbwh);
+        public static extern int waveOutWrite(IntPtr hwo, ref WaveHdr pwh, int cbwh);
 
 
         /// <summary>
@@ -370,7 +370,7 @@ namespace RalreNex.Audio
         /// Buffer is not prepared
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutPause(int hwo);
+        public static extern int waveOutPause(IntPtr hwo);
 
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace RalreNex.Audio
         /// Not enough memory available for operation
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutRestart(int hwo);
+        public static extern int waveOutRestart(IntPtr hwo);
 
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace RalreNex.Audio
         /// There are still buffers in the queue.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutClose(int hwo);
+        public static extern int waveOutClose(IntPtr hwo);
 
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace RalreNex.Audio
         /// Not enough memory available for operation.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutReset(int hwo);
+        public static extern int waveOutReset(IntPtr hwo);
 
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace RalreNex.Audio
         /// One or more parameters are invalid.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutGetPosition(int hwo, ref MmTime pmmt, int cbmmt);
+        public static extern int waveOutGetPosition(IntPtr hwo, ref MmTime pmmt, int cbmmt);
 
         /// <summary>
         /// Playback Audio API function
@@ -507,7 +507,7 @@ namespace RalreNex.Audio
         /// One or more parameters are invalid.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutPrepareHeader(int hwo, ref WaveHdr pwh, int cbwh);
+        public static extern int waveOutPrepareHeader(IntPtr hwo, ref WaveHdr pwh, int cbwh);
 
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace RalreNex.Audio
         /// One or more parameters are invalid.
         /// </returns>
         [DllImport("winmm.dll")]
-        public static extern int waveOutUnprepareHeader(int hwo, ref WaveHdr pwh, int cbwh);
+        public static extern int waveOutUnprepareHeader(IntPtr hwo, ref WaveHdr pwh, int cbwh);
 
         #endregion
 

@@ -16,7 +16,7 @@ namespace RalreNex.Audio {
         public event EventHandler Open;
         private int _PlayerID = -1;
         private int _BufferSize = 4 * 1000;
-        private int hwo = 0;
+        private IntPtr hwo = IntPtr.Zero;
         private IntPtr _Format = IntPtr.Zero;
         private IntPtr _oldFormat;
         private AcmConverter ac = null;
@@ -153,7 +153,7 @@ namespace RalreNex.Audio {
                 InternalAudioApi.waveOutClose(hwo);
 
                 temp = new byte[0];
-                hwo = 0;
+                hwo = IntPtr.Zero;
                 _queue.Clear();
                 if (ac != null) {
                     ac.Close();
@@ -171,7 +171,7 @@ namespace RalreNex.Audio {
         }
 
         public long GetPosition(TimeFormat time) {
-            if (hwo == 0)
+            if (hwo == IntPtr.Zero)
                 return 0;
 
             var mmt = new InternalAudioApi.MmTime();

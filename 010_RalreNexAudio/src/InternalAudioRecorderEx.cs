@@ -56,7 +56,7 @@ namespace RalreNex.Audio
         #endregion
         #region Fields
         private int bufferSizeInMS;
-        private int hwi;
+        private IntPtr hwi;
         private IntPtr _Format;
         private InternalAudioRecorderWindow rw;
         private int _RecorderID;
@@ -315,7 +315,7 @@ namespace RalreNex.Audio
             _state = DeviceState.Closed;
             // hwi is 0 when no device is open. It is zeroed at the end, so a second call only sets
             // the flags.
-            if (hwi != 0)
+            if (hwi != IntPtr.Zero)
             {
                 // The reset returns all buffers before they are unprepared and the device is
                 // closed. Failures are ignored so cleanup still reaches the Free calls.
@@ -335,7 +335,7 @@ namespace RalreNex.Audio
                 if (wh1h.IsAllocated) wh1h.Free();
                 if (wh2h.IsAllocated) wh2h.Free();
                 if (wh3h.IsAllocated) wh3h.Free();
-                hwi = 0;
+                hwi = IntPtr.Zero;
             }
         }
 
