@@ -276,6 +276,7 @@ namespace Database.Oracle
 				{
 					LorlaRel.NDK.Units.GisDbOci.OCIHandleFree(this.sessionHandle, 9u);
 				}
+				this.statementHandle = System.IntPtr.Zero;
 				this.sessionHandle = System.IntPtr.Zero;
 				this.serverHandle = System.IntPtr.Zero;
 				this.serviceHandle = System.IntPtr.Zero;
