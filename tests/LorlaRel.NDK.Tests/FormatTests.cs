@@ -149,7 +149,7 @@ namespace LorlaRel.NDK.Tests
                                                 null, new object[] { FLayer }, null);
         }
 
-        private void Node(int _id, string _lat, string _lon, params object[] _tag)
+        private void Node(long _id, string _lat, string _lon, params object[] _tag)
         {
             Start(80736);
             Start(80758, 80770, _lat, 80780, _lon, 80790, _id.ToString());
@@ -182,6 +182,23 @@ namespace LorlaRel.NDK.Tests
                          new[] { shapes[1].GetPoint(0, 0), shapes[1].GetPoint(0, 1) });
             Assert.Equal(2, shapes[1].GetPartSize(0));
             Assert.Equal("primary", shapes[1].GetField("highway"));
+        }
+
+        [Fact]
+        public void NodeIdsBeyondTheIntRangeAreReadAndReferenced()
+        {
+            // Present-day node ids pass 2^31.
+            Node(5000000001L, "52.5", "13.4");
+            Node(5000000002L, "52.6", "13.5");
+            Start(80748);
+            Start(80798, 80808, "10");
+            Start(80816, 80824, "5000000001");
+            Start(80816, 80824, "5000000002");
+            End(80898);
+
+            TGIS_Shape way = FLayer.Shapes().Single();
+            Assert.Equal(new[] { GisDefs.GisPoint(13.4, 52.5), GisDefs.GisPoint(13.5, 52.6) },
+                         new[] { way.GetPoint(0, 0), way.GetPoint(0, 1) });
         }
     }
 

@@ -42,7 +42,7 @@ namespace OsmImport {
                                 } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80780)) == 0) {
                                     layer.currentPoint.X = LorlaRel.NDK.Units.GisDefs.DotStrToFloat(attributes.getValue(index));
                                 } else if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80790)) == 0) {
-                                    layer.currentId = Borland.Vcl.Units.SysUtils.StrToInt(attributes.getValue(index));
+                                    layer.currentId = long.Parse(attributes.getValue(index), System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 index += 1;
                             }
@@ -63,7 +63,7 @@ namespace OsmImport {
                             limit += 1;
                             do {
                                 if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80808)) == 0) {
-                                    layer.currentId = Borland.Vcl.Units.SysUtils.StrToInt(attributes.getValue(index));
+                                    layer.currentId = long.Parse(attributes.getValue(index), System.Globalization.CultureInfo.InvariantCulture);
                                     // The first matching attribute wins and the rest are not
                                     // examined.
                                     break;
@@ -83,7 +83,7 @@ namespace OsmImport {
                             limit += 1;
                             do {
                                 if (Borland.Delphi.Units.System.CompareStr(attributes.getLocalName(index), StringTable.StringLookup.Get(80824)) == 0) {
-                                    layer.referencedNodeId = Borland.Vcl.Units.SysUtils.StrToInt(attributes.getValue(index));
+                                    layer.referencedNodeId = long.Parse(attributes.getValue(index), System.Globalization.CultureInfo.InvariantCulture);
                                     break;
                                 }
                                 index += 1;

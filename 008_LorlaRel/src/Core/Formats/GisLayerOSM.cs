@@ -14,14 +14,14 @@ namespace LorlaRel.NDK
         /// </summary>
         internal class NodeStore
         {
-            private readonly Dictionary<int, byte[]> FItems = new Dictionary<int, byte[]>();
+            private readonly Dictionary<long, byte[]> FItems = new Dictionary<long, byte[]>();
 
-            public void AddFeature(int _id, byte[] _data)
+            public void AddFeature(long _id, byte[] _data)
             {
                 FItems[_id] = (byte[])_data.Clone();
             }
 
-            public bool GetFeature(int _id, ref byte[] _data)
+            public bool GetFeature(long _id, ref byte[] _data)
             {
                 byte[] data;
                 if (!FItems.TryGetValue(_id, out data))
@@ -37,8 +37,8 @@ namespace LorlaRel.NDK
         internal TGIS_Point currentPoint;
         internal byte[] nodeBuffer = new byte[16];
         internal NodeStore nodeStore = new NodeStore();
-        internal int currentId;
-        internal int referencedNodeId;
+        internal long currentId;
+        internal long referencedNodeId;
         internal TGIS_Shape currentShape;
         internal string tagKey;
         internal string tagValue;
@@ -69,14 +69,14 @@ namespace LorlaRel.NDK
         /// <summary>
         ///   Starts the line of a way; its nodes are added to it as they are read.
         /// </summary>
-        internal void BeginWay(int _id)
+        internal void BeginWay(long _id)
         {
             currentShape = CreateShape(TGIS_ShapeType.gisShapeTypeArc, TGIS_DimensionType.gisDimensionType2D);
             currentShape.Lock(TGIS_Lock.gisLockProjection);
             currentShape.AddPart();
         }
 
-        internal void BeginNode(int _id)
+        internal void BeginNode(long _id)
         {
             currentShape = CreateShape(TGIS_ShapeType.gisShapeTypePoint, TGIS_DimensionType.gisDimensionType2D);
             currentShape.Lock(TGIS_Lock.gisLockProjection);
