@@ -656,6 +656,19 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(0xFFFFFF, Rgb(bmp, 38, 38));
         }
 
+        // The curve ends at the upper right corner (18, 12), shown by pixel (35, 25).
+        [Theory]
+        [InlineData("M12 12 Q15 12 18 12 V18 H12 Z")]
+        [InlineData("M12 12 Q13.5 12 15 12 T18 12 V18 H12 Z")]
+        public void QuadraticCurvesEndAtTheirEndPoint(string _data)
+        {
+            Start(37528, "d", _data, 35756, 32668);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
+
+            Assert.Equal(0x0000FF, Rgb(bmp, 35, 25));
+        }
+
         [Fact]
         public void GroupTransformMovesOnlyTheShapesInsideTheGroup()
         {

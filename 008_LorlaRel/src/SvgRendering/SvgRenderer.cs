@@ -752,6 +752,7 @@ namespace SvgRendering
                 endY = args[3];
             }
             FlattenQuadraticBezier(startX, startY, newControlX, newControlY, endX, endY, 0);
+            AddPoint(endX, endY);
             controlX = newControlX;
             controlY = newControlY;
             currentX = endX;
@@ -778,6 +779,7 @@ namespace SvgRendering
             double newControlX = 2.0 * startX - controlX;
             double newControlY = 2.0 * startY - controlY;
             FlattenQuadraticBezier(startX, startY, newControlX, newControlY, endX, endY, 0);
+            AddPoint(endX, endY);
             controlX = newControlX;
             controlY = newControlY;
             currentX = endX;
