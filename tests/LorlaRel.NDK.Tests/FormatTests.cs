@@ -669,10 +669,13 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(0x0000FF, Rgb(bmp, 35, 25));
         }
 
-        [Fact]
-        public void GroupTransformMovesOnlyTheShapesInsideTheGroup()
+        // A translation given by one number moves along x only.
+        [Theory]
+        [InlineData("(10,0)")]
+        [InlineData("(10)")]
+        public void GroupTransformMovesOnlyTheShapesInsideTheGroup(string _translation)
         {
-            Start(37426, 35872, StringTable.StringLookup.Get(35910) + "(10,0)");
+            Start(37426, 35872, StringTable.StringLookup.Get(35910) + _translation);
             Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 32668);
             End(37564);
             Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 35174);

@@ -1446,13 +1446,13 @@ namespace SvgRendering
             ParseNumbers(text, ref values, ref count);
             if (count == 2)
             {
-                // With one number, the same value is used for both axes. With no numbers, values
-                // is empty and indexing it throws.
+                // With one number, the y offset is zero. With no numbers, values is empty and
+                // indexing it throws.
                 ApplyTranslation(values[0], values[1]);
             }
             else
             {
-                ApplyTranslation(values[0], values[0]);
+                ApplyTranslation(values[0], 0.0);
             }
         }
         
