@@ -685,5 +685,24 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(0x0000FF, Rgb(bmp, 24, 4));
             Assert.Equal(0xFF0000, Rgb(bmp, 4, 4));
         }
+
+        [Fact]
+        public void GroupsAndDrawingsInsideTheDefinitionsLeaveTheDrawingAsItIs()
+        {
+            Start(37426, 35872, StringTable.StringLookup.Get(35910) + "(10,0)");
+            Start(37552);
+            Start(37426);
+            End(37564);
+            Start(37416);
+            End(37570);
+            End(37580);
+            Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 35174);
+            End(37564);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
+
+            Assert.Equal(0xFF0000, Rgb(bmp, 24, 4));
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 4, 4));
+        }
     }
 }

@@ -130,16 +130,17 @@ namespace XmlImport
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void endElement([In][Out] ref string namespaceUri, [In][Out] ref string localName, [In][Out] ref string qName)
         {
-            // Unlike startElement, this method does not consult IsBufferDirty, so these end tags
-            // are acted on even inside a skipped region.
+            // Inside a skipped region the start tags of groups and drawings were ignored, so their
+            // end tags are too: no state is popped and no terminator written. The end of the
+            // region and of a text are acted on even there.
             base.endElement(ref namespaceUri, ref localName, ref qName);
-            if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37564)) == 0)
+            if (!importer.IsBufferDirty && Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37564)) == 0)
             {
                 importer.PopState();
             }
             else
             {
-                if (Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37570)) == 0)
+                if (!importer.IsBufferDirty && Borland.Delphi.Units.System.gxs(localName,global::StringTable.StringLookup.GetString(37570)) == 0)
                 {
                     importer.WriteTerminator();
                 }
