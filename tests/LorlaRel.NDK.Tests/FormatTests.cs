@@ -269,6 +269,13 @@ namespace LorlaRel.NDK.Tests
             typeof(TGIS_LayerJPG).GetMethod("DecodeScanLine", any).Invoke(layer, args);
             Assert.All(((byte[])args[0]).Take(6), v => Assert.InRange(v, 0, 40));
             Assert.All(((byte[])args[0]).Skip(6), v => Assert.InRange(v, 215, 255));
+
+            // The same line asked for behind six bytes already in the buffer goes after them.
+            object[] behind = { Enumerable.Repeat((byte)119, 18).ToArray(), 6, 2, 0, 12 };
+            Assert.Equal(12, typeof(TGIS_LayerJPG).GetMethod("DecodeScanLine", any).Invoke(layer, behind));
+            Assert.All(((byte[])behind[0]).Take(6), v => Assert.Equal(119, v));
+            Assert.All(((byte[])behind[0]).Skip(6).Take(6), v => Assert.InRange(v, 0, 40));
+            Assert.All(((byte[])behind[0]).Skip(12), v => Assert.InRange(v, 215, 255));
         }
     }
 

@@ -3918,7 +3918,7 @@ namespace Imaging.Jpeg
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    protected internal int ReadScanLine([System.Runtime.InteropServices.In] byte[] buffer, [System.Runtime.InteropServices.In] int row, [System.Runtime.InteropServices.In] int column, [System.Runtime.InteropServices.In] int count)
+    protected internal int ReadScanLine([System.Runtime.InteropServices.In] byte[] buffer, [System.Runtime.InteropServices.In] int offset, [System.Runtime.InteropServices.In] int row, [System.Runtime.InteropServices.In] int column, [System.Runtime.InteropServices.In] int count)
     {
       int outIndex;
       int pos;
@@ -4039,7 +4039,7 @@ namespace Imaging.Jpeg
       {
         columnOffset = ScaleDivisor * column;
         pos = 3 * (rowInMcu * State.PaddedWidth + columnOffset) + OutputOffset;
-        outIndex = 0;
+        outIndex = offset;
         if (ChannelOrder == 0)
         {
           remaining = count;
@@ -4130,7 +4130,7 @@ namespace Imaging.Jpeg
         else
           skipFirst = false;
         pos = 2 * (rowInMcu * State.PaddedWidth + startColumn) + OutputOffset;
-        outIndex = 0;
+        outIndex = offset;
         written = 0;
         do
         {
@@ -4200,7 +4200,7 @@ namespace Imaging.Jpeg
       {
         startColumn = ScaleDivisor * column;
         pos = 2 * (rowInMcu * State.PaddedWidth + startColumn) + OutputOffset;
-        outIndex = 0;
+        outIndex = offset;
         written = 0;
         step = 2 * ScaleDivisor;
         do
@@ -4234,7 +4234,7 @@ namespace Imaging.Jpeg
         }
         while (written < count);
       }
-      result = outIndex;
+      result = outIndex - offset;
       return result;
     }
 

@@ -147,7 +147,7 @@ namespace LorlaRel.NDK
 			int retValue;
 			// Scale maps reduced line numbers back to source lines. Start and count are divided by
 			// 3 because each pixel takes three bytes at 24 bits.
-			retValue = JpegDecoder.ReadScanLine(_buffer, _linenr * JpegDecoder.Scale, _start / 3, _bytes / 3);
+			retValue = JpegDecoder.ReadScanLine(_buffer, _offset, _linenr * JpegDecoder.Scale, _start / 3, _bytes / 3);
 			return retValue;
 		}
 		
