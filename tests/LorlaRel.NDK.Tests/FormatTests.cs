@@ -149,7 +149,7 @@ namespace LorlaRel.NDK.Tests
                                                 null, new object[] { FLayer }, null);
         }
 
-        private void Node(int _id, string _lat, string _lon, params object[] _tag)
+        private void Node(long _id, string _lat, string _lon, params object[] _tag)
         {
             Start(80736);
             Start(80758, 80770, _lat, 80780, _lon, 80790, _id.ToString());
@@ -182,6 +182,23 @@ namespace LorlaRel.NDK.Tests
                          new[] { shapes[1].GetPoint(0, 0), shapes[1].GetPoint(0, 1) });
             Assert.Equal(2, shapes[1].GetPartSize(0));
             Assert.Equal("primary", shapes[1].GetField("highway"));
+        }
+
+        [Fact]
+        public void NodeIdsBeyondTheIntRangeAreReadAndReferenced()
+        {
+            // Present-day node ids pass 2^31.
+            Node(5000000001L, "52.5", "13.4");
+            Node(5000000002L, "52.6", "13.5");
+            Start(80748);
+            Start(80798, 80808, "10");
+            Start(80816, 80824, "5000000001");
+            Start(80816, 80824, "5000000002");
+            End(80898);
+
+            TGIS_Shape way = FLayer.Shapes().Single();
+            Assert.Equal(new[] { GisDefs.GisPoint(13.4, 52.5), GisDefs.GisPoint(13.5, 52.6) },
+                         new[] { way.GetPoint(0, 0), way.GetPoint(0, 1) });
         }
     }
 
@@ -252,6 +269,13 @@ namespace LorlaRel.NDK.Tests
             typeof(TGIS_LayerJPG).GetMethod("DecodeScanLine", any).Invoke(layer, args);
             Assert.All(((byte[])args[0]).Take(6), v => Assert.InRange(v, 0, 40));
             Assert.All(((byte[])args[0]).Skip(6), v => Assert.InRange(v, 215, 255));
+
+            // The same line asked for behind six bytes already in the buffer goes after them.
+            object[] behind = { Enumerable.Repeat((byte)119, 18).ToArray(), 6, 2, 0, 12 };
+            Assert.Equal(12, typeof(TGIS_LayerJPG).GetMethod("DecodeScanLine", any).Invoke(layer, behind));
+            Assert.All(((byte[])behind[0]).Take(6), v => Assert.Equal(119, v));
+            Assert.All(((byte[])behind[0]).Skip(6).Take(6), v => Assert.InRange(v, 0, 40));
+            Assert.All(((byte[])behind[0]).Skip(12), v => Assert.InRange(v, 215, 255));
         }
     }
 
@@ -639,10 +663,26 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(0xFFFFFF, Rgb(bmp, 38, 38));
         }
 
-        [Fact]
-        public void GroupTransformMovesOnlyTheShapesInsideTheGroup()
+        // The curve ends at the upper right corner (18, 12), shown by pixel (35, 25).
+        [Theory]
+        [InlineData("M12 12 Q15 12 18 12 V18 H12 Z")]
+        [InlineData("M12 12 Q13.5 12 15 12 T18 12 V18 H12 Z")]
+        public void QuadraticCurvesEndAtTheirEndPoint(string _data)
         {
-            Start(37426, 35872, StringTable.StringLookup.Get(35910) + "(10,0)");
+            Start(37528, "d", _data, 35756, 32668);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
+
+            Assert.Equal(0x0000FF, Rgb(bmp, 35, 25));
+        }
+
+        // A translation given by one number moves along x only.
+        [Theory]
+        [InlineData("(10,0)")]
+        [InlineData("(10)")]
+        public void GroupTransformMovesOnlyTheShapesInsideTheGroup(string _translation)
+        {
+            Start(37426, 35872, StringTable.StringLookup.Get(35910) + _translation);
             Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 32668);
             End(37564);
             Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 35174);
@@ -651,6 +691,25 @@ namespace LorlaRel.NDK.Tests
 
             Assert.Equal(0x0000FF, Rgb(bmp, 24, 4));
             Assert.Equal(0xFF0000, Rgb(bmp, 4, 4));
+        }
+
+        [Fact]
+        public void GroupsAndDrawingsInsideTheDefinitionsLeaveTheDrawingAsItIs()
+        {
+            Start(37426, 35872, StringTable.StringLookup.Get(35910) + "(10,0)");
+            Start(37552);
+            Start(37426);
+            End(37564);
+            Start(37416);
+            End(37570);
+            End(37580);
+            Start(37432, 36038, "0", 36044, "0", 36050, "4", 36064, "4", 35756, 35174);
+            End(37564);
+
+            System.Drawing.Bitmap bmp = Draw((Borland.Vcl.TColor)0xF9F9F9);
+
+            Assert.Equal(0xFF0000, Rgb(bmp, 24, 4));
+            Assert.Equal(0xFFFFFF, Rgb(bmp, 4, 4));
         }
     }
 }

@@ -752,6 +752,7 @@ namespace SvgRendering
                 endY = args[3];
             }
             FlattenQuadraticBezier(startX, startY, newControlX, newControlY, endX, endY, 0);
+            AddPoint(endX, endY);
             controlX = newControlX;
             controlY = newControlY;
             currentX = endX;
@@ -778,6 +779,7 @@ namespace SvgRendering
             double newControlX = 2.0 * startX - controlX;
             double newControlY = 2.0 * startY - controlY;
             FlattenQuadraticBezier(startX, startY, newControlX, newControlY, endX, endY, 0);
+            AddPoint(endX, endY);
             controlX = newControlX;
             controlY = newControlY;
             currentX = endX;
@@ -1444,13 +1446,13 @@ namespace SvgRendering
             ParseNumbers(text, ref values, ref count);
             if (count == 2)
             {
-                // With one number, the same value is used for both axes. With no numbers, values
-                // is empty and indexing it throws.
+                // With one number, the y offset is zero. With no numbers, values is empty and
+                // indexing it throws.
                 ApplyTranslation(values[0], values[1]);
             }
             else
             {
-                ApplyTranslation(values[0], values[0]);
+                ApplyTranslation(values[0], 0.0);
             }
         }
         
