@@ -121,24 +121,26 @@ internal class GdalRasterBand
         System.IntPtr p = new System.IntPtr();
         if (LorlaRel.NDK.Units.GisDefs.AssignedPtr(BandHandle))
         {
-            d[0] = LorlaRel.NDK.Units.GisLayerGDAL.GDALGetRasterMinimum(BandHandle, l);
-            d[1] = LorlaRel.NDK.Units.GisLayerGDAL.GDALGetRasterMaximum(BandHandle, r);
+            d[0] = LorlaRel.NDK.Units.GisLayerGDAL.GDALGetRasterMinimum(BandHandle, out l);
+            d[1] = LorlaRel.NDK.Units.GisLayerGDAL.GDALGetRasterMaximum(BandHandle, out r);
             if (l != 1 || r != 1)
             {
                 // GDALComputeRasterMinMax writes two doubles, min then max, so the buffer is 16
                 // bytes.
                 p = System.Runtime.InteropServices.Marshal.AllocHGlobal(16);
+                LorlaRel.NDK.Units.GisLayerGDAL.GDALComputeRasterMinMax(BandHandle, 1, p);
+                // The min is read from bytes 0 to 7 and the max from bytes 8 to 15, as raw 64-bit
+                // patterns turned back into doubles.
+                d[0] = System.BitConverter.Int64BitsToDouble(System.Runtime.InteropServices.Marshal.ReadInt64(p));
+                d[1] = System.BitConverter.Int64BitsToDouble(System.Runtime.InteropServices.Marshal.ReadInt64(p, 8));
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(p);
             }	
-            LorlaRel.NDK.Units.GisLayerGDAL.GDALComputeRasterMinMax(BandHandle, 1, p);
-            // The min is read from bytes 0 to 7 and the max from bytes 8 to 15, as raw 64-bit
-            // patterns turned back into doubles.
-            MinimumValue = System.BitConverter.Int64BitsToDouble(System.Runtime.InteropServices.Marshal.ReadInt64(p));
-            MaximumValue = System.BitConverter.Int64BitsToDouble(System.Runtime.InteropServices.Marshal.ReadInt64(p, 8));
-            System.Runtime.InteropServices.Marshal.FreeHGlobal(p);	
+            MinimumValue = d[0];
+            MaximumValue = d[1];
 
             // The no-data value comes from the native call as a double and is narrowed to float.
             // Values beyond float precision are rounded, for example 1e-50 becomes 0.
-            NoDataValue = (float)LorlaRel.NDK.Units.GisLayerGDAL.GDALGetRasterNoDataValue(BandHandle, l);
+            NoDataValue = (float)LorlaRel.NDK.Units.GisLayerGDAL.GDALGetRasterNoDataValue(BandHandle, out l);
         }
     }
 

@@ -476,7 +476,7 @@ namespace LorlaRel.NDK.Units
         
         internal extern static double GDALGetRasterMaximum(
           [ In ] IntPtr hBand ,
-          [ In ] int pbSuccess
+          out int pbSuccess
         );
         /// <summary>
         ///   Fetch the minimum value for a band.
@@ -500,7 +500,7 @@ namespace LorlaRel.NDK.Units
         
         internal extern static double GDALGetRasterMinimum(
           [ In ] IntPtr hBand ,
-          [ In ] int pbSuccess
+          out int pbSuccess
         );
         /// <summary>
         ///   Compute the min/max values for a band.
@@ -650,7 +650,7 @@ namespace LorlaRel.NDK.Units
         
         internal extern static double GDALGetRasterNoDataValue(
           [ In ] IntPtr hBand ,
-          [ In ] int pbSuccess
+          out int pbSuccess
         );
         /// <summary>
         ///   Get number of color entries (pallete size) in a band.
