@@ -158,6 +158,17 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(6656, datums.Prepare(-1, alias.WKT, 0, -1).EPSG);
         }
 
+        // The full WKT of a geographic system carries the authority of a part whose code is below
+        // 10000.
+        [Fact]
+        public void GeographicSystemWritesTheAuthorityOfACodeBelow10000()
+        {
+            System.Reflection.MethodInfo format = typeof(TGIS_CSGeographicCoordinateSystem).GetMethod("formatAuthority",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+
+            Assert.NotEqual("", format.Invoke(null, new object[] { GisCsSystems.CSGeographicCoordinateSystemList().ByEPSG(4326) }));
+        }
+
         // The factory builds a projected system from a WKT whose parts carry EPSG authorities.
         [Fact]
         public void FactoryBuildsASystemFromItsWkt()

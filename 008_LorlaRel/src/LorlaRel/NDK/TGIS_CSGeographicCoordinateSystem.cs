@@ -230,7 +230,6 @@ namespace LorlaRel.NDK
                 Result = Borland.Vcl.Units.SysUtils.Format( Resources2.Messages.GetString( 48528 ) , new object[] { a.EPSG } );
             else
                 Result = string.Empty;
-            Result = string.Empty;
             return Result;
         }
 
