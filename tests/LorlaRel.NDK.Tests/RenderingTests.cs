@@ -218,6 +218,26 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(_difference, area(TGIS_TopologyCombineType.gisTopologyCombineTypeDifference), 6);
         }
 
+        // Two triangles meeting only at (0,1), where each has a side running straight down or up
+        // from it: the union keeps them as two rings, as for triangles meeting between slanted sides.
+        [Fact]
+        public void UnionOfTrianglesMeetingAtAPointOnUprightSidesGivesTwoRings()
+        {
+            Func<double[], TGIS_ShapePolygon> triangle = _xy =>
+            {
+                TGIS_ShapePolygon shp = (TGIS_ShapePolygon)new TGIS_LayerVector().CreateShape(TGIS_ShapeType.gisShapeTypePolygon, TGIS_DimensionType.gisDimensionType2D);
+                shp.AddPart();
+                for (int i = 0; i < 6; i += 2)
+                    shp.AddPoint(GisDefs.GisPoint(_xy[i], _xy[i + 1]));
+                return shp;
+            };
+
+            TGIS_Shape result = new TGIS_Topology().Combine(triangle(new double[] { 0, 0, 1, 0, 0, 1 }),
+                triangle(new double[] { 0, 1, 1, 1, 0, 2 }), TGIS_TopologyCombineType.gisTopologyCombineTypeUnion);
+
+            Assert.Equal(2, result.GetNumParts());
+        }
+
         [Fact]
         public void VertexAddedToTheClipPolygonAtACrossingKeepsTheClipsZ()
         {

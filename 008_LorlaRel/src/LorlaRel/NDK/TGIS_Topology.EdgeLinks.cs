@@ -397,13 +397,13 @@ namespace LorlaRel.NDK
 			      // gets angle 0.
 			      if (other.StartPoint.X == vertex.StartPoint.X)
 			      {
-			         if (vertex.StartPoint.Y > other.StartPoint.Y)
+			         if (vertex.StartPoint.Y < other.StartPoint.Y)
 			         {
 			            angle = 1.5707963267948966 ;
 			         } 
 			         else
 			         {
-			            if (vertex.StartPoint.Y < other.StartPoint.Y)
+			            if (vertex.StartPoint.Y > other.StartPoint.Y)
 			            {
 			               angle = 4.71238898038469 ;
 			            } 
