@@ -94,6 +94,15 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void SolidKeepsEveryCornerFromTheFirst()
+        {
+            TGIS_Shape solid = Read("0", "SOLID", "10", "1", "20", "2", "10", "4", "20", "0", "10", "4", "20", "3").Shapes().Single();
+
+            Assert.Equal(3, solid.GetPartSize(0));
+            Assert.Equal(GisDefs.GisPoint(1, 2), solid.GetPoint(0, 0));
+        }
+
+        [Fact]
         public void ExtrusionTurnsObjectCoordinatesIntoWorldCoordinates()
         {
             // Extrusion (0,0,-1): the object X axis is the world's -X.

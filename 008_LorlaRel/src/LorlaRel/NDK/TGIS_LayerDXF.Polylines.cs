@@ -393,7 +393,7 @@ namespace LorlaRel.NDK {
             this
           );
           SetExtrusion(pt);
-          for (j = 1; j <= (ptList  != null ? ptList.Length : 0) - 1; j++) {
+          for (j = 0; j <= (ptList  != null ? ptList.Length : 0) - 1; j++) {
             CurrentShape.AddPoint3D(TransformPoint(ptList[j]));
           }
           CurrentShape.Unlock();
