@@ -139,6 +139,16 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(new[] { "0", "EOF" }, lines.Skip(lines.Count - 2));
         }
 
+        [Fact]
+        public void UnitRegistersTheLayerAsReadable()
+        {
+            Unit_GisLayerDXF.SelfRegisterLayer(Unit_GisLayerDXF.GisLayerDxfClass.SharedInstance);
+            TGIS_RegistredLayer reg = ((List<TGIS_RegistredLayer>)typeof(GisRegistredLayers)
+                .GetField("FItems", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Find(l => l.Name == S(97026));
+
+            Assert.Equal(TGIS_RegisteredOperations.Read, reg.Operations & TGIS_RegisteredOperations.Read);
+        }
+
         private static double[] Xyz(TGIS_Point3D _ptg)
         {
             return new[] { _ptg.X, _ptg.Y, _ptg.Z };

@@ -16,10 +16,10 @@ namespace LorlaRel.NDK {
 		/// <param name="Self">Class reference</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]	[TMethodAttribute(4)]
 		public static void SelfRegisterLayer(GisLayerDxfClass Self) {
-			// Registers the format as a local vector source that supports write, create and merge.
+			// Registers the format as a local vector source that supports read, write, create and merge.
 			// The three message strings give the registry its name, extension and description, and
 			// the layer kind comes from the DXF descriptor value.
-			GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(97026), Resources2.Messages.GetString(97042), (TGIS_LayerAbstract.LayerClassRef)TGIS_LayerDXF.DxfLayerDescriptor.dqg, Resources2.Messages.GetString(97060), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create | TGIS_RegisteredOperations.Merge, true);
+			GisRegistredLayers.RegisterLayer(Resources2.Messages.GetString(97026), Resources2.Messages.GetString(97042), (TGIS_LayerAbstract.LayerClassRef)TGIS_LayerDXF.DxfLayerDescriptor.dqg, Resources2.Messages.GetString(97060), TGIS_RegisteredLayerType.Vector, TGIS_RegisteredFormatType.Local, TGIS_RegisteredOperations.Read | TGIS_RegisteredOperations.Write | TGIS_RegisteredOperations.Create | TGIS_RegisteredOperations.Merge, true);
 		}
 		#region Borland.Delphi.TObject (Free)
 
