@@ -139,6 +139,25 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(new[] { "0", "EOF" }, lines.Skip(lines.Count - 2));
         }
 
+        // The driver hands no POLYLINE to its reader: the test reads one through the reader's own calls.
+        [Fact]
+        public void PolylineWithoutEndOfSequenceIsReadUpToTheFileEnd()
+        {
+            File.WriteAllText(FPath, string.Join("\r\n", "0", "POLYLINE", "8", "roads", "70", "0",
+                "0", S(98872), "10", "1", "20", "2", "0", S(98872), "10", "3", "20", "4",
+                "0", "LINE", "10", "0", "20", "0") + "\r\n");
+            TGIS_LayerDXF layer = new TGIS_LayerDXF();
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (TGIS_BufferedFileStream stream = new TGIS_BufferedFileStream(FPath, TGIS_StreamMode.gisStreamRead))
+            {
+                typeof(TGIS_LayerDXF).GetField("InputStream", flags).SetValue(layer, stream);
+                typeof(TGIS_LayerDXF).GetMethod("Restart", flags).Invoke(layer, new object[] { 0L });
+                Assert.True(System.Threading.Tasks.Task.Run(() => typeof(TGIS_LayerDXF).GetMethod("BuildShapes", flags).Invoke(layer, null)).Wait(5000));
+            }
+
+            Assert.Equal(2, layer.Shapes().Single().GetPartSize(0));
+        }
+
         [Fact]
         public void UnitRegistersTheLayerAsReadable()
         {

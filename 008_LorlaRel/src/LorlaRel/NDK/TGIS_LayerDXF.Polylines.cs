@@ -81,6 +81,8 @@ namespace LorlaRel.NDK {
             !isok) {
           if (MatchesCode(0, Resources2.Messages.GetString(98872)))
             ReadFaceIndices();
+          else
+            ReadNextCode();
         }
         ReadNextCode();
         while (!IsAborted && !MatchesCode(0, "") && !isok)
