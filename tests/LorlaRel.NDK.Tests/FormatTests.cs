@@ -36,6 +36,25 @@ namespace LorlaRel.NDK.Tests
             return layer;
         }
 
+        // Binary file: each group code in two bytes, a double in eight, any other value as a
+        // zero-ended string.
+        private TGIS_LayerDXF ReadBinary(params object[] _pairs)
+        {
+            List<byte> bytes = new List<byte>(System.Text.Encoding.ASCII.GetBytes("AutoCAD Binary DXF\r\n\x1a\0"));
+            object[] all = new object[] { 0, "SECTION", 2, "ENTITIES" }.Concat(_pairs).ToArray();
+            for (int i = 0; i < all.Length; i += 2)
+            {
+                bytes.AddRange(BitConverter.GetBytes((short)(int)all[i]));
+                bytes.AddRange(all[i + 1] is double ? BitConverter.GetBytes((double)all[i + 1])
+                                                    : System.Text.Encoding.ASCII.GetBytes(all[i + 1] + "\0"));
+            }
+            File.WriteAllBytes(FPath, bytes.ToArray());
+            TGIS_LayerDXF layer = new TGIS_LayerDXF();
+            layer.Path = FPath;
+            layer.Open();
+            return layer;
+        }
+
         [Fact]
         public void ReaderTurnsEntitiesIntoShapesWithCoordinatesAndAttributes()
         {
@@ -63,6 +82,14 @@ namespace LorlaRel.NDK.Tests
             Assert.Equal(new[] { 0.0, 0, 0 }, Xyz(shapes[2].GetPoint3D(0, 3)));
             Assert.Equal(new[] { 10.0, 10, 0 }, Xyz(shapes[2].GetPoint3D(0, 2)));
             Assert.Equal("parcels", shapes[2].GetField(S(102574)));
+        }
+
+        [Fact]
+        public void BinaryFileGivesItsCoordinatesAsNumbers()
+        {
+            TGIS_Shape point = ReadBinary(0, "POINT", 10, 1.5, 20, -2.25, 30, 3.0, 0, "ENDSEC", 0, "EOF").Shapes().Single();
+
+            Assert.Equal(new[] { 1.5, -2.25, 3 }, Xyz(point.GetPoint3D(0, 0)));
         }
 
         [Fact]

@@ -604,10 +604,10 @@ namespace LorlaRel.NDK
 			string c;
 			byte[] e;
 		    e = new byte[8];
-			// The value is a fixed eight bytes. Setting ValueSize to 8 makes ParseValue treat it
-			// as a float.
+			// The value is a fixed eight bytes, a double given back as its text. Setting ValueSize
+			// to 8 makes ParseValue treat it as a float.
 			b.InputStream.Read(ref e, 8);
-			c = Encoding.ASCII.GetString(e, 0, 8);
+			c = Convert.ToString(BitConverter.ToDouble(e, 0));
 			a.ValueSize = 8;
 			b.LineNumber++;
 			b.IsAborted = b.InputStream.Position>=b.InputStream.Size;
