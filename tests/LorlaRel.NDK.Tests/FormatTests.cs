@@ -93,6 +93,14 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void BinaryFileEndingInAnEmptyTextValueIsRead()
+        {
+            TGIS_LayerDXF layer = ReadBinary(0, "POINT", 10, 1.5, 20, 2.0, 30, 0.0, 0, "TEXT", 1, "");
+
+            Assert.Equal(2, layer.Shapes().Count());
+        }
+
+        [Fact]
         public void CircleBecomesAClosedRingOfItsRadiusAroundItsCentre()
         {
             TGIS_Shape circle = Read("0", "CIRCLE", "8", "0", "10", "5", "20", "5", "30", "0", "40", "2").Shapes().Single();

@@ -586,8 +586,9 @@ namespace LorlaRel.NDK
 				}
 				while ((then != 0 && b.InputStream.Position < b.InputStream.Size) || (e <= 1 && c <= 1));
 			h = GisDefs.ConvertAnsiString(i, c, b.CodePage, b.OutCodePage);
-			// For group code 1, an empty string is skipped and the next string is read instead.
-			if (b.CurrentCode == 1 && GisDefs.IsStringEmpty(h))
+			// For group code 1, an empty string is skipped and the next string is read instead,
+			// unless the file has ended.
+			if (b.CurrentCode == 1 && GisDefs.IsStringEmpty(h) && b.InputStream.Position < b.InputStream.Size)
 			{
 				h = ReadStringValue(ref a, b);
 			}
