@@ -121,6 +121,17 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void LineTakesItsStyleFromTheLayerLinetypeAndItsWidthFromTheLayerLineweight()
+        {
+            TGIS_Shape line = Read("0", S(99512), "2", "DASHED", "3", S(99540) + " x", "73", "1", "49", "0.5",
+                                   "0", S(99482), "2", "roads", "6", "DASHED", "370", "50", "0", S(99496),
+                                   "0", "LINE", "8", "roads", "10", "0", "20", "0", "11", "3", "21", "4").Shapes().Single();
+
+            Assert.Equal(TGIS_PenStyle.gisPsDash, line.Params.Line.Style);
+            Assert.Equal(50, line.Params.Line.Width);
+        }
+
+        [Fact]
         public void SolidOfColourZeroIsReadWithoutAViewer()
         {
             TGIS_Shape solid = Read("0", "SOLID", "10", "0", "20", "0", "10", "4", "20", "0", "10", "4", "20", "3").Shapes().Single();

@@ -688,9 +688,9 @@ namespace LorlaRel.NDK
             int wid = 1;
 
             int sidx = 0;
-            if (LineWidths.Find(_text, ref sidx))
+            if (LineWeights.Find(_text, ref sidx))
             {
-                wid = (int)LineWidths.get_Objects(sidx);
+                wid = (int)LineWeights.get_Objects(sidx);
             }
             // A stored 0, like a missing entry, gives width 1, so a drawn outline never has zero
             // width.
