@@ -36,6 +36,25 @@ namespace LorlaRel.NDK.Tests
             return layer;
         }
 
+        // Binary file: each group code in two bytes, a double in eight, any other value as a
+        // zero-ended string.
+        private TGIS_LayerDXF ReadBinary(params object[] _pairs)
+        {
+            List<byte> bytes = new List<byte>(System.Text.Encoding.ASCII.GetBytes("AutoCAD Binary DXF\r\n\x1a\0"));
+            object[] all = new object[] { 0, "SECTION", 2, "ENTITIES" }.Concat(_pairs).ToArray();
+            for (int i = 0; i < all.Length; i += 2)
+            {
+                bytes.AddRange(BitConverter.GetBytes((short)(int)all[i]));
+                bytes.AddRange(all[i + 1] is double ? BitConverter.GetBytes((double)all[i + 1])
+                                                    : System.Text.Encoding.ASCII.GetBytes(all[i + 1] + "\0"));
+            }
+            File.WriteAllBytes(FPath, bytes.ToArray());
+            TGIS_LayerDXF layer = new TGIS_LayerDXF();
+            layer.Path = FPath;
+            layer.Open();
+            return layer;
+        }
+
         [Fact]
         public void ReaderTurnsEntitiesIntoShapesWithCoordinatesAndAttributes()
         {
@@ -66,6 +85,22 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void BinaryFileGivesItsCoordinatesAsNumbers()
+        {
+            TGIS_Shape point = ReadBinary(0, "POINT", 10, 1.5, 20, -2.25, 30, 3.0, 0, "ENDSEC", 0, "EOF").Shapes().Single();
+
+            Assert.Equal(new[] { 1.5, -2.25, 3 }, Xyz(point.GetPoint3D(0, 0)));
+        }
+
+        [Fact]
+        public void BinaryFileEndingInAnEmptyTextValueIsRead()
+        {
+            TGIS_LayerDXF layer = ReadBinary(0, "POINT", 10, 1.5, 20, 2.0, 30, 0.0, 0, "TEXT", 1, "");
+
+            Assert.Equal(2, layer.Shapes().Count());
+        }
+
+        [Fact]
         public void CircleBecomesAClosedRingOfItsRadiusAroundItsCentre()
         {
             TGIS_Shape circle = Read("0", "CIRCLE", "8", "0", "10", "5", "20", "5", "30", "0", "40", "2").Shapes().Single();
@@ -86,11 +121,31 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void LineTakesItsStyleFromTheLayerLinetypeAndItsWidthFromTheLayerLineweight()
+        {
+            TGIS_Shape line = Read("0", S(99512), "2", "DASHED", "3", S(99540) + " x", "73", "1", "49", "0.5",
+                                   "0", S(99482), "2", "roads", "6", "DASHED", "370", "50", "0", S(99496),
+                                   "0", "LINE", "8", "roads", "10", "0", "20", "0", "11", "3", "21", "4").Shapes().Single();
+
+            Assert.Equal(TGIS_PenStyle.gisPsDash, line.Params.Line.Style);
+            Assert.Equal(50, line.Params.Line.Width);
+        }
+
+        [Fact]
         public void SolidOfColourZeroIsReadWithoutAViewer()
         {
             TGIS_Shape solid = Read("0", "SOLID", "10", "0", "20", "0", "10", "4", "20", "0", "10", "4", "20", "3").Shapes().Single();
 
             Assert.Equal(System.Drawing.Color.Black.ToArgb(), solid.Params.Area.Color.ToArgb());
+        }
+
+        [Fact]
+        public void SolidKeepsEveryCornerFromTheFirst()
+        {
+            TGIS_Shape solid = Read("0", "SOLID", "10", "1", "20", "2", "10", "4", "20", "0", "10", "4", "20", "3").Shapes().Single();
+
+            Assert.Equal(3, solid.GetPartSize(0));
+            Assert.Equal(GisDefs.GisPoint(1, 2), solid.GetPoint(0, 0));
         }
 
         [Fact]
@@ -128,6 +183,35 @@ namespace LorlaRel.NDK.Tests
             int xdata = lines.IndexOf("1001");
             Assert.Equal(new[] { "1000", "KIND", "1000", "main" }, lines.Skip(xdata + 2).Take(4));
             Assert.Equal(new[] { "0", "EOF" }, lines.Skip(lines.Count - 2));
+        }
+
+        // The driver hands no POLYLINE to its reader: the test reads one through the reader's own calls.
+        [Fact]
+        public void PolylineWithoutEndOfSequenceIsReadUpToTheFileEnd()
+        {
+            File.WriteAllText(FPath, string.Join("\r\n", "0", "POLYLINE", "8", "roads", "70", "0",
+                "0", S(98872), "10", "1", "20", "2", "0", S(98872), "10", "3", "20", "4",
+                "0", "LINE", "10", "0", "20", "0") + "\r\n");
+            TGIS_LayerDXF layer = new TGIS_LayerDXF();
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (TGIS_BufferedFileStream stream = new TGIS_BufferedFileStream(FPath, TGIS_StreamMode.gisStreamRead))
+            {
+                typeof(TGIS_LayerDXF).GetField("InputStream", flags).SetValue(layer, stream);
+                typeof(TGIS_LayerDXF).GetMethod("Restart", flags).Invoke(layer, new object[] { 0L });
+                Assert.True(System.Threading.Tasks.Task.Run(() => typeof(TGIS_LayerDXF).GetMethod("BuildShapes", flags).Invoke(layer, null)).Wait(5000));
+            }
+
+            Assert.Equal(2, layer.Shapes().Single().GetPartSize(0));
+        }
+
+        [Fact]
+        public void UnitRegistersTheLayerAsReadable()
+        {
+            Unit_GisLayerDXF.SelfRegisterLayer(Unit_GisLayerDXF.GisLayerDxfClass.SharedInstance);
+            TGIS_RegistredLayer reg = ((List<TGIS_RegistredLayer>)typeof(GisRegistredLayers)
+                .GetField("FItems", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Find(l => l.Name == S(97026));
+
+            Assert.Equal(TGIS_RegisteredOperations.Read, reg.Operations & TGIS_RegisteredOperations.Read);
         }
 
         private static double[] Xyz(TGIS_Point3D _ptg)

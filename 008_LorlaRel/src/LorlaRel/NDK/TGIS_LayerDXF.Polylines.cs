@@ -81,6 +81,8 @@ namespace LorlaRel.NDK {
             !isok) {
           if (MatchesCode(0, Resources2.Messages.GetString(98872)))
             ReadFaceIndices();
+          else
+            ReadNextCode();
         }
         ReadNextCode();
         while (!IsAborted && !MatchesCode(0, "") && !isok)
@@ -393,7 +395,7 @@ namespace LorlaRel.NDK {
             this
           );
           SetExtrusion(pt);
-          for (j = 1; j <= (ptList  != null ? ptList.Length : 0) - 1; j++) {
+          for (j = 0; j <= (ptList  != null ? ptList.Length : 0) - 1; j++) {
             CurrentShape.AddPoint3D(TransformPoint(ptList[j]));
           }
           CurrentShape.Unlock();

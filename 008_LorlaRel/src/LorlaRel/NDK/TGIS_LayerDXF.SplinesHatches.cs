@@ -586,8 +586,9 @@ namespace LorlaRel.NDK
 				}
 				while ((then != 0 && b.InputStream.Position < b.InputStream.Size) || (e <= 1 && c <= 1));
 			h = GisDefs.ConvertAnsiString(i, c, b.CodePage, b.OutCodePage);
-			// For group code 1, an empty string is skipped and the next string is read instead.
-			if (b.CurrentCode == 1 && GisDefs.IsStringEmpty(h))
+			// For group code 1, an empty string is skipped and the next string is read instead,
+			// unless the file has ended.
+			if (b.CurrentCode == 1 && GisDefs.IsStringEmpty(h) && b.InputStream.Position < b.InputStream.Size)
 			{
 				h = ReadStringValue(ref a, b);
 			}
@@ -604,10 +605,10 @@ namespace LorlaRel.NDK
 			string c;
 			byte[] e;
 		    e = new byte[8];
-			// The value is a fixed eight bytes. Setting ValueSize to 8 makes ParseValue treat it
-			// as a float.
+			// The value is a fixed eight bytes, a double given back as its text. Setting ValueSize
+			// to 8 makes ParseValue treat it as a float.
 			b.InputStream.Read(ref e, 8);
-			c = Encoding.ASCII.GetString(e, 0, 8);
+			c = Convert.ToString(BitConverter.ToDouble(e, 0));
 			a.ValueSize = 8;
 			b.LineNumber++;
 			b.IsAborted = b.InputStream.Position>=b.InputStream.Size;
