@@ -29,14 +29,17 @@ namespace RalreNex.Audio
             m_deviceName = deviceName;
             m_format = format;
 
-            m_voiceThread = new System.Threading.Thread(new ThreadStart(processVoiceQueue));
+            m_voiceThread = new System.Threading.Thread(new ParameterizedThreadStart(processVoiceQueue));
             m_voiceThread.Name = "Recorder Data Event processor";
-            m_voiceThread.Start();
+            // The thread holds the recorder only weakly, so a recorder dropped without Dispose is
+            // still finalized.
+            m_voiceThread.Start(new WeakReference<AudioRecorder>(this));
         }
 
 		~AudioRecorder()
 		{
-            // The flag stops the worker loop before the recorder is released.
+            // The worker loop ends on its own, as its weak reference no longer reaches the
+            // recorder. The flag is set as Dispose sets it.
             m_disposed = true;
 			uninitializeRecorder();
 		}
@@ -166,38 +169,40 @@ namespace RalreNex.Audio
         /// <summary>
         /// Thread function - process data from queue
         /// </summary>
-        private void processVoiceQueue()
+        private static void processVoiceQueue(object recorder)
         {
             // Background thread so the process can exit even if Dispose is never called.
             Thread.CurrentThread.IsBackground = true;
-            // The loop only ends after m_disposed is set by Dispose or the finalizer.
-            while (!m_disposed)
+            AudioRecorder self;
+            // The loop ends after m_disposed is set by Dispose, or once the recorder is collected.
+            while (((WeakReference<AudioRecorder>)recorder).TryGetTarget(out self) && !self.m_disposed)
             {
                 try
                 {
                     AudioDataEventArgs e = null;
                     // Count and Dequeue are one step under SyncRoot, so no other thread can empty
                     // the queue in between.
-                    lock (m_voiceQueue.SyncRoot)
+                    lock (self.m_voiceQueue.SyncRoot)
                     {
-                        if (m_voiceQueue.Count > 0)
+                        if (self.m_voiceQueue.Count > 0)
                         {
-                            e = (AudioDataEventArgs)m_voiceQueue.Dequeue();
+                            e = (AudioDataEventArgs)self.m_voiceQueue.Dequeue();
                         }
                     }
                     if (e != null)
                     {
                         // Handlers run on this worker thread, not on the device callback thread,
                         // so slow handlers do not stall recording.
-                        if (Data != null)
+                        if (self.Data != null)
                         {
-                            Data(this, e);
+                            self.Data(self, e);
                         }
                     }
                     else
                     {
                         // Polling with a 2 ms sleep keeps the idle loop from spinning a whole
-                        // core.
+                        // core. The recorder is let go first, so the sleep doesn't hold it.
+                        self = null;
                         System.Threading.Thread.Sleep(2);
                     }
                 }

@@ -65,7 +65,7 @@ namespace RalreNex.Audio
         private byte[] buf1, buf2, buf3;
         private GCHandle WaveData1, WaveData2, WaveData3;
         private int WaveDataLength;
-        private InternalAudioApi.WaveHdr wh1, wh2, wh3;
+        private InternalAudioApi.WaveHdr[] wh1, wh2, wh3;
         private GCHandle wh1h, wh2h, wh3h;
         private System.EventHandler closeHandler;
         private InternalAudioRecorderEx.DataEventHandler dataHandler;
@@ -83,9 +83,11 @@ namespace RalreNex.Audio
             rw = null;
             _RecorderID = -1;
             _state = DeviceState.Closed;
-            wh1 = new InternalAudioApi.WaveHdr();
-            wh2 = new InternalAudioApi.WaveHdr();
-            wh3 = new InternalAudioApi.WaveHdr();
+            // Each header lives in an array that stays pinned, because the driver keeps its
+            // address while the buffer is queued.
+            wh1 = new InternalAudioApi.WaveHdr[1];
+            wh2 = new InternalAudioApi.WaveHdr[1];
+            wh3 = new InternalAudioApi.WaveHdr[1];
             wh1h = GCHandle.Alloc(wh1, GCHandleType.Pinned);
             wh2h = GCHandle.Alloc(wh2, GCHandleType.Pinned);
             wh3h = GCHandle.Alloc(wh3, GCHandleType.Pinned);
@@ -216,9 +218,9 @@ namespace RalreNex.Audio
             // on while listeners run. Once stop is set, returned buffers are left idle.
             if (!stop)
             {
-                if ((wh1.dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE) RecordData(ref wh1);
-                if ((wh2.dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE) RecordData(ref wh2);
-                if ((wh3.dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE) RecordData(ref wh3);
+                if ((wh1[0].dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE) RecordData(ref wh1[0]);
+                if ((wh2[0].dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE) RecordData(ref wh2[0]);
+                if ((wh3[0].dwFlags & InternalAudioApi.WHDR_DONE) == InternalAudioApi.WHDR_DONE) RecordData(ref wh3[0]);
                 if (res != null) OnData(res);
             }
         }
@@ -268,19 +270,19 @@ namespace RalreNex.Audio
                 WaveData1 = GCHandle.Alloc(buf1, GCHandleType.Pinned);
                 WaveData2 = GCHandle.Alloc(buf2, GCHandleType.Pinned);
                 WaveData3 = GCHandle.Alloc(buf3, GCHandleType.Pinned);
-                wh1.lpData = Marshal.UnsafeAddrOfPinnedArrayElement(buf1, 0);
-                wh1.dwBufferLength = WaveDataLength;
+                wh1[0].lpData = Marshal.UnsafeAddrOfPinnedArrayElement(buf1, 0);
+                wh1[0].dwBufferLength = WaveDataLength;
                 // dwUser tags each header 1, 2 or 3.
-                wh1.dwUser = new System.IntPtr(1);
-                wh1.dwFlags = 0;
-                wh2.lpData = Marshal.UnsafeAddrOfPinnedArrayElement(buf2, 0);
-                wh2.dwBufferLength = WaveDataLength;
-                wh2.dwUser = new System.IntPtr(2);
-                wh2.dwFlags = 0;
-                wh3.lpData = Marshal.UnsafeAddrOfPinnedArrayElement(buf3, 0);
-                wh3.dwBufferLength = WaveDataLength;
-                wh3.dwUser = new System.IntPtr(3);
-                wh3.dwFlags = 0;
+                wh1[0].dwUser = new System.IntPtr(1);
+                wh1[0].dwFlags = 0;
+                wh2[0].lpData = Marshal.UnsafeAddrOfPinnedArrayElement(buf2, 0);
+                wh2[0].dwBufferLength = WaveDataLength;
+                wh2[0].dwUser = new System.IntPtr(2);
+                wh2[0].dwFlags = 0;
+                wh3[0].lpData = Marshal.UnsafeAddrOfPinnedArrayElement(buf3, 0);
+                wh3[0].dwBufferLength = WaveDataLength;
+                wh3[0].dwUser = new System.IntPtr(3);
+                wh3[0].dwFlags = 0;
                 rw = new InternalAudioRecorderWindow();
                 rw.Close += new System.EventHandler(rw_Close);
                 rw.Open += new System.EventHandler(rw_Open);
@@ -293,12 +295,12 @@ namespace RalreNex.Audio
                         rw.Handle, IntPtr.Zero, flags));
                 // Headers must be prepared before they are queued. All three are queued before
                 // waveInStart so capture begins with buffers available.
-                CheckInError(InternalAudioApi.waveInPrepareHeader(hwi, ref wh1, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
-                CheckInError(InternalAudioApi.waveInPrepareHeader(hwi, ref wh2, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
-                CheckInError(InternalAudioApi.waveInPrepareHeader(hwi, ref wh3, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
-                CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh1, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
-                CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh2, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
-                CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh3, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
+                CheckInError(InternalAudioApi.waveInPrepareHeader(hwi, ref wh1[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
+                CheckInError(InternalAudioApi.waveInPrepareHeader(hwi, ref wh2[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
+                CheckInError(InternalAudioApi.waveInPrepareHeader(hwi, ref wh3[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
+                CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh1[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
+                CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh2[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
+                CheckInError(InternalAudioApi.waveInAddBuffer(hwi, ref wh3[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))));
                 // State becomes Open only after every call above succeeds. If one throws, it stays
                 // Closed.
                 _state = DeviceState.Opened;
@@ -321,11 +323,11 @@ namespace RalreNex.Audio
                 // closed. Failures are ignored so cleanup still reaches the Free calls.
                 try { InternalAudioApi.waveInReset(hwi); }
                 catch { }
-                try { InternalAudioApi.waveInUnprepareHeader(hwi, ref wh1, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))); }
+                try { InternalAudioApi.waveInUnprepareHeader(hwi, ref wh1[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))); }
                 catch { }
-                try { InternalAudioApi.waveInUnprepareHeader(hwi, ref wh2, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))); }
+                try { InternalAudioApi.waveInUnprepareHeader(hwi, ref wh2[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))); }
                 catch { }
-                try { InternalAudioApi.waveInUnprepareHeader(hwi, ref wh3, Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))); }
+                try { InternalAudioApi.waveInUnprepareHeader(hwi, ref wh3[0], Marshal.SizeOf(typeof(InternalAudioApi.WaveHdr))); }
                 catch { }
                 try { InternalAudioApi.waveInClose(hwi); }
                 catch { }

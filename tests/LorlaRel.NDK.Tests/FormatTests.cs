@@ -205,6 +205,25 @@ namespace LorlaRel.NDK.Tests
         }
 
         [Fact]
+        public void HatchTakesBulgesOnlyFromItsOwnPolylineBoundaryVertices()
+        {
+            // Boundary 1: a spline edge, whose 42 values are weights. Boundary 2: a square with a
+            // bulge on its first vertex. Boundary 3: a square with none.
+            TGIS_Shape hatch = Read("0", "HATCH", "8", "0", "91", "3",
+                "92", "1", "93", "1", "72", "4", "94", "3", "95", "4", "96", "2",
+                "40", "0", "40", "0", "40", "1", "40", "1", "10", "0", "20", "0", "42", "1", "10", "4", "20", "0", "42", "1",
+                "92", "2", "72", "1", "73", "1", "93", "4",
+                "10", "0", "20", "0", "42", "1", "10", "4", "20", "0", "10", "4", "20", "4", "10", "0", "20", "4",
+                "92", "2", "72", "0", "73", "1", "93", "4",
+                "10", "10", "20", "10", "10", "14", "20", "10", "10", "14", "20", "14", "10", "10", "20", "14",
+                "75", "0", "76", "1", "98", "0").Shapes().Single();
+
+            // The bulge of boundary 2 is drawn as an arc; boundary 3 keeps its four corners.
+            Assert.True(hatch.GetPartSize(1) > 4);
+            Assert.Equal(4, hatch.GetPartSize(hatch.GetNumParts() - 1));
+        }
+
+        [Fact]
         public void UnitRegistersTheLayerAsReadable()
         {
             Unit_GisLayerDXF.SelfRegisterLayer(Unit_GisLayerDXF.GisLayerDxfClass.SharedInstance);

@@ -97,11 +97,11 @@ namespace Database.Oracle
 			System.IntPtr c;
 			System.IntPtr e;
 			System.IntPtr g;
-			int h;
+			System.IntPtr h;
 			int i;
 			System.IntPtr j;
 			i = default(int);
-			h = default(int);
+			h = default(System.IntPtr);
 			// The native ANSI buffer is freed in the finally block even when the describe call
 			// throws, so nothing leaks on failure.
 			j = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(a, ref i);
@@ -113,8 +113,7 @@ namespace Database.Oracle
 			{
 				LorlaRel.NDK.Units.GisDbOci.FreeNativeBuffer(j);
 			}
-			// Reads the parameter descriptor from the describe handle. The value goes through an
-			// int and is cast back to IntPtr.
+			// Reads the parameter descriptor from the describe handle into a pointer-sized value.
 			LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(this.statementHandle, 7u, ref h, System.IntPtr.Zero, 124u, this.errorHandle), this.errorHandle);
 			g = (System.IntPtr)h;
 			LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(g, 53u, ref h, System.IntPtr.Zero, 110u, this.errorHandle), this.errorHandle);
@@ -295,11 +294,11 @@ namespace Database.Oracle
 		{
 			bool e;
 			System.IntPtr i;
-			int j;
+			System.IntPtr j;
 			int k;
 			System.IntPtr l;
 			k = default(int);
-			j = default(int);
+			j = default(System.IntPtr);
 			l = LorlaRel.NDK.Units.GisDbOci.AllocNativeString(a, ref k);
 			try
 			{
@@ -322,6 +321,7 @@ namespace Database.Oracle
 		public unsafe bool DescribeColumn(System.IntPtr a, System.UInt32 b, System.Int32 c, Native.Oci.ColumnBuffer e)
 		{
 			int s = default(int);
+			System.IntPtr u = default(System.IntPtr);
 			ushort f;
 			uint h;
 			ushort i;
@@ -348,9 +348,9 @@ namespace Database.Oracle
 				string @as;
 				try
 				{
-					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref s, t, 4u, this.errorHandle), this.errorHandle);
+					LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref u, t, 4u, this.errorHandle), this.errorHandle);
 					h = (uint)System.Runtime.InteropServices.Marshal.ReadInt32(t);
-					y = LorlaRel.NDK.Units.GisDbOci.ReadFixedAnsiString((System.IntPtr)s, (int)System.Math.Min((long)(ulong)h, 512L));
+					y = LorlaRel.NDK.Units.GisDbOci.ReadFixedAnsiString(u, (int)System.Math.Min((long)(ulong)h, 512L));
 				}
 				finally
 				{
@@ -374,9 +374,9 @@ namespace Database.Oracle
 					t = System.Runtime.InteropServices.Marshal.AllocHGlobal(4);
 					try
 					{
-						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref s, t, 8u, this.errorHandle), this.errorHandle);
+						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref u, t, 8u, this.errorHandle), this.errorHandle);
 						h = (uint)System.Runtime.InteropServices.Marshal.ReadInt32(t);
-						z = LorlaRel.NDK.Units.GisDbOci.ReadFixedAnsiString((System.IntPtr)s, (int)System.Math.Min((long)(ulong)h, 512L));
+						z = LorlaRel.NDK.Units.GisDbOci.ReadFixedAnsiString(u, (int)System.Math.Min((long)(ulong)h, 512L));
 					}
 					finally
 					{
@@ -386,9 +386,9 @@ namespace Database.Oracle
 					t = System.Runtime.InteropServices.Marshal.AllocHGlobal(4);
 					try
 					{
-						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref s, t, 9u, this.errorHandle), this.errorHandle);
+						LorlaRel.NDK.Units.GisDbOci.ThrowOciError(LorlaRel.NDK.Units.GisDbOci.OCIAttrGet(p, 53u, ref u, t, 9u, this.errorHandle), this.errorHandle);
 						h = (uint)System.Runtime.InteropServices.Marshal.ReadInt32(t);
-						@as = LorlaRel.NDK.Units.GisDbOci.ReadFixedAnsiString((System.IntPtr)s, (int)System.Math.Min((long)(ulong)h, 512L));
+						@as = LorlaRel.NDK.Units.GisDbOci.ReadFixedAnsiString(u, (int)System.Math.Min((long)(ulong)h, 512L));
 					}
 					finally
 					{

@@ -473,6 +473,8 @@ namespace LorlaRel.NDK {
               (i & 2) == 2;
             pointCount = 0;
             edgeCount  = 0;
+            hatch.EdgeType = -1;
+            hatch.Points = null;
           } else if (MatchesCode(93, "")) {
             maxCount =
               Borland.Vcl.Units.SysUtils.StrToInt(CurrentToken)+1;
@@ -546,7 +548,7 @@ namespace LorlaRel.NDK {
             hatch.EndAngle =
               GisDefs.DotStrToFloat(CurrentToken);
           else if (MatchesCode(42, "")) {
-            if (i > -1 && pointCount <= maxCount+1 )
+            if (hatch.HasBulges && i > -1 && pointCount <= maxCount+1 )
               hatch.Points[pointCount - 1].M =
                 GisDefs.DotStrToFloat(CurrentToken);
           } else if (MatchesCode(210, ""))

@@ -135,6 +135,9 @@ namespace LorlaRel.NDK.Units
 		[DllImport("oci.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "OCIAttrGet", SetLastError = true)]
 		internal static extern int OCIAttrGet(System.IntPtr p0, uint p1, ref int p2, System.IntPtr p3, uint p4, System.IntPtr p5);
 
+		[DllImport("oci.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "OCIAttrGet", SetLastError = true)]
+		internal static extern int OCIAttrGet(System.IntPtr p0, uint p1, ref System.IntPtr p2, System.IntPtr p3, uint p4, System.IntPtr p5);
+
 		[DllImport("oci.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "OCIObjectPin", SetLastError = true)]
 		internal static extern int OCIObjectPin(System.IntPtr p0, System.IntPtr p1, System.IntPtr p2, System.IntPtr p3, int p4, ushort p5, int p6, System.IntPtr p7);
 
